@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// using default configuration.
         /// </summary>
         [Obsolete("Use public ApplianceAccessSshApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceAccessSshApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public ApplianceAccessSshApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

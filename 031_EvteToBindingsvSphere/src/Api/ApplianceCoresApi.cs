@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// the global configuration merge.
         /// </summary>
         [Obsolete("Use public ApplianceCoresApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceCoresApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public ApplianceCoresApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

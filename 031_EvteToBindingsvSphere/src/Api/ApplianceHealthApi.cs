@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"> client message invoker</param>
         /// <param name="handler"> http client handler</param>
         [Obsolete("Use public ApplianceHealthApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceHealthApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public ApplianceHealthApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
         /// <summary>

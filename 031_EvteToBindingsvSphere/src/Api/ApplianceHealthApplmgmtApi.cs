@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"> client message invoker</param>
         /// <param name="handler"> http client handler</param>
         [Obsolete("Use public ApplianceHealthApplmgmtApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceHealthApplmgmtApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public ApplianceHealthApplmgmtApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
         /// <summary>

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Api
 		/// from merging with the global configuration; the handler argument is dropped.
 		/// </summary>
 		[Obsolete("Use public ApplianceHealthLoadApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-		public ApplianceHealthLoadApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+		public ApplianceHealthLoadApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
 		{
 		}
 

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Api {
         /// </summary>
         /// <param name="client">HttpMessageInvoker interface to use.</param>
         [Obsolete("Use public ApplianceInfraprofileConfigsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceInfraprofileConfigsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null) { }
+        public ApplianceInfraprofileConfigsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null) { }
 
         /// <summary>
         /// Starts as a factory that never returns an exception, so until a constructor replaces it,

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <param name="client">The Http message invoker with which to make API calls.</param>
         [Obsolete("Use public ApplianceLocalAccountsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceLocalAccountsApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public ApplianceLocalAccountsApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // Only the payload is returned. Status and headers are discarded, so callers that need
             // them must use the WithHttpInfo variant.
-            return (EvteTo.Bindings.vSphere.Model.ApplianceLoggingLiagentLogCollectionInfo)ApplianceLoggingLiagentLogCollectionGetWithHttpInfo().Data;
+            return ApplianceLoggingLiagentLogCollectionGetWithHttpInfo().Data;
         }
 
         /// <summary>
@@ -366,7 +366,7 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // This returns only the deserialized payload. Any failure has already been raised by
             // the exception factory inside the WithHttpInfo call.
-            return (EvteTo.Bindings.vSphere.Model.ApplianceLoggingLiagentLogCollectionSetResult)ApplianceLoggingLiagentLogCollectionSetWithHttpInfo(applianceLoggingLiagentLogCollectionSetSpec).Data;
+            return ApplianceLoggingLiagentLogCollectionSetWithHttpInfo(applianceLoggingLiagentLogCollectionSetSpec).Data;
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"><see cref="HttpMessageInvoker"/> for the API server.</param>
         /// <param name="handler">The client handler. Ignored. Use <see cref="HttpClient(HttpProvider)"/> instead to create this binding.</param>
         [Obsolete("Use public ApplianceMonitoringApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceMonitoringApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public ApplianceMonitoringApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

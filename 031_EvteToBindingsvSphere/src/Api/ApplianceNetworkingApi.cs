@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An HttpClient instance.</param>
         /// <param name="handler">An HttpClientHandler instance. This parameter will be ignored.</param>
         [Obsolete("Use public ApplianceNetworkingApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceNetworkingApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null) {}
+        public ApplianceNetworkingApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null) {}
 
         /// <summary>
         /// Represents an exception factory that is used to create exceptions for HTTP responses.

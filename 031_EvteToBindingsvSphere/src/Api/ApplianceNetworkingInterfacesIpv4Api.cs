@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An instance of HttpClientHandler that can add additional v.g. security protocol to request content</param>
         /// <returns></returns>
         [Obsolete("Use public ApplianceNetworkingInterfacesIpv4Api(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceNetworkingInterfacesIpv4Api(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public ApplianceNetworkingInterfacesIpv4Api(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

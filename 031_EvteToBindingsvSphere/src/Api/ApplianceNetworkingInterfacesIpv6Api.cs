@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker (optional)</param>
         /// <returns></returns>
         [Obsolete("Use public ApplianceNetworkingInterfacesIpv6Api(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceNetworkingInterfacesIpv6Api(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public ApplianceNetworkingInterfacesIpv6Api(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
             // The name is substituted into the {interface_name} segment of the request path. An
             // empty string passes the null check above and is sent as is.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("interface_name", (object)interfaceName, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("interface_name", interfaceName, false, false));
 
             // authentication (session_id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
             // The same path template and parameter as the synchronous GET. Keep them identical so
             // both variants address the same resource.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("interface_name", (object)interfaceName, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("interface_name", interfaceName, false, false));
 
             // authentication (session_id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -429,7 +429,7 @@ namespace EvteTo.Bindings.vSphere.Api
             String localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("interface_name", (object)interfaceName, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("interface_name", interfaceName, false, false));
             // The config object becomes the request body. Its serialization is left to the client.
             localVarRequestOptions.Data = applianceNetworkingInterfacesIpv6Config;
 
@@ -502,7 +502,7 @@ namespace EvteTo.Bindings.vSphere.Api
             String localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("interface_name", (object)interfaceName, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("interface_name", interfaceName, false, false));
             // The body is attached before the authentication header, but the order does not matter
             // because both only fill the options object before the request is made.
             localVarRequestOptions.Data = applianceNetworkingInterfacesIpv6Config;

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
           
           
         [Obsolete("Use public ApplianceNetworkingNoProxyApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceNetworkingNoProxyApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null,(HttpClientHandler) null) 
+        public ApplianceNetworkingNoProxyApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null,null) 
         {
             
         }

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker</param>
         /// <returns></returns>
         [Obsolete("Use public ApplianceNetworkingProxyApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceNetworkingProxyApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public ApplianceNetworkingProxyApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <param name="client">A client with HttpMessageInvoker</param>
         [Obsolete("Use public ApplianceNtpApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceNtpApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (System.String) null, (System.Net.Http.HttpClientHandler) null)
+        public ApplianceNtpApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (System.String) null, null)
         {
         }
 

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <param name="client">A client with HttpMessageInvoker</param>
         [Obsolete("Use public ApplianceRecoveryApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceRecoveryApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (System.String) null, (System.Net.Http.HttpClientHandler) null)
+        public ApplianceRecoveryApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (System.String) null, null)
         {
         }
 

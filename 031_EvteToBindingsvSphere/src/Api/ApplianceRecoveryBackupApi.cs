@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler"> handler parameter is ignored. </param>
 
         [Obsolete("Use public ApplianceRecoveryBackupApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceRecoveryBackupApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null)
+        public ApplianceRecoveryBackupApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
         /// <summary>

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Api {
         /// 
 #pragma warning disable 1587
         [Obsolete("Use public ApplianceRecoveryBackupJobDetailsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceRecoveryBackupJobDetailsApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String)null, (System.Net.Http.HttpClientHandler)null)
+        public ApplianceRecoveryBackupJobDetailsApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 #pragma warning restore 1587

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// using a client instance.
         /// </summary>
         [Obsolete("Use public ApplianceRecoveryBackupSchedulesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceRecoveryBackupSchedulesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null) { }
+        public ApplianceRecoveryBackupSchedulesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null) { }
         /// <summary>
         /// Initializes a new instance of the <see cref="ApplianceRecoveryBackupSchedulesApi"/> class
         /// using Configuration object and client instance.

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpMessageInvoker to send an HTTP request and to receive an HTTP response from a resource identified by a URI.This is ignored and could be removed in the next version.</param>
         [Obsolete("Use public ApplianceRecoveryBackupSystemNameArchiveApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public ApplianceRecoveryBackupSystemNameArchiveApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+            : this(client, (String) null, null)
         {
         }
         /// <summary>

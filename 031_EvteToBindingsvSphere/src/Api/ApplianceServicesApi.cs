@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceServicesInfo> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceServicesInfo>)this.Client.Get<ApplianceServicesInfo>("/appliance/services/{service}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceServicesInfo> localVarResponse = this.Client.Get<ApplianceServicesInfo>("/appliance/services/{service}", localVarRequestOptions, this.Configuration);
             // The factory runs only after the response is back, so a thrown exception never
             // prevents the request from reaching the server.
             if (ExceptionFactory != null)
@@ -383,7 +383,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceServicesInfo> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceServicesInfo>)await this.AsynchronousClient.GetAsync<ApplianceServicesInfo>("/appliance/services/{service}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceServicesInfo> localVarResponse = await this.AsynchronousClient.GetAsync<ApplianceServicesInfo>("/appliance/services/{service}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The cancellation token covers the request only. The factory check runs after the
             // awaited response.
@@ -455,7 +455,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, ApplianceServicesInfo>> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, ApplianceServicesInfo>>)this.Client.Get<Dictionary<string, ApplianceServicesInfo>>("/appliance/services", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, ApplianceServicesInfo>> localVarResponse = this.Client.Get<Dictionary<string, ApplianceServicesInfo>>("/appliance/services", localVarRequestOptions, this.Configuration);
             // The factory sees the response only after the request has finished.
             if (ExceptionFactory != null)
             {
@@ -524,7 +524,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, ApplianceServicesInfo>> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, ApplianceServicesInfo>>)await this.AsynchronousClient.GetAsync<Dictionary<string, ApplianceServicesInfo>>("/appliance/services", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, ApplianceServicesInfo>> localVarResponse = await this.AsynchronousClient.GetAsync<Dictionary<string, ApplianceServicesInfo>>("/appliance/services", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The check runs after the awaited request has completed.
             if (ExceptionFactory != null)
@@ -599,7 +599,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>)this.Client.Post<object>("/appliance/services/{service}?action=restart", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = this.Client.Post<object>("/appliance/services/{service}?action=restart", localVarRequestOptions, this.Configuration);
             // The POST has already reached the server before the factory is consulted, so a thrown
             // exception does not mean the restart failed to start.
             if (ExceptionFactory != null)
@@ -676,7 +676,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>)await this.AsynchronousClient.PostAsync<object>("/appliance/services/{service}?action=restart", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = await this.AsynchronousClient.PostAsync<object>("/appliance/services/{service}?action=restart", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // Cancellation applies to the request only. The factory runs after completion.
             if (ExceptionFactory != null)
@@ -749,7 +749,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>)this.Client.Post<object>("/appliance/services/{service}?action=start", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = this.Client.Post<object>("/appliance/services/{service}?action=start", localVarRequestOptions, this.Configuration);
             // The start request has already been sent when this check runs.
             if (ExceptionFactory != null)
             {
@@ -825,7 +825,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>)await this.AsynchronousClient.PostAsync<object>("/appliance/services/{service}?action=start", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = await this.AsynchronousClient.PostAsync<object>("/appliance/services/{service}?action=start", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The check runs after the awaited POST has completed.
             if (ExceptionFactory != null)
@@ -898,7 +898,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>)this.Client.Post<object>("/appliance/services/{service}?action=stop", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = this.Client.Post<object>("/appliance/services/{service}?action=stop", localVarRequestOptions, this.Configuration);
             // The stop request has already reached the server when the factory runs.
             if (ExceptionFactory != null)
             {
@@ -974,7 +974,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>)await this.AsynchronousClient.PostAsync<object>("/appliance/services/{service}?action=stop", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = await this.AsynchronousClient.PostAsync<object>("/appliance/services/{service}?action=stop", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // Cancellation covers the request only. The factory runs after it completes.
             if (ExceptionFactory != null)

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Use public ApplianceShutdownApi(HttpMessageInvoker client) instead. handler parameter is ignored.
         /// </summary>
         [System.Obsolete("Use public ApplianceShutdownApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceShutdownApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public ApplianceShutdownApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         /// <exception cref="ArgumentNullException"></exception>
         [System.Obsolete("Use public ApplianceSupportBundleApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceSupportBundleApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null)
+        public ApplianceSupportBundleApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 
@@ -438,7 +438,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The id is substituted into the {id} placeholder of the path. Only null is rejected
             // above, so an empty id still yields a request.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", (Object)id));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
 
@@ -500,7 +500,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The path parameter must be added before the request is sent, or the template
             // placeholder stays unfilled.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", (Object)id));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
 
@@ -561,11 +561,11 @@ namespace EvteTo.Bindings.vSphere.Api
             // Null specs are left out of the query entirely. With form style and explode true,
             // each property of the spec object becomes its own query key.
             if (iteration != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iteration", (object)iteration, "form",  /* explode */true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iteration", iteration, "form",  /* explode */true));
             // The filter is expanded in the same way as the iteration spec, so the two must not
             // share property names or their query keys would collide.
             if (filter != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (object)filter, "form",  /* explode */true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", filter, "form",  /* explode */true));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
 
@@ -627,9 +627,9 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Same query building as the blocking form, and it must be kept identical.
             if (iteration != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iteration", (object)iteration, "form",  /* explode */true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iteration", iteration, "form",  /* explode */true));
             if (filter != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (object)filter, "form",  /* explode */true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", filter, "form",  /* explode */true));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
 

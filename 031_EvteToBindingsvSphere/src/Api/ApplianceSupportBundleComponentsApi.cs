@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         /// <exception cref="ArgumentNullException"></exception>
         [System.Obsolete("Use public ApplianceSupportBundleComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceSupportBundleComponentsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null)
+        public ApplianceSupportBundleComponentsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 

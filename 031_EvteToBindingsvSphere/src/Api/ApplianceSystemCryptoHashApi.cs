@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">The http handler (only to support passing it through the obsolete constructor).
         /// It is ignored.</param>
         [Obsolete("Use public ApplianceSystemCryptoHashApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceSystemCryptoHashApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler) null) {}
+        public ApplianceSystemCryptoHashApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null) {}
         
         /// <summary>
         /// This default returns null for every response, so nothing is thrown until a constructor

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">The http handler (only to support passing it through the obsolete constructor).
         /// It is ignored.</param>
         [Obsolete("Use public ApplianceSystemCryptoHashOptionsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceSystemCryptoHashOptionsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler) null) {}
+        public ApplianceSystemCryptoHashOptionsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null) {}
         
         /// <summary>
         /// This default returns null for every response, so no call raises an error until a

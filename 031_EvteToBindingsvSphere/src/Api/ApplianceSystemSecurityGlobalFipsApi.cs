@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// handler argument never reaches the HTTP client.
         /// </summary>
         [Obsolete("Use public ApplianceSystemSecurityGlobalFipsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceSystemSecurityGlobalFipsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public ApplianceSystemSecurityGlobalFipsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

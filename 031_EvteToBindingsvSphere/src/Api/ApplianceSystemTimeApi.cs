@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         /// This parameter is ignored and may be removed.  Setup the HttpClientHandler in the HttpClient constructor.
         [Obsolete("Use public ApplianceSystemTimeApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceSystemTimeApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public ApplianceSystemTimeApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
         /// <summary>

@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">HTTP client.</param>
         /// <param name="handler">If specified, this parameter is ignored.</param>
         [Obsolete("Use public ApplianceSystemVersionApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceSystemVersionApi(HttpMessageInvoker client, HttpClientHandler handler) : this (client, (String)null, (HttpClientHandler)null)
+        public ApplianceSystemVersionApi(HttpMessageInvoker client, HttpClientHandler handler) : this (client, (String)null, null)
         {
         }
 

@@ -373,7 +373,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">HTTP client.</param>
         /// <param name="handler">If specified, this parameter is ignored.</param>
         [Obsolete("Use public ApplianceTimesyncApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ApplianceTimesyncApi(HttpMessageInvoker client, HttpClientHandler handler) : this (client, (String)null, (HttpClientHandler)null)
+        public ApplianceTimesyncApi(HttpMessageInvoker client, HttpClientHandler handler) : this (client, (String)null, null)
         {
         }
 

@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.vSphere.Api {
             }
 
             // make the HTTP request
-            var localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<string>) this.Client.Delete<string>("/appliance/tls/manual-parameters/services/{service}?vmw-task=true", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<string>("/appliance/tls/manual-parameters/services/{service}?vmw-task=true", localVarRequestOptions, this.Configuration);
             // The factory runs only after the response has come back. For this DELETE the
             // vmw-task=true query has already asked the server to start the task, so a thrown
             // exception does not mean the server did nothing. The factory decides whether the
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.vSphere.Api {
                 // The name passed here is the operation name, not the method name. A factory that
                 // builds messages from it sees "ApplianceTlsManualParametersServicesDeleteTask"
                 // for both the sync and the async variants.
-                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesDeleteTask", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesDeleteTask", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -359,12 +359,12 @@ namespace EvteTo.Bindings.vSphere.Api {
             }
 
             // make the HTTP request
-            var localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<string>) await this.AsynchronousClient.DeleteAsync<string>("/appliance/tls/manual-parameters/services/{service}?vmw-task=true", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<string>("/appliance/tls/manual-parameters/services/{service}?vmw-task=true", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // The factory check comes after the awaited DELETE. Cancelling the token after the
             // request has been sent does not undo a task the server may already have started.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesDeleteTask", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesDeleteTask", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -429,12 +429,12 @@ namespace EvteTo.Bindings.vSphere.Api {
             }
 
             // make the HTTP request
-            var localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesInfo>) this.Client.Get<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesInfo>("/appliance/tls/manual-parameters/services/{service}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesInfo>("/appliance/tls/manual-parameters/services/{service}", localVarRequestOptions, this.Configuration);
             // A GET has no side effects here, so an exception from the factory only means this
             // response was judged an error.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesGet", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesGet", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -499,10 +499,10 @@ namespace EvteTo.Bindings.vSphere.Api {
             }
 
             // make the HTTP request
-            var localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesInfo>) await this.AsynchronousClient.GetAsync<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesInfo>("/appliance/tls/manual-parameters/services/{service}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesInfo>("/appliance/tls/manual-parameters/services/{service}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesGet", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesGet", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -556,10 +556,10 @@ namespace EvteTo.Bindings.vSphere.Api {
             }
 
             // make the HTTP request
-            var localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesListResult>) this.Client.Get<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesListResult>("/appliance/tls/manual-parameters/services", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesListResult>("/appliance/tls/manual-parameters/services", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesList", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesList", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -615,10 +615,10 @@ namespace EvteTo.Bindings.vSphere.Api {
             }
 
             // make the HTTP request
-            var localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesListResult>) await this.AsynchronousClient.GetAsync<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesListResult>("/appliance/tls/manual-parameters/services", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersServicesListResult>("/appliance/tls/manual-parameters/services", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesList", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesList", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -695,13 +695,13 @@ namespace EvteTo.Bindings.vSphere.Api {
             }
 
             // make the HTTP request
-            var localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<string>) this.Client.Put<string>("/appliance/tls/manual-parameters/services/{service}?vmw-task=true", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<string>("/appliance/tls/manual-parameters/services/{service}?vmw-task=true", localVarRequestOptions, this.Configuration);
             // The PUT has been sent with vmw-task=true before this check, so the server may
             // already be applying the new settings when the factory turns the response into an
             // exception.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesSetTask", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesSetTask", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -777,12 +777,12 @@ namespace EvteTo.Bindings.vSphere.Api {
             }
 
             // make the HTTP request
-            var localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<string>) await this.AsynchronousClient.PutAsync<string>("/appliance/tls/manual-parameters/services/{service}?vmw-task=true", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<string>("/appliance/tls/manual-parameters/services/{service}?vmw-task=true", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // The factory is checked after the awaited PUT, so a thrown exception does not prove
             // the settings task was never started.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesSetTask", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ApplianceTlsManualParametersServicesSetTask", localVarResponse);
                 if (exception != null) throw exception;
             }
 

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">Http Handler. This would be ignored.</param>
         [Obsolete("Use public ApplianceUpdateApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public ApplianceUpdateApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string)null, (HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient (optional)</param>
         /// <returns></returns>
         [Obsolete("Use public CisSessionApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public CisSessionApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null)
+        public CisSessionApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 

@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// using HttpClient
         /// </summary>
         [Obsolete("Use public CisTaggingCategoryApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public CisTaggingCategoryApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler): this(client, (String) null, (System.Net.Http.HttpClientHandler)null)
+        public CisTaggingCategoryApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler): this(client, (String) null, null)
         {
         }
 
@@ -560,7 +560,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // This value fills the {categoryId} placeholder in the path template passed to Post
             // below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
 
             // The request object becomes the JSON body. It is sent as application/json, per the
             // content types above.
@@ -640,7 +640,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // This fills {categoryId} in the path template, the same as in the blocking variant.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
             
             localVarRequestOptions.Data = cisTaggingCategoryAddToUsedByRequest;
 
@@ -851,7 +851,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // No Data is set, so the DELETE carries only the path parameter and headers.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
 
             // authentication (ApiKeyHeader) required
 
@@ -918,7 +918,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             }
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
             
             // authentication (ApiKeyHeader) required
 
@@ -986,7 +986,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // The category identifier travels only in the path. Query and body stay empty.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
 
             // authentication (ApiKeyHeader) required
 
@@ -1053,7 +1053,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             }
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
             
             // authentication (ApiKeyHeader) required
 
@@ -1376,7 +1376,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             }
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
 
             localVarRequestOptions.Data = cisTaggingCategoryRemoveFromUsedByRequest;
 
@@ -1447,7 +1447,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             }
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
             
             localVarRequestOptions.Data = cisTaggingCategoryRemoveFromUsedByRequest;
 
@@ -1516,7 +1516,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // No Data is set, so the POST body is empty and only the path and headers identify the
             // target.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
 
             // authentication (ApiKeyHeader) required
 
@@ -1581,7 +1581,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             }
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
             
             // authentication (ApiKeyHeader) required
 
@@ -1649,7 +1649,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             }
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
 
             // The spec becomes the PATCH body. Which fields the server changes depends on what the
             // spec carries.
@@ -1722,7 +1722,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             }
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", (Object) categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("categoryId", categoryId, false, false));
             
             localVarRequestOptions.Data = cisTaggingCategoryUpdateSpec;
 

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker, client needs to be setup before passing it as argument</param>
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public ContentLibraryApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ContentLibraryApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public ContentLibraryApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
         /// <summary>

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// using HttpClient
         /// </summary>
         [Obsolete("Use public ContentLibraryItemChangesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ContentLibraryItemChangesApi(HttpMessageInvoker client, HttpClientHandler handler): this(client, (String) null, (HttpClientHandler)null)
+        public ContentLibraryItemChangesApi(HttpMessageInvoker client, HttpClientHandler handler): this(client, (String) null, null)
         {
         }
 
@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // Configuration is checked before client, so when both are null the exception names
             // configuration.
-            if ((object)configuration == null) throw new ArgumentNullException("configuration");
+            if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
 
@@ -94,10 +94,10 @@ namespace EvteTo.Bindings.vSphere.Api
         public ContentLibraryItemChangesApi(IHttpApiAccessor accessor)
         {
             // The accessor is checked first, because the next two checks read its members.
-            if ((object)accessor == null) throw new ArgumentNullException("accessor");
+            if (accessor == null) throw new ArgumentNullException("accessor");
             // The accessor's configuration and invoker are both required. The exception names the
             // member rather than the parameter.
-            if ((object)accessor.Configuration == null) throw new ArgumentNullException("Configuration");
+            if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
 
@@ -123,9 +123,9 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // All three dependencies are required, but a null exceptionFactory falls back to the
             // default below.
-            if ((object)client == null) throw new ArgumentNullException("client");
-            if ((object)asyncClient == null) throw new ArgumentNullException("asyncClient");
-            if ((object)configuration == null) throw new ArgumentNullException("configuration");
+            if (client == null) throw new ArgumentNullException("client");
+            if (asyncClient == null) throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
 
 
             // This overload never creates an ApiClient, so ApiClient stays null here and Dispose

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <returns>ContentLibraryItemDownloadsessionFileApi</returns>
         [ Obsolete("Use public ContentLibraryItemDownloadsessionFileApi(HttpMessageInvoker client) instead. handler parameter is ignored.") ]
-        public ContentLibraryItemDownloadsessionFileApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) :this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public ContentLibraryItemDownloadsessionFileApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) :this(client, (string) null, null)
         {
         }
 

@@ -290,9 +290,9 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "libraryItemId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("libraryItemId", (object)libraryItemId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("libraryItemId", libraryItemId, false, false));
             // set "name" as a query parameter
-            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("name", (object)name, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("name", name, "form", true));
 
             // authentication (api_key) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))){
@@ -370,9 +370,9 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "libraryItemId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("libraryItemId", (object)libraryItemId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("libraryItemId", libraryItemId, false, false));
             // set "name" as a query parameter
-            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("name", (object)name, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("name", name, "form", true));
 
             // authentication (api_key) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))){
@@ -440,7 +440,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "libraryItemId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("libraryItemId", (object)libraryItemId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("libraryItemId", libraryItemId, false, false));
 
             // authentication (api_key) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))){
@@ -507,7 +507,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "libraryItemId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("libraryItemId", (object)libraryItemId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("libraryItemId", libraryItemId, false, false));
 
             // authentication (api_key) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))){

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient</param>
         /// <returns></returns>
         [Obsolete("Use public ContentLibraryItemUpdateSessionApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ContentLibraryItemUpdateSessionApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public ContentLibraryItemUpdateSessionApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The value is bound to the {updateSessionId} placeholder in the path template below.
             // The name must match the placeholder exactly.
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             // The session key header is sent only when the configured key, with any prefix, is
             // non-empty. Without a key the request goes out unauthenticated, and the server
@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             // Same rule as the sync path: the header is added only for a non-empty key.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
@@ -421,7 +421,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The placeholder name must match {updateSessionId} in the route.
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             // The key is looked up twice per call, once for the check and once for the value. A
             // configuration whose key changes between the two reads could send a different value
@@ -484,7 +484,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
                 requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -690,7 +690,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The session identifier is bound into the DELETE route.
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
                 requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -751,7 +751,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
                 requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -821,7 +821,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             // The fail request object is sent as the JSON body.
             requestOptions.Data = contentLibraryItemUpdateSessionFailRequest;
@@ -892,7 +892,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             // Same body as the synchronous Fail.
             requestOptions.Data = contentLibraryItemUpdateSessionFailRequest;
@@ -956,7 +956,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The session identifier is bound into the GET route.
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
                 requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -1018,7 +1018,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
                 requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -1081,7 +1081,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             // Data may be null here because the request parameter is optional. A JSON content type
             // is still offered.
@@ -1149,7 +1149,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             // Same as the synchronous path: the body may be null.
             requestOptions.Data = contentLibraryItemUpdateSessionKeepAliveRequest;
@@ -1216,7 +1216,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (libraryItemId != null) {
                 // The parameter uses the "form" style with the explode flag set to true, as passed
                 // to QueryParameter.
-                requestOptions.QueryParameters2.Add(new OpenApiClient.QueryParameter("library_item_id", (Object)libraryItemId, "form", true));
+                requestOptions.QueryParameters2.Add(new OpenApiClient.QueryParameter("library_item_id", libraryItemId, "form", true));
             }
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
@@ -1278,7 +1278,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Same rule as the synchronous path: a null filter sends no query parameter.
             if (libraryItemId != null) {
-                requestOptions.QueryParameters2.Add(new OpenApiClient.QueryParameter("library_item_id", (Object)libraryItemId, "form", true));
+                requestOptions.QueryParameters2.Add(new OpenApiClient.QueryParameter("library_item_id", libraryItemId, "form", true));
             }
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
@@ -1347,7 +1347,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             // The whole model is serialized as the PATCH body. Whether unset fields are left out
             // depends on the model's serialization settings.
@@ -1419,7 +1419,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", updateSessionId, false, false));
 
             // Same PATCH body as the synchronous path.
             requestOptions.Data = contentLibraryItemUpdateSessionModel;

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         [Obsolete("Use public ContentLibraryItemUpdatesessionFileApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public ContentLibraryItemUpdatesessionFileApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-        : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        : this(client, (string)null, null)
         {
         }
 
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // The cast to object makes this a reference null check even if Configuration overloads
             // the equality operator.
-            if ((object)configuration == null)
+            if (configuration == null)
             {
                 throw new ArgumentNullException("configuration");
             }

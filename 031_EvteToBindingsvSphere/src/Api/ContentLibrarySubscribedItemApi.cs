@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Api
         [Obsolete("Use public ContentLibrarySubscribedItemApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public ContentLibrarySubscribedItemApi(HttpMessageInvoker client, HttpClientHandler handler) : this(
             client,
-            (String)null, (HttpClientHandler)null
+            (String)null, null
         )
         { }
 

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler"></param>
         /// <returns></returns>
         [Obsolete("Use public ContentLibraryUsagesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ContentLibraryUsagesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public ContentLibraryUsagesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 
@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Api
         public ContentLibraryUsagesApi(System.Net.Http.HttpMessageInvoker client, EvteTo.Binding.OpenApi.Client.Configuration configuration, System.Net.Http.HttpClientHandler handler)
         {
             // ensure configuration is not null
-            if ((object) configuration == null) throw new ArgumentNullException("configuration");
+            if (configuration == null) throw new ArgumentNullException("configuration");
             // Configuration is checked before the client, so when both are null the exception
             // names configuration.
             if (client == null) throw new ArgumentNullException("client");
@@ -111,10 +111,10 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         public ContentLibraryUsagesApi(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
-            if ((object)accessor == null) throw new ArgumentNullException("accessor");
+            if (accessor == null) throw new ArgumentNullException("accessor");
             // The parameter name passed to ArgumentNullException names the missing accessor
             // member, not a constructor parameter.
-            if ((object)accessor.Configuration == null) throw new ArgumentNullException("Configuration");
+            if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
             // The accessor must supply both a configuration and an invoker; both are checked
@@ -141,9 +141,9 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // All three collaborators must be non-null; only the exception factory may be null,
             // and it is replaced by the default below.
-            if ((object)client == null) throw new ArgumentNullException("client");
-            if ((object)asyncClient == null) throw new ArgumentNullException("asyncClient");
-            if ((object)configuration == null) throw new ArgumentNullException("configuration");
+            if (client == null) throw new ArgumentNullException("client");
+            if (asyncClient == null) throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
 
             // Client and AsynchronousClient are stored as given and ApiClient is left unset. Both
             // clients then serve every call, and GetBasePath still reads the merged configuration,

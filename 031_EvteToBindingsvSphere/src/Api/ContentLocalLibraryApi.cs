@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler"> an instance of HttpClientHandler that is used by HttpClient </param>
         /// <returns></returns>
         [Obsolete("Use public ContentLocalLibraryApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ContentLocalLibraryApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public ContentLocalLibraryApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

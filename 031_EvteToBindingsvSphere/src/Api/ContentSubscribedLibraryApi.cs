@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<string> localVarResponse = this.Client.Post<string>("/content/subscribed-library", localVarRequestOptions, this.Configuration) as ApiResponse<string>;
+            ApiResponse<string> localVarResponse = this.Client.Post<string>("/content/subscribed-library", localVarRequestOptions, this.Configuration);
 
             // This reads the ExceptionFactory property, so a multicast factory throws
             // InvalidOperationException here, after the request has already been sent.
@@ -390,7 +390,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<string> localVarResponse = (ApiResponse<string>) await this.AsynchronousClient.PostAsync<string>("/content/subscribed-library", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<string> localVarResponse = await this.AsynchronousClient.PostAsync<string>("/content/subscribed-library", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The factory check matches the synchronous path: the property getter can throw for a
             // multicast delegate, and a null factory skips error mapping.
@@ -457,7 +457,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<object> localVarResponse = this.Client.Delete<object>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration) as ApiResponse<object>;
+            ApiResponse<object> localVarResponse = this.Client.Delete<object>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration);
 
             // With the synchronous client the response is converted with "as", so a response of
             // another type becomes null, and the factory then receives null.
@@ -523,7 +523,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<object> localVarResponse = (ApiResponse<object>) await this.AsynchronousClient.DeleteAsync<object>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<object> localVarResponse = await this.AsynchronousClient.DeleteAsync<object>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The direct cast on the asynchronous path throws InvalidCastException if the client
             // returns a response of another type, whereas the synchronous path yields null.
@@ -614,7 +614,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<object> localVarResponse = this.Client.Post<object>("/content/subscribed-library/{libraryId}?action=evict", localVarRequestOptions, this.Configuration) as ApiResponse<object>;
+            ApiResponse<object> localVarResponse = this.Client.Post<object>("/content/subscribed-library/{libraryId}?action=evict", localVarRequestOptions, this.Configuration);
 
             // The name "ContentSubscribedLibraryEvict" tells the factory which operation failed.
             if (ExceptionFactory != null)
@@ -704,7 +704,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<object> localVarResponse = (ApiResponse<object>) await this.AsynchronousClient.PostAsync<object>("/content/subscribed-library/{libraryId}?action=evict", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<object> localVarResponse = await this.AsynchronousClient.PostAsync<object>("/content/subscribed-library/{libraryId}?action=evict", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -770,7 +770,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<object> localVarResponse = this.Client.Post<object>("/content/subscribed-library/{libraryId}?action=force-delete", localVarRequestOptions, this.Configuration) as ApiResponse<object>;
+            ApiResponse<object> localVarResponse = this.Client.Post<object>("/content/subscribed-library/{libraryId}?action=force-delete", localVarRequestOptions, this.Configuration);
 
             // The name "ContentSubscribedLibraryForceDelete" lets the factory tell this apart from
             // a plain delete, which uses the same path.
@@ -839,7 +839,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<object> localVarResponse = (ApiResponse<object>) await this.AsynchronousClient.PostAsync<object>("/content/subscribed-library/{libraryId}?action=force-delete", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<object> localVarResponse = await this.AsynchronousClient.PostAsync<object>("/content/subscribed-library/{libraryId}?action=force-delete", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The asynchronous cast throws on a response of another type instead of passing null
             // to the factory.
@@ -902,7 +902,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<ContentLibraryModel> localVarResponse = this.Client.Get<ContentLibraryModel>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration) as ApiResponse<ContentLibraryModel>;
+            ApiResponse<ContentLibraryModel> localVarResponse = this.Client.Get<ContentLibraryModel>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration);
 
             // The name "ContentSubscribedLibraryGet" is passed to the factory.
             if (ExceptionFactory != null)
@@ -967,7 +967,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<ContentLibraryModel> localVarResponse = (ApiResponse<ContentLibraryModel>) await this.AsynchronousClient.GetAsync<ContentLibraryModel>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<ContentLibraryModel> localVarResponse = await this.AsynchronousClient.GetAsync<ContentLibraryModel>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // On the asynchronous path the factory is consulted after the cast.
             if (ExceptionFactory != null)
@@ -1023,7 +1023,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<List<string>> localVarResponse = this.Client.Get<List<string>>("/content/subscribed-library", localVarRequestOptions, this.Configuration) as ApiResponse<List<string>>;
+            ApiResponse<List<string>> localVarResponse = this.Client.Get<List<string>>("/content/subscribed-library", localVarRequestOptions, this.Configuration);
 
             // The name "ContentSubscribedLibraryList" is passed to the factory.
             if (ExceptionFactory != null)
@@ -1080,7 +1080,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<List<string>> localVarResponse = (ApiResponse<List<string>>) await this.AsynchronousClient.GetAsync<List<string>>("/content/subscribed-library", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<List<string>> localVarResponse = await this.AsynchronousClient.GetAsync<List<string>>("/content/subscribed-library", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The factory is consulted after the cast, as on the other asynchronous paths.
             if (ExceptionFactory != null)
@@ -1149,7 +1149,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<ContentSubscribedLibraryProbeResult> localVarResponse = this.Client.Post<ContentSubscribedLibraryProbeResult>("/content/subscribed-library?action=probe", localVarRequestOptions, this.Configuration) as ApiResponse<ContentSubscribedLibraryProbeResult>;
+            ApiResponse<ContentSubscribedLibraryProbeResult> localVarResponse = this.Client.Post<ContentSubscribedLibraryProbeResult>("/content/subscribed-library?action=probe", localVarRequestOptions, this.Configuration);
 
             // The name "ContentSubscribedLibraryProbe" is passed to the factory.
             if (ExceptionFactory != null)
@@ -1222,7 +1222,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<ContentSubscribedLibraryProbeResult> localVarResponse = (ApiResponse<ContentSubscribedLibraryProbeResult>) await this.AsynchronousClient.PostAsync<ContentSubscribedLibraryProbeResult>("/content/subscribed-library?action=probe", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<ContentSubscribedLibraryProbeResult> localVarResponse = await this.AsynchronousClient.PostAsync<ContentSubscribedLibraryProbeResult>("/content/subscribed-library?action=probe", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The factory is consulted after the cast.
             if (ExceptionFactory != null)
@@ -1285,7 +1285,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<object> localVarResponse = this.Client.Post<object>("/content/subscribed-library/{libraryId}?action=sync", localVarRequestOptions, this.Configuration) as ApiResponse<object>;
+            ApiResponse<object> localVarResponse = this.Client.Post<object>("/content/subscribed-library/{libraryId}?action=sync", localVarRequestOptions, this.Configuration);
 
             // The name "ContentSubscribedLibrarySync" is passed to the factory.
             if (ExceptionFactory != null)
@@ -1351,7 +1351,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<object> localVarResponse = (ApiResponse<object>) await this.AsynchronousClient.PostAsync<object>("/content/subscribed-library/{libraryId}?action=sync", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<object> localVarResponse = await this.AsynchronousClient.PostAsync<object>("/content/subscribed-library/{libraryId}?action=sync", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The factory is consulted after the cast.
             if (ExceptionFactory != null)
@@ -1426,7 +1426,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<object> localVarResponse = this.Client.Patch<object>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration) as ApiResponse<object>;
+            ApiResponse<object> localVarResponse = this.Client.Patch<object>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration);
 
             // The name "ContentSubscribedLibraryUpdate" is passed to the factory.
             if (ExceptionFactory != null)
@@ -1503,7 +1503,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<object> localVarResponse = (ApiResponse<object>) await this.AsynchronousClient.PatchAsync<object>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<object> localVarResponse = await this.AsynchronousClient.PatchAsync<object>("/content/subscribed-library/{libraryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The factory is consulted after the cast.
             if (ExceptionFactory != null)

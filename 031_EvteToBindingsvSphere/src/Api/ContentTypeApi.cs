@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// using Configuration.Null.
         /// </summary>
         [Obsolete("Use public ContentTypeApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ContentTypeApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        public ContentTypeApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// using Configuration.Null.
         /// </summary>
         [Obsolete("Use public EsxHclCompatibilityDataApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxHclCompatibilityDataApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        public EsxHclCompatibilityDataApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

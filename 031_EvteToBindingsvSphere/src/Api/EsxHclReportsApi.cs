@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker class used to make requests to the API.</param>
         /// <param name="handler">An instance of HttpClientHandler</param>
         [Obsolete("Use public EsxHclReportsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxHclReportsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxHclReportsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         /// <exception cref="System.ArgumentNullException"></exception>
         [System.Obsolete("Use public EsxHostsSoftwareInstalledComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxHostsSoftwareInstalledComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public EsxHostsSoftwareInstalledComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

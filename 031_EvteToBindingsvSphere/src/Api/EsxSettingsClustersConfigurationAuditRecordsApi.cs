@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">This parameter is ignored</param>
         [Obsolete("Use public EsxSettingsClustersConfigurationAuditRecordsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersConfigurationAuditRecordsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsClustersConfigurationAuditRecordsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 
@@ -298,22 +298,22 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The cluster value fills the {cluster} placeholder in the request path. It is the
             // only required input, and the null check above guarantees it is present.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
             // Every optional filter is added only when non-null, so an omitted argument produces
             // no query parameter at all rather than an empty one.
             if (filters != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filters", (object) filters, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filters", filters, "form", true));
             if (operations != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("operations", (object) operations, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("operations", operations, "form", true));
             if (usernames != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("usernames", (object) usernames, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("usernames", usernames, "form", true));
             // The nullable timestamps are sent only when they have a value, which lets a caller
             // bound just one end of the range. For example, only start yields a single start
             // parameter.
             if (start != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("start", (object) start, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("start", start, "form", true));
             if (end != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("end", (object) end, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("end", end, "form", true));
             // authentication (session) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -400,21 +400,21 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
             // The optional filters are skipped when null, so the query string carries only what
             // the caller supplied.
             if (filters != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filters", (object) filters, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filters", filters, "form", true));
             if (operations != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("operations", (object) operations, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("operations", operations, "form", true));
             if (usernames != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("usernames", (object) usernames, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("usernames", usernames, "form", true));
             // As in the synchronous path, each bound of the time range is optional and sent on its
             // own.
             if (start != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("start", (object) start, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("start", start, "form", true));
             if (end != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("end", (object) end, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("end", end, "form", true));
             // authentication (session) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker</param>
         /// <param name="handler">This parameter is ignored</param>
         [Obsolete("Use public EsxSettingsClustersConfigurationReportsLastApplyResultApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersConfigurationReportsLastApplyResultApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsClustersConfigurationReportsLastApplyResultApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker</param>
         /// <param name="handler">This parameter is ignored</param>
         [Obsolete("Use public EsxSettingsClustersConfigurationReportsLastComplianceResultApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersConfigurationReportsLastComplianceResultApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsClustersConfigurationReportsLastComplianceResultApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

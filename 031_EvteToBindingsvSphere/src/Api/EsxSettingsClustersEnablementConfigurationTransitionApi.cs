@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
             // Supplies the value that replaces the {cluster} placeholder in the request path.
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             // The session header is sent only when a non-empty key (with its prefix) is
             // configured. The key is read twice, once to test and once to send.
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -331,7 +331,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
             // The cluster value fills the {cluster} placeholder in the path, as in the synchronous
             // version.
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             // The session header is only sent when a non-empty key is configured.
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -394,7 +394,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             // The session header is sent only when a non-empty key is configured.
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -458,7 +458,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
             // Fills {cluster} in the path, the same as the synchronous version.
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -522,7 +522,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             // The body is set even when the spec is null. How a null body is sent is decided by
             // the client.
             localVarRequestOptions.Data = esxSettingsClustersEnablementConfigurationTransitionEnableSpec;
@@ -592,7 +592,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             // Same optional body as the synchronous enable call.
             localVarRequestOptions.Data = esxSettingsClustersEnablementConfigurationTransitionEnableSpec;
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -655,7 +655,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -717,7 +717,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -776,7 +776,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -838,7 +838,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -898,7 +898,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -960,7 +960,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -1025,7 +1025,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             // The spec is required, so the body here is never null.
             localVarRequestOptions.Data = esxSettingsClustersEnablementConfigurationTransitionFileSpec;
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1096,7 +1096,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             // The required spec becomes the JSON body, as in the synchronous version.
             localVarRequestOptions.Data = esxSettingsClustersEnablementConfigurationTransitionFileSpec;
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1163,7 +1163,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             // The string is handed to the client unchanged as Data. Any quoting or serialization
             // is done by the client.
             localVarRequestOptions.Data = body;
@@ -1235,7 +1235,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             // Same raw-string body as the synchronous import-from-host call.
             localVarRequestOptions.Data = body;
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1297,7 +1297,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -1359,7 +1359,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -1419,7 +1419,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -1481,7 +1481,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
-            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", (object) cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add( new PathParameter("cluster", cluster, false, false));
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Api
     {
         ///<inheritdoc/>
         [Obsolete("Use public EsxSettingsClustersEnablementSoftwareApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersEnablementSoftwareApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsClustersEnablementSoftwareApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // Configuration is checked before client, so when both are null the error names
             // configuration.
-            if ((object)configuration == null) throw new ArgumentNullException("configuration");
+            if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
             // The caller's configuration is merged over the global instance, not used directly, so
@@ -108,8 +108,8 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // Each required member of the accessor is checked by name so the exception says which
             // part was missing.
-            if ((object)accessor == null) throw new ArgumentNullException("accessor");
-            if ((object)accessor.Configuration == null) throw new ArgumentNullException("Configuration");
+            if (accessor == null) throw new ArgumentNullException("accessor");
+            if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
             Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance, accessor.Configuration);

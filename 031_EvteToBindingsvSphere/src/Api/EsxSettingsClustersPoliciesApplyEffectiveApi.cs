@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // Configuration is checked before client, so with both null the error names
             // configuration.
-            if ((object)configuration == null) throw new ArgumentNullException("configuration");
+            if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
             // The caller's configuration is merged over the global instance rather than used
@@ -103,8 +103,8 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // Each required member of the accessor is checked separately so the exception names
             // the missing one.
-            if ((object)accessor == null) throw new ArgumentNullException("accessor");
-            if ((object)accessor.Configuration == null) throw new ArgumentNullException("Configuration");
+            if (accessor == null) throw new ArgumentNullException("accessor");
+            if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
             Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance, accessor.Configuration);

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnInfo> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnInfo>) this.Client.Get<EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnInfo>("/esx/settings/clusters/{cluster}/software/add-on", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnInfo> localVarResponse = this.Client.Get<EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnInfo>("/esx/settings/clusters/{cluster}/software/add-on", localVarRequestOptions, this.Configuration);
             // The factory decides which responses become exceptions. When it returns null, even an
             // error response is returned to the caller as it is.
             if (ExceptionFactory != null)

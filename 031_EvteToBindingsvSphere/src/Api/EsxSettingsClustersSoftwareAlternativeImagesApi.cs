@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsAlternativeImageInfo> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsAlternativeImageInfo>) this.Client.Get<EvteTo.Bindings.vSphere.Model.EsxSettingsAlternativeImageInfo>("/esx/settings/clusters/{cluster}/software/alternative-images/{image}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsAlternativeImageInfo> localVarResponse = this.Client.Get<EvteTo.Bindings.vSphere.Model.EsxSettingsAlternativeImageInfo>("/esx/settings/clusters/{cluster}/software/alternative-images/{image}", localVarRequestOptions, this.Configuration);
             // The response becomes an exception only if the factory returns one; a null result
             // means even an error response is returned as it is.
             if (ExceptionFactory != null)
@@ -406,7 +406,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareAlternativeImagesListResult> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareAlternativeImagesListResult>) this.Client.Get<EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareAlternativeImagesListResult>("/esx/settings/clusters/{cluster}/software/alternative-images", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareAlternativeImagesListResult> localVarResponse = this.Client.Get<EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareAlternativeImagesListResult>("/esx/settings/clusters/{cluster}/software/alternative-images", localVarRequestOptions, this.Configuration);
             // The operation name passed to the factory is the list name, so a factory keyed on
             // names can tell list failures from get failures.
             if (ExceptionFactory != null)

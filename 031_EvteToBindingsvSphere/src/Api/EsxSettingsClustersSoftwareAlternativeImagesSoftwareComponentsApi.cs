@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker</param>
         /// <param name="handler">Not used.</param>
         [System.Obsolete("Use public EsxSettingsClustersSoftwareAlternativeImagesSoftwareComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareAlternativeImagesSoftwareComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsClustersSoftwareAlternativeImagesSoftwareComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
         /// <summary>

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// The handler parameter is ignored.
         [Obsolete("Use public EsxSettingsClustersSoftwareAlternativeImagesSoftwareHardwareSupportApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public EsxSettingsClustersSoftwareAlternativeImagesSoftwareHardwareSupportApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

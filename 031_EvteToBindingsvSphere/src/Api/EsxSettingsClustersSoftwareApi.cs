@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker</param>
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpMessageInvoker</param>
         [System.Obsolete("Use public EsxSettingsClustersSoftwareApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public EsxSettingsClustersSoftwareApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
         /// <summary>
@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // Configuration is checked before client, so when both are null the exception names
             // "configuration".
-            if ((object)configuration == null) throw new ArgumentNullException("configuration");
+            if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
             // Values from the caller's configuration are layered over
@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The cluster value is substituted into the {cluster} segment of the request path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
             // The spec becomes the JSON request body, matching the application/json content type.
             localVarRequestOptions.Data = esxSettingsClustersSoftwareApplySpec;
 
@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
             // The body and path are identical to the blocking form; only the transport call
             // differs.
             localVarRequestOptions.Data = esxSettingsClustersSoftwareApplySpec;
@@ -387,7 +387,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
             // The spec is required even though the server checks all hosts when it is empty, so
             // pass an empty spec rather than null.
             localVarRequestOptions.Data = esxSettingsClustersSoftwareCheckSpec;
@@ -457,7 +457,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
             localVarRequestOptions.Data = esxSettingsClustersSoftwareCheckSpec;
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.
@@ -524,7 +524,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
             localVarRequestOptions.Data = esxSettingsClustersSoftwareExportSpec;
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.
@@ -592,7 +592,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
             localVarRequestOptions.Data = esxSettingsClustersSoftwareExportSpec;
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.
@@ -653,7 +653,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // This is the only parameter; there is no query input beyond the fixed path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -714,7 +714,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -772,7 +772,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -833,7 +833,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -891,7 +891,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -952,7 +952,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1012,7 +1012,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1073,7 +1073,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1137,7 +1137,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
             // The stage spec is sent as the body. The server stages on all hosts when the spec is
             // empty, but a null spec is refused above.
             localVarRequestOptions.Data = esxSettingsClustersSoftwareStageSpec;
@@ -1207,7 +1207,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster", cluster, false, false));
             localVarRequestOptions.Data = esxSettingsClustersSoftwareStageSpec;
 
             // Fixing Authentication only in case apikeyheader  its present in config to avoid overiding in case Bearer Token.

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Use public <see cref="EsxSettingsClustersSoftwareComplianceApi(HttpMessageInvoker)"/> instead. handler parameter is ignored.
         /// </summary>
         [Obsolete("Use public EsxSettingsClustersSoftwareComplianceApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareComplianceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) { }
+        public EsxSettingsClustersSoftwareComplianceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// Default factory returns null for every response, so nothing is thrown until a

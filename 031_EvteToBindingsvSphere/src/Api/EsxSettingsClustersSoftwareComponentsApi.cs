@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Use public <see cref="EsxSettingsClustersSoftwareComponentsApi(HttpMessageInvoker)"/> instead. handler parameter is ignored.
         /// </summary>
         [Obsolete("Use public EsxSettingsClustersSoftwareComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) { }
+        public EsxSettingsClustersSoftwareComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// Default factory returns null for every response, so nothing is thrown until a

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="System.ArgumentNullException"></exception>
         /// <returns></returns>
         [global::System.Obsolete("Use public EsxSettingsClustersSoftwareDraftsSoftwareAddOnApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareDraftsSoftwareAddOnApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsClustersSoftwareDraftsSoftwareAddOnApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

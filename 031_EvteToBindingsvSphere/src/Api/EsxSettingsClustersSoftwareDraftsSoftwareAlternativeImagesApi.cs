@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">A client that will be used for Synchronous communication.</param>
         /// <param name="handler"></param>
         [Obsolete("Use public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

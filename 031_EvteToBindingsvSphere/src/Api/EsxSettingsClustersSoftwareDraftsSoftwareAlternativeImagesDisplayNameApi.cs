@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"></param>
         /// <param name="handler">Parameter is ignored</param>
         [Obsolete("Use public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Api
 		
         [Obsolete("Use public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSelectionCriteriaApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         // note: handler shouldn't be used as we are always using a custom types
-        public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSelectionCriteriaApi(HttpMessageInvoker client, HttpClientHandler handler): this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSelectionCriteriaApi(HttpMessageInvoker client, HttpClientHandler handler): this(client, (string)null, null)
         {
 
         }

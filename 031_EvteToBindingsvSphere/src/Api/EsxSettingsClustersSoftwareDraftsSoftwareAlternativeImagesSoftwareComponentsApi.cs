@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler"></param>
         /// <returns></returns>
         [Obsolete("Use public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApi(HttpMessageInvoker client,  HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null) {
+        public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApi(HttpMessageInvoker client,  HttpClientHandler handler) : this(client, (String) null, null) {
 
         }
         /// <summary>

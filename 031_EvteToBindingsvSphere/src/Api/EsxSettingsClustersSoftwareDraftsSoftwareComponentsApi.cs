@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"> An instance of HttpMessageInvoker (optional)</param>
         /// <returns></returns>
         [Obsolete("Use public EsxSettingsClustersSoftwareDraftsSoftwareComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareDraftsSoftwareComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsClustersSoftwareDraftsSoftwareComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
 
         }

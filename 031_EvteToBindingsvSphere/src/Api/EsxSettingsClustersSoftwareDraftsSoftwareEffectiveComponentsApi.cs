@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"> An instance of HttpMessageInvoker </param>
         /// <param name="handler"> An instance of HttpClientHandler </param>
         [Obsolete("Use public EsxSettingsClustersSoftwareDraftsSoftwareEffectiveComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareDraftsSoftwareEffectiveComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        public EsxSettingsClustersSoftwareDraftsSoftwareEffectiveComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"> An instance of HttpClient.</param>
         /// <param name="handler"> An instance of HttpClientHandler that is used by HttpClient.</param>
         [Obsolete("Use public EsxSettingsClustersSoftwareRecommendationsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareRecommendationsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public EsxSettingsClustersSoftwareRecommendationsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <returns></returns>
         [Obsolete("Use public EsxSettingsClustersSoftwareRemovedComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareRemovedComponentsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public EsxSettingsClustersSoftwareRemovedComponentsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Initializes a new instance of the <see cref="EsxSettingsClustersSoftwareReportsLastApplyResultApi"/> class
         /// </summary>
         [Obsolete("Use public EsxSettingsClustersSoftwareReportsLastApplyResultApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareReportsLastApplyResultApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsClustersSoftwareReportsLastApplyResultApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

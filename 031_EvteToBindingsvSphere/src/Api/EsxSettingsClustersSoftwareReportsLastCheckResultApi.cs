@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Instantiates the class using Configuration.DefaultExceptionFactory
         /// </summary>
         [Obsolete("Use public EsxSettingsClustersSoftwareReportsLastCheckResultApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareReportsLastCheckResultApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsClustersSoftwareReportsLastCheckResultApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
         /// <summary>

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Instantiates the class using Configuration.DefaultExceptionFactory
         /// </summary>
         [Obsolete("Use public EsxSettingsClustersSoftwareSoftwareSpecMetadataApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersSoftwareSoftwareSpecMetadataApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsClustersSoftwareSoftwareSpecMetadataApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
         /// <summary>

@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">HttpMessageInvoker.</param>
         /// <param name="handler">HttpClientHandler.</param>
         [Obsolete("Use public EsxSettingsClustersVmsTransitionApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsClustersVmsTransitionApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsClustersVmsTransitionApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Api
         private EvteTo.Binding.OpenApi.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
 
         [Obsolete("Use public EsxSettingsDefaultsClustersPoliciesApplyApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsDefaultsClustersPoliciesApplyApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsDefaultsClustersPoliciesApplyApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Api
         private EvteTo.Binding.OpenApi.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
 
         [Obsolete("Use public EsxSettingsDefaultsClustersPoliciesApplyEffectiveApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsDefaultsClustersPoliciesApplyEffectiveApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsDefaultsClustersPoliciesApplyEffectiveApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">An optional HttpClientHandler. Typically reused between different clients.</param>
         [Obsolete("Use public EsxSettingsDepotContentBaseImagesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsDepotContentBaseImagesApi(HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (global::System.Net.Http.HttpClientHandler) null)
+        public EsxSettingsDepotContentBaseImagesApi(HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">An optional HttpClientHandler. Typically reused between different clients.</param>
         [Obsolete("Use public EsxSettingsDepotContentBaseImagesVersionsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsDepotContentBaseImagesVersionsApi(HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (global::System.Net.Http.HttpClientHandler) null)
+        public EsxSettingsDepotContentBaseImagesVersionsApi(HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker</param>
         /// <param name="handler">An HTTP Client Handler instance. It is ignored. Please use the constructor taking a HttpMessageInvoker instead.</param>
         [Obsolete("Use public EsxSettingsDepotContentComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsDepotContentComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        public EsxSettingsDepotContentComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
         /// <summary>

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker</param>
         /// <param name="handler">An HTTP Client Handler instance. It is ignored. Please use the constructor taking a HttpMessageInvoker instead.</param>
         [Obsolete("Use public EsxSettingsDepotContentComponentsVersionsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsDepotContentComponentsVersionsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        public EsxSettingsDepotContentComponentsVersionsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
         /// <summary>

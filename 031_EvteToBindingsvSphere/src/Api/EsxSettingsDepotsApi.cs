@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <param name="client">A client invoker</param>
         [Obsolete("Use public EsxSettingsDepotsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsDepotsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsDepotsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler"> an optional HttpClientHandler and is being ignored as ApiClient has own behaviour</param>
         /// <returns></returns>
         [Obsolete("Use public EsxSettingsDepotsOfflineApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsDepotsOfflineApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public EsxSettingsDepotsOfflineApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -40,7 +40,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">An instance of HttpClientHandler.</param>
         [Obsolete("Use public EsxSettingsDepotsOnlineApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsDepotsOnlineApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsDepotsOnlineApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

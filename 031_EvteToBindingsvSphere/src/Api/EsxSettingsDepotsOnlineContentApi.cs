@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         [Obsolete("Use public EsxSettingsDepotsOnlineContentApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public EsxSettingsDepotsOnlineContentApi(HttpMessageInvoker client, HttpClientHandler handler) :
-            this(client, (string)null, (HttpClientHandler)null)
+            this(client, (string)null, null)
         {
         }
 

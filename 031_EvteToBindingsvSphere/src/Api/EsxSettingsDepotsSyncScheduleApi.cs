@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         [Obsolete("Use public EsxSettingsDepotsSyncScheduleApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public EsxSettingsDepotsSyncScheduleApi(HttpMessageInvoker client, HttpClientHandler handler) :
-            this(client, (string)null, (HttpClientHandler)null)
+            this(client, (string)null, null)
         {
         }
 

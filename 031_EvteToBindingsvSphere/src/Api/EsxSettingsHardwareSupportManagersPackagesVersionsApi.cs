@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Initializes a new instance of the EsxSettingsHardwareSupportManagersPackagesVersionsApi class. The handler parameter is ignored.
         /// </summary>
         [Obsolete("Use public EsxSettingsHardwareSupportManagersPackagesVersionsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsHardwareSupportManagersPackagesVersionsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null) { }
+        public EsxSettingsHardwareSupportManagersPackagesVersionsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the EsxSettingsHardwareSupportManagersPackagesVersionsApi class. The handler parameter is ignored.

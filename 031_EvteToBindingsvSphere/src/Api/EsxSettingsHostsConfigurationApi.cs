@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Initializes a new instance of the <see cref="EsxSettingsHostsConfigurationApi"/> class
         /// </summary>
         [Obsolete("Use public EsxSettingsHostsConfigurationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsHostsConfigurationApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsHostsConfigurationApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

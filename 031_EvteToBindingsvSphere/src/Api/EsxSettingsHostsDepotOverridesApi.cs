@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Api
     public class EsxSettingsHostsDepotOverridesApi : IDisposable, IEsxSettingsHostsDepotOverridesApi, IEsxSettingsHostsDepotOverridesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsHostsDepotOverridesApiAsync
     {
         [Obsolete("Use public EsxSettingsHostsDepotOverridesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsHostsDepotOverridesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public EsxSettingsHostsDepotOverridesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"> An instance of HttpClient</param>
         /// <param name="handler"> An instance of HttpClientHandler that is used by DefaultApi.</param>
         [Obsolete("Use public EsxSettingsHostsEnablementSoftwareApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsHostsEnablementSoftwareApi(HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (global::System.Net.Http.HttpClientHandler)null) {}
+        public EsxSettingsHostsEnablementSoftwareApi(HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) {}
 
         /// <summary>
         /// Initializes a new instance of the <see cref="EsxSettingsHostsEnablementSoftwareApi"/> class

@@ -179,12 +179,12 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="accessor">An instance of the IHttpApiAccessor.</param>
         public EsxSettingsHostsPoliciesApplyApi(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
-            if ((object) accessor == null)
+            if (accessor == null)
                 throw new ArgumentNullException("accessor");
 
             // The casts to object force reference comparisons, so an overloaded == on these types
             // cannot change the null test.
-            if ((object) accessor.Configuration == null)
+            if (accessor.Configuration == null)
                 throw new ArgumentNullException("Configuration");
 
             if (accessor.HttpMessageInvoker == null)

@@ -141,12 +141,12 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="accessor">An instance of the IHttpApiAccessor.</param>
         public EsxSettingsHostsPoliciesApplyEffectiveApi(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
-            if ((object) accessor == null)
+            if (accessor == null)
                 throw new ArgumentNullException("accessor");
 
             // Object casts keep these null checks as reference comparisons, whatever operators the
             // types define.
-            if ((object) accessor.Configuration == null)
+            if (accessor.Configuration == null)
                 throw new ArgumentNullException("Configuration");
 
             if (accessor.HttpMessageInvoker == null)

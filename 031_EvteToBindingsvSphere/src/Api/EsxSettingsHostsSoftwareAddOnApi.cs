@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"></param>
         /// <param name="handler"></param>
         [Obsolete("Use public EsxSettingsHostsSoftwareAddOnApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsHostsSoftwareAddOnApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) {}
+        public EsxSettingsHostsSoftwareAddOnApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) {}
 
         /// <summary>
         /// Gets or sets a method used to create exceptions when an operation on the API fails.

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"></param>
         /// <param name="handler"></param>
         [Obsolete("Use public EsxSettingsHostsSoftwareBaseImageApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsHostsSoftwareBaseImageApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) {}
+        public EsxSettingsHostsSoftwareBaseImageApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) {}
 
         /// <summary>
         /// Gets or sets a method used to create exceptions when an operation on the API fails.

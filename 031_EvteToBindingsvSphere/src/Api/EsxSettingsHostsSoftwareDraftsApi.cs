@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient</param>
         /// <param name="handler">An instance of HttpMessageHandler</param>
         [Obsolete("Use public EsxSettingsHostsSoftwareDraftsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsHostsSoftwareDraftsApi (HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null)
+        public EsxSettingsHostsSoftwareDraftsApi (HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null)
         {
          
         }

@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpClient.</param>
         [Obsolete("Use public EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
 
         }

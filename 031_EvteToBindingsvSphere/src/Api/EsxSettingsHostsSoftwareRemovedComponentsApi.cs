@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="System.ArgumentNullException"></exception>
         [Obsolete("Use public EsxSettingsHostsSoftwareRemovedComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
 
-        public EsxSettingsHostsSoftwareRemovedComponentsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public EsxSettingsHostsSoftwareRemovedComponentsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

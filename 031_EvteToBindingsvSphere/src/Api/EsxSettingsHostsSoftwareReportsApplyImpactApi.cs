@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="System.ArgumentNullException"></exception>
         [Obsolete("Use public EsxSettingsHostsSoftwareReportsApplyImpactApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
 
-        public EsxSettingsHostsSoftwareReportsApplyImpactApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public EsxSettingsHostsSoftwareReportsApplyImpactApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

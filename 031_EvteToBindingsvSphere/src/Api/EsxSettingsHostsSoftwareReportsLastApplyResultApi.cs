@@ -80,7 +80,7 @@ using EvteTo.Bindings.vSphere.Model;
             /// The handler argument is dropped and never reaches the chained constructor.
             /// </summary>
             [Obsolete("Use public EsxSettingsHostsSoftwareReportsLastApplyResultApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-            public EsxSettingsHostsSoftwareReportsLastApplyResultApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            public EsxSettingsHostsSoftwareReportsLastApplyResultApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
             {
             }        
         

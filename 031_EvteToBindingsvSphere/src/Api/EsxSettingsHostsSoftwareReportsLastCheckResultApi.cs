@@ -80,7 +80,7 @@ using EvteTo.Bindings.vSphere.Model;
             /// configuration supplies it. The handler argument is ignored.
             /// </summary>
             [Obsolete("Use public EsxSettingsHostsSoftwareReportsLastCheckResultApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-            public EsxSettingsHostsSoftwareReportsLastCheckResultApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            public EsxSettingsHostsSoftwareReportsLastCheckResultApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
             {
             }        
         

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// using default configuration
         /// </summary>
         [ Obsolete ( "Use public EsxSettingsHostsSoftwareSoftwareSpecMetadataApi(HttpMessageInvoker client) instead. handler parameter is ignored." ) ]
-        public EsxSettingsHostsSoftwareSoftwareSpecMetadataApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsHostsSoftwareSoftwareSpecMetadataApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient.</param>
         /// <returns></returns>
         [Obsolete("Use public EsxSettingsHostsSoftwareSolutionsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsHostsSoftwareSolutionsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, null as string, null as HttpClientHandler)
+        public EsxSettingsHostsSoftwareSolutionsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, null as string, null)
         {
         }
 

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"> An instance of HttpMessageInvoker for SDK to make HTTP calls.</param>
         /// <param name="handler"> Ignored. </param>
         [Obsolete("Use public EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null) {
+        public EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null) {
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// comes only from the global configuration merged in the target constructor.
         /// </summary>
         [Obsolete("Use public EsxSettingsRepositorySoftwareApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsRepositorySoftwareApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsRepositorySoftwareApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Don't use this constructor anymore
         /// </remarks>
         [Obsolete("Use public EsxSettingsRepositorySoftwareDraftsAlternativeImagesBaseImageApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsRepositorySoftwareDraftsAlternativeImagesBaseImageApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) {}
+        public EsxSettingsRepositorySoftwareDraftsAlternativeImagesBaseImageApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) {}
 
         public ApiClient ApiClient { get; set; }
 

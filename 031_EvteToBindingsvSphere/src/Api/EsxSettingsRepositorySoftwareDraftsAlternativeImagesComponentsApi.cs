@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Api {
         /// <param name="handler">An optional HttpClientHandler. Use a value of null if not required</param>
         /// <returns></returns>
         [Obsolete("Use public EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

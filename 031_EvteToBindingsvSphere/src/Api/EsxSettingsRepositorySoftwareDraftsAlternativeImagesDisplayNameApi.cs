@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Api
         public EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApi(
             HttpMessageInvoker client,
             HttpClientHandler handler
-        ) : this(client, (string)null, (HttpClientHandler)null)
+        ) : this(client, (string)null, null)
         {
         }
 

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <returns></returns>
         [System.Obsolete("Use public EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler)null)
+        public EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 
@@ -278,15 +278,15 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "draft"  as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("draft", (object) draft, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("draft", draft, false, false));
 
             // set "image"  as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("image", (object) image, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("image", image, false, false));
 
             // to set query parameters from json body
 
             if (spec != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("spec", (object) spec, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("spec", spec, "form", true));
 
             // The session key is added only when it yields a non-empty value after its prefix is
             // applied. Otherwise no session header is sent and the request goes out
@@ -363,15 +363,15 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "draft"  as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("draft", (object) draft, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("draft", draft, false, false));
 
             // set "image"  as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("image", (object) image, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("image", image, false, false));
 
             // to set query parameters from json body
 
             if (spec != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("spec", (object) spec, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("spec", spec, "form", true));
 
             // This is the same rule as the blocking call: an empty or missing session key sends no
             // header at all.

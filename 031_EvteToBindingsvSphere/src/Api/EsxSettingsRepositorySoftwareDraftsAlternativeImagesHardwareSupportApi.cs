@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="T:System.ArgumentNullException">Thrown when a required parameter is null</exception>
         [Obsolete("Use public EsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public EsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) :
-            this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+            this(client, (string) null, null)
         {
         }
 
@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // ApiClient is built from the merged configuration's BasePath, not from the raw
             // basePath argument. A null argument therefore falls back to the global base path
             // instead of leaving the client with no path.
-            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, (String) this.Configuration.BasePath);
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, this.Configuration.BasePath);
             // One ApiClient object serves both the synchronous and the asynchronous calls.
             // Replacing only Client or only AsynchronousClient later would send the two kinds of
             // calls through different pipelines.
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // unset falls back to the global value. The merge produces a new object, so values are
             // never written back into GlobalConfiguration.Instance.
             this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance, configuration);
-            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, (String) this.Configuration.BasePath);
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // override the global defaults. The base path handed to ApiClient on the next line is
             // the one that results from that merge.
             this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance, accessor.Configuration);
-            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(accessor.HttpMessageInvoker, (String) this.Configuration.BasePath);
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
 
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Syntax sugar.
         /// </summary>
         [Obsolete("Use public " + nameof(EsxSettingsRepositorySoftwareDraftsAlternativeImagesRemovedComponentsApi) + "(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsRepositorySoftwareDraftsAlternativeImagesRemovedComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) { }
+        public EsxSettingsRepositorySoftwareDraftsAlternativeImagesRemovedComponentsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// Syntax sugar.

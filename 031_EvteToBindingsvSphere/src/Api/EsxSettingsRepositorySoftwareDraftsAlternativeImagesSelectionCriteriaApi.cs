@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Please use EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi(HttpMessageInvoker client) instead.
         /// </summary>
         [Obsolete("Use public EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        public EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker (optional)</param>
         /// <param name="handler">An instance of HttpClientHandler (optional)</param>
         [Obsolete("Use public EsxSettingsRepositorySoftwareDraftsBaseImageApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public EsxSettingsRepositorySoftwareDraftsBaseImageApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public EsxSettingsRepositorySoftwareDraftsBaseImageApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "draft" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("draft", (object) draft, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("draft", draft, false, false));
 
             // A null spec adds no query parameter, so the server applies no filter and lists all
             // effective components.
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Api
             {
                 // The spec object is serialized form-style and exploded, so each of its fields
                 // becomes its own query parameter.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("spec", (object) spec, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("spec", spec, "form", true));
             }
 
             // The session header is sent only when a non-empty key is configured.
@@ -331,12 +331,12 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "draft" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("draft", (object) draft, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("draft", draft, false, false));
 
             // Same as the synchronous path: an omitted spec means no filtering.
             if (spec != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("spec", (object) spec, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("spec", spec, "form", true));
             }
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public EsxSettingsRepositorySoftwareDraftsHardwareSupportApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public EsxSettingsRepositorySoftwareDraftsHardwareSupportApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

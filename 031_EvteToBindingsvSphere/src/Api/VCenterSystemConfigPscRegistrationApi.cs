@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Api {
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public VcenterSystemConfigPscRegistrationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterSystemConfigPscRegistrationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterSystemConfigPscRegistrationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         [Obsolete("Use public VapiMetadataAuthenticationComponentApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VapiMetadataAuthenticationComponentApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }        
         /// <summary>

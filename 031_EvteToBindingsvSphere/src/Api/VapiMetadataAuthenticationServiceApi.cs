@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Initializes a new instance of the <see cref="VapiMetadataAuthenticationServiceApi"/> class.
         /// </summary>
         [System.Obsolete("Use public VapiMetadataAuthenticationServiceApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VapiMetadataAuthenticationServiceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null) { }
+        public VapiMetadataAuthenticationServiceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="VapiMetadataAuthenticationServiceApi"/> class

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Api{
         /// <param name="handler">The handler parameter is ignored.</param>
         /// <returns></returns>
         [Obsolete("Use public VapiMetadataAuthenticationServiceOperationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VapiMetadataAuthenticationServiceOperationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) {
+        public VapiMetadataAuthenticationServiceOperationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) {
         }
 
         /// <summary>

@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.vSphere.Api
             {
                 // The operation name passed here is the one the factory gets for both the blocking
                 // and asynchronous forms, so both report failures the same way.
-                Exception _exception = ExceptionFactory("VapiMetadataCliCommandFingerprint", (Binding.OpenApi.Client.IApiResponse) localVarResponse);
+                Exception _exception = ExceptionFactory("VapiMetadataCliCommandFingerprint", localVarResponse);
                 if (_exception != null)
                 {
                     throw _exception;
@@ -400,7 +400,7 @@ namespace EvteTo.Bindings.vSphere.Api
             ApiResponse<VapiMetadataCliCommandInfo> localVarResponse = this.Client.Post<VapiMetadataCliCommandInfo>("/vapi/metadata/cli/command?action=get", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
-                Exception _exception = ExceptionFactory("VapiMetadataCliCommandGet", (Binding.OpenApi.Client.IApiResponse) localVarResponse);
+                Exception _exception = ExceptionFactory("VapiMetadataCliCommandGet", localVarResponse);
                 if (_exception != null)
                 {
                     throw _exception;
@@ -519,7 +519,7 @@ namespace EvteTo.Bindings.vSphere.Api
             {
                 // Added as a form-style query parameter; the final argument is passed unchanged to
                 // QueryParameter.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("path", (object) path, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("path", path, "form", true));
             }
             // authentication (session id) required
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -531,7 +531,7 @@ namespace EvteTo.Bindings.vSphere.Api
             ApiResponse<List<VapiMetadataCliCommandIdentity>> localVarResponse = this.Client.Get<List<VapiMetadataCliCommandIdentity>>("/vapi/metadata/cli/command", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
-                Exception _exception = ExceptionFactory("VapiMetadataCliCommandList", (Binding.OpenApi.Client.IApiResponse) localVarResponse);
+                Exception _exception = ExceptionFactory("VapiMetadataCliCommandList", localVarResponse);
                 if (_exception != null)
                 {
                     throw _exception;
@@ -583,7 +583,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // Same rule as the blocking form: only a non-null path is sent.
             if (path != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("path", (object) path, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("path", path, "form", true));
             }
             // authentication (session id) required
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <param name="client">HttpMessageInvoker client.</param>
         [Obsolete("Use public VapiMetadataMetamodelComponentApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VapiMetadataMetamodelComponentApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) { }
+        public VapiMetadataMetamodelComponentApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="VapiMetadataMetamodelComponentApi"/> class
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<string>)this.Client.Get<string>("/vapi/metadata/metamodel/component/{componentId}/fingerprint", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = this.Client.Get<string>("/vapi/metadata/metamodel/component/{componentId}/fingerprint", localVarRequestOptions, this.Configuration);
 
             // Reading ExceptionFactory repeats the multicast check. A hook that returns null lets
             // the response through unchanged, even for an error status.
@@ -417,7 +417,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VapiMetadataMetamodelComponentData> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VapiMetadataMetamodelComponentData>)this.Client.Get<EvteTo.Bindings.vSphere.Model.VapiMetadataMetamodelComponentData>("/vapi/metadata/metamodel/component/{componentId}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VapiMetadataMetamodelComponentData> localVarResponse = this.Client.Get<EvteTo.Bindings.vSphere.Model.VapiMetadataMetamodelComponentData>("/vapi/metadata/metamodel/component/{componentId}", localVarRequestOptions, this.Configuration);
 
             // The operation name passed to the hook identifies this call, so a custom hook can
             // tell the three endpoints apart.
@@ -542,7 +542,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<List<string>> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<List<string>>)this.Client.Get<List<string>>("/vapi/metadata/metamodel/component", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<List<string>> localVarResponse = this.Client.Get<List<string>>("/vapi/metadata/metamodel/component", localVarRequestOptions, this.Configuration);
 
             // The name passed to the hook matches the blocking and awaitable forms of this call
             // alike.

@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient.</param>
         [System.Obsolete("Use public VapiMetadataMetamodelEnumerationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VapiMetadataMetamodelEnumerationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient.</param>
         [System.Obsolete("Use public VapiMetadataMetamodelPackageApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VapiMetadataMetamodelPackageApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An optional HTTP message handler (optional)</param>
         /// <exception cref="ArgumentException"></exception>
         [Obsolete("Use public VapiMetadataMetamodelStructureApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VapiMetadataMetamodelStructureApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VapiMetadataMetamodelStructureApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         } 
 

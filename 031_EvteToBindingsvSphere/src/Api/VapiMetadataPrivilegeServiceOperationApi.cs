@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// The handler argument is not passed on. Only the invoker carries requests.
         /// </summary>
         [Obsolete("Use public VapiMetadataPrivilegeServiceOperationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VapiMetadataPrivilegeServiceOperationApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VapiMetadataPrivilegeServiceOperationApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
     

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"> An instance of HttpMessageInvoker. </param>
         /// <param name="handler"> parameter is ignored. </param>
         [Obsolete("Use public VcenterAuthorizationPermissionsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterAuthorizationPermissionsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) {}
+        public VcenterAuthorizationPermissionsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) {}
 
         /// <summary>
         /// The default factory returns null for every response, so no exception is raised unless a

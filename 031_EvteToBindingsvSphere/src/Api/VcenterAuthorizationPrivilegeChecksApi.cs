@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <returns></returns>
         [Obsolete("Use public VcenterAuthorizationPrivilegeChecksApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterAuthorizationPrivilegeChecksApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null)
+        public VcenterAuthorizationPrivilegeChecksApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The path already carries action=list, so iteration is added as a further form-style,
             // exploded query parameter, and only when it is non-null.
-            if (iteration != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iteration", (object)iteration, "form", true));
+            if (iteration != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iteration", iteration, "form", true));
             localVarRequestOptions.Data = vcenterAuthorizationPrivilegeChecksListRequest;
 
 
@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // This must build the same query, body and headers as the blocking variant, so both
             // paths send identical requests.
-            if (iteration != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iteration", (object)iteration, "form", true));
+            if (iteration != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iteration", iteration, "form", true));
             localVarRequestOptions.Data = vcenterAuthorizationPrivilegeChecksListRequest;
 
 

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <returns></returns>
         [Obsolete("Use public VcenterAuthorizationPrivilegeChecksLatestApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterAuthorizationPrivilegeChecksLatestApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null)
+        public VcenterAuthorizationPrivilegeChecksLatestApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">The handler is ignored.</param>
         /// <returns></returns>
         [Obsolete(message: "Use public " + nameof(VcenterAuthorizationPrivilegesApi) + "(" + nameof(HttpMessageInvoker) + " client) instead. handler parameter is ignored.")]
-        public VcenterAuthorizationPrivilegesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterAuthorizationPrivilegesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 
@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // All failures surface from the WithHttpInfo call; this wrapper only drops the status
             // code and headers.
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegesInfo> localVarResponse = VcenterAuthorizationPrivilegesGetWithHttpInfo(privilege);
-            return (EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegesInfo)localVarResponse.Data;
+            return localVarResponse.Data;
         }
 
         /// <summary>
@@ -391,7 +391,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // Every argument is optional; passing none lists privileges without filtering or
             // paging options.
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegesListResult> localVarResponse = VcenterAuthorizationPrivilegesListWithHttpInfo(filter, names, versions, iterate);
-            return (EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegesListResult)localVarResponse.Data;
+            return localVarResponse.Data;
         }
 
         /// <summary>

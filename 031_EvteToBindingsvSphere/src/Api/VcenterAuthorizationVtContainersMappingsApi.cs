@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient</param>
         /// <param name="handler">Ignored</param>
         [Obsolete("Use public VcenterAuthorizationVtContainersMappingsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterAuthorizationVtContainersMappingsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler) null)
+        public VcenterAuthorizationVtContainersMappingsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         /// <exception cref="ArgumentNullException"></exception>
         [Obsolete("Use public VcenterCertificateManagementVcenterTlsCsrApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterCertificateManagementVcenterTlsCsrApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null) {
+        public VcenterCertificateManagementVcenterTlsCsrApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null) {
 
         }
 

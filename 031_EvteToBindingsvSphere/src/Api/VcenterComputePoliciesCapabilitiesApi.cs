@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Api
 		/// used comes from merging with GlobalConfiguration.Instance.
 		/// </summary>
 		[Obsolete("Use public VcenterComputePoliciesCapabilitiesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-		public VcenterComputePoliciesCapabilitiesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler)null) {}
+		public VcenterComputePoliciesCapabilitiesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null) {}
 
         /// <summary>
         /// The field starts as a factory that never yields an exception. Every constructor

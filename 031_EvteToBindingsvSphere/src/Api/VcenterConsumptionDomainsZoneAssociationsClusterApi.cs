@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// from the global configuration.
         /// </summary>
         [Obsolete("Use public VcenterConsumptionDomainsZoneAssociationsClusterApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterConsumptionDomainsZoneAssociationsClusterApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterConsumptionDomainsZoneAssociationsClusterApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

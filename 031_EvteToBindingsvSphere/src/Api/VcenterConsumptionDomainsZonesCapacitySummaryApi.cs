@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // One ApiClient instance serves as both the synchronous and the asynchronous client.
             // Disposing this object disposes that shared instance.
-            ApiClient = new ApiClient(client, (String) this.Configuration.BasePath);
+            ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
             this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 configuration
             );
 
-            this.ApiClient = new ApiClient(client, (String) this.Configuration.BasePath);
+            this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
             this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 accessor.Configuration
             );
 
-            this.ApiClient = new ApiClient(accessor.HttpMessageInvoker, (String) this.Configuration.BasePath);
+            this.ApiClient = new ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
             // A null factory on the accessor falls back to the default. Because of this,

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An HTTP client.</param>
         /// <param name="handler">An HTTP client handler to use with where HttpClient will send requests.</param>
         [Obsolete("Use public VcenterConsumptionDomainsZonesClusterAssociationsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterConsumptionDomainsZonesClusterAssociationsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterConsumptionDomainsZonesClusterAssociationsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

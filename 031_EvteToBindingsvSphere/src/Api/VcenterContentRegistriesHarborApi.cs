@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api
         private ExceptionFactory _exceptionFactory = (name, response) => null;
 
         [Obsolete("Use public VcenterContentRegistriesHarborApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterContentRegistriesHarborApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null) { }
+        public VcenterContentRegistriesHarborApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null) { }
 
         [Obsolete("Use public VcenterContentRegistriesHarborApi(HttpMessageInvoker client, string basePath) instead. handler parameter is ignored.")]
         public VcenterContentRegistriesHarborApi(HttpMessageInvoker client, string basePath, HttpClientHandler handler)

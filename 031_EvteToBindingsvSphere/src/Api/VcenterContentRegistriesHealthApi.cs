@@ -500,7 +500,7 @@ namespace EvteTo.Bindings.vSphere.Api {
                 // constructor are left to their owner.
                 if (ApiClient != null)
                 {
-                    ((ApiClient)ApiClient).Dispose();
+                    ApiClient.Dispose();
                 }
       }
    }

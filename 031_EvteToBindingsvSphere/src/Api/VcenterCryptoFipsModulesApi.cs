@@ -444,7 +444,7 @@ namespace EvteTo.Bindings.vSphere.Api {
                 // Disposes only an ApiClient this object created. Injected clients stay open.
                 if (ApiClient != null)
                 {
-                    ((ApiClient)ApiClient).Dispose();
+                    ApiClient.Dispose();
                 }
       }
    }

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">An optional HttpClientHandler. ignored.</param>
         [Obsolete("Use public VcenterCryptoManagerHostsKmsProvidersApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterCryptoManagerHostsKmsProvidersApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterCryptoManagerHostsKmsProvidersApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"> an instance of HttpMessageInvoker to be used by VcenterCryptoManagerKmsProvidersApi.</param>  
         /// <param name="handler"> HttpClientHandler.</param>  
         [Obsolete("Use public VcenterCryptoManagerKmsProvidersApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterCryptoManagerKmsProvidersApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterCryptoManagerKmsProvidersApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// base path comes entirely from the global configuration after the merge.
         /// </summary>
         [Obsolete("Use public VcenterDatacenterApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterDatacenterApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterDatacenterApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

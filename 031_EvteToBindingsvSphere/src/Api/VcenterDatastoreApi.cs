@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// path.
         /// </summary>
         [Obsolete("Use public VcenterDatastoreApi(HttpMessageInvoker client) instead. handler parameter is ignored.", false)]
-        public VcenterDatastoreApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterDatastoreApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

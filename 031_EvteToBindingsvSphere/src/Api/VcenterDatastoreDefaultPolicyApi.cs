@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// path comes only from the global configuration.
         /// </summary>
         [Obsolete("Use public VcenterDatastoreDefaultPolicyApi(HttpMessageInvoker client) instead. handler parameter is ignored.", false)]
-        public VcenterDatastoreDefaultPolicyApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterDatastoreDefaultPolicyApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

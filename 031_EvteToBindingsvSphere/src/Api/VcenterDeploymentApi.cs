@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient</param>
         /// <param name="handler">An optional HttpClientHandler. Use this parameter to specify your custom implementation.</param>
         [Obsolete("Use public VcenterDeploymentApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterDeploymentApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterDeploymentApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"></param>
         /// <param name="handler"></param>
         [Obsolete("Use public VcenterDeploymentInstallApi(HttpMessageInvoker client) instead. handler parameter is ignored.", false)]
-        public VcenterDeploymentInstallApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this((System.Net.Http.HttpMessageInvoker) client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterDeploymentInstallApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

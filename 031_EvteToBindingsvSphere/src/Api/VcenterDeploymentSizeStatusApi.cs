@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <param name="handler">This parameter is ignored.</param>
         [Obsolete("Use public VcenterDeploymentSizeStatusApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterDeploymentSizeStatusApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterDeploymentSizeStatusApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
         /// <summary>

@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         [System.Obsolete("Use public VcenterDeploymentUpgradeApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterDeploymentUpgradeApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">The client interface for synchronous API access.</param>
         /// <param name="handler">The HTTP client handler (ignored).</param>
         [Obsolete("Use public VcenterEnvironmentBrowserConfigTargetsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterEnvironmentBrowserConfigTargetsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterEnvironmentBrowserConfigTargetsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

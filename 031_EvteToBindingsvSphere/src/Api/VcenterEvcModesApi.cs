@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">The client interface for synchronous API access.</param>
         /// <param name="handler">The HTTP client handler (ignored).</param>
         [Obsolete("Use public VcenterEvcModesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterEvcModesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterEvcModesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// comes only from the global configuration through the merge.
         /// </summary>
         [Obsolete("Use public VcenterFolderApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterFolderApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null)
+        public VcenterFolderApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
         /// <summary>
@@ -192,11 +192,11 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Only null omits a parameter. An empty list is still added, and each argument maps to
             // its own query key; parentFolders goes out as "parent_folders".
-            if (filter != null) requestOptions.QueryParameters2.Add(new QueryParameter("filter", (object) filter, "form", true));
-            if (folders != null) requestOptions.QueryParameters2.Add(new QueryParameter("folders", (object) folders, "form", true));
-            if (names != null) requestOptions.QueryParameters2.Add(new QueryParameter("names", (object) names, "form", true));
-            if (parentFolders != null) requestOptions.QueryParameters2.Add(new QueryParameter("parent_folders", (object) parentFolders, "form", true));
-            if (datacenters != null) requestOptions.QueryParameters2.Add(new QueryParameter("datacenters", (object) datacenters, "form", true));
+            if (filter != null) requestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", true));
+            if (folders != null) requestOptions.QueryParameters2.Add(new QueryParameter("folders", folders, "form", true));
+            if (names != null) requestOptions.QueryParameters2.Add(new QueryParameter("names", names, "form", true));
+            if (parentFolders != null) requestOptions.QueryParameters2.Add(new QueryParameter("parent_folders", parentFolders, "form", true));
+            if (datacenters != null) requestOptions.QueryParameters2.Add(new QueryParameter("datacenters", datacenters, "form", true));
             // authentication (client_session_id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Api
             {
                 // The sync and async variants report under the same operation name, so a factory
                 // cannot tell them apart.
-                Exception _ex = _exception("VcenterFolderList", (IApiResponse) localVarResponse);
+                Exception _ex = _exception("VcenterFolderList", localVarResponse);
                 if (_ex != null) throw _ex;
             }
 
@@ -271,11 +271,11 @@ namespace EvteTo.Bindings.vSphere.Api
             if (_contentType != null) requestOptions.HeaderParameters.Add("Content-Type", _contentType);
             if (_accept != null) requestOptions.HeaderParameters.Add("Accept", _accept);
 
-            if (filter != null) requestOptions.QueryParameters2.Add(new QueryParameter("filter", (object) filter, "form", true));
-            if (folders != null) requestOptions.QueryParameters2.Add(new QueryParameter("folders", (object) folders, "form", true));
-            if (names != null) requestOptions.QueryParameters2.Add(new QueryParameter("names", (object) names, "form", true));
-            if (parentFolders != null) requestOptions.QueryParameters2.Add(new QueryParameter("parent_folders", (object) parentFolders, "form", true));
-            if (datacenters != null) requestOptions.QueryParameters2.Add(new QueryParameter("datacenters", (object) datacenters, "form", true));
+            if (filter != null) requestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", true));
+            if (folders != null) requestOptions.QueryParameters2.Add(new QueryParameter("folders", folders, "form", true));
+            if (names != null) requestOptions.QueryParameters2.Add(new QueryParameter("names", names, "form", true));
+            if (parentFolders != null) requestOptions.QueryParameters2.Add(new QueryParameter("parent_folders", parentFolders, "form", true));
+            if (datacenters != null) requestOptions.QueryParameters2.Add(new QueryParameter("datacenters", datacenters, "form", true));
             // authentication (client_session_id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));

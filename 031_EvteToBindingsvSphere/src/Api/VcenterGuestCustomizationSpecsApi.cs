@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler"> handler </param>
         [Obsolete("Use public VcenterGuestCustomizationSpecsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterGuestCustomizationSpecsApi(HttpMessageInvoker client, HttpClientHandler handler)
-          : this(client, (string) null, (HttpClientHandler) null)
+          : this(client, (string) null, null)
         {
         }
 

@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">https client.</param>
         /// <param name="handler">http client handler</param>
         [Obsolete("Use public VcenterHostHardwareDirectPathDevicesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterHostHardwareDirectPathDevicesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterHostHardwareDirectPathDevicesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
 
         }

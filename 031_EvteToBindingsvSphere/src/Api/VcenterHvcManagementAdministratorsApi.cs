@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public VcenterHvcManagementAdministratorsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterHvcManagementAdministratorsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterHvcManagementAdministratorsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 
@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The client is built from the merged base path, not the raw argument, so both always
             // agree with what GetBasePath reports.
-            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, (String) this.Configuration.BasePath);
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, this.Configuration.BasePath);
             // One ApiClient serves as both the sync and the async client. Dispose releases it once
             // for both.
             this.Client = this.ApiClient;
@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The ApiClient wraps the given invoker. Dispose on this class disposes that
             // ApiClient, so the caller should not keep using it afterwards.
-            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, (String) this.Configuration.BasePath);
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // ApiClient is set only on this path and the HttpMessageInvoker paths. Dispose depends
             // on that to release only clients this class created.
-            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(accessor.HttpMessageInvoker, (String) this.Configuration.BasePath);
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // A null factory on the accessor falls back to the default, so ExceptionFactory is
@@ -494,7 +494,7 @@ namespace EvteTo.Bindings.vSphere.Api
             {
                 // The cast to IApiResponse selects the interface form the factory delegate takes.
                 // The sync path relies on an implicit conversion instead.
-                Exception exception = ExceptionFactory("VcenterHvcManagementAdministratorsAdd", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("VcenterHvcManagementAdministratorsAdd", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -609,7 +609,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // before any mapping.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("VcenterHvcManagementAdministratorsGet", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("VcenterHvcManagementAdministratorsGet", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -735,7 +735,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // interface.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("VcenterHvcManagementAdministratorsRemove", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("VcenterHvcManagementAdministratorsRemove", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -859,7 +859,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // The factory runs after the awaited PUT completes.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("VcenterHvcManagementAdministratorsSet", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("VcenterHvcManagementAdministratorsSet", localVarResponse);
                 if (exception != null) throw exception;
             }
 

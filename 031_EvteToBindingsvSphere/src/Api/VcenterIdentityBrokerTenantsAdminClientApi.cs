@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">https client.</param>
         /// <param name="handler">http client handler</param>
         [Obsolete("Use public VcenterIdentityBrokerTenantsAdminClientApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterIdentityBrokerTenantsAdminClientApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterIdentityBrokerTenantsAdminClientApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
 
         }

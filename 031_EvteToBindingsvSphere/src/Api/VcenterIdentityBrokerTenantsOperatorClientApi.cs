@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An optional instance of HttpClientHandler that is used by DefaultApi(string basePath, HttpClientHandler handler).</param>
         [Obsolete("Use public VcenterIdentityBrokerTenantsOperatorClientApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterIdentityBrokerTenantsOperatorClientApi(HttpMessageInvoker client, HttpClientHandler handler)
-         : this(client, (string) null, (HttpClientHandler) null)
+         : this(client, (string) null, null)
         {
         }
 

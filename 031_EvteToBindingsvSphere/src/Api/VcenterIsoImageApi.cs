@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">Ignored.</param>
         [System.Obsolete("Use public VcenterIsoImageApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterIsoImageApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null) { }
+        public VcenterIsoImageApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="VcenterIsoImageApi"/> class.

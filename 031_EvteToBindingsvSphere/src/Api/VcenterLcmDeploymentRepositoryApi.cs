@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Api
     public class VcenterLcmDeploymentRepositoryApi : IDisposable, IVcenterLcmDeploymentRepositoryApi, IVcenterLcmDeploymentRepositoryApiSync, IApiAccessor, IVcenterLcmDeploymentRepositoryApiAsync
     {
         [Obsolete("Use public VcenterLcmDeploymentRepositoryApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterLcmDeploymentRepositoryApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null)
+        public VcenterLcmDeploymentRepositoryApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// path is whatever the global configuration holds.
         /// </summary>
         [Obsolete("Use public VcenterLcmDepotServicesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterLcmDepotServicesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterLcmDepotServicesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

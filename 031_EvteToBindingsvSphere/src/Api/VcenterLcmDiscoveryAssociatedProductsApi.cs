@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Api
     public class VcenterLcmDiscoveryAssociatedProductsApi : IDisposable, IVcenterLcmDiscoveryAssociatedProductsApi, IVcenterLcmDiscoveryAssociatedProductsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterLcmDiscoveryAssociatedProductsApiAsync
     {
         [Obsolete("Use public VcenterLcmDiscoveryAssociatedProductsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterLcmDiscoveryAssociatedProductsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler) null) {
+        public VcenterLcmDiscoveryAssociatedProductsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) {
         }
 
         /// <summary>

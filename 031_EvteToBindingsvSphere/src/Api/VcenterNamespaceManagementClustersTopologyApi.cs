@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </param>
         /// <returns></returns>
         [Obsolete("Use public VcenterNamespaceManagementClustersTopologyApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementClustersTopologyApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler): this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterNamespaceManagementClustersTopologyApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler): this(client, (string) null, null)
         {
         }
 

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </param>
         /// <returns></returns>
         [Obsolete("Use public VcenterNamespaceManagementDistributedSwitchCompatibilityApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementDistributedSwitchCompatibilityApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler): this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterNamespaceManagementDistributedSwitchCompatibilityApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler): this(client, (string) null, null)
         {
         }
 

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// The handler parameter is ignored.
         /// </remarks>
         [Obsolete("Use public VcenterNamespaceManagementInfrastructurePoliciesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementInfrastructurePoliciesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterNamespaceManagementInfrastructurePoliciesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
         /// <summary>

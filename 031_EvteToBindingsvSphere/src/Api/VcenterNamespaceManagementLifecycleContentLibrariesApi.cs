@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // the call.
             if (ExceptionFactory != null)
             {
-                Exception _exception = ((EvteTo.Binding.OpenApi.Client.ExceptionFactory)(ExceptionFactory)).Invoke("VcenterNamespaceManagementLifecycleContentLibrariesGet", localVarResponse);
+                Exception _exception = ExceptionFactory.Invoke("VcenterNamespaceManagementLifecycleContentLibrariesGet", localVarResponse);
                 // The response is returned unchanged when the factory returns null, so callers of
                 // WithHttpInfo may still receive non-success statuses if the factory allows them.
                 if (_exception != null) throw _exception;
@@ -374,7 +374,7 @@ namespace EvteTo.Bindings.vSphere.Api
             {
                 // The delegate is invoked directly here, whereas the blocking variant uses Invoke.
                 // Both forms behave the same.
-                Exception _exception = ((EvteTo.Binding.OpenApi.Client.ExceptionFactory)(ExceptionFactory))("VcenterNamespaceManagementLifecycleContentLibrariesGet", localVarResponse);
+                Exception _exception = ExceptionFactory("VcenterNamespaceManagementLifecycleContentLibrariesGet", localVarResponse);
                 if (_exception != null) throw _exception;
             }
 
@@ -432,7 +432,7 @@ namespace EvteTo.Bindings.vSphere.Api
             {
                 // The operation name passed here lets the factory tell list failures apart from
                 // get failures on the same path.
-                Exception _exception = ((EvteTo.Binding.OpenApi.Client.ExceptionFactory)(ExceptionFactory)).Invoke("VcenterNamespaceManagementLifecycleContentLibrariesList", localVarResponse);
+                Exception _exception = ExceptionFactory.Invoke("VcenterNamespaceManagementLifecycleContentLibrariesList", localVarResponse);
                 if (_exception != null) throw _exception;
             }
 
@@ -492,7 +492,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (ExceptionFactory != null)
             {
                 // The factory result is thrown as is. A null result lets the response through.
-                Exception _exception = ((EvteTo.Binding.OpenApi.Client.ExceptionFactory)(ExceptionFactory))("VcenterNamespaceManagementLifecycleContentLibrariesList", localVarResponse);
+                Exception _exception = ExceptionFactory("VcenterNamespaceManagementLifecycleContentLibrariesList", localVarResponse);
                 if (_exception != null) throw _exception;
             }
 
@@ -628,7 +628,7 @@ namespace EvteTo.Bindings.vSphere.Api
             {
                 // A failed set may leave partial configuration on the server, and the response is
                 // the only place a caller learns this.
-                Exception _exception = ((EvteTo.Binding.OpenApi.Client.ExceptionFactory)(ExceptionFactory)).Invoke("VcenterNamespaceManagementLifecycleContentLibrariesSet", localVarResponse);
+                Exception _exception = ExceptionFactory.Invoke("VcenterNamespaceManagementLifecycleContentLibrariesSet", localVarResponse);
                 if (_exception != null) throw _exception;
             }
 
@@ -763,7 +763,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             if (ExceptionFactory != null)
             {
-                Exception _exception = ((EvteTo.Binding.OpenApi.Client.ExceptionFactory)(ExceptionFactory))("VcenterNamespaceManagementLifecycleContentLibrariesSet", localVarResponse);
+                Exception _exception = ExceptionFactory("VcenterNamespaceManagementLifecycleContentLibrariesSet", localVarResponse);
                 if (_exception != null) throw _exception;
             }
 
@@ -825,7 +825,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (ExceptionFactory != null)
             {
                 // The operation name is Unassign, matching the missing-parameter message above.
-                Exception _exception = ((EvteTo.Binding.OpenApi.Client.ExceptionFactory)(ExceptionFactory)).Invoke("VcenterNamespaceManagementLifecycleContentLibrariesUnassign", localVarResponse);
+                Exception _exception = ExceptionFactory.Invoke("VcenterNamespaceManagementLifecycleContentLibrariesUnassign", localVarResponse);
                 if (_exception != null) throw _exception;
             }
 
@@ -890,7 +890,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (ExceptionFactory != null)
             {
                 // The delegate is called directly, with the same effect as Invoke.
-                Exception _exception = ((EvteTo.Binding.OpenApi.Client.ExceptionFactory)(ExceptionFactory))("VcenterNamespaceManagementLifecycleContentLibrariesUnassign", localVarResponse);
+                Exception _exception = ExceptionFactory("VcenterNamespaceManagementLifecycleContentLibrariesUnassign", localVarResponse);
                 if (_exception != null) throw _exception;
             }
 

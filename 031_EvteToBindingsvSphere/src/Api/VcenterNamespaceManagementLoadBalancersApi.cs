@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
             }
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementLoadBalancersInfo> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementLoadBalancersInfo>) this.Client.Get<VcenterNamespaceManagementLoadBalancersInfo>("/vcenter/namespace-management/clusters/{cluster}/load-balancers/{id}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementLoadBalancersInfo> localVarResponse = this.Client.Get<VcenterNamespaceManagementLoadBalancersInfo>("/vcenter/namespace-management/clusters/{cluster}/load-balancers/{id}", localVarRequestOptions, this.Configuration);
 
             // The factory sees every response, successful or not. HTTP failures reach the caller
             // only as the exception it returns. If the factory returns null, the raw response is
@@ -430,7 +430,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
             }
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterNamespaceManagementLoadBalancersSummary>> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterNamespaceManagementLoadBalancersSummary>>) this.Client.Get<List<VcenterNamespaceManagementLoadBalancersSummary>>("/vcenter/namespace-management/clusters/{cluster}/load-balancers", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterNamespaceManagementLoadBalancersSummary>> localVarResponse = this.Client.Get<List<VcenterNamespaceManagementLoadBalancersSummary>>("/vcenter/namespace-management/clusters/{cluster}/load-balancers", localVarRequestOptions, this.Configuration);
 
             // The factory decides whether a failed list call throws, and a null result passes the
             // response through.
@@ -578,7 +578,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
             }
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Object>) this.Client.Put<Object>("/vcenter/namespace-management/clusters/{cluster}/load-balancers/{id}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Put<Object>("/vcenter/namespace-management/clusters/{cluster}/load-balancers/{id}", localVarRequestOptions, this.Configuration);
 
             // A non-null exception from the factory is thrown, otherwise the response is returned.
             if (ExceptionFactory != null)
@@ -745,7 +745,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
             }
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Object>) this.Client.Patch<Object>("/vcenter/namespace-management/clusters/{cluster}/load-balancers/{id}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/vcenter/namespace-management/clusters/{cluster}/load-balancers/{id}", localVarRequestOptions, this.Configuration);
 
             // A non-null exception from the factory is thrown, otherwise the response is returned.
             if (ExceptionFactory != null)

@@ -277,11 +277,11 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The name must match the {cluster} placeholder in the path template passed to Post.
             // If the two diverge, the placeholder is not filled.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
             // The spec object is handed over as is. It is serialised when the request is sent, so
             // changes made to it before then, for example from another thread, can end up in the
             // body.
-            localVarRequestOptions.Data = (Object)vcenterNamespaceManagementNetworksCreateSpec;
+            localVarRequestOptions.Data = vcenterNamespaceManagementNetworksCreateSpec;
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -361,8 +361,8 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The cluster identifier is passed as given. An empty string passes the null check
             // above and is still sent.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
-            localVarRequestOptions.Data = (Object)vcenterNamespaceManagementNetworksCreateSpec;
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
+            localVarRequestOptions.Data = vcenterNamespaceManagementNetworksCreateSpec;
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -435,8 +435,8 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The two path parameters must match {cluster} and {network} in the template. Their
             // order here does not decide their position in the path.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", (Object)network, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", network, false, false));
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -507,10 +507,10 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
             // The network identifier is sent as received, so it must be the service's identifier,
             // not a display name.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", (Object)network, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", network, false, false));
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -580,8 +580,8 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", (Object)network, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", network, false, false));
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -654,8 +654,8 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", (Object)network, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", network, false, false));
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -717,7 +717,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -784,7 +784,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -853,11 +853,11 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", (Object)network, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", network, false, false));
             // The spec becomes the body only after the path parameters are added. The order does
             // not matter to the request, but all three must be set before the send.
-            localVarRequestOptions.Data = (Object)vcenterNamespaceManagementNetworksSetSpec;
+            localVarRequestOptions.Data = vcenterNamespaceManagementNetworksSetSpec;
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -931,11 +931,11 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", (Object)network, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", network, false, false));
             // The spec object is referenced, not copied, until the async send serialises it.
             // Changing it before the await completes can alter what is sent.
-            localVarRequestOptions.Data = (Object)vcenterNamespaceManagementNetworksSetSpec;
+            localVarRequestOptions.Data = vcenterNamespaceManagementNetworksSetSpec;
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1004,12 +1004,12 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", (Object)network, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", network, false, false));
             // Fields left unset in the update spec are sent as Newtonsoft.Json serialises them.
             // Whether they are omitted or sent as null depends on the model's settings, not on
             // this method.
-            localVarRequestOptions.Data = (Object)vcenterNamespaceManagementNetworksUpdateSpec;
+            localVarRequestOptions.Data = vcenterNamespaceManagementNetworksUpdateSpec;
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1083,9 +1083,9 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (Object)cluster, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", (Object)network, false, false));
-            localVarRequestOptions.Data = (Object)vcenterNamespaceManagementNetworksUpdateSpec;
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("network", network, false, false));
+            localVarRequestOptions.Data = vcenterNamespaceManagementNetworksUpdateSpec;
 
             // authentication (APIKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

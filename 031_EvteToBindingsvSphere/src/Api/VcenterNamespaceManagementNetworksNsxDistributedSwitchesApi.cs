@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         public VcenterNamespaceManagementNetworksNsxDistributedSwitchesApi(
             HttpMessageInvoker client,
             HttpClientHandler handler
-        ) : this(client, (string)null, (HttpClientHandler)null)
+        ) : this(client, (string)null, null)
         {
 
         }
@@ -275,13 +275,13 @@ namespace EvteTo.Bindings.vSphere.Api
             {
                 // With form style and explode on, the filter object's fields are written as
                 // separate query keys, not as one encoded value.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", (object)filter, "form", explode: true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", explode: true)); // query parameter
             }
             if (zones != null)
             {
                 // Exploding a list repeats the key once per zone, for example two zones become
                 // zones=a&zones=b; an empty list is still added.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("zones", (object)zones, "form", explode: true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("zones", zones, "form", explode: true)); // query parameter
             }
             // The session header is sent only when a key is configured; without it the request
             // goes out unauthenticated.
@@ -356,12 +356,12 @@ namespace EvteTo.Bindings.vSphere.Api
 
             if (filter != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", (object)filter, "form", explode: true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", explode: true)); // query parameter
             }
             if (zones != null)
             {
                 // The zones list is expanded one key per entry, as in the synchronous call.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("zones", (object)zones, "form", explode: true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("zones", zones, "form", explode: true)); // query parameter
             }
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {

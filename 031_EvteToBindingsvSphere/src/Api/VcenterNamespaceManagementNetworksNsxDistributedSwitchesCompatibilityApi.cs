@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         public VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApi(
             HttpMessageInvoker client,
             HttpClientHandler handler
-        ) : this(client, (string)null, (HttpClientHandler)null)
+        ) : this(client, (string)null, null)
         {
 
         }
@@ -271,12 +271,12 @@ namespace EvteTo.Bindings.vSphere.Api
             {
                 // With form style and explode on, the filter object's fields become separate query
                 // keys.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", (object)filter, "form", explode: true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", explode: true)); // query parameter
             }
             if (zones != null)
             {
                 // Exploding a list repeats the key once per zone; an empty list is still added.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("zones", (object)zones, "form", explode: true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("zones", zones, "form", explode: true)); // query parameter
             }
             // The session header is sent only when a key is configured.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -352,11 +352,11 @@ namespace EvteTo.Bindings.vSphere.Api
             // The filter is added only when supplied, matching the synchronous call.
             if (filter != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", (object)filter, "form", explode: true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", explode: true)); // query parameter
             }
             if (zones != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("zones", (object)zones, "form", explode: true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("zones", zones, "form", explode: true)); // query parameter
             }
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {

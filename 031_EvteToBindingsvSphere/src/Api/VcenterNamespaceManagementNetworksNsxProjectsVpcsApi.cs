@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Api
     public class VcenterNamespaceManagementNetworksNsxProjectsVpcsApi : IDisposable, IVcenterNamespaceManagementNetworksNsxProjectsVpcsApi, IVcenterNamespaceManagementNetworksNsxProjectsVpcsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementNetworksNsxProjectsVpcsApiAsync
     {
         [Obsolete("Use public VcenterNamespaceManagementNetworksNsxProjectsVpcsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementNetworksNsxProjectsVpcsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterNamespaceManagementNetworksNsxProjectsVpcsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 
@@ -337,8 +337,8 @@ namespace EvteTo.Bindings.vSphere.Api
             // The names "project" and "vpc" must match the {project} and {vpc} placeholders in the
             // path template passed to Get. A name that no longer matches would leave its
             // placeholder unfilled.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", (object)project, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", (object)vpc, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", project, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", vpc, false, false));
 
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -432,8 +432,8 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Path parameter names must match the placeholders in the template passed to GetAsync
             // below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", (object)project, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", (object)vpc, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", project, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", vpc, false, false));
 
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -517,12 +517,12 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Only "project" is a path parameter here, and it must match {project} in the list
             // path template.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", (object)project, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", project, false, false));
             // The filter object is passed as a single query parameter with the style "form" and
             // the flag set to true, so how its fields are expanded into the query string is
             // decided by the client when the request is built. A filter with no fields set is
             // still sent, because only a null filter is rejected above.
-            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (object)filter, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", filter, "form", true));
 
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -609,10 +609,10 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", (object)project, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", project, false, false));
             // The filter is serialized the same way as in the sync list call, as one form-style
             // query parameter with the flag set to true.
-            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (object)filter, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", filter, "form", true));
 
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

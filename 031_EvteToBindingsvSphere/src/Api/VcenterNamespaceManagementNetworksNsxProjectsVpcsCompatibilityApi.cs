@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// global configuration produces.
         /// </summary>
         [Obsolete("Use public VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </remarks>
         [Obsolete("Use public VcenterNamespaceManagementSoftwareClustersApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterNamespaceManagementSoftwareClustersApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

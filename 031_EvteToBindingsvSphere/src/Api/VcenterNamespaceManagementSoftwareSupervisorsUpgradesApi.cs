@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Initializes a new instance of the <see cref="VcenterNamespaceManagementSoftwareSupervisorsUpgradesApi"/> class.
         /// </summary>
         [Obsolete("Use public VcenterNamespaceManagementSoftwareSupervisorsUpgradesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementSoftwareSupervisorsUpgradesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterNamespaceManagementSoftwareSupervisorsUpgradesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

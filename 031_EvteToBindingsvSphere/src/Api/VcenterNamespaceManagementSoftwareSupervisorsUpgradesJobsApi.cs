@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Initializes a new instance of the <see cref="VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApi"/> class.
         /// </summary>
         [Obsolete("Use public VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by DefaultApi.</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
             // empty;
         }

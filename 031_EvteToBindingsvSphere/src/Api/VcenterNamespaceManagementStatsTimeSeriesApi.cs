@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by DefaultApi.</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterNamespaceManagementStatsTimeSeriesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementStatsTimeSeriesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterNamespaceManagementStatsTimeSeriesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
             // empty;
         }

@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">The HTTP message invoker used to send requests.</param>
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorServicesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementSupervisorServicesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterNamespaceManagementSupervisorServicesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// The handler parameter is ignored.
         /// </summary>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

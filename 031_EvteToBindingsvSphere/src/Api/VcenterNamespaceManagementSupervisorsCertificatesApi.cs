@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsCertificatesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterNamespaceManagementSupervisorsCertificatesApi(HttpMessageInvoker client, HttpClientHandler handler) : 
-            this(client, (String) default, (HttpClientHandler) default)
+            this(client, (String) default, default)
         { }
 
         /// <summary>

@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Api {
             // The supervisor value fills the {supervisor} placeholder in the route below. Only
             // null is rejected earlier, so an empty string still reaches the request and produces
             // an empty path segment.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object)supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
 
             // authentication (VcenterNamespaceManagementSupervisorsCertificatesKeySizesApiKey) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Api {
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // This fills {supervisor}. An empty string is not rejected.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object)supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
 
             // authentication (VcenterNamespaceManagementSupervisorsCertificatesKeySizesApiKey) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -379,7 +379,7 @@ namespace EvteTo.Bindings.vSphere.Api {
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // This fills {supervisor} in the PATCH route. An empty string is not rejected.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object)supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
 
             // Body Params
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec;
@@ -464,7 +464,7 @@ namespace EvteTo.Bindings.vSphere.Api {
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // This fills {supervisor}. An empty string is not rejected.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object)supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
 
             // Body Params
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec;

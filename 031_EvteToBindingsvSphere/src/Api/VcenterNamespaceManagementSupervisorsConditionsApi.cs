@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsConditionsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterNamespaceManagementSupervisorsConditionsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler
-                            handler) :this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+                            handler) :this(client, (string) null, null)
         {
 
         }

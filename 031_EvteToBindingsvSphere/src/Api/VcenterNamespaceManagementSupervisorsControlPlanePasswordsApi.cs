@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">An optional HttpClientHandler. This parameter is ignored.</param>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsControlPlanePasswordsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementSupervisorsControlPlanePasswordsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null)
+        public VcenterNamespaceManagementSupervisorsControlPlanePasswordsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
     

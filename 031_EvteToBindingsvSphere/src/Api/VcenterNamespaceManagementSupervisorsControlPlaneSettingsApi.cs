@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler"> An instance of HttpClientHandler. This parameter is ignored. </param>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) :
-        this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        this(client, (String) null, null)
         {
         }
 

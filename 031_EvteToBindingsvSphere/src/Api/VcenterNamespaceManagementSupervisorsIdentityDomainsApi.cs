@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"></param>
         /// <param name="handler"></param>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsIdentityDomainsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementSupervisorsIdentityDomainsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterNamespaceManagementSupervisorsIdentityDomainsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

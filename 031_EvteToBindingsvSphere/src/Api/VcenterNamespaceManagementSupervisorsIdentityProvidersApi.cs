@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="ArgumentNullException"></exception>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsIdentityProvidersApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterNamespaceManagementSupervisorsIdentityProvidersApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string)null, (HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
             
         }

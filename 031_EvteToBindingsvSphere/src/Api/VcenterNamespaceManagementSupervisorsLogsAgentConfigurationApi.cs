@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The identifier is put into the {supervisor} placeholder of the path below. Null is
             // rejected above, but an empty string is not.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object) supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // authentication (api_key) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object) supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // authentication (api_key) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -393,7 +393,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object) supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // The spec becomes the JSON request body; the server is sent it with PUT, even though
             // the summary calls the operation a patch.
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsLogsSetSpec;
@@ -466,7 +466,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object) supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // The body is attached before the session header is added; the order of these two
             // steps does not matter, because each writes a separate part of the options.
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsLogsSetSpec;

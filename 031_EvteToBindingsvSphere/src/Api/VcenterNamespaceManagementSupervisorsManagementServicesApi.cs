@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler"></param>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsManagementServicesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterNamespaceManagementSupervisorsManagementServicesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) 
-            : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+            : this(client, (string) null, null)
         {
         }
 

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker</param>
         /// <param name="handler">Ignored</param>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 
@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // Configuration is checked before client, so a call with both null reports the
             // configuration.
-            if ((object)configuration == null) throw new ArgumentNullException("configuration");
+            if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
             // The caller's configuration is merged over the global one rather than used as is.
@@ -101,8 +101,8 @@ namespace EvteTo.Bindings.vSphere.Api
         {
             // All three checks run before anything is assigned, so a failed check leaves no partly
             // built instance.
-            if ((object)accessor == null) throw new ArgumentNullException("accessor");
-            if ((object)accessor.Configuration == null) throw new ArgumentNullException("Configuration");
+            if (accessor == null) throw new ArgumentNullException("accessor");
+            if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
             this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(

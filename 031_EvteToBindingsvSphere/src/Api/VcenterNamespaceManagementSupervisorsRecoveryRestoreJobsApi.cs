@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api {
         /// The API client.
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApi(HttpMessageInvoker client, HttpClientHandler handler) :
-        this(client, (string) null, (HttpClientHandler) null)
+        this(client, (string) null, null)
         {
         }
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// global configuration decides the base path.
         /// </summary>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 
@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The identifier fills the {supervisor} placeholder in the request path below, so the
             // placeholder name and this key must stay identical.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object)supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
 
             // body params
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec;
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object)supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
 
             // body params
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec;
@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object)supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
 
             // body params
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams;
@@ -414,7 +414,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object)supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
 
             // body params
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams;

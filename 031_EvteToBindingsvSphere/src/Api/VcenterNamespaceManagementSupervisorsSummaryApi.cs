@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">The instance of HttpMessageInvoker</param>
         /// <param name="handler">The handler parameter is ignored.</param>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsSummaryApi(HttpMessageInvoker client) instead. handler parameter is ignored."), System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "CHANGEME")]
-        public VcenterNamespaceManagementSupervisorsSummaryApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null) {}
+        public VcenterNamespaceManagementSupervisorsSummaryApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null) {}
 
         /// <summary>
         /// Initializes a new instance of the <see cref="VcenterNamespaceManagementSupervisorsSummaryApi"/> class
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object) supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
 
             // The session header is added only when the configured key, with its prefix, is
             // non-empty. Otherwise the request is sent with no session header at all, not with an
@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object) supervisor, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -405,7 +405,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 // The filter object is sent as form-style query parameters. Allowempty is true, so
                 // a filter with empty fields is still sent. A null filter adds no query parameter,
                 // and the request lists every supervisor.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (object) filter, 
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", filter, 
                     "form", true));
             }
 
@@ -472,7 +472,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
             if (filter != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (object) filter, 
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", filter, 
                     "form", true));
             }
 

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// The handler parameter is ignored. The http client handler should be set as constructor argument to <see cref="HttpMessageInvoker" />.
         /// </remarks>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

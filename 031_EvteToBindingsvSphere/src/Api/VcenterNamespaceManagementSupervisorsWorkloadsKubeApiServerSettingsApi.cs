@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by API client</param>
         [global::System.Obsolete("Use public VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApi(HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (global::System.Net.Http.HttpClientHandler)null) { }
+            : this(client, (string)null, null) { }
 
         /// <summary>
         /// This starting value maps every response to no exception. Every constructor shown

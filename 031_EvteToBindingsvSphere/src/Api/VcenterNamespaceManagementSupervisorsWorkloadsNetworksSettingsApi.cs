@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApi(HttpMessageInvoker client, HttpClientHandler handler) :
-                this(client, (string)null, (HttpClientHandler)null)
+                this(client, (string)null, null)
         {
         }
 

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">A HttpMessageInvoker client.</param>
         /// <param name="handler">An instance of HttpClientHandler that is used by API service. Handler parameter is ignored when client parameter is provided. This parameter will not be used when generator property <c>supportsHandlerDependencyInjection</c> is false.</param>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null)
+        public VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">Obsolete. Use client instead. Only kept for backwards compatibility.</param>
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsZonesBindingsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterNamespaceManagementSupervisorsZonesBindingsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+            : this(client, (string) null, null)
         {
         }
 

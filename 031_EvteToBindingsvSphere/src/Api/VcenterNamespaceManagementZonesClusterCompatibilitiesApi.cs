@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Api
         ///     used by HttpMessageInvoker client to make requests. </param>
         [Obsolete("Use public VcenterNamespaceManagementZonesClusterCompatibilitiesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterNamespaceManagementZonesClusterCompatibilitiesApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string)null, (HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
 
         }

@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker that represents the client associated with the API.</param>
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public VcenterNamespacesManagementServicesAccessGrantsApi(HttpMessageInvoker client) instead. handler parameter is ignored.", false)]
-        public VcenterNamespacesManagementServicesAccessGrantsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterNamespacesManagementServicesAccessGrantsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// MergeConfigurations produces from the global configuration and a null value.
         /// </summary>
         [Obsolete("Use public VcenterNamespacesNetworksNsxSubnetsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespacesNetworksNsxSubnetsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterNamespacesNetworksNsxSubnetsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// the global configuration with that null value.
         /// </summary>
         [Obsolete("Use public VcenterNamespacesUserInstancesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNamespacesUserInstancesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterNamespacesUserInstancesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

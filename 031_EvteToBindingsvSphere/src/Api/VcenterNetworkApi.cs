@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">An optional instance of HttpClientHandler</param>
         [Obsolete("Use public VcenterNetworkApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNetworkApi(global::System.Net.Http.HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterNetworkApi(global::System.Net.Http.HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

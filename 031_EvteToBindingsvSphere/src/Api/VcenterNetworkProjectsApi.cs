@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">An optional instance of HttpClientHandler</param>
         [Obsolete("Use public VcenterNetworkProjectsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterNetworkProjectsApi(global::System.Net.Http.HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterNetworkProjectsApi(global::System.Net.Http.HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

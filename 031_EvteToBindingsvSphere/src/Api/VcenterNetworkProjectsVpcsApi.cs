@@ -355,10 +355,10 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project", ((object)project), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project", project, false, false));
             // Both path values are given as objects and put into the route template by the client;
             // empty strings pass the null checks above and still make a request.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc", ((object)vpc), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc", vpc, false, false));
             // The session header is sent only when a non-empty key, with any prefix, is set for
             // that name; otherwise the request goes out without a session.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -436,8 +436,8 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project", ((object)project), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc", ((object)vpc), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project", project, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc", vpc, false, false));
             // The key is looked up once for the check and again for the value, so both reads must
             // return the same result for the header to match.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -513,17 +513,17 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project", ((object)project), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project", project, false, false));
             // Null leaves the filter off, but an empty list is still added as a parameter and its
             // output depends on how the client writes empty lists.
             if (ids != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ids", ((object)ids), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ids", ids, "form", true));
             if (names != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("names", ((object)names), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("names", names, "form", true));
             // The query name is external_ids in snake case, while the C# argument is named
             // externalIds.
             if (externalIds != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("external_ids", ((object)externalIds), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("external_ids", externalIds, "form", true));
             // Same session header rule as the get call: it is added only when a non-empty key is
             // configured.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -599,14 +599,14 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project", ((object)project), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project", project, false, false));
             // The filters are added in a fixed order: ids, names, external_ids.
             if (ids != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ids", ((object)ids), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ids", ids, "form", true));
             if (names != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("names", ((object)names), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("names", names, "form", true));
             if (externalIds != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("external_ids", ((object)externalIds), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("external_ids", externalIds, "form", true));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));

@@ -361,9 +361,9 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Each value fills the matching placeholder in the route template; the names must
             // match the braces in the path exactly.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", (object)project, false /* noPrefix = false */, false /* prepend = false */));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", (object)vpc, false /* noPrefix = false */, false /* prepend = false */));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet", (object)subnet, false /* noPrefix = false */, false /* prepend = false */));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", project, false /* noPrefix = false */, false /* prepend = false */));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", vpc, false /* noPrefix = false */, false /* prepend = false */));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet", subnet, false /* noPrefix = false */, false /* prepend = false */));
 
             // authentication (rest.evteto.client.http.HttpApiKeyHelper) required
             // authentication (rest.evteto.client.http.BasicAuth) required
@@ -449,9 +449,9 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // These must stay the same as the blocking form so that both forms reach the same
             // route.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", (object)project, false /* noPrefix = false */, false /* prepend = false */));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", (object)vpc, false /* noPrefix = false */, false /* prepend = false */));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet", (object)subnet, false /* noPrefix = false */, false /* prepend = false */));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", project, false /* noPrefix = false */, false /* prepend = false */));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", vpc, false /* noPrefix = false */, false /* prepend = false */));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet", subnet, false /* noPrefix = false */, false /* prepend = false */));
 
             // authentication (rest.evteto.client.http.HttpApiKeyHelper) required
             // authentication (rest.evteto.client.http.BasicAuth) required
@@ -530,24 +530,24 @@ namespace EvteTo.Bindings.vSphere.Api
             String localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", (object)project, false /* noPrefix = false */, false /* prepend = false */));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", (object)vpc, false /* noPrefix = false */, false /* prepend = false */));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", project, false /* noPrefix = false */, false /* prepend = false */));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", vpc, false /* noPrefix = false */, false /* prepend = false */));
             // A null list adds no query parameter, while an empty list is still added; per the
             // parameter docs, either one matches any identifier.
             if (ids != null)
             {
                 // The form style with explode repeats the key once per item, so ["a","b"] becomes
                 // ids=a&ids=b.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("ids", (object)ids, "form", true    /* explode */));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("ids", ids, "form", true    /* explode */));
             }
             if (names != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("names", (object)names, "form", true    /* explode */));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("names", names, "form", true    /* explode */));
             }
             if (externalIds != null)
             {
                 // The query key uses the service's snake_case name, not the C# parameter name.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("external_ids", (object)externalIds, "form", true    /* explode */));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("external_ids", externalIds, "form", true    /* explode */));
             }
 
             // authentication (rest.evteto.client.http.HttpApiKeyHelper) required
@@ -626,20 +626,20 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", (object)project, false /* noPrefix = false */, false /* prepend = false */));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", (object)vpc, false /* noPrefix = false */, false /* prepend = false */));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project", project, false /* noPrefix = false */, false /* prepend = false */));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc", vpc, false /* noPrefix = false */, false /* prepend = false */));
             // A null filter is left out of the query, as in the blocking form.
             if (ids != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("ids", (object)ids, "form", true    /* explode */));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("ids", ids, "form", true    /* explode */));
             }
             if (names != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("names", (object)names, "form", true    /* explode */));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("names", names, "form", true    /* explode */));
             }
             if (externalIds != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("external_ids", (object)externalIds, "form", true    /* explode */));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("external_ids", externalIds, "form", true    /* explode */));
             }
 
             // authentication (rest.evteto.client.http.HttpApiKeyHelper) required

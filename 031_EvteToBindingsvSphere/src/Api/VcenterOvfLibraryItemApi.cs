@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </remarks>
         /// <param name="client">An instance of HttpMessageInvoker (optional)</param>
         [Obsolete("Use public VcenterOvfLibraryItemApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterOvfLibraryItemApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterOvfLibraryItemApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

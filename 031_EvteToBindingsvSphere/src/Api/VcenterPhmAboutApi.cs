@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">Ignored.</param>
         /// <exception cref="ArgumentNullException">Thrown when <paramref name="client"/> is <c>null</c>.</exception>
         [Obsolete("Use public VcenterPhmAboutApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterPhmAboutApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterPhmAboutApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         [Obsolete("Use public VcenterPhmHardwareSupportManagersManagedHostsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterPhmHardwareSupportManagersManagedHostsApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string)null, (HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 
@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // Fills the {key} placeholder of the request path. A null key is rejected above with
             // an ApiException carrying 400, raised locally before any request is sent; an empty
             // key is not rejected here.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("key", (object)key, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("key", key, false, false));
             // The session header is sent only when the configuration yields a non-empty value for
             // this key name; without it the request goes out unauthenticated rather than failing
             // here.
@@ -351,7 +351,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("key", (object)key, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("key", key, false, false));
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -416,7 +416,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("key", (object)key, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("key", key, false, false));
             // The spec object is attached as-is and serialized by the client when the request is
             // built; a null spec is rejected above with a 400 ApiException before this point.
             localVarRequestOptions.Data = vcenterPhmHardwareSupportManagersManagedHostsUpdateSpec;
@@ -485,7 +485,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("key", (object)key, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("key", key, false, false));
             localVarRequestOptions.Data = vcenterPhmHardwareSupportManagersManagedHostsUpdateSpec;
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient</param>
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public VcenterPhmHardwareSupportManagersResourceBundleApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterPhmHardwareSupportManagersResourceBundleApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterPhmHardwareSupportManagersResourceBundleApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
 
         }

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient</param>
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public VcenterRegisteredTokensApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterRegisteredTokensApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterRegisteredTokensApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
 
         }

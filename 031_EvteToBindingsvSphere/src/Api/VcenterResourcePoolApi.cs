@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">HttpMessageOperations</param>
         /// <param name="handler">HttpClientHandler will be ignored.</param>
         [Obsolete("Use public VcenterResourcePoolApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterResourcePoolApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterResourcePoolApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

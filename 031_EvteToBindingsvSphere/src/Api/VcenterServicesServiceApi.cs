@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker (optional).</param>
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public VcenterServicesServiceApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterServicesServiceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterServicesServiceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
             
         }

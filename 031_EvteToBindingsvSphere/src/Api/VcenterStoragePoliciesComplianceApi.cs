@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// -deprecated the `handler` parameter no longer has any effect and will be removed in a future release.
         /// </summary>
         [Obsolete("Use public VcenterStoragePoliciesComplianceApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterStoragePoliciesComplianceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterStoragePoliciesComplianceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

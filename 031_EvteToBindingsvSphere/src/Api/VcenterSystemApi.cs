@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// global base path, and the handler argument is dropped.
         /// </summary>
         [Obsolete("Use public VcenterSystemApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterSystemApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterSystemApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// the handler argument is dropped.
         /// </summary>
         [Obsolete("Use public VcenterSystemConfigDeploymentTypeApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterSystemConfigDeploymentTypeApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterSystemConfigDeploymentTypeApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

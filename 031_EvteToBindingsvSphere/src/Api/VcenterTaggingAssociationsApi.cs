@@ -40,7 +40,7 @@ namespace EvteTo.Bindings.vSphere.Api
         ///<param name="handler">The handler to use to execute the request (ignored)</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterTaggingAssociationsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTaggingAssociationsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterTaggingAssociationsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
 
         }
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // The pagination spec is added only when given. It is sent as a form-style, exploded
             // query parameter, so the object's fields become separate query entries rather than
             // one value.
-            if (iterate != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iterate", (object)iterate, "form", true));
+            if (iterate != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iterate", iterate, "form", true));
 
             // authentication (ApiKeyHeader) required
 
@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            if (iterate != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iterate", (object)iterate, "form", true));
+            if (iterate != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iterate", iterate, "form", true));
 
             // authentication (ApiKeyHeader) required
 

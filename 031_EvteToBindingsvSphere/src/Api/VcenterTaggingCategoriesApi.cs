@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Api
         ///<param name="handler">The handler to use to execute the request (ignored)</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterTaggingCategoriesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTaggingCategoriesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterTaggingCategoriesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
 
         }
@@ -237,8 +237,8 @@ namespace EvteTo.Bindings.vSphere.Api
             // Names are sent only when the list is non-null. Each name becomes a repeated "names"
             // query entry, because the parameter is exploded in form style. An empty list is still
             // added, and its encoding is left to the query builder.
-            if (names != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("names", (object)names, "form", true));
-            if (iterate != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iterate", (object)iterate, "form", true));
+            if (names != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("names", names, "form", true));
+            if (iterate != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iterate", iterate, "form", true));
 
             // authentication (ApiKeyHeader) required
 
@@ -306,8 +306,8 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The async path builds the same query as the sync path, so the two stay
             // interchangeable.
-            if (names != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("names", (object)names, "form", true));
-            if (iterate != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iterate", (object)iterate, "form", true));
+            if (names != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("names", names, "form", true));
+            if (iterate != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("iterate", iterate, "form", true));
 
             // authentication (ApiKeyHeader) required
 

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpClient</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterTopologyNodesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTopologyNodesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterTopologyNodesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Initializes a new instance of the <see cref="VcenterTrustedInfrastructureAttestationServicesApi"/> class
         /// </summary>
         [Obsolete("Use public VcenterTrustedInfrastructureAttestationServicesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTrustedInfrastructureAttestationServicesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterTrustedInfrastructureAttestationServicesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
 
         }

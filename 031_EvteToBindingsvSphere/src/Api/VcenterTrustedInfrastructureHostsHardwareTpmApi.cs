@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">HttpClientHandler for client certificates, ignored</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterTrustedInfrastructureHostsHardwareTpmApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTrustedInfrastructureHostsHardwareTpmApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterTrustedInfrastructureHostsHardwareTpmApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

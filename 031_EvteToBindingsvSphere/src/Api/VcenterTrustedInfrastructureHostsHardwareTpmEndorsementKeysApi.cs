@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         [Obsolete("Use public VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysApi(HttpMessageInvoker client, HttpClientHandler handler)
-                : this(client, (string)null, (HttpClientHandler)null)
+                : this(client, (string)null, null)
         {
         }
 

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient</param>
         /// <returns></returns>
         [System.Obsolete("Use public VcenterTrustedInfrastructureHostsHardwareTpmEventLogApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTrustedInfrastructureHostsHardwareTpmEventLogApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null){}
+        public VcenterTrustedInfrastructureHostsHardwareTpmEventLogApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null){}
 
         /// <summary>
         /// Initializes a new instance of the <see cref="VcenterTrustedInfrastructureHostsHardwareTpmEventLogApi"/> class

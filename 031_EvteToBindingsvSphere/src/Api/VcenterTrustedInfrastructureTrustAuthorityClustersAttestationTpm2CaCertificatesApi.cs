@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An instance of HttpClientHandler (optional)</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         { }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient</param>
         /// <param name="handler">HttpClientHandler when using .NetCore</param>
         [Obsolete("Use public VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An optional HttpClientHandler. handler parameter is ignored</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

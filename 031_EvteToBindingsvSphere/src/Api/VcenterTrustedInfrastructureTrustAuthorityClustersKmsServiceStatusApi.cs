@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <param name="client">an instance of HttpClient <seealso cref="EvteTo.Binding.OpenApi.Client.ApiClient"/></param>
         [Obsolete("Use public VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusApi(global::System.Net.Http.HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client,(string)null,(global::System.Net.Http.HttpClientHandler)null)
+        public VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusApi(global::System.Net.Http.HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client,(string)null,null)
         {
         }
 
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // add path parameters, if any
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
 
             // The session header is added only when the key, with its prefix, is non-empty, so
             // requests with no session go out unauthenticated rather than with an empty header.
@@ -361,7 +361,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // add path parameters, if any
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", (object)cluster, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false));
 
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {

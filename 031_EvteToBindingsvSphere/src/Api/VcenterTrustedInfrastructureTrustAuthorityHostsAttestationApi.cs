@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <param name="client">an instance of HttpClient <seealso cref="EvteTo.Binding.OpenApi.Client.ApiClient"/></param>
         [Obsolete("Use public VcenterTrustedInfrastructureTrustAuthorityHostsAttestationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTrustedInfrastructureTrustAuthorityHostsAttestationApi(global::System.Net.Http.HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client,(string)null,(global::System.Net.Http.HttpClientHandler)null)
+        public VcenterTrustedInfrastructureTrustAuthorityHostsAttestationApi(global::System.Net.Http.HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client,(string)null,null)
         {
         }
 
@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // add path parameters, if any
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("host", (object)host, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("host", host, false, false));
 
             // The session header is sent only when a non-empty prefixed key is configured.
             // Otherwise the request goes out without it.
@@ -369,7 +369,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // add path parameters, if any
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("host", (object)host, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("host", host, false, false));
 
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -452,10 +452,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // add query parameter, if any
             if (projection != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("projection", (object)projection, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("projection", projection, "form", true));
             
             // add request body parameter
-            localVarRequestOptions.Data = (object)vcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec;
+            localVarRequestOptions.Data = vcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec;
 
             // The session header is added only for a non-empty prefixed key.
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -536,10 +536,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // add query parameter, if any
             if (projection != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("projection", (object)projection, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("projection", projection, "form", true));
             
             // add request body parameter
-            localVarRequestOptions.Data = (object)vcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec;
+            localVarRequestOptions.Data = vcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec;
 
             if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         private ExceptionFactory _exceptionFactory = (name, response) => null;
         [Obsolete("Use public VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null) {}
+        public VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null) {}
         
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // set "VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec" as body parameter
-            localVarRequestOptions.Data = (object)vcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec;
+            localVarRequestOptions.Data = vcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec;
 
             
             // The session header is sent only when a non-empty key is configured.
@@ -507,7 +507,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // set "VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec" as body parameter
-            localVarRequestOptions.Data = (object)vcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec;
+            localVarRequestOptions.Data = vcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec;
 
             
             // The same session-header rule applies here.

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// configuration.
         /// </summary>
         [Obsolete("Use public VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
         

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpMessageInvoker.</param>
         [Obsolete("Use public VcenterVchaClusterWitnessApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVchaClusterWitnessApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterVchaClusterWitnessApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

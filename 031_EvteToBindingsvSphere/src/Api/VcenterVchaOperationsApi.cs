@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpMessageInvoker.</param>
         [Obsolete("Use public VcenterVchaOperationsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVchaOperationsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterVchaOperationsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient</param>
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient</param>
         [Obsolete("Use public VcenterVmComputePoliciesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmComputePoliciesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterVmComputePoliciesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 
@@ -319,8 +319,8 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // These names must match the {vm} and {policy} placeholders in the path template used
             // for the request.
-            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("vm", (object)vm, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("policy", (object)policy, false, false));
+            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
+            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("policy", policy, false, false));
 
             // authentication (cis.session.token) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -396,8 +396,8 @@ namespace EvteTo.Bindings.vSphere.Api
             String localVarHttpHeaderAccept = Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("vm", (object)vm, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("policy", (object)policy, false, false));
+            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
+            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("policy", policy, false, false));
 
             // authentication (cis.session.token) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

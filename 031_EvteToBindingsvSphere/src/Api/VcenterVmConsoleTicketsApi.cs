@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient</param>
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient</param>
         [Obsolete("Use public VcenterVmConsoleTicketsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmConsoleTicketsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public VcenterVmConsoleTicketsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 
@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // This name must match the {vm} placeholder in the path template used for the request.
-            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("vm", (object)vm, false, false));
+            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
             // The spec object becomes the request body. It is attached as given, after only the
             // null check above.
             localVarRequestOptions.Data = vcenterVmConsoleTicketsCreateSpec;
@@ -397,7 +397,7 @@ namespace EvteTo.Bindings.vSphere.Api
             String localVarHttpHeaderAccept = Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("vm", (object)vm, false, false));
+            localVarRequestOptions.PathParameters2.Add(new Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
             localVarRequestOptions.Data = vcenterVmConsoleTicketsCreateSpec;
 
             // authentication (cis.session.token) required

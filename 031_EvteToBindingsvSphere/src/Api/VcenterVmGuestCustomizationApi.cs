@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient. Parameter is ignored. Do not use.</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterVmGuestCustomizationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmGuestCustomizationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterVmGuestCustomizationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
         /// <summary>
@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Api
             );
             // The ApiClient gets the merged base path, not the raw argument, so a null basePath
             // still yields a usable address when the global configuration has one.
-            this.ApiClient = new ApiClient(client, (string) this.Configuration.BasePath);
+            this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             // One ApiClient serves both the blocking and the asynchronous calls, so both forms
             // share the same invoker and base path.
             this.Client = this.ApiClient;
@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 GlobalConfiguration.Instance,
                 configuration
             );
-            this.ApiClient = new ApiClient(client, (string) this.Configuration.BasePath);
+            this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 GlobalConfiguration.Instance,
                 accessor.Configuration
             );
-            this.ApiClient = new ApiClient(accessor.HttpMessageInvoker, (string) this.Configuration.BasePath);
+            this.ApiClient = new ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // The accessor may leave its factory unset; the default is used then, as in the other
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The vm value fills the {vm} placeholder in the path. Only null is rejected above, so
             // an empty id still reaches the request.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", (object) vm, false, false)); // path parameter
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", vm, false, false)); // path parameter
 
             // authentication (session_id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<Model.VcenterVmGuestCustomizationCheckInfo> localVarResponse = (ApiResponse<Model.VcenterVmGuestCustomizationCheckInfo>) this.Client.Post<Model.VcenterVmGuestCustomizationCheckInfo>("/vcenter/vm/{vm}/guest/customization?action=check", localVarRequestOptions, this.Configuration);
+            ApiResponse<Model.VcenterVmGuestCustomizationCheckInfo> localVarResponse = this.Client.Post<Model.VcenterVmGuestCustomizationCheckInfo>("/vcenter/vm/{vm}/guest/customization?action=check", localVarRequestOptions, this.Configuration);
 
             // The factory gets the response first and may turn it into an exception. With the
             // default factory that is the point where a failed status becomes an ApiException.
@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", (object) vm, false, false)); // path parameter
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", vm, false, false)); // path parameter
 
             // authentication (session_id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -389,7 +389,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", (object) vm, false, false)); // path parameter
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", vm, false, false)); // path parameter
 
             // authentication (session_id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -398,7 +398,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<Model.VcenterVmGuestCustomizationInfo> localVarResponse = (ApiResponse<Model.VcenterVmGuestCustomizationInfo>) this.Client.Get<Model.VcenterVmGuestCustomizationInfo>("/vcenter/vm/{vm}/guest/customization", localVarRequestOptions, this.Configuration);
+            ApiResponse<Model.VcenterVmGuestCustomizationInfo> localVarResponse = this.Client.Get<Model.VcenterVmGuestCustomizationInfo>("/vcenter/vm/{vm}/guest/customization", localVarRequestOptions, this.Configuration);
 
             // The operation name passed here lets the factory tell which call failed.
             if (ExceptionFactory != null)
@@ -454,7 +454,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", (object) vm, false, false)); // path parameter
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", vm, false, false)); // path parameter
 
             // authentication (session_id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -522,7 +522,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", (object) vm, false, false)); // path parameter
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", vm, false, false)); // path parameter
             // The spec becomes the request body. Its serialization is left to the client, so
             // fields the model leaves out are not sent.
             localVarRequestOptions.Data = vcenterVmGuestCustomizationSetSpec;
@@ -534,7 +534,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            ApiResponse<Object> localVarResponse = (ApiResponse<Object>) this.Client.Put<Object>("/vcenter/vm/{vm}/guest/customization", localVarRequestOptions, this.Configuration);
+            ApiResponse<Object> localVarResponse = this.Client.Put<Object>("/vcenter/vm/{vm}/guest/customization", localVarRequestOptions, this.Configuration);
 
             // A failed PUT surfaces only through the factory. With a factory that returns null,
             // the void wrapper reports nothing.
@@ -596,7 +596,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", (object) vm, false, false)); // path parameter
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", vm, false, false)); // path parameter
             localVarRequestOptions.Data = vcenterVmGuestCustomizationSetSpec;
 
             // authentication (session_id) required

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// </summary>
     public class VcenterVmGuestCustomizationLiveApi : IDisposable, IVcenterVmGuestCustomizationLiveApi, IVcenterVmGuestCustomizationLiveApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterVmGuestCustomizationLiveApiAsync {
         [Obsolete("Use public VcenterVmGuestCustomizationLiveApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmGuestCustomizationLiveApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) { }
+        public VcenterVmGuestCustomizationLiveApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// This default returns null for every response, so on its own nothing would ever be

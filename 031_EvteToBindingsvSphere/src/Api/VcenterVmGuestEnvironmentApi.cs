@@ -255,8 +255,8 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Each name here must match a {placeholder} in the route string below. The false flags
             // are passed through unchanged to PathParameter.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", (object)vm, false, false));
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("name", (object)name, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", vm, false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("name", name, false, false));
 
             // authentication (session_id) required
 			if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -341,8 +341,8 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", (object)vm, false, false));
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("name", (object)name, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", vm, false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("name", name, false, false));
 
             // authentication (session_id) required
 			if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -416,7 +416,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The list call has only the {vm} placeholder, so no name parameter is added.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", (object)vm, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", vm, false, false));
 
             // authentication (session_id) required
 			if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -493,7 +493,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", (object)vm, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vm", vm, false, false));
 
             // authentication (session_id) required
 			if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

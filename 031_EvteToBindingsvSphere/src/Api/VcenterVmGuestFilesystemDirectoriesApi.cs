@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker.></param>
         /// <param name="handler">An instance of HttpClientHandler that is used by DefaultApiClient.</param>
         [System.Obsolete("Use public VcenterVmGuestFilesystemDirectoriesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmGuestFilesystemDirectoriesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterVmGuestFilesystemDirectoriesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
 
         }

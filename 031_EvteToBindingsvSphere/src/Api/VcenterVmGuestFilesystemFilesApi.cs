@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"> A client for interacting with HTTP endpoints.</param>
         /// <param name="handler"> An HTTP handler as the basis for a client that sends HTTP requests </param>
         [Obsolete("Use public VcenterVmGuestFilesystemFilesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmGuestFilesystemFilesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterVmGuestFilesystemFilesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

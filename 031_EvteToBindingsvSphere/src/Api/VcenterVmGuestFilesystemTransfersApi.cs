@@ -84,7 +84,7 @@ public class VcenterVmGuestFilesystemTransfersApi : IDisposable, IVcenterVmGuest
 /// <param name="client">An instance of HttpMessageInvoker (HttpClient)</param>
 /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient</param>
 [Obsolete("Use public VcenterVmGuestFilesystemTransfersApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-public VcenterVmGuestFilesystemTransfersApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null) { }
+public VcenterVmGuestFilesystemTransfersApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null) { }
 
 /// <summary>
 /// The default factory returns null for every response, so until a constructor replaces it no

@@ -84,7 +84,7 @@ public class VcenterVmGuestIdentityApi : IDisposable, IVcenterVmGuestIdentityApi
 /// <param name="client">An instance of HttpMessageInvoker (HttpClient)</param>
 /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient</param>
 [Obsolete("Use public VcenterVmGuestIdentityApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-public VcenterVmGuestIdentityApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null) { }
+public VcenterVmGuestIdentityApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null) { }
 
 /// <summary>
 /// The default factory returns null for every response, so no response becomes an exception until a

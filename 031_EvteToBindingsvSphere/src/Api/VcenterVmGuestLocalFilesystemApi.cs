@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An optional HttpClientHandler.</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterVmGuestLocalFilesystemApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmGuestLocalFilesystemApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterVmGuestLocalFilesystemApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
 
         }

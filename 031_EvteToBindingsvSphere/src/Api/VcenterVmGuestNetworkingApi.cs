@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An optional HttpClientHandler.</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterVmGuestNetworkingApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmGuestNetworkingApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterVmGuestNetworkingApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
 
         }

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">No longer used. handler parameter is ignored. You may pass null.</param>
         [Obsolete("Use public VcenterVmGuestPowerApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmGuestPowerApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VcenterVmGuestPowerApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 
@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // the first. Swapping the order changes which settings take part in the merge.
             Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
-                (EvteTo.Binding.OpenApi.Client.IReadableConfiguration)configuration
+                configuration
             );
             ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, Configuration.BasePath);
             this.Client = ApiClient;
@@ -401,7 +401,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.AsynchronousClient = asyncClient;
             Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
-                (EvteTo.Binding.OpenApi.Client.IReadableConfiguration)configuration
+                configuration
             );
             // A null factory falls back to the default one, so a caller cannot turn error mapping
             // off through this argument. Setting the ExceptionFactory property to null afterwards

@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpMessageInvoker</param>
         /// <param name="handler">Ignored</param>
         [Obsolete("Use public VcenterVmGuestProcessesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmGuestProcessesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterVmGuestProcessesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">An instance of HttpClientHandler that is used to create an ApiClient using the 'client' and 'handler'.</param>
         [Obsolete("Use public VcenterVmHardwareAdapterSataApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmHardwareAdapterSataApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterVmHardwareAdapterSataApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

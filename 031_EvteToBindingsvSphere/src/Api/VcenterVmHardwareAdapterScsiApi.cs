@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// comes only from whatever MergeConfigurations yields from GlobalConfiguration.Instance.
         /// </summary>
         [System.Obsolete("Use public VcenterVmHardwareAdapterScsiApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmHardwareAdapterScsiApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null){}
+        public VcenterVmHardwareAdapterScsiApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null){}
         /// <summary>
         /// The exception factory
         /// </summary>

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns></returns>
         [Obsolete("Use public VcenterVmHardwareApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterVmHardwareApi(System.Net.Http.HttpMessageInvoker client , System.Net.Http.HttpClientHandler handler )
-        : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        : this(client, (string) null, null)
         {
         }
 

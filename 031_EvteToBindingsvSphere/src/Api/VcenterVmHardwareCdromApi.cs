@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"></param>
         /// <param name="handler"></param>
         [Obsolete("Use public VcenterVmHardwareCdromApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmHardwareCdromApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VcenterVmHardwareCdromApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler"> Ignored. Please pass the global handler to HttpMessageInvoker.</param>
         [Obsolete("Use public VcenterVmHardwareEthernetApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterVmHardwareEthernetApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string)null, (HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
         /// <summary>

@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">An instance of HttpClient.</param>
         [Obsolete("Use public VcenterVmHardwareMemoryApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterVmHardwareMemoryApi(HttpMessageInvoker client, HttpClientHandler handler) :
-            this(client, (string)null, (HttpClientHandler)null)
+            this(client, (string)null, null)
         {
         }
 

@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">(Deprecated) Provide a custom HttpMessageHandler, ignored in favor of the parameter above.</param>
         [Obsolete("Use public VcenterVmHardwareParallelApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterVmHardwareParallelApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

@@ -559,7 +559,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>) this.Client.Post<object>("/vcenter/vm/{vm}/hardware/serial/{port}?action=connect", requestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = this.Client.Post<object>("/vcenter/vm/{vm}/hardware/serial/{port}?action=connect", requestOptions, this.Configuration);
             // Runs after the response is received, so a failure status surfaces as the exception
             // the factory builds, not from the HTTP call itself.
             if (ExceptionFactory != null)
@@ -635,7 +635,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>) await this.AsynchronousClient.PostAsync<object>("/vcenter/vm/{vm}/hardware/serial/{port}?action=connect", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = await this.AsynchronousClient.PostAsync<object>("/vcenter/vm/{vm}/hardware/serial/{port}?action=connect", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // The factory check runs only after the awaited request completes. A cancelled request
             // throws from the await and never reaches it.
             if (ExceptionFactory != null)
@@ -708,7 +708,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<string>) this.Client.Post<string>("/vcenter/vm/{vm}/hardware/serial", requestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = this.Client.Post<string>("/vcenter/vm/{vm}/hardware/serial", requestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialCreate", localVarResponse);
@@ -780,7 +780,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<string>) await this.AsynchronousClient.PostAsync<string>("/vcenter/vm/{vm}/hardware/serial", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = await this.AsynchronousClient.PostAsync<string>("/vcenter/vm/{vm}/hardware/serial", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialCreate", localVarResponse);
@@ -846,7 +846,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>) this.Client.Delete<object>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = this.Client.Delete<object>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialDelete", localVarResponse);
@@ -913,7 +913,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>) await this.AsynchronousClient.DeleteAsync<object>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = await this.AsynchronousClient.DeleteAsync<object>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialDelete", localVarResponse);
@@ -978,7 +978,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>) this.Client.Post<object>("/vcenter/vm/{vm}/hardware/serial/{port}?action=disconnect", requestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = this.Client.Post<object>("/vcenter/vm/{vm}/hardware/serial/{port}?action=disconnect", requestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialDisconnect", localVarResponse);
@@ -1044,7 +1044,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>) await this.AsynchronousClient.PostAsync<object>("/vcenter/vm/{vm}/hardware/serial/{port}?action=disconnect", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = await this.AsynchronousClient.PostAsync<object>("/vcenter/vm/{vm}/hardware/serial/{port}?action=disconnect", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialDisconnect", localVarResponse);
@@ -1113,7 +1113,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialInfo> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialInfo>) this.Client.Get<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialInfo>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialInfo> localVarResponse = this.Client.Get<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialInfo>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialGet", localVarResponse);
@@ -1182,7 +1182,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialInfo> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialInfo>) await this.AsynchronousClient.GetAsync<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialInfo>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialInfo> localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialInfo>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialGet", localVarResponse);
@@ -1244,7 +1244,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialSummary>> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialSummary>>) this.Client.Get<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialSummary>>("/vcenter/vm/{vm}/hardware/serial", requestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialSummary>> localVarResponse = this.Client.Get<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialSummary>>("/vcenter/vm/{vm}/hardware/serial", requestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialList", localVarResponse);
@@ -1306,7 +1306,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialSummary>> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialSummary>>) await this.AsynchronousClient.GetAsync<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialSummary>>("/vcenter/vm/{vm}/hardware/serial", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialSummary>> localVarResponse = await this.AsynchronousClient.GetAsync<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareSerialSummary>>("/vcenter/vm/{vm}/hardware/serial", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialList", localVarResponse);
@@ -1382,7 +1382,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>) this.Client.Patch<object>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = this.Client.Patch<object>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialUpdate", localVarResponse);
@@ -1457,7 +1457,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<object>) await this.AsynchronousClient.PatchAsync<object>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = await this.AsynchronousClient.PatchAsync<object>("/vcenter/vm/{vm}/hardware/serial/{port}", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("VcenterVmHardwareSerialUpdate", localVarResponse);

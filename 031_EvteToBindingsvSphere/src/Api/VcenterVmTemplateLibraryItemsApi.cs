@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"></param>
         /// <param name="handler"></param>
         [Obsolete("Use public VcenterVmTemplateLibraryItemsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")] 
-        public VcenterVmTemplateLibraryItemsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null)
+        public VcenterVmTemplateLibraryItemsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 

@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler"> handler parameter is ignored. </param>
         /// <returns></returns>
         [System.Obsolete("Use public VcenterVmTemplateLibraryItemsCheckOutsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmTemplateLibraryItemsCheckOutsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VcenterVmTemplateLibraryItemsCheckOutsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

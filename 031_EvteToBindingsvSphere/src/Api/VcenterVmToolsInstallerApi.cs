@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler"> an instance of HttpClientHandler that is used by HttpClient</param>
         /// <returns></returns>
         [Obsolete("Use public VcenterVmToolsInstallerApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VcenterVmToolsInstallerApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null)
+        public VcenterVmToolsInstallerApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
         /// <summary>
@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The value fills the {vm} placeholder in the request path; the two false flags are
             // passed unchanged for every call in this class.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", (object)vm,
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm,
                 false, false));
             // authentication (sessionId) required
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -463,7 +463,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", (object)vm,
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm,
                 false, false));
             // authentication (sessionId) required
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -527,7 +527,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", (object)vm,
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm,
                 false, false));
             // authentication (sessionId) required
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -587,7 +587,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", (object)vm,
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm,
                 false, false));
             // authentication (sessionId) required
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -651,7 +651,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The vm value is placed only in the path; an empty string passes the null check above
             // and is sent as is.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", (object)vm,
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm,
                 false, false));
             // authentication (sessionId) required
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -713,7 +713,7 @@ namespace EvteTo.Bindings.vSphere.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", (object)vm,
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm,
                 false, false));
             // authentication (sessionId) required
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

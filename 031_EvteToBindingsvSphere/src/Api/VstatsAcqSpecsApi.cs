@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// using Configuration object
         /// </summary>
         [Obsolete("Use public VstatsAcqSpecsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VstatsAcqSpecsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null)
+        public VstatsAcqSpecsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

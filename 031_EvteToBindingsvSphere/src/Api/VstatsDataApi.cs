@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">A handleer to decorate pipeline (eg. authentication, logging)</param>
         /// <returns></returns>
         [System.Obsolete("Use public VstatsDataApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VstatsDataApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null) {
+        public VstatsDataApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null) {
         }
 
         /// <summary>
@@ -282,15 +282,15 @@ namespace EvteTo.Bindings.vSphere.Api
                 // The filter object is passed whole as a form-style, exploded query parameter, and
                 // the request options decide how it is flattened into the URL. A null filter adds
                 // nothing, which lets the server apply its own default.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (object) filter, "form",true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", filter, "form",true));
             }
             if (types != null) {
                 // The list is only added when it is not null. An empty list still passes this
                 // check, so how it appears on the wire depends on the query serializer.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("types", (object) types, "form",true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("types", types, "form",true));
             }
             if (rsrcs != null) {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("rsrcs", (object) rsrcs, "form",true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("rsrcs", rsrcs, "form",true));
             }
             // The session header is sent only when a key with its prefix resolves to a non-empty
             // string. With no session configured the request goes out without the header, and the
@@ -366,13 +366,13 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             if (filter != null) {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (object) filter, "form",true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", filter, "form",true));
             }
             if (types != null) {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("types", (object) types, "form",true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("types", types, "form",true));
             }
             if (rsrcs != null) {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("rsrcs", (object) rsrcs, "form",true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("rsrcs", rsrcs, "form",true));
             }
             // Same session header rule as the blocking path. The two methods have to be kept in
             // step or the sync and async forms will send different requests.

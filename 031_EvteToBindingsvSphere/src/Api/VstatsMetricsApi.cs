@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">A handleer to decorate pipeline (eg. authentication, logging)</param>
         /// <returns></returns>
         [System.Obsolete("Use public VstatsMetricsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VstatsMetricsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null) {
+        public VstatsMetricsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null) {
         }
 
         /// <summary>

@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The cast to object makes the runtime type be serialized, so a subclass's extra
             // members are included too.
-            return Newtonsoft.Json.JsonConvert.SerializeObject(value: (object)this, formatting: Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(value: this, formatting: Newtonsoft.Json.Formatting.Indented);
         }
         
         public override bool Equals(object input)

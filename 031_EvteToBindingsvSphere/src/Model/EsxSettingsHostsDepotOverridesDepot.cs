@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Casting to object serializes the runtime type, which the wrapper subclass bypasses
             // by overriding this method.
-            return Newtonsoft.Json.JsonConvert.SerializeObject(value: (object)this, formatting: Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(value: this, formatting: Newtonsoft.Json.Formatting.Indented);
         }
         
         public override bool Equals(object input)

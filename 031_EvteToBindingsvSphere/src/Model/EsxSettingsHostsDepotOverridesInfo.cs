@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public virtual string ToJson()
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject(value: (object)this, formatting: Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(value: this, formatting: Newtonsoft.Json.Formatting.Indented);
         }
         
         public override bool Equals(object input)

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Writes indented JSON. Subclasses that override ToJson, such as the JSON wrapper, do
             // not reach this path.
-            return Newtonsoft.Json.JsonConvert.SerializeObject((VapiMetadataPrivilegePackageInfo)this, Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Indented JSON of the typed members plus the extension data. Wrapper subclasses
             // return their raw string instead.
-            return Newtonsoft.Json.JsonConvert.SerializeObject((VapiMetadataPrivilegePrivilegeInfo)this, Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

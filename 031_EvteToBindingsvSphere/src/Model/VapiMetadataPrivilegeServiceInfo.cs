@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public virtual string ToJson()
         {
             // Indented JSON output. Wrapper subclasses override this to return their raw input.
-            return Newtonsoft.Json.JsonConvert.SerializeObject((VapiMetadataPrivilegeServiceInfo)this, Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

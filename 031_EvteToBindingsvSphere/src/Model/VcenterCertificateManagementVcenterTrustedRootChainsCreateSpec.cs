@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Chain.Equals(input.Chain))
                 ) &&
                 (
-                    (object)this.CertChain == (object)input.CertChain ||
+                    this.CertChain == input.CertChain ||
                     (this.CertChain != null &&
                     this.CertChain.Equals(input.CertChain))
                 ) &&

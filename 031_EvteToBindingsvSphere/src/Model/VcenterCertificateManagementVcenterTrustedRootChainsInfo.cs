@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // is tried.
             return
                 (
-                    (object)this.CertChain == (object)input.CertChain ||
+                    this.CertChain == input.CertChain ||
                     (this.CertChain != null &&
                     this.CertChain.Equals(input.CertChain))
                 ) &&

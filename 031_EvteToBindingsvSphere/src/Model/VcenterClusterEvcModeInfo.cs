@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The cast to object makes the serializer use this instance's runtime type, so a
             // subclass is written with its own members.
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this, Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The cast to object makes the serializer use the runtime type, so subclass members
             // are included.
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this, Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

@@ -144,19 +144,19 @@ namespace EvteTo.Bindings.vSphere.Model
             // The base comparison is repeated before each field; the result is the same as
             // checking it once.
             return 
-                base.Equals(input as VcenterComputePoliciesInfo) && 
+                base.Equals(input) && 
                 (
                     this.VmTag == input.VmTag ||
                     (this.VmTag != null &&
                     this.VmTag.Equals(input.VmTag))
                 ) && 
-                base.Equals(input as VcenterComputePoliciesInfo) && 
+                base.Equals(input) && 
                 (
                     this.Strictness == input.Strictness ||
                     (this.Strictness != null &&
                     this.Strictness.Equals(input.Strictness))
                 ) && 
-                base.Equals(input as VcenterComputePoliciesInfo) && 
+                base.Equals(input) && 
                 (
                     this.HostTag == input.HostTag ||
                     (this.HostTag != null &&

@@ -143,19 +143,19 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Checking the base before every field changes nothing compared with checking it once.
             return 
-                base.Equals(input as VcenterComputePoliciesCreateSpec) && 
+                base.Equals(input) && 
                 (
                     this.VmTag == input.VmTag ||
                     (this.VmTag != null &&
                     this.VmTag.Equals(input.VmTag))
                 ) && 
-                base.Equals(input as VcenterComputePoliciesCreateSpec) && 
+                base.Equals(input) && 
                 (
                     this.Strictness == input.Strictness ||
                     (this.Strictness != null &&
                     this.Strictness.Equals(input.Strictness))
                 ) && 
-                base.Equals(input as VcenterComputePoliciesCreateSpec) && 
+                base.Equals(input) && 
                 (
                     this.HostTag == input.HostTag ||
                     (this.HostTag != null &&

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The cast to object makes the serialiser use the runtime type, so derived wrappers
             // that override properties serialise through their own members.
-            return JsonConvert.SerializeObject((object)this, Newtonsoft.Json.Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

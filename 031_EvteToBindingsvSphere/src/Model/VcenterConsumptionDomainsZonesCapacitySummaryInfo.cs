@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Nested capacity infos that are JSON wrappers throw from their property getters when
             // serialised this way.
-            return JsonConvert.SerializeObject((object)this, Newtonsoft.Json.Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

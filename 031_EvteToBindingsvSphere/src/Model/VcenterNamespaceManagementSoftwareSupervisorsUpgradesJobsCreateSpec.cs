@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.IgnorePrecheckWarnings == input.IgnorePrecheckWarnings ||
                     (this.IgnorePrecheckWarnings != null &&
-                    this.IgnorePrecheckWarnings.Equals((object) input.IgnorePrecheckWarnings))
+                    this.IgnorePrecheckWarnings.Equals(input.IgnorePrecheckWarnings))
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||

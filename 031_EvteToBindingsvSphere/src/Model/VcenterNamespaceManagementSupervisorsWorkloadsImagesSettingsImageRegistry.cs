@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public virtual string ToJson() {
             // Indented output; the JSON wrapper compares against this text, so changing the
             // formatting changes how wrappers compare.
-            return (string)Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public virtual string ToJson() {
             // Indented serialization; nested Registry and ContentLibraries objects are written
             // through their own data members.
-            return (string)Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
