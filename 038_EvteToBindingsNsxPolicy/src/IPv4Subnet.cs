@@ -160,11 +160,11 @@ EvteTo.Bindings.Nsx.Policy.Model {
         public virtual IEnumerable<IValidationResult> Validate() {
             // Range checks apply only once PrefixLength has been set, so an untouched default of 0
             // passes validation; the allowed range is 1 to 32, so 0 and 33 both fail.
-            if (_flagPrefixLength && this.PrefixLength > (long)32) {
+            if (_flagPrefixLength && this.PrefixLength > 32) {
                 yield return new ValidationResult("Invalid value for PrefixLength, must be a value less than or equal to 32.", new [] { "PrefixLength" });
             }
 
-            if (_flagPrefixLength && this.PrefixLength < (long)1) {
+            if (_flagPrefixLength && this.PrefixLength < 1) {
                 yield return new ValidationResult("Invalid value for PrefixLength, must be a value greater than or equal to 1.", new [] { "PrefixLength" });
             }
 

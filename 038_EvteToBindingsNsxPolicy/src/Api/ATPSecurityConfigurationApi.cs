@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">An alternative HttpClientHandler to use in the HttpMessageInvoker (participate in a shared connection pool).</param>
         [Obsolete("Use public ATPSecurityConfigurationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ATPSecurityConfigurationApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null) { }
+        public ATPSecurityConfigurationApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// Until a constructor replaces it, this default returns null for every response, so no

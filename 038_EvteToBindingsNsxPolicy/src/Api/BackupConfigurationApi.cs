@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <returns></returns>
         [Obsolete("Use public BackupConfigurationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public BackupConfigurationApi(HttpMessageInvoker client, HttpClientHandler handler)
-        : this(client, (string)null, (HttpClientHandler)null)
+        : this(client, (string)null, null)
         {
         }
 

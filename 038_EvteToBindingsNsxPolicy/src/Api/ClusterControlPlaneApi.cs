@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
           /// </summary>
           /// <returns></returns>
           [Obsolete("Use public ClusterControlPlaneApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-          public ClusterControlPlaneApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+          public ClusterControlPlaneApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
           {
           }
 

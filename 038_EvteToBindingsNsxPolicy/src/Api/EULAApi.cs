@@ -568,15 +568,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Each query parameter is added only when it is non-null, so omitted arguments leave
             // the server's defaults in effect. The argument names map to snake_case keys, for
             // example includedFields becomes included_fields.
-            if (cursor != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object)cursor, "form", true)); }
-            if (includedFields != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object)includedFields, "form", true)); }
+            if (cursor != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); }
+            if (includedFields != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); }
             // pageSize is unsigned, so a negative page size cannot be expressed. Zero is still
             // sent when given.
-            if (pageSize != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object)pageSize, "form", true)); }
+            if (pageSize != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); }
             // sortAscending is a nullable bool, so null means "not sent", not false.
-            if (sortAscending != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object)sortAscending, "form", true)); }
-            if (sortBy != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object)sortBy, "form", true)); }
-            if (valueFormat != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("value_format", (Object)valueFormat, "form", true)); }
+            if (sortAscending != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); }
+            if (sortBy != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); }
+            if (valueFormat != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("value_format", valueFormat, "form", true)); }
             // authentication (BasicAuth) required
             // http basic authentication required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -664,12 +664,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Same rules as the synchronous variant: null arguments are skipped and names map to
             // snake_case query keys.
-            if (cursor != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object)cursor, "form", true)); }
-            if (includedFields != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object)includedFields, "form", true)); }
-            if (pageSize != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object)pageSize, "form", true)); }
-            if (sortAscending != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object)sortAscending, "form", true)); }
-            if (sortBy != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object)sortBy, "form", true)); }
-            if (valueFormat != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("value_format", (Object)valueFormat, "form", true)); }
+            if (cursor != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); }
+            if (includedFields != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); }
+            if (pageSize != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); }
+            if (sortAscending != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); }
+            if (sortBy != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); }
+            if (valueFormat != null) { localVarRequestOptions.QueryParameters2.Add(new QueryParameter("value_format", valueFormat, "form", true)); }
             // authentication (BasicAuth) required
             // http basic authentication required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">HttpClientHandler (deprecated).</param>
         [Obsolete("Use public GmSiteCleanupPendingApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public GmSiteCleanupPendingApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public GmSiteCleanupPendingApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client"> An instance of HttpMessageInvoker </param>
         /// <param name="handler"> An instance of HttpClientHandler that is used by DefaultApiClient </param>
         [Obsolete("Use public L7AccessProfileApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public L7AccessProfileApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public L7AccessProfileApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler"></param>
         [Obsolete("Use public LdapIdentitySourcesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public LdapIdentitySourcesApi(HttpMessageInvoker client, HttpClientHandler handler)
-        : this(client, (string)null, (HttpClientHandler)null) { }
+        : this(client, (string)null, null) { }
         /// <summary>
         /// By default the factory returns null for every response, so no call throws on its own.
         /// Every constructor replaces this default with a configured factory.

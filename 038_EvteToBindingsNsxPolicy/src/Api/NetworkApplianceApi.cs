@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 		/// <param name="handler">Obsolete parameter. It is now ignored</param>
 		/// <exception cref="ArgumentNullException">If <paramref name="client"/> is null.</exception>
         [Obsolete("Use public NetworkApplianceApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-		public NetworkApplianceApi(HttpMessageInvoker client,  HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null)
+		public NetworkApplianceApi(HttpMessageInvoker client,  HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </summary>
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         [Obsolete("Use public PolicyALBControllerOnBoardingApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyALBControllerOnBoardingApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null) {
+        public PolicyALBControllerOnBoardingApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null) {
         }
         /// <summary>
         /// The default factory returns null for every response, so no exception is raised until a

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Only the constructors that build an ApiClient set this property. With the
             // constructor taking separate synchronous and asynchronous clients it stays null, so
             // nothing is disposed and the caller keeps ownership of those clients.
-            if (ApiClient != null) ((ApiClient) ApiClient).Dispose();
+            if (ApiClient != null) ApiClient.Dispose();
         }
 
         /// <summary>

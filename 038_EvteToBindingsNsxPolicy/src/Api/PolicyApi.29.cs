@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // The "form" style with explode set to true makes a single boolean come out as a
                 // plain enforce_revision_check=true or enforce_revision_check=false pair.
-                requestOptions.QueryParameters2.Add(new QueryParameter("enforce_revision_check", (Object)enforceRevisionCheck, "form", true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforce_revision_check", enforceRevisionCheck, "form", true));
             }
             // The whole Infra tree becomes the PATCH body. The server treats it as the desired
             // state for everything under /infra that it contains.
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // A null value omits enforce_revision_check, exactly as in the synchronous variant.
             if (enforceRevisionCheck != null)
             {
-                requestOptions.QueryParameters2.Add(new QueryParameter("enforce_revision_check", (Object)enforceRevisionCheck, "form", true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforce_revision_check", enforceRevisionCheck, "form", true));
             }
             requestOptions.Data = infra;
 
@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // globally.
             if (applyLocally != null)
             {
-                requestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", (Object)applyLocally, "form", true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", true));
             }
             // The body is the full desired OpsGlobalConfig. PATCH here both creates and updates,
             // so no prior existence check is needed.
@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // This mirrors the synchronous variant: a null value leaves the parameter out
                 // entirely.
-                requestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", (Object)applyLocally, "form", true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", true));
             }
             requestOptions.Data = opsGlobalConfig;
 
@@ -413,10 +413,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The name "service-id" must match the {service-id} placeholder in the route template,
             // or the braces stay unreplaced in the URL. The value is substituted as given, so an
             // empty string produces an empty path segment instead of being rejected.
-            requestOptions.PathParameters2.Add(new PathParameter("service-id", (Object)serviceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
             // Only null is rejected above. An empty serviceEntryId still passes validation and
             // yields a URL ending in "service-entries/".
-            requestOptions.PathParameters2.Add(new PathParameter("service-entry-id", (Object)serviceEntryId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-entry-id", serviceEntryId, false, false));
             // The ServiceEntry is sent whole as the desired state of that single entry under the
             // service.
             requestOptions.Data = serviceEntry;
@@ -504,8 +504,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The placeholder names must stay identical to those in the synchronous variant and in
             // the route string passed to PatchAsync.
-            requestOptions.PathParameters2.Add(new PathParameter("service-id", (Object)serviceId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("service-entry-id", (Object)serviceEntryId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-entry-id", serviceEntryId, false, false));
             requestOptions.Data = serviceEntry;
 
             // authentication (Basic) required
@@ -586,7 +586,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Only {service-id} exists in this route. Adding further path parameters has no effect
             // unless the template string contains matching placeholders.
-            requestOptions.PathParameters2.Add(new PathParameter("service-id", (Object)serviceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
             // The Service object is the desired state for /infra/services/{service-id}, and it is
             // sent as the JSON body.
             requestOptions.Data = service;
@@ -668,7 +668,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // Keep this in step with the synchronous variant's "service-id" name and route.
-            requestOptions.PathParameters2.Add(new PathParameter("service-id", (Object)serviceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
             requestOptions.Data = service;
 
             // authentication (Basic) required

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpMessageInvoker..</param>
          [System.Obsolete("Use public PolicyBMCMonitoringApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-         public PolicyBMCMonitoringApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler) null) {}
+         public PolicyBMCMonitoringApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) {}
 
         /// <summary>
         /// The default factory returns null for every response, so it never raises anything. Every

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">HttpMessageInvoker instance</param>
         /// <param name="handler">Ignored</param>
         [Obsolete("Use public PolicyBaseHostSwitchProfileApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyBaseHostSwitchProfileApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public PolicyBaseHostSwitchProfileApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

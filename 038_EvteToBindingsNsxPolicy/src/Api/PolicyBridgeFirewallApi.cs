@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">The client handler.</param>
         /// <returns></returns>
         [Obsolete("Use public " + nameof(PolicyBridgeFirewallApi) + "(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyBridgeFirewallApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null) {}
+        public PolicyBridgeFirewallApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null) {}
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyBridgeFirewallApi"/> class

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpMessageInvoker. This parameter is ignored.</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyCapacityDashboardApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyCapacityDashboardApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public PolicyCapacityDashboardApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
 
         }
@@ -268,14 +268,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // is sent as an empty value.
             if (category != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("category", (object)category, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("category", category, "form", true));
             }
 
             if (cursor != null)
             {
                 // The cursor is passed through opaquely. It should come from the previous page of
                 // this same endpoint.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             // force is tri-state. Null omits it, and false is sent explicitly. Per the parameter
@@ -283,29 +283,29 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // cached ones.
             if (force != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("force", (object)force, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("force", force, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             // pageSize is an unsigned 64-bit value, so negative sizes cannot be expressed. Zero is
             // not filtered out and is sent as given.
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -403,38 +403,38 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Keep the two methods in step when parameters change.
             if (category != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("category", (object)category, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("category", category, "form", true));
             }
 
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             // As in the sync version, an explicit false is sent and null is left out.
             if (force != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("force", (object)force, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("force", force, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -649,32 +649,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The deprecated endpoint takes the same filters as the dashboard one, except force.
             if (category != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("category", (object)category, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("category", category, "form", true));
             }
 
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -760,32 +760,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             if (category != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("category", (object)category, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("category", category, "form", true));
             }
 
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basicAuth) required

@@ -58,47 +58,47 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // still sent as "cursor=".
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             // A nullable bool is sent whenever it has a value, so an explicit false goes out as
             // "details=false", while null omits it and leaves the server default.
             if (details != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("details", (object)details, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("details", details, "form", true));
             }
             if (fmt != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("fmt", (object)fmt, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("fmt", fmt, "form", true));
             }
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (nodeId != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("node_id", (object)nodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("node_id", nodeId, "form", true));
             }
             if (pageSize != null)
             {
                 // pageSize is unsigned, so a negative size cannot be expressed. Zero is not
                 // filtered out and is sent as "page_size=0".
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             // sortAscending=false is sent and so differs from leaving it null, which lets the
             // server pick the order.
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             if (type != null)
             {
                 // The value is not checked against PEM or P7B here. Any other string is passed
                 // through for the server to judge.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("type", (object)type, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("type", type, "form", true));
             }
                             
             // authentication (BasicAuth) required
@@ -214,32 +214,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The null-only rule is the same as in the blocking form. Empty strings are still
             // sent.
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (details != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("details", (object)details, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("details", details, "form", true));
             }
             if (fmt != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("fmt", (object)fmt, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("fmt", fmt, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (nodeId != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("node_id", (object)nodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("node_id", nodeId, "form", true));
             }
             // Zero is sent as is here too.
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             if (type != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("type", (object)type, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("type", type, "form", true));
             }
 
             // authentication (BasicAuth) required
@@ -324,23 +324,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The CSR list takes no type, details, fmt or node filters, only paging and sorting.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
                             
             // authentication (BasicAuth) required
@@ -424,19 +424,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (BasicAuth) required
@@ -532,9 +532,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The names must match the braces in the route string exactly, "org-id" with a hyphen.
             // A renamed placeholder would leave "{org-id}" unfilled in the request path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("certificate-id", (object)certificateId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("certificate-id", certificateId, false, false));
 
 
             // The model object is set as the request body. Serializing it is left to the client.
@@ -633,9 +633,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The placeholders match the PUT route below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("certificate-id", (object)certificateId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("certificate-id", certificateId, false, false));
 
 
             localVarRequestOptions.Data = tlsTrustData;
@@ -728,10 +728,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // "crl-id" must match the route template used in the PATCH below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("crl-id", (object)crlId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("crl-id", crlId, false, false));
 
 
             // The CRL model is sent as the JSON body.

@@ -59,9 +59,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("csr-id", csrId, false, false));
             // Optional values are added only when non-null. An empty string is still sent as an
             // empty parameter.
-            if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", (object)description, "form", true));
+            if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", description, "form", true));
             // The wire name is "display_name", not the C# parameter name.
-            if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", (object)displayName, "form", true));
+            if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", displayName, "form", true));
             // The file is keyed by its own Name. That is the multipart form field name the server
             // reads the upload from.
             localVarRequestOptions.FileParameters.Add((file).Name, file);
@@ -172,8 +172,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Must match "{csr-id}" in the path template used below.
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("csr-id", csrId, false, false));
-            if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", (object)description, "form", true));
-            if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", (object)displayName, "form", true));
+            if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", description, "form", true));
+            if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", displayName, "form", true));
             // The multipart field name comes from the FileParameter's Name.
             localVarRequestOptions.FileParameters.Add((file).Name, file);
 
@@ -279,9 +279,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("crl-id", crlId, false, false));
             // crl_type is sent only when supplied. Which values the server accepts is not checked
             // here.
-            if (crlType != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("crl_type", (object)crlType, "form", true));
-            if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", (object)description, "form", true));
-            if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", (object)displayName, "form", true));
+            if (crlType != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("crl_type", crlType, "form", true));
+            if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", description, "form", true));
+            if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", displayName, "form", true));
             // The file's Name becomes the multipart field name.
             localVarRequestOptions.FileParameters.Add((file).Name, file);
 
@@ -385,9 +385,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Must match "{crl-id}" in the path template.
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("crl-id", crlId, false, false));
             // Optional query values are skipped only when null; empty strings are sent.
-            if (crlType != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("crl_type", (object)crlType, "form", true));
-            if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", (object)description, "form", true));
-            if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", (object)displayName, "form", true));
+            if (crlType != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("crl_type", crlType, "form", true));
+            if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", description, "form", true));
+            if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", displayName, "form", true));
             // The multipart field name is taken from the FileParameter.
             localVarRequestOptions.FileParameters.Add((file).Name, file);
 

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "PathParameters" to enable path parameters encoding defined in openapi spec
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", (object) cabundleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", cabundleId, false, false));
 
             // The bundle object is serialized as the JSON body of this PATCH request.
             localVarRequestOptions.Data = caBundle;
@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "PathParameters" to enable path parameters encoding defined in openapi spec
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", (object) cabundleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", cabundleId, false, false));
 
             // The bundle is sent as the JSON body of the PATCH request.
             localVarRequestOptions.Data = caBundle;
@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "PathParameters" to enable path parameters encoding defined in openapi spec
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", (object) cabundleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", cabundleId, false, false));
 
             // The bundle is sent as the JSON body. Because this is a PUT, it replaces the whole
             // bundle rather than merging into it.
@@ -360,7 +360,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "PathParameters" to enable path parameters encoding defined in openapi spec
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", (object) cabundleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", cabundleId, false, false));
 
             // The bundle is the full PUT body and replaces any existing bundle with the same id.
             localVarRequestOptions.Data = caBundle;
@@ -480,15 +480,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "PathParameters" to enable path parameters encoding defined in openapi spec
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", (object) cabundleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", cabundleId, false, false));
 
             // Optional fields go into the query string, not the multipart body, and only when they
             // are non-null. An empty string is still sent as an empty value.
             if (description != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("description", (object) description,"form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("description", description,"form", true));
             // The C# name displayName is sent under the wire name "display_name".
             if (displayName != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", (object) displayName,"form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName,"form", true));
             // The file part is keyed by its own Name, so that Name must already be set to the form
             // field the server expects. It is read only after the null check above, so a null file
             // never reaches this line.
@@ -576,15 +576,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "PathParameters" to enable path parameters encoding defined in openapi spec
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", (object) cabundleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cabundle-id", cabundleId, false, false));
 
             // Only non-null values are added, so leaving description null omits it entirely rather
             // than sending an empty value.
             if (description != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("description", (object) description,"form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("description", description,"form", true));
             // The wire name is "display_name", not the C# parameter name.
             if (displayName != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", (object) displayName,"form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName,"form", true));
             // The file part is keyed by file.Name, which is safe to read here because of the null
             // check above.
             localVarRequestOptions.FileParameters.Add(file.Name, file);
@@ -702,7 +702,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "PathParameters" to enable path parameters encoding defined in openapi spec
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("certificate-id", (object) certificateId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("certificate-id", certificateId, false, false));
 
             // The trust data is sent as the PUT body. The response is a TlsCertificate, not the
             // same type that was sent.
@@ -788,7 +788,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "PathParameters" to enable path parameters encoding defined in openapi spec
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("certificate-id", (object) certificateId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("certificate-id", certificateId, false, false));
 
             // The body type (TlsTrustData) differs from the response type (TlsCertificate).
             localVarRequestOptions.Data = tlsTrustData;
@@ -899,7 +899,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "PathParameters" to enable path parameters encoding defined in openapi spec
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("crl-id", (object) crlId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("crl-id", crlId, false, false));
 
             // The CRL is the PATCH body. The response body is typed as Object because the call
             // returns nothing the caller uses.

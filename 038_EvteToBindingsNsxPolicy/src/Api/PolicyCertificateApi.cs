@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         private EvteTo.Binding.OpenApi.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
 
         [Obsolete("Use public PolicyCertificateApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyCertificateApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public PolicyCertificateApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

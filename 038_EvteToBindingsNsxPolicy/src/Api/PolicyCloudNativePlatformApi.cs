@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformFormFactors> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformFormFactors>)this.Client.Get<PlatformFormFactors>("/infra/sites/{site-id}/napp/deployment/platform/form-factors", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformFormFactors> localVarResponse = this.Client.Get<PlatformFormFactors>("/infra/sites/{site-id}/napp/deployment/platform/form-factors", localVarRequestOptions, this.Configuration);
             // The getter is read once for the null test and again for the call. Each read repeats
             // the multicast check.
             if (ExceptionFactory != null)
@@ -415,7 +415,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformFormFactors> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformFormFactors>)await this.AsynchronousClient.GetAsync<PlatformFormFactors>("/infra/sites/{site-id}/napp/deployment/platform/form-factors", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformFormFactors> localVarResponse = await this.AsynchronousClient.GetAsync<PlatformFormFactors>("/infra/sites/{site-id}/napp/deployment/platform/form-factors", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -498,7 +498,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentVersions> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentVersions>)this.Client.Get<DeploymentVersions>("/infra/sites/{site-id}/napp/deployment/platform/versions", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentVersions> localVarResponse = this.Client.Get<DeploymentVersions>("/infra/sites/{site-id}/napp/deployment/platform/versions", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetAvailableVersions", localVarResponse);
@@ -583,7 +583,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentVersions> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentVersions>)await this.AsynchronousClient.GetAsync<DeploymentVersions>("/infra/sites/{site-id}/napp/deployment/platform/versions", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentVersions> localVarResponse = await this.AsynchronousClient.GetAsync<DeploymentVersions>("/infra/sites/{site-id}/napp/deployment/platform/versions", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -676,7 +676,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksExecutionRequiredResult> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksExecutionRequiredResult>)this.Client.Get<DeploymentChecksExecutionRequiredResult>("/infra/sites/{site-id}/napp/deployment/platform/checks/execution/required", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksExecutionRequiredResult> localVarResponse = this.Client.Get<DeploymentChecksExecutionRequiredResult>("/infra/sites/{site-id}/napp/deployment/platform/checks/execution/required", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetPlatformDeploymentChecksExecutionRequired", localVarResponse);
@@ -767,7 +767,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksExecutionRequiredResult> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksExecutionRequiredResult>)await this.AsynchronousClient.GetAsync<DeploymentChecksExecutionRequiredResult>("/infra/sites/{site-id}/napp/deployment/platform/checks/execution/required", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksExecutionRequiredResult> localVarResponse = await this.AsynchronousClient.GetAsync<DeploymentChecksExecutionRequiredResult>("/infra/sites/{site-id}/napp/deployment/platform/checks/execution/required", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -850,7 +850,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksStatusResult> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksStatusResult>)this.Client.Get<DeploymentChecksStatusResult>("/infra/sites/{site-id}/napp/deployment/platform/checks/status", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksStatusResult> localVarResponse = this.Client.Get<DeploymentChecksStatusResult>("/infra/sites/{site-id}/napp/deployment/platform/checks/status", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetPlatformDeploymentChecksStatus", localVarResponse);
@@ -935,7 +935,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksStatusResult> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksStatusResult>)await this.AsynchronousClient.GetAsync<DeploymentChecksStatusResult>("/infra/sites/{site-id}/napp/deployment/platform/checks/status", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentChecksStatusResult> localVarResponse = await this.AsynchronousClient.GetAsync<DeploymentChecksStatusResult>("/infra/sites/{site-id}/napp/deployment/platform/checks/status", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -1020,7 +1020,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig>)this.Client.Get<PlatformDeploymentConfig>("/infra/sites/{site-id}/napp/deployment/platform", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig> localVarResponse = this.Client.Get<PlatformDeploymentConfig>("/infra/sites/{site-id}/napp/deployment/platform", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetPlatformDeploymentConfig", localVarResponse);
@@ -1105,7 +1105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig>)await this.AsynchronousClient.GetAsync<PlatformDeploymentConfig>("/infra/sites/{site-id}/napp/deployment/platform", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig> localVarResponse = await this.AsynchronousClient.GetAsync<PlatformDeploymentConfig>("/infra/sites/{site-id}/napp/deployment/platform", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -1190,7 +1190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentProgressStatus> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentProgressStatus>)this.Client.Get<DeploymentProgressStatus>("/infra/sites/{site-id}/napp/deployment/platform/status", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentProgressStatus> localVarResponse = this.Client.Get<DeploymentProgressStatus>("/infra/sites/{site-id}/napp/deployment/platform/status", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("PlatformDeploymentProgress", localVarResponse);
@@ -1275,7 +1275,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentProgressStatus> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentProgressStatus>)await this.AsynchronousClient.GetAsync<DeploymentProgressStatus>("/infra/sites/{site-id}/napp/deployment/platform/status", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<DeploymentProgressStatus> localVarResponse = await this.AsynchronousClient.GetAsync<DeploymentProgressStatus>("/infra/sites/{site-id}/napp/deployment/platform/status", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -1368,7 +1368,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Object>)this.Client.Put<Object>("/infra/sites/{site-id}/napp/deployment/platform/checks", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Put<Object>("/infra/sites/{site-id}/napp/deployment/platform/checks", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("RunDeploymentChecks", localVarResponse);
@@ -1460,7 +1460,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Object>)await this.AsynchronousClient.PutAsync<Object>("/infra/sites/{site-id}/napp/deployment/platform/checks", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/infra/sites/{site-id}/napp/deployment/platform/checks", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -1553,7 +1553,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig>)this.Client.Patch<PlatformDeploymentConfig>("/infra/sites/{site-id}/napp/deployment/platform", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig> localVarResponse = this.Client.Patch<PlatformDeploymentConfig>("/infra/sites/{site-id}/napp/deployment/platform", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("UpdatePlatformDeploymentConfig", localVarResponse);
@@ -1644,7 +1644,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig>)await this.AsynchronousClient.PatchAsync<PlatformDeploymentConfig>("/infra/sites/{site-id}/napp/deployment/platform", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<PlatformDeploymentConfig> localVarResponse = await this.AsynchronousClient.PatchAsync<PlatformDeploymentConfig>("/infra/sites/{site-id}/napp/deployment/platform", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {

@@ -73,11 +73,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Only null is rejected by the check above. An empty identifier passes that check and
             // is still placed into the path.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", (object) livetraceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", livetraceId, false, false));
             // The optional enforcement point goes into the query string only when it is non-null.
             // An empty string is therefore still sent as "enforcement_point_path=".
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object) enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 }
             // Basic credentials are attached only when the username is non-empty and the password
             // is non-null with at least one character. A username with an empty password sends no
@@ -160,8 +160,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The two path parameters fill {tier-0-id} and {inter-vrf-routing-id} in the request
             // path. Their names must match the template placeholders exactly.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("inter-vrf-routing-id", (object) interVrfRoutingId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("inter-vrf-routing-id", interVrfRoutingId, false, false));
             // The same credential rules apply as in every other read here. Basic credentials
             // require a non-empty username and a non-empty password.
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -231,8 +231,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The parameter order does not matter. Each value is bound by name to its placeholder.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("inter-vrf-routing-id", (object) interVrfRoutingId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("inter-vrf-routing-id", interVrfRoutingId, false, false));
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
@@ -297,8 +297,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The {tier-0-id} and {prefix-list-id} placeholders are filled from these two entries.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("prefix-list-id", (object) prefixListId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("prefix-list-id", prefixListId, false, false));
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
@@ -361,8 +361,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("prefix-list-id", (object) prefixListId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("prefix-list-id", prefixListId, false, false));
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
@@ -424,7 +424,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The identifier fills the single {route-filter-id} placeholder.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("route-filter-id", (object) routeFilterId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("route-filter-id", routeFilterId, false, false));
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
@@ -486,7 +486,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("route-filter-id", (object) routeFilterId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("route-filter-id", routeFilterId, false, false));
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
@@ -548,8 +548,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The {tier-1-id} and {segment-id} placeholders are filled from these two entries.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", (object) tier1Id, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", (object) segmentId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
@@ -612,8 +612,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", (object) tier1Id, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", (object) segmentId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));

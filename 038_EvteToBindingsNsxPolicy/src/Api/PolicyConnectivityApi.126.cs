@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // The factory gets the operation name and the raw response. Returning null means
                 // the response is accepted.
-                Exception exception = ExceptionFactory("ReadTier0LocaleServices", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ReadTier0LocaleServices", localVarResponse);
                 // Any exception the factory returns is thrown here, so the caller never receives
                 // that response.
                 if (exception != null) throw exception;
@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // The operation name passed to the factory matches the synchronous form, so a
                 // single factory handles both forms alike.
-                Exception exception = ExceptionFactory("ReadTier0LocaleServices", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ReadTier0LocaleServices", localVarResponse);
                 // The factory's exception is thrown instead of returning the response.
                 if (exception != null) throw exception;
             }
@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (ExceptionFactory != null)
             {
                 // The operation name lets one factory tell the endpoints apart.
-                Exception exception = ExceptionFactory("ReadTier0StaticRoutes", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ReadTier0StaticRoutes", localVarResponse);
                 // A non-null result from the factory is thrown.
                 if (exception != null) throw exception;
             }
@@ -430,7 +430,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (ExceptionFactory != null)
             {
                 // The operation name is the same as in the synchronous form.
-                Exception exception = ExceptionFactory("ReadTier0StaticRoutes", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ReadTier0StaticRoutes", localVarResponse);
                 // The factory's exception replaces the normal return.
                 if (exception != null) throw exception;
             }
@@ -525,7 +525,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (ExceptionFactory != null)
             {
                 // The operation name "ReadTier1" identifies this endpoint to the factory.
-                Exception exception = ExceptionFactory("ReadTier1", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ReadTier1", localVarResponse);
                 // A non-null factory result is thrown.
                 if (exception != null) throw exception;
             }
@@ -624,7 +624,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (ExceptionFactory != null)
             {
                 // The operation name matches the synchronous form.
-                Exception exception = ExceptionFactory("ReadTier1", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ReadTier1", localVarResponse);
                 // The factory's exception is thrown instead of returning the response.
                 if (exception != null) throw exception;
             }
@@ -731,7 +731,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (ExceptionFactory != null)
             {
                 // "ReadTier1Interface" identifies the endpoint to the factory.
-                Exception exception = ExceptionFactory("ReadTier1Interface", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ReadTier1Interface", localVarResponse);
                 // A non-null factory result is thrown.
                 if (exception != null) throw exception;
             }
@@ -842,7 +842,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (ExceptionFactory != null)
             {
                 // The operation name is the same as in the synchronous form.
-                Exception exception = ExceptionFactory("ReadTier1Interface", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ReadTier1Interface", localVarResponse);
                 // The factory's exception replaces the return.
                 if (exception != null) throw exception;
             }
@@ -952,7 +952,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (ExceptionFactory != null)
             {
                 // "ReadTier1InterfaceGroup" identifies the endpoint to the factory.
-                Exception exception = ExceptionFactory("ReadTier1InterfaceGroup", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("ReadTier1InterfaceGroup", localVarResponse);
                 // A non-null factory result is thrown.
                 if (exception != null) throw exception;
             }

@@ -56,8 +56,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Only null identifiers are rejected above. An empty string still passes and is placed
             // into the path as it is.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", ((Object)segmentId), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("map-id", ((Object)mapId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("map-id", mapId, false, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && (Configuration.Password != null && Configuration.Password.Length > 0))
@@ -151,8 +151,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The names "segment-id" and "binding-id" must match the placeholders in the path
             // template used in the Delete call.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", ((Object)segmentId), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("binding-id", ((Object)bindingId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("binding-id", bindingId, false, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && (Configuration.Password != null && Configuration.Password.Length > 0))
@@ -237,8 +237,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", ((Object)segmentId), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("binding-id", ((Object)bindingId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("binding-id", bindingId, false, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && (Configuration.Password != null && Configuration.Password.Length > 0))
@@ -321,8 +321,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The names "segment-id" and "port-id" must match the placeholders in
             // "/infra/segments/{segment-id}/ports/{port-id}".
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", ((Object)segmentId), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", ((Object)portId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && (Configuration.Password != null && Configuration.Password.Length > 0))
@@ -401,8 +401,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", ((Object)segmentId), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", ((Object)portId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && (Configuration.Password != null && Configuration.Password.Length > 0))
@@ -482,11 +482,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name "dad-profile-id" must match the placeholder in
             // "/infra/ipv6-dad-profiles/{dad-profile-id}".
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("dad-profile-id", ((Object)dadProfileId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("dad-profile-id", dadProfileId, false, false));
             // "override" is sent only when the caller supplies a value, so null leaves the
             // server's own default in force. Passing false explicitly still sends
             // "override=false".
-            if (_Override != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", ((Object)_Override), "form", true));
+            if (_Override != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && (Configuration.Password != null && Configuration.Password.Length > 0))
@@ -567,10 +567,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("dad-profile-id", ((Object)dadProfileId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("dad-profile-id", dadProfileId, false, false));
             // As in the sync path, null means the parameter is left out entirely, not sent as
             // false.
-            if (_Override != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", ((Object)_Override), "form", true));
+            if (_Override != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && (Configuration.Password != null && Configuration.Password.Length > 0))
@@ -649,10 +649,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name "ndra-profile-id" must match the placeholder in
             // "/infra/ipv6-ndra-profiles/{ndra-profile-id}".
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("ndra-profile-id", ((Object)ndraProfileId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("ndra-profile-id", ndraProfileId, false, false));
             // The query parameter is added only for a non-null value. An explicit false is still
             // sent.
-            if (_Override != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", ((Object)_Override), "form", true));
+            if (_Override != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && (Configuration.Password != null && Configuration.Password.Length > 0))
@@ -730,9 +730,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("ndra-profile-id", ((Object)ndraProfileId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("ndra-profile-id", ndraProfileId, false, false));
             // Null omits "override", so the server default decides.
-            if (_Override != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", ((Object)_Override), "form", true));
+            if (_Override != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && (Configuration.Password != null && Configuration.Password.Length > 0))
@@ -817,9 +817,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The names "site-id", "enforcement-point-id" and "profile-id" must match the
             // placeholders in the edge-bridge-profiles path template exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", ((Object)siteId), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcement-point-id", ((Object)enforcementPointId), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("profile-id", ((Object)profileId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcement-point-id", enforcementPointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("profile-id", profileId, false, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && (Configuration.Password != null && Configuration.Password.Length > 0))

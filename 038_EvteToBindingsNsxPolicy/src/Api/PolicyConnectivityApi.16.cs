@@ -88,10 +88,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "tier0Id" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", (Object)tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
 
             // set "localeServicesId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", (Object)localeServicesId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", localeServicesId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -206,10 +206,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "tier0Id" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", (Object)tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
 
             // set "routeId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("route-id", (Object)routeId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("route-id", routeId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -320,10 +320,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "tier0Id" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", (Object)tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
 
             // set "routeId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("route-id", (Object)routeId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("route-id", routeId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -412,7 +412,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "tier1Id" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -504,7 +504,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "tier1Id" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -613,13 +613,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "tier1Id" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
 
             // set "localeServicesId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", (Object)localeServicesId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", localeServicesId, false, false));
 
             // set "interfaceId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("interface-id", (Object)interfaceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("interface-id", interfaceId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -729,13 +729,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "tier1Id" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
 
             // set "localeServicesId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", (Object)localeServicesId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", localeServicesId, false, false));
 
             // set "interfaceId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("interface-id", (Object)interfaceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("interface-id", interfaceId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -844,13 +844,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "tier1Id" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
 
             // set "localeServiceId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
 
             // set "groupId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", (Object)groupId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -960,13 +960,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "tier1Id" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
 
             // set "localeServiceId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
 
             // set "groupId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", (Object)groupId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -1068,10 +1068,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "tier1Id" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
 
             // set "localeServicesId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", (Object)localeServicesId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", localeServicesId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // render path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
 
             // body params
             localVarRequestOptions.Data = segment;
@@ -172,12 +172,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // render path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("dad-profile-id", (object) dadProfileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("dad-profile-id", dadProfileId, false, false));
             // The override flag is sent only when the caller gives one. Leaving it null omits the
             // query parameter entirely, so the server applies its own default rather than
             // receiving an explicit false.
             if(_Override != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", (object) _Override, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
 
             // body params
             localVarRequestOptions.Data = ipv6DadProfile;
@@ -277,11 +277,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // render path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("ndra-profile-id", (object) ndraProfileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("ndra-profile-id", ndraProfileId, false, false));
             // The override query parameter is added only for a non-null value. Null and false are
             // different requests: null sends nothing, while false sends override=false.
             if(_Override != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", (object) _Override, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
 
             // body params
             localVarRequestOptions.Data = ipv6NdraProfile;
@@ -384,11 +384,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // render path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", (object) tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
             // Both identifiers fill placeholders in the same path. Their names must match
             // "{tier-0-id}" and "{prefix-list-id}" in the request path exactly, or the
             // placeholders are left unfilled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("prefix-list-id", (object) prefixListId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("prefix-list-id", prefixListId, false, false));
 
             // body params
             localVarRequestOptions.Data = prefixList;
@@ -522,7 +522,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // render path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
 
             // body params
             localVarRequestOptions.Data = segment;
@@ -624,11 +624,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // render path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("dad-profile-id", (object) dadProfileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("dad-profile-id", dadProfileId, false, false));
             // The override flag is added only when it has a value, as in the synchronous form.
             // Null leaves the query string without an override entry.
             if(_Override != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", (object) _Override, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
 
 
             // body params
@@ -731,11 +731,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // render path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("ndra-profile-id", (object) ndraProfileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("ndra-profile-id", ndraProfileId, false, false));
             // The override flag is added only when non-null, as in the synchronous NDRA call. An
             // explicit false is still sent as a query value.
             if(_Override != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", (object) _Override, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
 
 
             // body params
@@ -841,10 +841,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // render path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", (object) tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
             // The path parameter names must match the placeholders in the request path, as in the
             // synchronous prefix-list call.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("prefix-list-id", (object) prefixListId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("prefix-list-id", prefixListId, false, false));
 
             // body params
             localVarRequestOptions.Data = prefixList;

@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name "dhcp-server-config-id" must match the placeholder in the path template
             // passed to DeleteAsync, or the template is not filled.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("dhcp-server-config-id", (object)dhcpServerConfigId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("dhcp-server-config-id", dhcpServerConfigId, false, false));
 
 
       
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name "qos-profile-id" must match the placeholder in the path template used for
             // the Delete call.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("qos-profile-id", (object)qosProfileId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("qos-profile-id", qosProfileId, false, false));
             // When _Override is null, no "override" query parameter is sent and the server's own
             // default applies. Only an explicit true or false reaches the server.
             if (_Override != null)
@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (_accept != null)
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("qos-profile-id", (object)qosProfileId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("qos-profile-id", qosProfileId, false, false));
             // "override" is added only for a non-null value, which matches the blocking form.
             if (_Override != null)
                 requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override", _Override, "form", true));
@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // "segment-id" must match the placeholder in "/global-infra/segments/{segment-id}".
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", (object)segmentId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
 
 
       
@@ -383,7 +383,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (_accept != null)
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", (object)segmentId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
 
 
       
@@ -456,8 +456,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These path names must match the two placeholders in the binding path template, and
             // both are required.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", (object)segmentId, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("binding-id", (object)bindingId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("binding-id", bindingId, false, false));
 
 
       
@@ -551,8 +551,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // "segment-id" and "binding-id" must match the placeholders in the path template
             // below.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", (object)segmentId, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("binding-id", (object)bindingId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("binding-id", bindingId, false, false));
 
 
       
@@ -622,8 +622,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // "segment-id" and "port-id" must match the placeholders in
             // "/global-infra/segments/{segment-id}/ports/{port-id}".
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", (object)segmentId, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-id", (object)portId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-id", portId, false, false));
 
 
       
@@ -715,8 +715,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The placeholder names must stay in step with the path template used in DeleteAsync.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", (object)segmentId, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-id", (object)portId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-id", portId, false, false));
 
 
       
@@ -781,7 +781,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // "dad-profile-id" must match the placeholder in
             // "/global-infra/ipv6-dad-profiles/{dad-profile-id}".
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("dad-profile-id", (object)dadProfileId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("dad-profile-id", dadProfileId, false, false));
             // A null _Override omits the query parameter, so the server's default applies.
             if (_Override != null)
                 requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override", _Override, "form", true));

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The name given to PathParameter has to match the placeholder in the path template
             // used for the request, here "{tier-1-id}". A mismatch leaves the placeholder unfilled
             // in the URL. A null id never reaches this point because of the checks above.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", ((object)tier1Id), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
             // The body object is sent as the JSON payload declared by the Content-Type above.
             // Because this is a PATCH, the server is given the fields of this object as an update
             // to the existing tier-1.
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (tier1 == null)
                 throw new ApiException(400, "Missing required parameter 'tier1' when calling PolicyConnectivityApi->GlobalInfraPatchTier1");
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", ((object)tier1Id), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
             localVarRequestOptions.Data = tier1;
 
             // authentication (BasicAuthentication) required
@@ -272,9 +272,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // There are three path parameters, and each name must match a placeholder in the
             // interface path: tier-1-id, locale-services-id and interface-id. The order of the Add
             // calls does not bind them; the names do.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", ((object)tier1Id), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", ((object)localeServicesId), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("interface-id", ((object)interfaceId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", localeServicesId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("interface-id", interfaceId, false, false));
             // The Tier1Interface object is sent as the JSON body of the PATCH.
             localVarRequestOptions.Data = tier1Interface;
 
@@ -373,9 +373,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 throw new ApiException(400, "Missing required parameter 'tier1Interface' when calling PolicyConnectivityApi->GlobalInfraPatchTier1Interface");
 
             // The same three names must match the placeholders in the async path string.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", ((object)tier1Id), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", ((object)localeServicesId), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("interface-id", ((object)interfaceId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", localeServicesId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("interface-id", interfaceId, false, false));
             localVarRequestOptions.Data = tier1Interface;
 
             // authentication (BasicAuthentication) required
@@ -466,11 +466,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // This path spells the locale segment "locale-service-id", singular, unlike the
             // interface and locale-services calls. The name here must match the singular
             // placeholder in this template, or the segment stays unfilled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", ((object)tier1Id), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
             // It is the locale service id, bound to the singular placeholder.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", ((object)localeServiceId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
             // The group id is bound to "{group-id}" in the template below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", ((object)groupId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
             // The Tier1InterfaceGroup object becomes the JSON body.
             localVarRequestOptions.Data = tier1InterfaceGroup;
 
@@ -569,9 +569,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // As in the synchronous version, these names must match the singular
             // "locale-service-id" placeholder and "group-id".
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", ((object)tier1Id), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", ((object)localeServiceId), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", ((object)groupId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
             localVarRequestOptions.Data = tier1InterfaceGroup;
 
             // authentication (BasicAuthentication) required
@@ -656,8 +656,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // There are two path parameters, tier-1-id and locale-services-id (plural), and they
             // must match the template below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", ((object)tier1Id), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", ((object)localeServicesId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", localeServicesId, false, false));
             // The LocaleServices object is sent as the JSON body.
             localVarRequestOptions.Data = localeServices;
 
@@ -750,8 +750,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 throw new ApiException(400, "Missing required parameter 'localeServices' when calling PolicyConnectivityApi->GlobalInfraPatchTier1LocaleServices");
 
             // The names must match the placeholders in the async path string.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", ((object)tier1Id), false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", ((object)localeServicesId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", localeServicesId, false, false));
             localVarRequestOptions.Data = localeServices;
 
             // authentication (BasicAuthentication) required

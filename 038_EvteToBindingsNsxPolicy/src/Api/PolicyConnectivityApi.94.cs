@@ -70,10 +70,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Names must match the placeholders in the PATCH path exactly, because the client
             // substitutes them by name. A renamed placeholder would leave a literal "{...}" in the
             // URL.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("map-id", (object)mapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("map-id", mapId, false, false));
             // The binding map is serialized as the request body. It cannot be null here, because
             // of the check above.
             localVarRequestOptions.Data = segmentConnectionBindingMap;
@@ -193,10 +193,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These path values fill the placeholders in the dhcp-static-binding-configs path by
             // name. The binding id selects which static binding is created or updated.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("binding-id", (object)bindingId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("binding-id", bindingId, false, false));
             // The DHCP static binding configuration is sent as the JSON body of the PATCH.
             localVarRequestOptions.Data = dhcpStaticBindingConfig;
 
@@ -310,10 +310,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Same placeholder names as the synchronous variant. Both must stay in step with the
             // path template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("binding-id", (object)bindingId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("binding-id", bindingId, false, false));
             localVarRequestOptions.Data = dhcpStaticBindingConfig;
 
             // authentication (basic) required
@@ -422,10 +422,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The port id fills the last segment of the ports path. The names must match the
             // template's placeholders.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object)portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
             // The segment port is sent as the JSON PATCH body.
             localVarRequestOptions.Data = segmentPort;
 
@@ -537,10 +537,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Same placeholder mapping as the synchronous port call.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object)portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
             localVarRequestOptions.Data = segmentPort;
 
             // authentication (basic) required
@@ -645,9 +645,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The template these fill already ends in "?force=true", so every call through this
             // method sends the force flag. Only the three path segments vary.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
             // The segment object is sent as the PATCH body. With FAIL_ON_CONCURRENT_CHANGE on, its
             // _revision must match the stored segment's revision for the server to accept the
             // change.

@@ -63,9 +63,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The bridge profile path is always sent as a query value, while the enforcement point
             // path is added only when the caller passes one. An empty string is still sent,
             // because only null is skipped.
-            requestOptions.QueryParameters2.Add(new QueryParameter("bridge_profile_path", (object)bridgeProfilePath, "form", true));
+            requestOptions.QueryParameters2.Add(new QueryParameter("bridge_profile_path", bridgeProfilePath, "form", true));
             if (enforcementPointPath != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -167,9 +167,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
             // This mirrors the synchronous method; keep the headers, parameters and authentication
             // order identical in both so that they send the same request.
-            requestOptions.QueryParameters2.Add(new QueryParameter("bridge_profile_path", (object)bridgeProfilePath, "form", true));
+            requestOptions.QueryParameters2.Add(new QueryParameter("bridge_profile_path", bridgeProfilePath, "form", true));
             if (enforcementPointPath != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {

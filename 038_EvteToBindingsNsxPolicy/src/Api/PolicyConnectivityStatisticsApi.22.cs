@@ -55,45 +55,45 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // to determine the Path parameters
-            requestOptions_.PathParameters2.Add(new PathParameter("tier-0-id", (object) tier0Id, false, false));
+            requestOptions_.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
             // to determine the Query parameters
             if (cursor != null) {
                 // The cursor comes from the previous result page and is passed back unchanged.
                 // Omitting it requests the first page.
-                requestOptions_.QueryParameters2.Add(new QueryParameter("cursor", (object) cursor, "form", true));
+                requestOptions_.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (enforcementPointPath != null) {
                 // Each optional query parameter is added only when non-null. An omitted value
                 // leaves the server default in force, such as source defaulting to cached.
-                requestOptions_.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object) enforcementPointPath, "form", true));
+                requestOptions_.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (includedFields != null) {
                 // The included field list is sent as one comma-separated string, not split here.
-                requestOptions_.QueryParameters2.Add(new QueryParameter("included_fields", (object) includedFields, "form", true));
+                requestOptions_.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
                 // page_size is only a maximum, and the server may return fewer. When omitted, the
                 // documented default of 1000 applies on the server side.
-                requestOptions_.QueryParameters2.Add(new QueryParameter("page_size", (object) pageSize, "form", true));
+                requestOptions_.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
                 // sort_ascending is sent only when explicitly set, so a null leaves the ordering
                 // direction to the server.
-                requestOptions_.QueryParameters2.Add(new QueryParameter("sort_ascending", (object) sortAscending, "form", true));
+                requestOptions_.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
                 // sort_by names the field records are sorted on. A null leaves sorting to the
                 // server.
-                requestOptions_.QueryParameters2.Add(new QueryParameter("sort_by", (object) sortBy, "form", true));
+                requestOptions_.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             if (source != null) {
                 // When source is null the parameter is omitted and the server uses cached
                 // statistics.
-                requestOptions_.QueryParameters2.Add(new QueryParameter("source", (object) source, "form", true));
+                requestOptions_.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             if (transportNodeId != null) {
                 // transport_node_id is sent only when given, narrowing the result to that node.
-                requestOptions_.QueryParameters2.Add(new QueryParameter("transport_node_id", (object) transportNodeId, "form", true));
+                requestOptions_.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
 
             // Basic credentials are added only when the username is non-empty and the password has

@@ -69,31 +69,31 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // query parameters
             if (componentType != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("component_type", (object)componentType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("component_type", componentType, "form", true));
             // The cursor is opaque and comes from a previous result page. It is passed through
             // unchanged, and null requests the first page.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (edgeId != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_id", (object)edgeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_id", edgeId, "form", true));
             if (edgePath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", (object)edgePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", edgePath, "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             if (networkPrefix != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("network_prefix", (object)networkPrefix, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("network_prefix", networkPrefix, "form", true));
             // page_size is a ulong, so it can never be negative. Zero is not filtered out and is
             // sent as "0". Only null leaves the parameter off.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (routeSource != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("route_source", (object)routeSource, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("route_source", routeSource, "form", true));
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -216,29 +216,29 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // query parameters
             if (componentType != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("component_type", (object)componentType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("component_type", componentType, "form", true));
             // Only null omits a query parameter. An empty string is still sent as an empty value.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (edgeId != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_id", (object)edgeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_id", edgeId, "form", true));
             if (edgePath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", (object)edgePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", edgePath, "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             if (networkPrefix != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("network_prefix", (object)networkPrefix, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("network_prefix", networkPrefix, "form", true));
             // A value of zero is forwarded and not treated as absent.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (routeSource != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("route_source", (object)routeSource, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("route_source", routeSource, "form", true));
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -352,26 +352,26 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // query parameters
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             // The enforcement point path is sent as given. Null omits it and lets the server
             // choose.
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // The value is unsigned, so it is never negative. Zero is still sent.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // source and transport_node_id narrow the returned ARP entries. Each is sent only when
             // non-null.
             if (source != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             if (transportNodeId != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -478,23 +478,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // query parameters
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             // Null leaves the parameter out, while an empty string is still sent.
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // Zero is forwarded as a real page size.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             if (source != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             if (transportNodeId != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -590,12 +590,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // query parameters
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // Only non-null filters are sent.
             if (source != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             if (transportNodeId != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -689,12 +689,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // query parameters
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // A null source is omitted, while an empty string is sent.
             if (source != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             if (transportNodeId != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

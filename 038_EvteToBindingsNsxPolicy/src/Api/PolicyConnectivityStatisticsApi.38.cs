@@ -55,25 +55,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // in the path template exactly, hyphens included, or the placeholders will not be
             // filled.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id",
-                                                          (object) tier1Id, false, false));
+                                                          tier1Id, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id",
-                                                          (object) segmentId, false, false));
+                                                          segmentId, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id",
-                                                          (object) portId, false, false));
+                                                          portId, false, false));
             // Only a null value leaves a filter out of the request. An empty string is still sent
             // as an empty query value, so pass null when you want the server's default.
             if (enforcementPointPath != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // Leaving source out lets the server choose between cached and realtime data. Any
             // string given here is passed through without being checked.
             if (source != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             // transport_node_id is only worth sending when more than one host could answer. It is
             // omitted when null.
             if (transportNodeId != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
             if (!String.IsNullOrEmpty(Configuration.Username)
                 && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -197,22 +197,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The path parameter names must match the template placeholders exactly.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id",
-                                                          (object) tier1Id, false, false));
+                                                          tier1Id, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id",
-                                                          (object) segmentId, false, false));
+                                                          segmentId, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id",
-                                                          (object) portId, false, false));
+                                                          portId, false, false));
             // Null leaves the parameter out, and an empty string is still sent.
             if (enforcementPointPath != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // Omitting source leaves the choice of data source to the server.
             if (source != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             // Omitted when null.
             if (transportNodeId != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
             if (!String.IsNullOrEmpty(Configuration.Username)
                 && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -317,18 +317,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The names must match the placeholders in the "/state" path template.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id",
-                                                          (object) tier1Id, false, false));
+                                                          tier1Id, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id",
-                                                          (object) segmentId, false, false));
+                                                          segmentId, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id",
-                                                          (object) portId, false, false));
+                                                          portId, false, false));
             // Null omits the parameter, and an empty string is still sent.
             if (enforcementPointPath != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // Omitting source leaves the data source to the server.
             if (source != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             // Basic auth requires both a non-empty username and a non-empty password.
             if (!String.IsNullOrEmpty(Configuration.Username)
@@ -429,18 +429,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The names must match the "/state" template placeholders.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id",
-                                                          (object) tier1Id, false, false));
+                                                          tier1Id, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id",
-                                                          (object) segmentId, false, false));
+                                                          segmentId, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id",
-                                                          (object) portId, false, false));
+                                                          portId, false, false));
             // Null omits the parameter.
             if (enforcementPointPath != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // Null omits the parameter.
             if (source != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             // Both a username and a password are needed for Basic auth.
             if (!String.IsNullOrEmpty(Configuration.Username)
@@ -549,43 +549,43 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // These two names must match the {tier-1-id} and {segment-id} placeholders in the
             // "tep-table" path.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id",
-                                                          (object) tier1Id, false, false));
+                                                          tier1Id, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id",
-                                                          (object) segmentId, false, false));
+                                                          segmentId, false, false));
             // The cursor is sent exactly as given. Passing null asks for the first page.
             if (cursor != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (enforcementPointPath != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // included_fields is passed through as one comma-separated string and is not split or
             // checked here.
             if (includedFields != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             // pageSize is unsigned, so a negative size cannot be expressed. Null leaves page_size
             // out, which the parameter docs describe as returning all results unpaged. An explicit
             // 0 is still sent.
             if (pageSize != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             // A nullable bool lets "not sent" (server default) be told apart from an explicit
             // false. Only a non-null value is sent.
             if (sortAscending != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             // sort_by is passed through without being checked against the result's fields.
             if (sortBy != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             // Null omits source, leaving the choice to the server.
             if (source != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             // Null omits transport_node_id.
             if (transportNodeId != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
             // Basic auth requires both a non-empty username and a non-empty password.
             if (!String.IsNullOrEmpty(Configuration.Username)
@@ -694,40 +694,40 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The names must match the "tep-table" template placeholders.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id",
-                                                          (object) tier1Id, false, false));
+                                                          tier1Id, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id",
-                                                          (object) segmentId, false, false));
+                                                          segmentId, false, false));
             // Null asks for the first page.
             if (cursor != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             // Null omits the parameter.
             if (enforcementPointPath != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // Passed through as one string.
             if (includedFields != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             // Null means no page_size is sent, and an explicit 0 is still sent.
             if (pageSize != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             // Only a non-null value is sent.
             if (sortAscending != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             // Null omits the parameter.
             if (sortBy != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             // Null omits the parameter.
             if (source != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             // Null omits the parameter.
             if (transportNodeId != null){
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
             // Both a username and a password are needed for Basic auth.
             if (!String.IsNullOrEmpty(Configuration.Username)

@@ -77,11 +77,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // rejected above, so an empty string still builds a request.
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId,false,false));
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (cursor is DateTime? ? ((DateTime) (object) cursor).ToString("o") : (String) cursor), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (cursor is DateTime? ? ((DateTime) (object) cursor).ToString("o") : cursor), "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (enforcementPointPath is DateTime? ? ((DateTime) (object) enforcementPointPath).ToString("o") : (String) enforcementPointPath), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (enforcementPointPath is DateTime? ? ((DateTime) (object) enforcementPointPath).ToString("o") : enforcementPointPath), "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (includedFields is DateTime? ? ((DateTime) (object) includedFields).ToString("o") : (String) includedFields), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (includedFields is DateTime? ? ((DateTime) (object) includedFields).ToString("o") : includedFields), "form", true));
             // The page size is sent as given. The documented (0,1000] range is not checked here,
             // so 0 or values over 1000 reach the server as they are.
             if (pageSize != null)
@@ -91,11 +91,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (sortAscending != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (sortBy is DateTime? ? ((DateTime) (object) sortBy).ToString("o") : (String) sortBy), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (sortBy is DateTime? ? ((DateTime) (object) sortBy).ToString("o") : sortBy), "form", true));
             if (source != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", (source is DateTime? ? ((DateTime) (object) source).ToString("o") : (String) source), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", (source is DateTime? ? ((DateTime) (object) source).ToString("o") : source), "form", true));
             if (transportNodeId != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("transport_node_id", (transportNodeId is DateTime? ? ((DateTime) (object) transportNodeId).ToString("o") : (String) transportNodeId), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("transport_node_id", (transportNodeId is DateTime? ? ((DateTime) (object) transportNodeId).ToString("o") : transportNodeId), "form", true));
 
             // Basic auth is added only when both the username is non-empty and the SecureString
             // password has at least one character. An empty password skips Basic auth entirely,
@@ -262,11 +262,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Only non-null optional values are sent. An empty string is still sent as an empty
             // query value.
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (enforcementPointPath is DateTime? ? ((DateTime) (object) enforcementPointPath).ToString("o") : (String) enforcementPointPath), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (enforcementPointPath is DateTime? ? ((DateTime) (object) enforcementPointPath).ToString("o") : enforcementPointPath), "form", true));
             if (source != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", (source is DateTime? ? ((DateTime) (object) source).ToString("o") : (String) source), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", (source is DateTime? ? ((DateTime) (object) source).ToString("o") : source), "form", true));
             if (transportNodeId != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("transport_node_id", (transportNodeId is DateTime? ? ((DateTime) (object) transportNodeId).ToString("o") : (String) transportNodeId), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("transport_node_id", (transportNodeId is DateTime? ? ((DateTime) (object) transportNodeId).ToString("o") : transportNodeId), "form", true));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -357,11 +357,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // below.
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId,false,false));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (enforcementPointPath is DateTime? ? ((DateTime) (object) enforcementPointPath).ToString("o") : (String) enforcementPointPath), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (enforcementPointPath is DateTime? ? ((DateTime) (object) enforcementPointPath).ToString("o") : enforcementPointPath), "form", true));
             if (source != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", (source is DateTime? ? ((DateTime) (object) source).ToString("o") : (String) source), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", (source is DateTime? ? ((DateTime) (object) source).ToString("o") : source), "form", true));
             if (transportNodeId != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("transport_node_id", (transportNodeId is DateTime? ? ((DateTime) (object) transportNodeId).ToString("o") : (String) transportNodeId), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("transport_node_id", (transportNodeId is DateTime? ? ((DateTime) (object) transportNodeId).ToString("o") : transportNodeId), "form", true));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -468,11 +468,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The configuration state is passed as free text. Values outside the documented
             // in_progress/pending/orphaned/success/failed set are not rejected here.
             if (configurationState != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("configuration_state", (configurationState is DateTime? ? ((DateTime) (object) configurationState).ToString("o") : (String) configurationState), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("configuration_state", (configurationState is DateTime? ? ((DateTime) (object) configurationState).ToString("o") : configurationState), "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (enforcementPointPath is DateTime? ? ((DateTime) (object) enforcementPointPath).ToString("o") : (String) enforcementPointPath), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (enforcementPointPath is DateTime? ? ((DateTime) (object) enforcementPointPath).ToString("o") : enforcementPointPath), "form", true));
             if (source != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", (source is DateTime? ? ((DateTime) (object) source).ToString("o") : (String) source), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", (source is DateTime? ? ((DateTime) (object) source).ToString("o") : source), "form", true));
 
             // This auth block is repeated in every endpoint, so any change to the auth order must
             // be made in each copy.
@@ -542,11 +542,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             
             // A null state omits the filter, so all segments are returned.
             if (configurationState != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("configuration_state", (configurationState is DateTime? ? ((DateTime) (object) configurationState).ToString("o") : (String) configurationState), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("configuration_state", (configurationState is DateTime? ? ((DateTime) (object) configurationState).ToString("o") : configurationState), "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (enforcementPointPath is DateTime? ? ((DateTime) (object) enforcementPointPath).ToString("o") : (String) enforcementPointPath), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (enforcementPointPath is DateTime? ? ((DateTime) (object) enforcementPointPath).ToString("o") : enforcementPointPath), "form", true));
             if (source != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", (source is DateTime? ? ((DateTime) (object) source).ToString("o") : (String) source), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", (source is DateTime? ? ((DateTime) (object) source).ToString("o") : source), "form", true));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -671,20 +671,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id,false,false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-services-id", localeServicesId,false,false));
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (cursor is DateTime? ? ((DateTime) (object) cursor).ToString("o") : (String) cursor), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (cursor is DateTime? ? ((DateTime) (object) cursor).ToString("o") : cursor), "form", true));
             // The edge path narrows the summary to one Edge node. When it is null, the parameter
             // is left out.
             if (edgePath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("edge_path", (edgePath is DateTime? ? ((DateTime) (object) edgePath).ToString("o") : (String) edgePath), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("edge_path", (edgePath is DateTime? ? ((DateTime) (object) edgePath).ToString("o") : edgePath), "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (includedFields is DateTime? ? ((DateTime) (object) includedFields).ToString("o") : (String) includedFields), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (includedFields is DateTime? ? ((DateTime) (object) includedFields).ToString("o") : includedFields), "form", true));
             // As with the TEP table, the documented page-size range is not enforced on the client.
             if (pageSize != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (sortBy is DateTime? ? ((DateTime) (object) sortBy).ToString("o") : (String) sortBy), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (sortBy is DateTime? ? ((DateTime) (object) sortBy).ToString("o") : sortBy), "form", true));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -766,17 +766,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id,false,false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-services-id", localeServicesId,false,false));
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (cursor is DateTime? ? ((DateTime) (object) cursor).ToString("o") : (String) cursor), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (cursor is DateTime? ? ((DateTime) (object) cursor).ToString("o") : cursor), "form", true));
             if (edgePath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("edge_path", (edgePath is DateTime? ? ((DateTime) (object) edgePath).ToString("o") : (String) edgePath), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("edge_path", (edgePath is DateTime? ? ((DateTime) (object) edgePath).ToString("o") : edgePath), "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (includedFields is DateTime? ? ((DateTime) (object) includedFields).ToString("o") : (String) includedFields), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (includedFields is DateTime? ? ((DateTime) (object) includedFields).ToString("o") : includedFields), "form", true));
             if (pageSize != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (sortBy is DateTime? ? ((DateTime) (object) sortBy).ToString("o") : (String) sortBy), "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (sortBy is DateTime? ? ((DateTime) (object) sortBy).ToString("o") : sortBy), "form", true));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {

@@ -60,16 +60,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"org-id", orgId, false, false));
             // Each path name must match a placeholder in the route template exactly, for example
             // "tier-1-id" for {tier-1-id}. A mismatch leaves the placeholder unfilled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"tier-1-id", (object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"segment-id", segmentId, false, false));
             // query parameters
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"source", (object)source, "form", true));
-            if (transportNodeId != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"transport_node_id", (object)transportNodeId, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"source", source, "form", true));
+            if (transportNodeId != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"transport_node_id", transportNodeId, "form", true));
             // Basic credentials are sent only when both a non-empty user name and a non-empty
             // password are configured. A user name with an empty or null password sends no Basic
             // header at all. No Content-Type or Accept entry is added for an empty value either,
@@ -174,14 +174,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"tier-1-id", (object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"segment-id", segmentId, false, false));
             // query parameters
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"source", (object)source, "form", true));
-            if (transportNodeId != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"transport_node_id", (object)transportNodeId, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"source", source, "form", true));
+            if (transportNodeId != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"transport_node_id", transportNodeId, "form", true));
             // The Basic header needs both a user name and a non-empty password. The password is
             // turned into a plain string only at this point.
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -283,22 +283,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"project-id", projectId, false, false));
             // There is no tier-1 segment in this route. The segment sits directly under infra.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"segment-id", segmentId, false, false));
             // query parameters
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"cursor", (object)cursor, "form", true));
-            if (edgePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"edge_path", (object)edgePath, "form", true));
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (hostTransportNodePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"host_transport_node_path", (object)hostTransportNodePath, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"included_fields", (object)includedFields, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"cursor", cursor, "form", true));
+            if (edgePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"edge_path", edgePath, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"enforcement_point_path", enforcementPointPath, "form", true));
+            if (hostTransportNodePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"host_transport_node_path", hostTransportNodePath, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"included_fields", includedFields, "form", true));
             // The nullable ulong cannot be negative. Null omits page_size, and the server default
             // then applies, described above as 1000. A value of zero is still sent.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"page_size", (object)pageSize, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"page_size", pageSize, "form", true));
             // sort_ascending is sent only when set. Null leaves the sort direction to the server.
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_by", (object)sortBy, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_by", sortBy, "form", true));
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
@@ -394,21 +394,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"project-id", projectId, false, false));
             // The path values must match the {org-id}, {project-id} and {segment-id} placeholders
             // exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"segment-id", segmentId, false, false));
             // query parameters
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"cursor", (object)cursor, "form", true));
-            if (edgePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"edge_path", (object)edgePath, "form", true));
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (hostTransportNodePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"host_transport_node_path", (object)hostTransportNodePath, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"included_fields", (object)includedFields, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"cursor", cursor, "form", true));
+            if (edgePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"edge_path", edgePath, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"enforcement_point_path", enforcementPointPath, "form", true));
+            if (hostTransportNodePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"host_transport_node_path", hostTransportNodePath, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"included_fields", includedFields, "form", true));
             // Null page size omits the parameter and leaves the page length to the server.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_by", (object)sortBy, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"page_size", pageSize, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_by", sortBy, "form", true));
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
@@ -508,19 +508,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter(@"segment-id", segmentId, false, false));
             // query parameters
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"cursor", (object)cursor, "form", true));
-            if (edgePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"edge_path", (object)edgePath, "form", true));
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (hostTransportNodePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"host_transport_node_path", (object)hostTransportNodePath, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"included_fields", (object)includedFields, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"cursor", cursor, "form", true));
+            if (edgePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"edge_path", edgePath, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"enforcement_point_path", enforcementPointPath, "form", true));
+            if (hostTransportNodePath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"host_transport_node_path", hostTransportNodePath, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"included_fields", includedFields, "form", true));
             // A zero page size is still sent, because only null skips the parameter.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_by", (object)sortBy, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"page_size", pageSize, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter(@"sort_by", sortBy, "form", true));
             // Basic credentials need both a non-empty user name and a non-empty password.
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));

@@ -79,32 +79,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // Optional values are sent only when non-null. An empty string is not null, so it is
             // still sent as an empty query value.
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (edgePath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", (Object)edgePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", edgePath, "form", true));
             }
             if (enforcementPointPath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (Object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (hostTransportNodePath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("host_transport_node_path", (Object)hostTransportNodePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("host_transport_node_path", hostTransportNodePath, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             // Because pageSize is a ulong, it can never be negative. It is boxed so the query
             // value can be formatted generically.
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             // Leaving sortAscending null omits it, so the server's own default order applies
             // rather than false.
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -240,28 +240,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId,false, false));
             }
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (edgePath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", (Object)edgePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", edgePath, "form", true));
             }
             if (enforcementPointPath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (Object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (hostTransportNodePath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("host_transport_node_path", (Object)hostTransportNodePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("host_transport_node_path", hostTransportNodePath, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -391,28 +391,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId,false, false));
             }
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (edgePath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", (Object)edgePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", edgePath, "form", true));
             }
             if (enforcementPointPath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (Object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (hostTransportNodePath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("host_transport_node_path", (Object)hostTransportNodePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("host_transport_node_path", hostTransportNodePath, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -542,28 +542,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId,false, false));
             }
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (edgePath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", (Object)edgePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", edgePath, "form", true));
             }
             if (enforcementPointPath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (Object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (hostTransportNodePath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("host_transport_node_path", (Object)hostTransportNodePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("host_transport_node_path", hostTransportNodePath, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -666,12 +666,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId,false, false));
             }
             if (enforcementPointPath != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (Object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // When source is null it is not sent, and the documented server default is REALTIME.
             // Other values pass through unchecked.
             if (source != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (Object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
 
             // authentication (basicAuth) required

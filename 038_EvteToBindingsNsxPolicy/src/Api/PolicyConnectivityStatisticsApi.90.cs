@@ -79,74 +79,74 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", ((object) orgId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
 			// Each path parameter name must match a "{...}" placeholder in the route passed to Get
 			// below. Renaming either side leaves the placeholder unfilled.
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", ((object) projectId), false, false));
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("segments-id", ((object) segmentsId), false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("segments-id", segmentsId, false, false));
 			// portId is the fourth required placeholder. It is reached only after all four null
 			// checks above have passed.
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", ((object) portId), false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
              // query parameters
              if (bgpNeighborType != default(string))
             { 
                 // Every optional filter below follows one rule: it is added to the query only when
                 // it is not null. default(string) is null, so an empty string is still sent as an
                 // empty value, and only null omits the parameter.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bgp_neighbor_type", (object)bgpNeighborType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bgp_neighbor_type", bgpNeighborType, "form", true));
             }
 			if (cursor != default(string))
             { 
                 // The cursor comes from the previous result page and has to be passed back
                 // unchanged. Leaving it null asks for the first page.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 			if (edgePath != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", (object)edgePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", edgePath, "form", true));
             }
 			if (enforcementPointPath != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 			// For a bool?, default is null rather than false. An explicit false is therefore sent
 			// as include_mark_for_delete_objects=false, and leaving the argument out lets the
 			// server apply its own default.
 			if (includeMarkForDeleteObjects != default(bool?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 			if (includedFields != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 			// default(ulong?) is null, not 0. A pageSize of 0 is therefore sent as page_size=0,
 			// and only an omitted argument falls back to the server-side default of 1000.
 			if (pageSize != default(ulong?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 			if (sortAscending != default(bool?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 			if (sortBy != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 			if (source != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
 			// When statsType is null it is omitted, and the server chooses between cumulative and
 			// realtime by its own default.
 			if (statsType != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("stats_type", (object)statsType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("stats_type", statsType, "form", true));
             }
 			if (transportNodeId != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
 
             // authentication (basic_auth_header) required
@@ -288,67 +288,67 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", ((object) orgId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
 			// Each name must match a placeholder in the route template passed to GetAsync below.
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", ((object) projectId), false, false));
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("segments-id", ((object) segmentsId), false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("segments-id", segmentsId, false, false));
 			// The port id fills "{port-id}", the last path segment before "/status".
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", ((object) portId), false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
              // query parameters
              if (bgpNeighborType != default(string))
             { 
                 // Same rule as the blocking version: an optional argument is sent only when it is
                 // non-null, so an empty string is still sent as an empty value.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bgp_neighbor_type", (object)bgpNeighborType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bgp_neighbor_type", bgpNeighborType, "form", true));
             }
 			if (cursor != default(string))
             { 
                 // Pass back the cursor exactly as the previous page supplied it. Null requests the
                 // first page.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 			if (edgePath != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", (object)edgePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", edgePath, "form", true));
             }
 			if (enforcementPointPath != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 			// An explicit false is sent. Only null leaves the server default in place.
 			if (includeMarkForDeleteObjects != default(bool?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 			if (includedFields != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 			// pageSize 0 is still sent, because only null is treated as absent.
 			if (pageSize != default(ulong?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 			if (sortAscending != default(bool?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 			if (sortBy != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 			if (source != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
 			// A null statsType leaves the choice between cumulative and realtime to the server.
 			if (statsType != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("stats_type", (object)statsType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("stats_type", statsType, "form", true));
             }
 			if (transportNodeId != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
 
             // authentication (basic_auth_header) required
@@ -477,67 +477,67 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", ((object) orgId), false, false));
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", ((object) projectId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
 			// "segments-id" is the last placeholder in the "/state" route. No port parameter is
 			// needed.
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("segments-id", ((object) segmentsId), false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("segments-id", segmentsId, false, false));
              // query parameters
              if (bgpNeighborType != default(string))
             { 
                 // Optional filters are included only when non-null, and an empty string still
                 // produces an empty query value.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bgp_neighbor_type", (object)bgpNeighborType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bgp_neighbor_type", bgpNeighborType, "form", true));
             }
 			if (cursor != default(string))
             { 
                 // The cursor is opaque and must be reused unchanged from the previous page. Null
                 // starts at the first page.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 			if (edgePath != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", (object)edgePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", edgePath, "form", true));
             }
 			if (enforcementPointPath != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 			// false is sent explicitly, and only null defers to the server default.
 			if (includeMarkForDeleteObjects != default(bool?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 			if (includedFields != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 			// A value of 0 is sent as page_size=0, and only null leaves the default of 1000 to the
 			// server.
 			if (pageSize != default(ulong?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 			if (sortAscending != default(bool?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 			if (sortBy != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 			if (source != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
 			// A null statsType lets the server choose between cumulative and realtime.
 			if (statsType != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("stats_type", (object)statsType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("stats_type", statsType, "form", true));
             }
 			if (transportNodeId != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
 
             // authentication (basic_auth_header) required
@@ -662,62 +662,62 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", ((object) orgId), false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
 			// Placeholder names must match the route passed to GetAsync, or the template stays
 			// unfilled.
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", ((object) projectId), false, false));
-			localVarRequestOptions.PathParameters2.Add(new PathParameter("segments-id", ((object) segmentsId), false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+			localVarRequestOptions.PathParameters2.Add(new PathParameter("segments-id", segmentsId, false, false));
              // query parameters
              if (bgpNeighborType != default(string))
             { 
                 // A parameter is sent only when non-null. An empty string is still sent.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bgp_neighbor_type", (object)bgpNeighborType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bgp_neighbor_type", bgpNeighborType, "form", true));
             }
 			if (cursor != default(string))
             { 
                 // The cursor has to be passed back unchanged from the prior page.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 			if (edgePath != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", (object)edgePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("edge_path", edgePath, "form", true));
             }
 			if (enforcementPointPath != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 			if (includeMarkForDeleteObjects != default(bool?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 			if (includedFields != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 			// 0 is a value that gets sent, and null alone omits the parameter.
 			if (pageSize != default(ulong?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 			if (sortAscending != default(bool?))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 			if (sortBy != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 			if (source != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
 			if (statsType != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("stats_type", (object)statsType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("stats_type", statsType, "form", true));
             }
 			if (transportNodeId != default(string))
             { 
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", (object)transportNodeId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
 
             // authentication (basic_auth_header) required

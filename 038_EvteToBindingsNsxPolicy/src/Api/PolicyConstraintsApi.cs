@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">This is the HttpMessageInvoker object used by this binding.</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyConstraintsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyConstraintsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public PolicyConstraintsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -76,29 +76,29 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // Each name given here must equal a {placeholder} in the path template passed to
             // GetAsync below. Renaming only one side leaves that placeholder unfilled. Only null
             // is rejected above, so an empty string is still placed into the path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (Object)segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (Object)portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
             // Optional query values are added only when they are non-null. Leaving one out leaves
             // that choice to the server. An explicit false for the bool? options, or 0 for
             // pageSize, is still sent. Because pageSize is a ulong?, it can never be negative.
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (Object)includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // make the HTTP request
@@ -176,25 +176,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // These names must match {tier-1-id} and {segment-id} in the segment listing path
             // below. Unlike the port listing, there is no port-id here.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (Object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (Object)includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // make the HTTP request
@@ -264,25 +264,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (Object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (Object)includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // make the HTTP request
@@ -361,9 +361,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", (Object)domainId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", (Object)groupId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("discovery-profile-binding-map-id", (Object)discoveryProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("discovery-profile-binding-map-id", discoveryProfileBindingMapId, false, false));
             // The model is attached as the request body, and the "application/json" content type
             // chosen above labels it. Null was already rejected, so Data is never null here.
             localVarRequestOptions.Data = groupDiscoveryProfileBindingMap;
@@ -444,9 +444,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // These names must match {domain-id}, {group-id} and
             // {discovery-profile-binding-map-id} in the group path below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", (Object)domainId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", (Object)groupId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("discovery-profile-binding-map-id", (Object)discoveryProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("discovery-profile-binding-map-id", discoveryProfileBindingMapId, false, false));
             localVarRequestOptions.Data = groupDiscoveryProfileBindingMap;
 
             // make the HTTP request
@@ -526,9 +526,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // These names must match {infra-segment-id}, {infra-port-id} and
             // {port-discovery-profile-binding-map-id} in the path passed to Patch below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", (Object)infraSegmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("infra-port-id", (Object)infraPortId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-discovery-profile-binding-map-id", (Object)portDiscoveryProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", infraSegmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("infra-port-id", infraPortId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-discovery-profile-binding-map-id", portDiscoveryProfileBindingMapId, false, false));
             localVarRequestOptions.Data = portDiscoveryProfileBindingMap;
 
             // make the HTTP request

@@ -63,9 +63,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", (object)infraSegmentId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", infraSegmentId ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("segment-discovery-profile-binding-map-id", (object)segmentDiscoveryProfileBindingMapId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-discovery-profile-binding-map-id", segmentDiscoveryProfileBindingMapId ,false,false));
             // body parameter
             requestOptions.Data = segmentDiscoveryProfileBindingMap;
 
@@ -197,9 +197,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", (object)infraSegmentId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", infraSegmentId ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("segment-discovery-profile-binding-map-id", (object)segmentDiscoveryProfileBindingMapId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-discovery-profile-binding-map-id", segmentDiscoveryProfileBindingMapId ,false,false));
             // body parameter
             requestOptions.Data = segmentDiscoveryProfileBindingMap;
 
@@ -312,11 +312,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", (object)infraSegmentId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", infraSegmentId ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("infra-port-id", (object)infraPortId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("infra-port-id", infraPortId ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("port-discovery-profile-binding-map-id", (object)portDiscoveryProfileBindingMapId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-discovery-profile-binding-map-id", portDiscoveryProfileBindingMapId ,false,false));
             // body parameter
             requestOptions.Data = portDiscoveryProfileBindingMap;
 
@@ -411,13 +411,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("port-id", (object)portId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-id", portId ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("port-discovery-profile-binding-map-id", (object)portDiscoveryProfileBindingMapId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-discovery-profile-binding-map-id", portDiscoveryProfileBindingMapId ,false,false));
             // body parameter
             requestOptions.Data = portDiscoveryProfileBindingMap;
 
@@ -546,13 +546,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("port-id", (object)portId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-id", portId ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("port-discovery-profile-binding-map-id", (object)portDiscoveryProfileBindingMapId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-discovery-profile-binding-map-id", portDiscoveryProfileBindingMapId ,false,false));
             // body parameter
             requestOptions.Data = portDiscoveryProfileBindingMap;
 
@@ -642,11 +642,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId ,false,false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("segment-discovery-profile-binding-map-id", (object)segmentDiscoveryProfileBindingMapId ,false,false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-discovery-profile-binding-map-id", segmentDiscoveryProfileBindingMapId ,false,false));
             // body parameter
             requestOptions.Data = segmentDiscoveryProfileBindingMap;
 

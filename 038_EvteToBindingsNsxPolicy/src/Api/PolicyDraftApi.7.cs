@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
             // The name "draft-id" must match the "{draft-id}" placeholder in the path template
             // used below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", (object)draftId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", draftId, false, false));
             // The Infra object becomes the request body. It is set before the authentication
             // headers, but the order of these assignments does not affect one another.
             localVarRequestOptions.Data = infra;
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
             string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(localVarHttpHeaderAccepts);
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", (object)draftId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", draftId, false, false));
             localVarRequestOptions.Data = infra;
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
             string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(localVarHttpHeaderAccepts);
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", (object)draftId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", draftId, false, false));
             // The whole PolicyDraft is the PUT body. The draft id goes in the path, so the two are
             // sent separately.
             localVarRequestOptions.Data = policyDraft;
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
             string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(localVarHttpHeaderAccepts);
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", (object)draftId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", draftId, false, false));
             localVarRequestOptions.Data = policyDraft;
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
             string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(localVarHttpHeaderAccepts);
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", (object)draftId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", draftId, false, false));
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -383,7 +383,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
             string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(localVarHttpHeaderAccepts);
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", (object)draftId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("draft-id", draftId, false, false));
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {

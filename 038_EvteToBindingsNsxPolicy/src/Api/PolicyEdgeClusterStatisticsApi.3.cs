@@ -88,10 +88,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These names must match the braces in the route template exactly, such as
             // "{site-id}". A misspelt name would leave that placeholder unreplaced in the URL.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", (object) siteId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", (object) edgeClusterId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", (object) policyEdgeNodeId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", edgeClusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", policyEdgeNodeId, false, false));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -212,12 +212,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The names must match the placeholders of the tunnels statistics route below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", (object) siteId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", (object) edgeClusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", edgeClusterId, false, false));
             // The node id may be a PolicyEdgeNode id or a member index such as "0", as the
             // parameter notes say. It is sent as the same string path value in either case.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", (object) policyEdgeNodeId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", policyEdgeNodeId, false, false));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -331,10 +331,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // These values fill the placeholders in the "/infra/..." tunnels route.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", (object) siteId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", (object) edgeClusterId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", (object) policyEdgeNodeId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", edgeClusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", policyEdgeNodeId, false, false));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -447,16 +447,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // This route sits under "/global-infra", while the tunnel and BGP routes use "/infra",
             // so moving code between them must keep the right prefix.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", (object) siteId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", (object) edgeClusterId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", (object) policyEdgeNodeId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", edgeClusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", policyEdgeNodeId, false, false));
             // Optional query values are added only when they are non-null. An empty string is not
             // null, so it is still sent as an empty "enforcement_point_path=".
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object) enforcementPointPath, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // The same rule applies to "source": null leaves it out, while an empty string sends
             // it with no value.
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object) source, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -569,14 +569,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // These values fill the "/global-infra" NAT route placeholders.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", (object) siteId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", (object) edgeClusterId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", (object) policyEdgeNodeId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", edgeClusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", policyEdgeNodeId, false, false));
             // The filter is sent only when non-null, and it is sent even when empty.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object) enforcementPointPath, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // "source" follows the same null rule as the filter above.
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object) source, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -677,9 +677,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Three placeholders fill this cluster-level "/global-infra" route.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", (object) siteId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", (object) edgeClusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", edgeClusterId, false, false));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

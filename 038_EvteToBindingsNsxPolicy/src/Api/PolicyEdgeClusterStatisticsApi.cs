@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">The underlying HttpMessageInvoker instance used by ApiClient.</param>
         /// <param name="handler">The underlying HttpClientHandler instance used by ApiClient. This parameter is ignored.</param>
         [Obsolete("Use public PolicyEdgeClusterStatisticsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyEdgeClusterStatisticsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public PolicyEdgeClusterStatisticsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 
@@ -283,16 +283,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Each name must match a placeholder in the request path exactly, e.g. "site-id" fills
             // {site-id}; a misspelt name leaves the placeholder unfilled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", (object) siteId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", (object) edgeClusterId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", (object) policyEdgeNodeId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", edgeClusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", policyEdgeNodeId, false, false));
             // Optional query values are added only when non-null, so an omitted argument leaves
             // the server default in effect rather than sending an empty value.
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object) enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (source != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object) source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -399,14 +399,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", (object) siteId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", (object) edgeClusterId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", (object) policyEdgeNodeId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", edgeClusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-edge-node-id", policyEdgeNodeId, false, false));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object) enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (source != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object) source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -495,9 +495,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // This endpoint takes no query parameters; the three identifiers fully address the
             // cluster.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", (object) siteId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", (object) edgeClusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", edgeClusterId, false, false));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -582,9 +582,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", (object) siteId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", (object) edgeClusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", edgeClusterId, false, false));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -685,27 +685,27 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", (object) siteId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", (object) edgeClusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("edge-cluster-id", edgeClusterId, false, false));
             // Paging works by passing back the cursor from the previous page; a null cursor
             // requests the first page.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // A null page size omits the parameter, leaving the server's default page size in
             // effect.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             // Sent only when given, so the server's default ordering applies otherwise.
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // Source is always added because it was checked as required above; it is placed after
             // the optional parameters.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object) source, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

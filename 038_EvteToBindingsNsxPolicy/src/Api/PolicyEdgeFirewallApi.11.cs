@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath));
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && (int)this.Configuration.Password.Length > 0)
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // include in header
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath));
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && (int)this.Configuration.Password.Length > 0)
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // include in header
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -397,7 +397,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy));
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && (int)this.Configuration.Password.Length > 0)
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // include in header
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -549,7 +549,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy));
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && (int)this.Configuration.Password.Length > 0)
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // include in header
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -698,7 +698,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy));
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && (int)this.Configuration.Password.Length > 0)
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // include in header
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));

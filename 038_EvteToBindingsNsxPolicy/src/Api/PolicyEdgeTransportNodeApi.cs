@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler"> Currently ignored. </param>
         /// <returns></returns>
         [System.Obsolete("Use public PolicyEdgeTransportNodeApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyEdgeTransportNodeApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null) {}
+        public PolicyEdgeTransportNodeApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null) {}
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyEdgeTransportNodeApi"/> class

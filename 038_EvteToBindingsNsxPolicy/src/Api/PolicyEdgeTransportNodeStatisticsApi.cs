@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         ///
         /// </summary>
         [Obsolete("Use public PolicyEdgeTransportNodeStatisticsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyEdgeTransportNodeStatisticsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public PolicyEdgeTransportNodeStatisticsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
         /// <summary>

@@ -56,28 +56,28 @@ public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiRespon
     // These names must match the placeholders in the path template handed to the client, such as
     // {tier-0-id} and {locale-service-id}. If either side is renamed, the placeholder is left
     // unfilled.
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", (object) localeServiceId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
 
     // Each optional query value is added only when the caller passes a non-null value, so anything
     // left out falls back to the server's defaults. Those defaults are a page size of 1000,
     // ascending sort, and objects marked for deletion left out. The cursor is opaque: pass back
     // the one from the previous result page unchanged to get the next page, and pass null for the
     // first page.
-    if( cursor != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object) cursor, "form", true));
+    if( cursor != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
 
-    if( includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object) includeMarkForDeleteObjects, "form", true));
+    if( includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
 
-    if( includedFields != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object) includedFields, "form", true));
+    if( includedFields != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
 
     // pageSize is unsigned, so a negative size cannot be expressed, and zero is passed through as
     // given. The server may still return fewer records than requested, so callers should page on
     // the cursor rather than on the count.
-    if( pageSize != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object) pageSize, "form", true));
+    if( pageSize != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
 
-    if( sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object) sortAscending, "form", true));
+    if( sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
 
-    if( sortBy != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object) sortBy, "form", true));
+    if( sortBy != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
 
     // Basic credentials are sent only when the username is non-empty and the password holds at
     // least one character. An empty username, a null password or a zero-length password skips this
@@ -99,7 +99,7 @@ public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiRespon
         localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
     // make the HTTP request
-    EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMapListResult> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMapListResult>) await this.AsynchronousClient.GetAsync<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMapListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-deployment-maps", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
+    EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMapListResult> localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMapListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-deployment-maps", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
 
     // ExceptionFactory runs only after the server has answered, and it decides whether that
     // response counts as a failure. When the factory is null, or returns null, the response goes
@@ -167,8 +167,8 @@ public EvteTo.Binding.OpenApi.Client.ApiResponse<object> PatchDomainDeploymentMa
     if (localVarHttpHeaderAccept != null)
         localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", (object) domainId, false, false));
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-deployment-map-id", (object) domainDeploymentMapId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-deployment-map-id", domainDeploymentMapId, false, false));
     // The domain deployment map model becomes the JSON request body. The null check above
     // guarantees that this PATCH always carries a body.
     localVarRequestOptions.Data = domainDeploymentMap;
@@ -184,7 +184,7 @@ public EvteTo.Binding.OpenApi.Client.ApiResponse<object> PatchDomainDeploymentMa
         localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
     // make the HTTP request
-    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Object>) this.Client.Patch<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration);
+    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration);
 
     if (ExceptionFactory != null)
     {
@@ -255,8 +255,8 @@ public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiRespon
     if (localVarHttpHeaderAccept != null)
         localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", (object) domainId, false, false));
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-deployment-map-id", (object) domainDeploymentMapId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-deployment-map-id", domainDeploymentMapId, false, false));
     // This PATCH also deletes a map, as described above, so the body's deleted_locales value
     // decides between an update and a removal.
     localVarRequestOptions.Data = domainDeploymentMap;
@@ -270,7 +270,7 @@ public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiRespon
         localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
     // make the HTTP request
-    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Object>) await this.AsynchronousClient.PatchAsync<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
+    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
 
     if (ExceptionFactory != null)
     {
@@ -329,8 +329,8 @@ public EvteTo.Binding.OpenApi.Client.ApiResponse<object> PatchEnforcementPointFo
     // Deprecated route: it differs from the site variant only in the first path segment and its
     // parameter, deployment-zone-id instead of site-id. The enforcement point body is the same
     // model in both.
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("deployment-zone-id", (object) deploymentZoneId, false, false));
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("deployment-zone-id", deploymentZoneId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", enforcementpointId, false, false));
     localVarRequestOptions.Data = enforcementPoint;
 
     if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -342,7 +342,7 @@ public EvteTo.Binding.OpenApi.Client.ApiResponse<object> PatchEnforcementPointFo
         localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
     // make the HTTP request
-    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Object>) this.Client.Patch<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcement-points/{enforcementpoint-id}", localVarRequestOptions, this.Configuration);
+    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcement-points/{enforcementpoint-id}", localVarRequestOptions, this.Configuration);
 
     if (ExceptionFactory != null)
     {
@@ -400,8 +400,8 @@ public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiRespon
     if (localVarHttpHeaderAccept != null)
         localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("deployment-zone-id", (object) deploymentZoneId, false, false));
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("deployment-zone-id", deploymentZoneId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", enforcementpointId, false, false));
     localVarRequestOptions.Data = enforcementPoint;
 
     if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -413,7 +413,7 @@ public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiRespon
         localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
     // make the HTTP request
-    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Object>) await this.AsynchronousClient.PatchAsync<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcement-points/{enforcementpoint-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
+    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcement-points/{enforcementpoint-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
 
     if (ExceptionFactory != null)
     {
@@ -470,8 +470,8 @@ public EvteTo.Binding.OpenApi.Client.ApiResponse<object> PatchEnforcementPointFo
 
     // site-id fills the route that replaces the deprecated deployment-zones one. The
     // enforcementpoint-id name is shared by both routes.
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", (object) siteId, false, false));
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", enforcementpointId, false, false));
     localVarRequestOptions.Data = enforcementPoint;
 
     if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -483,7 +483,7 @@ public EvteTo.Binding.OpenApi.Client.ApiResponse<object> PatchEnforcementPointFo
         localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
     // make the HTTP request
-    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Object>) this.Client.Patch<Object>("/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}", localVarRequestOptions, this.Configuration);
+    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}", localVarRequestOptions, this.Configuration);
 
     if (ExceptionFactory != null)
     {
@@ -537,8 +537,8 @@ public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiRespon
     if (localVarHttpHeaderAccept != null)
         localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", (object) siteId, false, false));
-    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, false, false));
+    localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", enforcementpointId, false, false));
     localVarRequestOptions.Data = enforcementPoint;
 
     if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -550,7 +550,7 @@ public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiRespon
         localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
     // make the HTTP request
-    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<Object>) await this.AsynchronousClient.PatchAsync<Object>("/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
+    EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
 
     if (ExceptionFactory != null)
     {
@@ -622,11 +622,11 @@ public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiRespon
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", (object) localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
             // The third placeholder names the map itself. Omitting it would target the collection
             // path used by the list call instead of a single map.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", (object) tier0DeploymentMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", tier0DeploymentMapId, false, false));
             localVarRequestOptions.Data = tier0DeploymentMap;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -638,7 +638,7 @@ public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiRespon
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap> localVarResponse = (EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap>) this.Client.Patch<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-deployment-maps/{tier-0-deployment-map-id}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap> localVarResponse = this.Client.Patch<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-deployment-maps/{tier-0-deployment-map-id}", localVarRequestOptions, this.Configuration);
 
             // The name reported here is PatchTier0DeploymentMap. The awaitable form is expected to
             // report the same name, so a factory can treat both forms alike.

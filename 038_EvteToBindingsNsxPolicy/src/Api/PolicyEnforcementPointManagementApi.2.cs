@@ -64,9 +64,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // Each name must match a placeholder in the route template exactly; "tier-0-id" fills
             // "{tier-0-id}". If a name is changed here but not in the template, that placeholder
             // stays unfilled.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", (object) localeServiceId, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", (object) tier0DeploymentMapId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", tier0DeploymentMapId, false, false));
 
             
             // authentication (basic) required
@@ -172,9 +172,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // Each name must match a placeholder in the route template exactly; "tier-0-id" fills
             // "{tier-0-id}". If a name is changed here but not in the template, that placeholder
             // stays unfilled.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", (object) localeServiceId, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", (object) tier0DeploymentMapId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", tier0DeploymentMapId, false, false));
 
             
             // authentication (basic) required
@@ -300,10 +300,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // than added as a query parameter. Only the two path placeholders are filled here.
             // Removing the suffix from the template would send the POST to the bare enforcement
             // point route.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", (object) siteId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, false, false));
             // This name matches "{enforcement-point-id}" in the full-sync template. The
             // create-or-update routes spell the same ID "enforcementpoint-id".
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcement-point-id", (object) enforcementPointId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcement-point-id", enforcementPointId, false, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null  && Configuration.Password.Length > 0)
@@ -403,8 +403,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // These fill the same template as the synchronous call, including the
             // "?action=full-sync" suffix written into the route string.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", (object) siteId, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcement-point-id", (object) enforcementPointId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcement-point-id", enforcementPointId, false, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -508,8 +508,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // The route is rooted at "/global-infra". The Tier-0 deletion in this class uses
             // "/infra" instead.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", (object) domainId, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-deployment-map-id", (object) domainDeploymentMapId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-deployment-map-id", domainDeploymentMapId, false, false));
             // The map is sent as the request body in the JSON format chosen above. The caller's
             // object is handed over as is.
             requestOptions.Data = domainDeploymentMap;
@@ -617,8 +617,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // These names must match the placeholders in the "/global-infra/domains/..." template
             // below.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", (object) domainId, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-deployment-map-id", (object) domainDeploymentMapId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-deployment-map-id", domainDeploymentMapId, false, false));
             // The map is attached as the body only after it has passed the null check.
             requestOptions.Data = domainDeploymentMap;
 
@@ -720,12 +720,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
 
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", (object) siteId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, false, false));
             // "enforcementpoint-id", without the inner hyphen, matches this method's
             // "{enforcementpoint-id}" placeholder. The full-sync routes spell it
             // "enforcement-point-id", so the two spellings are not interchangeable between
             // methods.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", enforcementpointId, false, false));
             // The enforcement point is sent as the JSON body of the PUT.
             requestOptions.Data = enforcementPoint;
 
@@ -824,9 +824,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
 
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", (object) siteId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, false, false));
             // This must stay spelled "enforcementpoint-id" to match this route's placeholder.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", (object) enforcementpointId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcementpoint-id", enforcementpointId, false, false));
             // The body is attached only after the null check above has passed.
             requestOptions.Data = enforcementPoint;
 
@@ -928,9 +928,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // These names match the "/global-infra/tier-0s/..." template. The deletion uses the
             // same names under the "/infra" root.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", (object) localeServiceId, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", (object) tier0DeploymentMapId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", tier0DeploymentMapId, false, false));
             // The map is sent as the JSON body of the PUT.
             requestOptions.Data = tier0DeploymentMap;
 
@@ -1017,9 +1017,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // These names match the "/infra/tier-0s/..." template. The deletion uses the
             // same names under the "/infra" root.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", (object) localeServiceId, false, false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", (object) tier0DeploymentMapId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", tier0DeploymentMapId, false, false));
             // The map is sent as the JSON body of the PUT.
             requestOptions.Data = tier0DeploymentMap;
 

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient (optional).</param>
         /// <exception cref="ArgumentNullException"></exception>
         [System.Obsolete("Use public PolicyEnforcementPointManagementApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyEnforcementPointManagementApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public PolicyEnforcementPointManagementApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
         /// <summary>

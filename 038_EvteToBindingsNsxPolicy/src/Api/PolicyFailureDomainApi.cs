@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler"></param>
         /// <returns></returns>
         [Obsolete("Use public PolicyFailureDomainApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyFailureDomainApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null) {}
+        public PolicyFailureDomainApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null) {}
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyFailureDomainApi"/> class

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
         public PolicyFineTuningApi(
             System.Net.Http.HttpMessageInvoker client,
             System.Net.Http.HttpClientHandler handler)
-            : this(client, (String)null, (System.Net.Http.HttpClientHandler)null) {
+            : this(client, (String)null, null) {
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client"></param>
         /// <param name="handler">Not used.</param>
         [System.Obsolete("Use public PolicyFirewallCPUMemThresholdsProfileBindingApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyFirewallCPUMemThresholdsProfileBindingApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public PolicyFirewallCPUMemThresholdsProfileBindingApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -20,11 +20,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // The on_error query parameter is sent only when the caller passes a value. A null
             // value leaves the choice to the server default.
             if (onError != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("on_error", (object) onError, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("on_error", onError, "form", true));
             }
             // The import request object is handed over as the body and serialized as JSON, because
             // "application/json" was the content type selected above.
-            requestOptions.Data = (object) networkPolicyImportRequest;
+            requestOptions.Data = networkPolicyImportRequest;
             // Basic credentials are sent only when both the username and the password are
             // non-empty. A username with an empty password sends no Basic header.
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
@@ -86,26 +86,26 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // The cursor is passed back unchanged from a previous page to fetch the next page.
             // Null asks for the first page.
             if (cursor != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object) cursor, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null) {
                 // The nullable bool is boxed and sent as its string form. It is omitted entirely
                 // when null, which differs from sending false.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object) includeMarkForDeleteObjects, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object) includedFields, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             // The page size is an unsigned long, so a negative size cannot be expressed. Zero is
             // still forwarded as given.
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object) pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object) sortAscending, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object) sortBy, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             // The authentication headers are added in a fixed order: Basic, API key, then bearer.
             // This order matches every other operation in this class.
@@ -157,22 +157,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
             if (cursor != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object) cursor, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object) includeMarkForDeleteObjects, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object) includedFields, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object) pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object) sortAscending, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object) sortBy, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             if (accept != null) {
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
-            requestOptions.Data = (object) dfwFirewallConfiguration;
+            requestOptions.Data = dfwFirewallConfiguration;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             if (accept != null) {
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
-            requestOptions.Data = (object) dfwFirewallConfiguration;
+            requestOptions.Data = dfwFirewallConfiguration;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
@@ -324,7 +324,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             if (accept != null) {
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
-            requestOptions.Data = (object) dfwFirewallConfiguration;
+            requestOptions.Data = dfwFirewallConfiguration;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
@@ -372,7 +372,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             if (accept != null) {
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
-            requestOptions.Data = (object) dfwFirewallConfiguration;
+            requestOptions.Data = dfwFirewallConfiguration;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
@@ -418,7 +418,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             if (accept != null) {
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
-            requestOptions.Data = (object) policyExcludeList;
+            requestOptions.Data = policyExcludeList;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
@@ -463,7 +463,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             if (accept != null) {
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
-            requestOptions.Data = (object) policyExcludeList;
+            requestOptions.Data = policyExcludeList;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
@@ -514,8 +514,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
             // The name "site-id" must match the {site-id} placeholder in the path below. If the
             // two differ, the placeholder is never replaced.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", (object) siteId, false, false));
-            requestOptions.Data = (object) globalDfwConfiguration;
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, false, false));
+            requestOptions.Data = globalDfwConfiguration;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
@@ -563,8 +563,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
             // The site id is bound to the same placeholder name as in the synchronous version.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", (object) siteId, false, false));
-            requestOptions.Data = (object) globalDfwConfiguration;
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, false, false));
+            requestOptions.Data = globalDfwConfiguration;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }

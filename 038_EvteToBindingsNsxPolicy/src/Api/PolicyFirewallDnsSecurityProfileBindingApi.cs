@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">An instance of HttpClientHandler</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyFirewallDnsSecurityProfileBindingApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyFirewallDnsSecurityProfileBindingApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, null as String, null as HttpClientHandler)
+        public PolicyFirewallDnsSecurityProfileBindingApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, null as String, null)
         {
         }
 

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </para> 
         /// </summary>
         [Obsolete("Use public PolicyFirewallSchedulerApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyFirewallSchedulerApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null) { }
+        public PolicyFirewallSchedulerApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyFirewallSchedulerApi"/> class

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// base path comes only from what the merge takes from the global configuration.
         /// </summary>
         [Obsolete("Use public PolicyGatewayProfileBindingApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyGatewayProfileBindingApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public PolicyGatewayProfileBindingApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

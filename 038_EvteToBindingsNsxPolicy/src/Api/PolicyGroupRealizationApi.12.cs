@@ -86,22 +86,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Each optional filter is sent only when non-null, so omitted values fall back to the
             // server defaults, such as a page size of 1000. The cursor should be the one from the
             // previous result page.
-            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object)cursor, "form", true));
+            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             // The summary above states that supplying this path limits which other optional
             // parameters the server supports for this endpoint.
-            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // This is always true here, because null was rejected above. The id is sent as given
             // and must match the identity source group exactly, including case.
-            if (identityGroupExternalId != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("identity_group_external_id", (object)identityGroupExternalId, "form", true));
+            if (identityGroupExternalId != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("identity_group_external_id", identityGroupExternalId, "form", true));
             // The nullable bool separates "not sent" from an explicit false. The server default is
             // false.
-            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
-            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object)includedFields, "form", true));
+            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
+            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             // The ulong type keeps page_size from going negative. The server may still return
             // fewer rows than requested.
-            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
+            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
 
             // Basic credentials are attached only when both the username and the password are
             // non-empty. With only one of them set, no Basic header is sent.
@@ -251,22 +251,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The query order does not matter to the server, since parameters are matched by name.
             // Null values are left out so the server defaults apply.
-            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object)cursor, "form", true));
+            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             // The enforcement point filter is sent only when a path is given.
-            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // Null means the server default of false.
-            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             // This is a comma-separated list of field names, passed through as one string.
-            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object)includedFields, "form", true));
+            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             // This is always sent, because intentPath was checked for null above. It is the policy
             // path of the object whose groups are looked up.
-            if (intentPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("intent_path", (object)intentPath, "form", true));
+            if (intentPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("intent_path", intentPath, "form", true));
             // When omitted, the server uses its default of 1000 per page.
-            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object)pageSize, "form", true));
+            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             // The sort direction is sent only when set explicitly.
-            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             // The sort field is passed through as given.
-            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
 
             // Both the username and the password must be non-empty for Basic auth to be attached.
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Username != null && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -409,21 +409,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // The cursor comes from the previous page. Leave it null to fetch the first page.
-            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object)cursor, "form", true));
+            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             // The enforcement point filter is optional and only sent when given.
-            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // Left out when null, so the server default of false applies.
-            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             // This is a comma-separated field list sent as a single value.
-            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object)includedFields, "form", true));
+            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             // This is always present here, because a null intentPath was rejected above.
-            if (intentPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("intent_path", (object)intentPath, "form", true));
+            if (intentPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("intent_path", intentPath, "form", true));
             // The page size is sent only when set. Otherwise the server default of 1000 applies.
-            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object)pageSize, "form", true));
+            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             // The sort direction is sent only when explicitly chosen.
-            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             // The sort field is sent only when given.
-            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
 
             // Basic auth requires a non-empty username and a non-empty password.
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Username != null && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -566,22 +566,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The opaque cursor from the previous page is sent when given. Null fetches from the
             // start.
-            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object)cursor, "form", true));
+            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             // The enforcement point filter is optional.
-            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // Null leaves the server default of false.
-            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             // This is a comma-separated field list.
-            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object)includedFields, "form", true));
+            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             // The server default of 1000 applies when this is null.
-            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object)pageSize, "form", true));
+            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             // The sort direction is sent only if set.
-            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             // The sort field is sent only if set.
-            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             // This is always sent, because null was rejected above. It identifies the virtual
             // network interface whose groups are listed.
-            if (vifExternalId != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vif_external_id", (object)vifExternalId, "form", true));
+            if (vifExternalId != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vif_external_id", vifExternalId, "form", true));
 
             // Both the username and the password must be non-empty before Basic auth is used.
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Username != null && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -723,21 +723,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // The paging cursor is sent when supplied.
-            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object)cursor, "form", true));
+            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             // The enforcement point filter is sent when supplied.
-            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // Null means the server default of false.
-            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             // This is a comma-separated list of fields.
-            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object)includedFields, "form", true));
+            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             // Omitting this gives the server default of 1000 rows.
-            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object)pageSize, "form", true));
+            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             // The sort direction is sent only when set.
-            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             // The sort field is sent only when set.
-            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             // This is always sent here, because the null check above guarantees a value.
-            if (vifExternalId != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vif_external_id", (object)vifExternalId, "form", true));
+            if (vifExternalId != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vif_external_id", vifExternalId, "form", true));
 
             // Basic auth is used only when both credentials are non-empty.
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Username != null && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -874,22 +874,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // The cursor from the previous page continues the listing.
-            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object)cursor, "form", true));
+            if (cursor != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             // The enforcement point filter is optional.
-            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // Null leaves the server default of false.
-            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+            if (includeMarkForDeleteObjects != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             // This is a comma-separated field list.
-            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object)includedFields, "form", true));
+            if (includedFields != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             // Without this, the server returns up to 1000 rows per page.
-            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object)pageSize, "form", true));
+            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             // The sort direction is sent only when set.
-            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+            if (sortAscending != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             // The sort field is sent only when set.
-            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (sortBy != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             // This is always sent, because null was rejected above. The doc comment describes the
             // value as the virtual machine's BIOS uuid.
-            if (vmExternalId != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vm_external_id", (object)vmExternalId, "form", true));
+            if (vmExternalId != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vm_external_id", vmExternalId, "form", true));
 
             // Both the username and the password must be non-empty for Basic auth.
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Username != null && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

@@ -62,24 +62,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // its own defaults, such as a page size of 1000. A non-null but empty string is still
             // sent.
             if (cursor != null)
-                options.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includeMarkForDeleteObjects != null)
-                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                options.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // The page size is a ulong, so a negative value cannot be passed. Zero is still sent
             // as is.
             if (pageSize != null)
-                options.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // The required identifier is always appended last. The null check at the top
             // guarantees it is present, but an empty string passes that check and is sent.
-            options.QueryParameters2.Add(new QueryParameter("vm_external_id", (object)vmExternalId, "form", true));
+            options.QueryParameters2.Add(new QueryParameter("vm_external_id", vmExternalId, "form", true));
 
             // authentication (Basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -224,24 +224,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 options.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
             }
             if (cursor != null)
-                options.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includeMarkForDeleteObjects != null)
-                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                options.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // The intent path is required and always sent. It is added in alphabetical position
             // among the optional keys, which matches the order of the async variant.
-            options.QueryParameters2.Add(new QueryParameter("intent_path", (object)intentPath, "form", true));
+            options.QueryParameters2.Add(new QueryParameter("intent_path", intentPath, "form", true));
             if (pageSize != null)
-                options.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (serviceType != null)
-                options.QueryParameters2.Add(new QueryParameter("service_type", (object)serviceType, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("service_type", serviceType, "form", true));
             if (sortAscending != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // make the HTTP request
             var localVarResponse = this.Client.Get<PolicyResourceReferenceListResult>("/infra/group-service-associations", options, this.Configuration);
@@ -327,24 +327,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 options.HeaderParameters.Add("Accept", _accept);
 
             if (cursor != null)
-                options.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includeMarkForDeleteObjects != null)
-                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                options.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // The required intent path is always sent. An empty string passes the null check
             // above.
-            options.QueryParameters2.Add(new QueryParameter("intent_path", (object)intentPath, "form", true));
+            options.QueryParameters2.Add(new QueryParameter("intent_path", intentPath, "form", true));
             if (pageSize != null)
-                options.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (serviceType != null)
-                options.QueryParameters2.Add(new QueryParameter("service_type", (object)serviceType, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("service_type", serviceType, "form", true));
             if (sortAscending != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (Basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -473,25 +473,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // The name must match the "{tier-0-id}" placeholder in the path template exactly. A
             // mismatch leaves the placeholder unfilled in the URL.
-            options.PathParameters2.Add(new PathParameter("tier-0-id", (object)tier0Id, false, false));
+            options.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
             // The name must match "{group-id}" in the template. An empty group ID passes the null
             // check and yields an empty path segment.
-            options.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
+            options.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
             // Optional query keys are appended only when non-null.
             if (cursor != null)
-                options.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includeMarkForDeleteObjects != null)
-                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                options.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             if (pageSize != null)
-                options.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // make the HTTP request
             var localVarResponse = this.Client.Get<PolicyGroupIPMembersListResult>("/infra/tier-0s/{tier-0-id}/groups/{group-id}/members/ip-addresses", options, this.Configuration);
@@ -580,23 +580,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 options.HeaderParameters.Add("Accept", _accept);
 
             // This name must match "{tier-0-id}" in the path template.
-            options.PathParameters2.Add(new PathParameter("tier-0-id", (object)tier0Id, false, false));
+            options.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
             // This name must match "{group-id}" in the path template.
-            options.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
+            options.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
             if (cursor != null)
-                options.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includeMarkForDeleteObjects != null)
-                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                options.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             if (pageSize != null)
-                options.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (Basic) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -725,23 +725,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 options.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
             }
             // This name must match "{tier-0-id}" in the virtual-machines path template.
-            options.PathParameters2.Add(new PathParameter("tier-0-id", (object)tier0Id, false, false));
+            options.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
             // This name must match "{group-id}". An empty ID passes the null check.
-            options.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
+            options.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
             if (cursor != null)
-                options.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includeMarkForDeleteObjects != null)
-                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                options.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             if (pageSize != null)
-                options.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                options.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                options.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // make the HTTP request
             var localVarResponse = this.Client.Get<RealizedVirtualMachineListResult>("/infra/tier-0s/{tier-0-id}/groups/{group-id}/members/virtual-machines", options, this.Configuration);

@@ -119,29 +119,29 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // the choice to the server's own default. Only null is filtered out: an empty cursor
             // string is still sent as an empty value.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true)); // query parameter
             // When this is null the flag is left off the request entirely, so the server applies
             // its documented default of false. Passing false explicitly yields the same result but
             // puts the parameter on the wire.
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true)); // query parameter
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             // The null check is the only filter on the page size, so zero is sent as page_size=0.
             // Because the type is unsigned, a negative size cannot be expressed at all. The server
             // may still return fewer records than requested.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             // The required pod id is added without a null guard because a null value has already
             // caused an ApiException before any request is built. It sits between page_size and
             // sort_ascending so that the parameters stay in alphabetical order by wire name.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("pod_id", (object)podId, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("pod_id", podId, "form", true));
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
 
             // make the HTTP request
             var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult>("/global-infra/pod-group-associations", localVarRequestOptions, this.Configuration);
@@ -251,24 +251,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Optional parameters are left off when null so that the server's defaults apply.
             // Non-null values, including empty strings, are sent as given.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true)); // query parameter
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true)); // query parameter
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             // The required IP address goes in unconditionally and in its alphabetical place,
             // between included_fields and page_size. A null address never gets this far, because
             // the check at the top throws a 400 ApiException without contacting the server.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ip_address", (object)ipAddress, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ip_address", ipAddress, "form", true));
             // Only null is filtered here, so a page size of zero still goes out as page_size=0.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
 
             // make the HTTP request
             var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult>("/global-infra/ip-address-group-associations", localVarRequestOptions, this.Configuration);
@@ -372,26 +372,26 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // A null cursor means the first page is requested. Any other value, taken from a
             // previous result page, is passed on as it is.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true)); // query parameter
             // Leaving this null omits the flag, and the server then defaults to false.
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true)); // query parameter
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             // The intent path is required and always added, and it sorts between included_fields
             // and page_size. An empty string is not null, so it passes the check above and is sent
             // as an empty value.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("intent_path", (object)intentPath, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("intent_path", intentPath, "form", true));
             // Zero is not filtered out and is sent as page_size=0, while the unsigned type rules
             // out negative values.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
 
             // make the HTTP request
             var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult>("/global-infra/group-associations", localVarRequestOptions, this.Configuration);
@@ -470,24 +470,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // order of their wire names, and cns_external_id sorts ahead of cursor. It needs no
             // null guard here because the check at the top of the method has already thrown for
             // null.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cns_external_id", (object)cnsExternalId, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cns_external_id", cnsExternalId, "form", true));
             // Optional parameters are sent only when they are non-null. An empty string still
             // counts as supplied.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true)); // query parameter
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true)); // query parameter
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             // A page size of zero is still sent, since only null is skipped.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
 
             // make the HTTP request
             var localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult>("/global-infra/cloud-native-service-group-associations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);;
@@ -597,23 +597,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // A null cursor requests the first page. The server supplies the cursor to use for
             // each following page.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true)); // query parameter
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true)); // query parameter
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             // This is the same required pod id as in the blocking variant, placed in the same
             // alphabetical slot. Keeping both variants in step means they produce the same
             // parameters for the same arguments.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("pod_id", (object)podId, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("pod_id", podId, "form", true));
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
 
             // make the HTTP request
             var localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult>("/global-infra/pod-group-associations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);;
@@ -717,22 +717,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // Only null optional values are left off the request. Empty strings are sent.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true)); // query parameter
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true)); // query parameter
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             // This mirrors the blocking IP address lookup, with the required parameter in the same
             // alphabetical position, so both forms send the same query.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ip_address", (object)ipAddress, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ip_address", ipAddress, "form", true));
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
 
             // make the HTTP request
             var localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult>("/global-infra/ip-address-group-associations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);;

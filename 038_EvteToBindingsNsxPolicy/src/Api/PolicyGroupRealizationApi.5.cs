@@ -60,31 +60,31 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
             // Each optional filter is sent only when it is non-null, so an omitted value falls
             // back to the server default. That means page_size 1000 and
             // include_mark_for_delete_objects false. An empty string is not null and is still
             // sent.
             if (clusterId != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", (object)clusterId, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", clusterId, "form", true));  // query parameter
             // Pass back the cursor from the previous result page to get the next one. Leave it
             // null to start from the first page.
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));  // query parameter
             if (includeMarkForDeleteObjects != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));  // query parameter
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));  // query parameter
             // pageSize is unsigned, so a negative page size cannot be sent. A value of zero is
             // sent as given.
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));  // query parameter
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));  // query parameter
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));  // query parameter
             // Basic credentials are added only when the username is non-empty and the password is
             // non-null with at least one character. They are encoded as "username:password". For
             // example, "u" and "p" give "u:p", which is sent as "Basic dTpw".
@@ -187,26 +187,26 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
             // Null optional filters are left off the query so the server applies its defaults.
             // Empty strings are still sent.
             if (clusterId != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", (object)clusterId, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", clusterId, "form", true));  // query parameter
             // The cursor comes from the previous result page. Null starts from the first page.
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));  // query parameter
             if (includeMarkForDeleteObjects != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));  // query parameter
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));  // query parameter
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));  // query parameter
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));  // query parameter
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));  // query parameter
             // Basic auth needs both a non-empty username and a non-empty password. For example,
             // "u" and "p" become "Basic dTpw".
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -300,27 +300,27 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
             // Only non-null filters are sent, and the server defaults apply otherwise: page size
             // 1000, marked-for-delete objects excluded.
             if (clusterId != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", (object)clusterId, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", clusterId, "form", true));  // query parameter
             // Paging continues only with the cursor returned by the previous page.
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));  // query parameter
             if (includeMarkForDeleteObjects != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));  // query parameter
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));  // query parameter
             // Zero is a valid ulong and is sent unchanged. Negative sizes cannot be expressed.
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));  // query parameter
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));  // query parameter
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));  // query parameter
             // Both username and password must be non-empty before the Basic header is built from
             // "username:password".
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -414,25 +414,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
             // Null filters are omitted so that server defaults apply. Empty strings are still
             // sent.
             if (clusterId != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", (object)clusterId, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", clusterId, "form", true));  // query parameter
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));  // query parameter
             if (includeMarkForDeleteObjects != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));  // query parameter
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));  // query parameter
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));  // query parameter
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));  // query parameter
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));  // query parameter
             // Basic auth requires a non-empty username and password, encoded as
             // "username:password".
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -526,26 +526,26 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
             // Only non-null filters reach the query string, and the server defaults cover the
             // rest.
             if (clusterId != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", (object)clusterId, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", clusterId, "form", true));  // query parameter
             // Use the cursor from the previous page to continue. Null starts from the beginning.
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));  // query parameter
             if (includeMarkForDeleteObjects != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));  // query parameter
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));  // query parameter
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));  // query parameter
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));  // query parameter
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));  // query parameter
             // The Basic header is built only when both credentials are non-empty. For example, "u"
             // and "p" become "Basic dTpw".
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -638,25 +638,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
             // Null filters are omitted so that the server applies its defaults. Empty strings are
             // still sent.
             if (clusterId != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", (object)clusterId, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cluster_id", clusterId, "form", true));  // query parameter
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));  // query parameter
             if (includeMarkForDeleteObjects != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));  // query parameter
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));  // query parameter
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));  // query parameter
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));  // query parameter
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));  // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));  // query parameter
             // Both username and password must be non-empty for the Basic header.
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));

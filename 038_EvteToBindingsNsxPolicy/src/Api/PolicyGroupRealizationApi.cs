@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public PolicyGroupRealizationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyGroupRealizationApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public PolicyGroupRealizationApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
         /// used by DefaultApi.</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyHeatmapApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyHeatmapApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null) {}
+        public PolicyHeatmapApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null) {}
 
 
         /// <summary>

@@ -255,13 +255,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name must match the {transport-node-profile-id} placeholder in the PUT path
             // below, or the id is never put into the URL.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("transport-node-profile-id", (object)transportNodeProfileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("transport-node-profile-id", transportNodeProfileId, false, false));
             // Optional flags are sent only when given. Leaving them null omits them entirely,
             // which is not the same as sending false.
             if (overrideNsxOwnership != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override_nsx_ownership", (object)overrideNsxOwnership, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override_nsx_ownership", overrideNsxOwnership, "form", true));
             if (updateVcpConfig != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("update_vcp_config", (object)updateVcpConfig, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("update_vcp_config", updateVcpConfig, "form", true));
             // The model is the request body. Null was rejected above, so a body is always sent.
             localVarRequestOptions.Data = policyHostTransportNodeProfile;
 
@@ -362,12 +362,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Same placeholder name as the sync path.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("transport-node-profile-id", (object)transportNodeProfileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("transport-node-profile-id", transportNodeProfileId, false, false));
             // Null flags are left out of the query string.
             if (overrideNsxOwnership != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override_nsx_ownership", (object)overrideNsxOwnership, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override_nsx_ownership", overrideNsxOwnership, "form", true));
             if (updateVcpConfig != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("update_vcp_config", (object)updateVcpConfig, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("update_vcp_config", updateVcpConfig, "form", true));
             // This body is sent with the PUT below.
             localVarRequestOptions.Data = policyHostTransportNodeProfile;
 
@@ -449,7 +449,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Delete and create share the {transport-node-profile-id} placeholder name.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("transport-node-profile-id", (object)transportNodeProfileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("transport-node-profile-id", transportNodeProfileId, false, false));
             // authentication (basic) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -522,7 +522,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The name must match the DELETE path placeholder below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("transport-node-profile-id", (object)transportNodeProfileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("transport-node-profile-id", transportNodeProfileId, false, false));
             // authentication (basic) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -595,7 +595,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Read uses a different placeholder name, {host-transport-node-profile-id}, from
             // create and delete. The name here must match the GET path, not theirs.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("host-transport-node-profile-id", (object)hostTransportNodeProfileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("host-transport-node-profile-id", hostTransportNodeProfileId, false, false));
             // authentication (basic) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -670,7 +670,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Same read-specific placeholder as the sync variant.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("host-transport-node-profile-id", (object)hostTransportNodeProfileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("host-transport-node-profile-id", hostTransportNodeProfileId, false, false));
             // authentication (basic) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -747,20 +747,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The cursor is only sent when given. A null cursor asks for the first page.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             // Sent as one comma-separated value, passed through as given.
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             // The type is ulong, so negative sizes cannot be expressed. When it is omitted, the
             // server default applies.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             // Omitted when null, leaving the sort direction to the server.
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             // Each optional filter is independent. Any mix of nulls just drops those query keys.
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basic) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -839,16 +839,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // A null cursor starts from the first page, as in the sync variant.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             // Null leaves page_size off, so the server default applies.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basic) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {

@@ -62,40 +62,40 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The name "domain-id" must match the "{domain-id}" placeholder in the request path
             // exactly, or the placeholder is left unreplaced. The null check above guarantees a
             // value here. An empty string is not rejected and goes into the path as-is.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", (Object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
             // The name "policy-id" must match the "{policy-id}" placeholder in the path. Like
             // domainId, it is null-checked above but may be empty.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", (Object) policyId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", policyId, false, false));
             // Each optional value is added only when it is non-null, so an omitted argument leaves
             // the server default in effect (for example, a page size of 1000) instead of sending
             // an explicit value. The cursor should be the one returned by the previous page.
             // Leaving it null starts from the first page.
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             // A false value is still sent, because only null is left out.
             if (includeMarkForDeleteObjects != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (Object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             // The field list is passed through as one comma-separated string, with no splitting or
             // validation on the client.
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             // pageSize is unsigned, so a negative value cannot be passed. Zero is sent as-is, and
             // the server may return fewer items than asked for.
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             // Without sortBy, the server's own ordering applies. This flag is still sent if it is
             // set.
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             // The sort field name is not checked on the client, so an unknown field is reported
             // only by the server.
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -223,27 +223,27 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The name must match the "{domain-id}" placeholder in the path used below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", (Object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
             // The name must match the "{policy-id}" placeholder in the path used below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", (Object) policyId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", policyId, false, false));
             // Optional values are sent only when non-null, so the server defaults apply otherwise.
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (Object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -353,33 +353,33 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name must match "{domain-id}" in
             // "/infra/domains/{domain-id}/intrusion-service-policies".
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", (Object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
             // A null cursor requests the first page. Pass the cursor from the previous result to
             // continue.
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (Object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             // The rule counts are computed only when this flag is sent as true. When it is left
             // null, the server default of false applies.
             if (includeRuleCount != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_rule_count", (Object) includeRuleCount, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_rule_count", includeRuleCount, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
                 // A null pageSize leaves the server default in place, and the server may return
                 // fewer items than asked for.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -486,28 +486,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // This must match the "{domain-id}" path placeholder.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", (Object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (Object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             // This is sent only when non-null, and false is sent explicitly.
             if (includeRuleCount != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_rule_count", (Object) includeRuleCount, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_rule_count", includeRuleCount, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -600,23 +600,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The path has no placeholders, so only query values and headers are added.
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (Object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
                 // The unsigned type rules out negative sizes. Null keeps the server default.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -713,22 +713,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Optional values are sent only when non-null.
             if (cursor != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (Object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             // authentication (BasicAuth) required
             // http basic authentication required

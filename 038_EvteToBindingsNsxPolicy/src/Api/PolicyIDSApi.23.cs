@@ -70,19 +70,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object) orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
             // Each placeholder name must match a {name} segment in the request path exactly, or
             // that segment is never filled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object) projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", (object) domainId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", (object) policyId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", policyId, false, false));
             // query parameters
             if (anchorPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("anchor_path", (object) anchorPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("anchor_path", anchorPath, "form", true));
             // Optional query values are sent only when non-null. An empty string is still sent as
             // an empty value.
             if (operation != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("operation", (object) operation, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("operation", operation, "form", true));
             // body parameter
             localVarRequestOptions.Data = idsSecurityPolicy;
 
@@ -216,18 +216,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object) orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object) projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", (object) domainId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", (object) policyId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", policyId, false, false));
             // query parameters
             if (anchorPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("anchor_path", (object) anchorPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("anchor_path", anchorPath, "form", true));
             // The request path already carries "?action=revise". These form parameters must be
             // appended after it, not replace it, or the server receives a plain POST without the
             // revise action.
             if (operation != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("operation", (object) operation, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("operation", operation, "form", true));
             // body parameter
             localVarRequestOptions.Data = idsSecurityPolicy;
 
@@ -313,7 +313,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("signature-id", (object) signatureId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("signature-id", signatureId, false, false));
             // body parameter
             localVarRequestOptions.Data = globalIdsSignature;
 
@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("signature-id", (object) signatureId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("signature-id", signatureId, false, false));
             // body parameter
             localVarRequestOptions.Data = globalIdsSignature;
 
@@ -474,7 +474,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster-config-id", (object) clusterConfigId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster-config-id", clusterConfigId, false, false));
             // body parameter
             localVarRequestOptions.Data = idsClusterConfig;
 
@@ -555,7 +555,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster-config-id", (object) clusterConfigId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("cluster-config-id", clusterConfigId, false, false));
             // body parameter
             localVarRequestOptions.Data = idsClusterConfig;
 
@@ -639,7 +639,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("profile-id", (object) profileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("profile-id", profileId, false, false));
             // body parameter
             localVarRequestOptions.Data = idsProfile;
 
@@ -725,7 +725,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameters
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("profile-id", (object) profileId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("profile-id", profileId, false, false));
             // body parameter
             localVarRequestOptions.Data = idsProfile;
 

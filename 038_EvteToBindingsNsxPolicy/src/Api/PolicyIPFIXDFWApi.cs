@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client"></param>
         /// <param name="handler"></param>
         [Obsolete("Use public PolicyIPFIXDFWApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyIPFIXDFWApi(HttpMessageInvoker client, HttpClientHandler handler ) : this(client, (String)null, (HttpClientHandler)null)
+        public PolicyIPFIXDFWApi(HttpMessageInvoker client, HttpClientHandler handler ) : this(client, (String)null, null)
         {
         }
 

@@ -63,16 +63,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // authentication (basicAuth) required
 
-            requestOptions.PathParameters2.Add(new PathParameter("tier-0-id", (object) tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
             // Each PathParameter name has to match a placeholder in the route template passed to
             // the client. A mismatch leaves the braces unfilled in the URL. Identifiers are
             // checked for null only, so an empty string still reaches the path.
-            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object) localeServiceId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("service-id", (object) serviceId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("session-id", (object) sessionId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("session-id", sessionId, false, false));
             // The session object is the PATCH body. The null check above guarantees a body is
             // always present.
-            requestOptions.Data = (object)iPSecVpnSession;
+            requestOptions.Data = iPSecVpnSession;
 
             // Basic credentials are sent only when both a non-empty username and a non-empty
             // password are configured. A username with an empty password sends no basic header.
@@ -177,15 +177,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // authentication (basicAuth) required
 
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
             // The names here must match "{locale-service-id}" and the other placeholders in the
             // tier-1 local endpoint route used below.
-            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object) localeServiceId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("service-id", (object) serviceId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("local-endpoint-id", (object) localEndpointId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("local-endpoint-id", localEndpointId, false, false));
             // The endpoint object becomes the PATCH body, encoded as JSON according to the
             // Content-Type chosen above.
-            requestOptions.Data = (object)iPSecVpnLocalEndpoint;
+            requestOptions.Data = iPSecVpnLocalEndpoint;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -275,11 +275,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // authentication (basicAuth) required
 
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object) localeServiceId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("service-id", (object) serviceId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("local-endpoint-id", (object) localEndpointId, false, false));
-            requestOptions.Data = (object)iPSecVpnLocalEndpoint;
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("local-endpoint-id", localEndpointId, false, false));
+            requestOptions.Data = iPSecVpnLocalEndpoint;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -359,14 +359,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // authentication (basicAuth) required
 
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
             // The service route has no session or endpoint segment, so only three path parameters
             // are bound.
-            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object) localeServiceId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("service-id", (object) serviceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
             // The service model is sent as the PATCH body. Only a null value is rejected before
             // sending, so the server decides whether the fields are valid.
-            requestOptions.Data = (object)iPSecVpnService;
+            requestOptions.Data = iPSecVpnService;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -449,10 +449,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // authentication (basicAuth) required
 
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object) localeServiceId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("service-id", (object) serviceId, false, false));
-            requestOptions.Data = (object)iPSecVpnService;
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            requestOptions.Data = iPSecVpnService;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -534,15 +534,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // authentication (basicAuth) required
 
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
             // These are bound to the same placeholders as the tier-0 session call. Only the first
             // segment differs, "tier-1-id" against "tier-0-id".
-            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object) localeServiceId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("service-id", (object) serviceId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("session-id", (object) sessionId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("session-id", sessionId, false, false));
             // The body is the session model. A null model never reaches this point because the
             // checks above throw first.
-            requestOptions.Data = (object)iPSecVpnSession;
+            requestOptions.Data = iPSecVpnSession;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {

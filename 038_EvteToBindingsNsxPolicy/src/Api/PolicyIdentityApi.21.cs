@@ -66,8 +66,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // These names must match the {identity-firewall-store-id} and {event-log-server-id}
             // placeholders in the path template passed to Put below. Renaming one side alone
             // breaks the pairing.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("identity-firewall-store-id", (object)identityFirewallStoreId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("event-log-server-id", (object)eventLogServerId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("identity-firewall-store-id", identityFirewallStoreId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("event-log-server-id", eventLogServerId, false, false));
             // Only null omits the parameter. An empty string passes this check and is sent as an
             // empty enforcement_point_path value.
             if (enforcementPointPath != null)
@@ -185,8 +185,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These must match the placeholders in the event-log-servers template given to
             // PutAsync.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("identity-firewall-store-id", (object)identityFirewallStoreId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("event-log-server-id", (object)eventLogServerId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("identity-firewall-store-id", identityFirewallStoreId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("event-log-server-id", eventLogServerId, false, false));
             // Null leaves enforcement_point_path out, while an empty string is still sent.
             if (enforcementPointPath != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
@@ -292,8 +292,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These names must match the {identity-firewall-store-id} and {ldap-server-id}
             // placeholders in the ldap-servers path template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("identity-firewall-store-id", (object)identityFirewallStoreId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("ldap-server-id", (object)ldapServerId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("identity-firewall-store-id", identityFirewallStoreId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("ldap-server-id", ldapServerId, false, false));
             // An empty string is sent as an empty value. Only null omits it.
             if (enforcementPointPath != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
@@ -397,8 +397,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // These must match the placeholders in the ldap-servers template given to PutAsync.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("identity-firewall-store-id", (object)identityFirewallStoreId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("ldap-server-id", (object)ldapServerId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("identity-firewall-store-id", identityFirewallStoreId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("ldap-server-id", ldapServerId, false, false));
             if (enforcementPointPath != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // The LDAP model becomes the PUT body, checked only for null.
@@ -501,7 +501,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name must match the {firewall-identity-store-id} placeholder in the POST path.
             // This call has no second identifier.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("firewall-identity-store-id", (object)firewallIdentityStoreId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("firewall-identity-store-id", firewallIdentityStoreId, false, false));
             // action is required and always sent as a query parameter, unlike delay and the
             // enforcement point path.
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", action, "form", true));
@@ -606,7 +606,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // This must match the {firewall-identity-store-id} placeholder in the PostAsync path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("firewall-identity-store-id", (object)firewallIdentityStoreId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("firewall-identity-store-id", firewallIdentityStoreId, false, false));
             // action is always sent, and its null check above is the only validation of it.
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", action, "form", true));
             // As in the blocking form, null omits delay and 0 is sent.

@@ -51,10 +51,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
         // A null enforcementPointPath leaves the parameter out of the query entirely, whereas an
         // empty string is still sent. Null lets the server apply its own default.
-        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
         // group_path travels in the query string, not in the route, so it is not part of
         // "/infra/settings/firewall/idfw/group-vm-details".
-        if (groupPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("group_path", (object)groupPath, "form", true));
+        if (groupPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("group_path", groupPath, "form", true));
 
         // Basic credentials are sent only when there is a non-empty username and a non-empty
         // password. A username with an empty password adds no Authorization entry here.
@@ -148,8 +148,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
         // The same rule applies here: null omits enforcement_point_path, while an empty string is
         // still sent.
-        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-        if (groupPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("group_path", (object)groupPath, "form", true));
+        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+        if (groupPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("group_path", groupPath, "form", true));
 
         // The same rule as the synchronous path applies: an empty password means no Basic entry,
         // even when a username is set.
@@ -232,10 +232,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
         // The parameter name matches the {compute-collection-id} placeholder in the request path
         // below. Keep the two spelled the same when changing either.
-        localVarRequestOptions.PathParameters2.Add(new PathParameter("compute-collection-id", (object)computeCollectionId, false, false));
+        localVarRequestOptions.PathParameters2.Add(new PathParameter("compute-collection-id", computeCollectionId, false, false));
         // When enforcementPointPath is null, the request carries only the path parameter and no
         // query string.
-        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
         if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
         {
@@ -312,8 +312,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
         // The name must stay identical to the {compute-collection-id} placeholder in the path
         // passed to GetAsync.
-        localVarRequestOptions.PathParameters2.Add(new PathParameter("compute-collection-id", (object)computeCollectionId, false, false));
-        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+        localVarRequestOptions.PathParameters2.Add(new PathParameter("compute-collection-id", computeCollectionId, false, false));
+        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
         if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
         {
@@ -384,7 +384,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
         // Omitting the filter sends the request for all compute collections with no enforcement
         // point given.
-        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
         if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
         {
@@ -453,7 +453,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         if (localVarHttpHeaderAccept != null)
             localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
         if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
         {
@@ -521,7 +521,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
         // A null value is omitted, while an empty string is still sent as enforcement_point_path.
-        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
         if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
         {
@@ -590,7 +590,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         if (localVarHttpHeaderAccept != null)
             localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
         if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
         {
@@ -664,9 +664,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
         // The name matches the {user-id} placeholder in the request path below. Keep the two in
         // step.
-        localVarRequestOptions.PathParameters2.Add(new PathParameter("user-id", (object)userId, false, false));
+        localVarRequestOptions.PathParameters2.Add(new PathParameter("user-id", userId, false, false));
         // The enforcement point is an optional query filter, and user-id is always a path segment.
-        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
         if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
         {
@@ -742,8 +742,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
         // The name must stay identical to the {user-id} placeholder in the path passed to
         // GetAsync.
-        localVarRequestOptions.PathParameters2.Add(new PathParameter("user-id", (object)userId, false, false));
-        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+        localVarRequestOptions.PathParameters2.Add(new PathParameter("user-id", userId, false, false));
+        if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
         if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
         {

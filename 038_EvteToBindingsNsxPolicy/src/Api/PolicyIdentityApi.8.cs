@@ -60,12 +60,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // When null, the enforcement point is left out of the query rather than sent as an
             // empty value.
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // group_path is always present, since null was rejected above. The value is passed
             // through without trimming or checks.
-            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("group_path", (object)groupPath, "form", true));
+            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("group_path", groupPath, "form", true));
 
             // authentication (basicAuth) required
             // http basic authentication required
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // A null enforcement point leaves the parameter out. An empty string is still sent.
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (enforcementPointPath != null) {
                 // The optional enforcement point is added only when non-null, as in the sync
                 // variant.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -358,11 +358,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name "vm-id" must stay identical to the {vm-id} placeholder in the route given
             // to Get below. Rename both together or neither.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm-id", (object)vmId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm-id", vmId, false, false));
             // The enforcement point goes in the query string while vmId goes in the path. The two
             // are independent.
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -454,9 +454,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // This name must match the {vm-id} placeholder in the route passed to GetAsync.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm-id", (object)vmId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm-id", vmId, false, false));
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -539,7 +539,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -623,7 +623,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -720,30 +720,30 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Pass the cursor from the previous page to fetch the next. A null value leaves the
             // cursor out of the query.
             if (cursor != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object)cursor, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             if (enforcementPointPath != null) {
                 // The enforcement point is sent only when set, like the other filters.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (includedFields != null) {
                 // The value is a comma separated string passed through unchanged. This code
                 // neither splits nor checks it.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object)includedFields, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
                 // pageSize is boxed as its ulong value. A null value leaves page_size out, and the
                 // server may still return fewer items than asked.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
                 // A false value is sent, and a null value leaves sort_ascending out entirely, so
                 // the two are not the same request.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
                 // The sort field name is sent as given, with no check against the result fields.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object)sortBy, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basicAuth) required
@@ -842,24 +842,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             if (cursor != null) {
                 // A null cursor leaves the parameter out of the query.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object)cursor, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object)includedFields, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null) {
                 // A null pageSize leaves page_size out of the query.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null) {
                 // Setting false sends the parameter, while null leaves it out.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object)sortBy, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basicAuth) required

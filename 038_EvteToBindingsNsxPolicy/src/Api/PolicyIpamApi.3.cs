@@ -53,8 +53,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Each name must match a {placeholder} in the path passed to PutAsync below, or the
             // placeholder is left unfilled.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", (object)ipPoolId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-allocation-id", (object)ipAllocationId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", ipPoolId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-allocation-id", ipAllocationId, false, false));
             // The allocation object becomes the PUT body. The null check above guarantees that a
             // body is always sent.
             localVarRequestOptions.Data = ipAddressAllocation;
@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // The async variants cast to IApiResponse before passing the response to the
                 // factory, while the sync variants pass the typed response directly.
-                Exception exception = ExceptionFactory("CreateOrReplaceIpAddressPoolAllocation", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("CreateOrReplaceIpAddressPoolAllocation", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -161,8 +161,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // "ip-pool-id" and "ip-subnet-id" must match the placeholders in the PUT path below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", (object)ipPoolId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-subnet-id", (object)ipSubnetId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", ipPoolId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-subnet-id", ipSubnetId, false, false));
             // The subnet object becomes the PUT body.
             localVarRequestOptions.Data = ipAddressPoolSubnet;
             // authentication (basicAuth) required
@@ -266,8 +266,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The path placeholder names must stay in step with the route string passed to
             // PutAsync.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", (object)ipPoolId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-subnet-id", (object)ipSubnetId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", ipPoolId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-subnet-id", ipSubnetId, false, false));
             // The subnet object is sent as the JSON body.
             localVarRequestOptions.Data = ipAddressPoolSubnet;
             // authentication (basicAuth) required
@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (ExceptionFactory != null)
             {
                 // The response is cast to IApiResponse for the factory in the async path.
-                Exception exception = ExceptionFactory("CreateOrReplaceIpAddressPoolSubnet", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("CreateOrReplaceIpAddressPoolSubnet", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -360,7 +360,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // The single placeholder "provider-instance-id" must match the route below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("provider-instance-id", (object)providerInstanceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("provider-instance-id", providerInstanceId, false, false));
             // The provider object is the PUT body. Because the call is a PUT, it creates or
             // replaces under the given id.
             localVarRequestOptions.Data = ipamThirdPartyProvider;
@@ -454,7 +454,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // The placeholder name must match the route used in PutAsync.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("provider-instance-id", (object)providerInstanceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("provider-instance-id", providerInstanceId, false, false));
             // The provider object is sent as the JSON body.
             localVarRequestOptions.Data = ipamThirdPartyProvider;
             // authentication (basicAuth) required
@@ -484,7 +484,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (ExceptionFactory != null)
             {
                 // The async path casts to IApiResponse before calling the factory.
-                Exception exception = ExceptionFactory("CreateOrUpdateThirdPartyIPAMProvider", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("CreateOrUpdateThirdPartyIPAMProvider", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -538,7 +538,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // The name must match the {ip-block-id} placeholder in the DELETE route.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-block-id", (object)ipBlockId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-block-id", ipBlockId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length>0)
             {
@@ -622,7 +622,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // The name must match the DELETE route placeholder.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-block-id", (object)ipBlockId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-block-id", ipBlockId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length>0)
             {
@@ -650,7 +650,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (ExceptionFactory != null)
             {
                 // The async path casts to IApiResponse for the factory.
-                Exception exception = ExceptionFactory("DeleteIpAddressBlock", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("DeleteIpAddressBlock", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -701,7 +701,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // The name must match the {ip-pool-id} placeholder in the route below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", (object)ipPoolId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", ipPoolId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length>0)
             {
@@ -785,7 +785,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // The name must match the route placeholder used in DeleteAsync.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", (object)ipPoolId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", ipPoolId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length>0)
             {
@@ -814,7 +814,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (ExceptionFactory != null)
             {
                 // The async path casts to IApiResponse for the factory.
-                Exception exception = ExceptionFactory("DeleteIpAddressPool", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("DeleteIpAddressPool", localVarResponse);
                 if (exception != null) throw exception;
             }
 

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">The HttpClientHandler ignored.</param>
         [Obsolete("Use public PolicyIpamApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public PolicyIpamApi(System.Net.Http.HttpMessageInvoker client, 
-            System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+            System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The value fills the {ip-block-id} placeholder in the path passed to Patch below. The
             // placeholder name must match that template exactly, or the literal braces stay in the
             // URL.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-block-id", (object) ipBlockId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-block-id", ipBlockId, false, false));
             // The model is handed over as-is and serialized by the client when the request is
             // sent. Changes made to it before that point still go out.
             localVarRequestOptions.Data = ipAddressBlock;
@@ -390,7 +390,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // This fills {ip-block-id} in the async request path. The name must match the template
             // passed to PatchAsync.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-block-id", (object) ipBlockId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-block-id", ipBlockId, false, false));
             localVarRequestOptions.Data = ipAddressBlock;
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -475,7 +475,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The value fills {ip-pool-id} in the "/infra/ip-pools/{ip-pool-id}" template below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", (object) ipPoolId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", ipPoolId, false, false));
             localVarRequestOptions.Data = ipAddressPool;
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -561,7 +561,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // This fills {ip-pool-id} in the async pool path.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", (object) ipPoolId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", ipPoolId, false, false));
             localVarRequestOptions.Data = ipAddressPool;
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -652,10 +652,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // "/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}" must be filled.
             // Each name has to match its placeholder exactly, and leaving either out leaves braces
             // in the URL.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", (object) ipPoolId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", ipPoolId, false, false));
             // The allocation id goes into the second segment and is matched by name rather than by
             // the order it is added.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-allocation-id", (object) ipAllocationId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-allocation-id", ipAllocationId, false, false));
             // The allocation model is the request body. Its own fields are not checked here, so
             // only the null reference is rejected.
             localVarRequestOptions.Data = ipAddressAllocation;
@@ -749,10 +749,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // This fills {ip-pool-id} for the async allocation path.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", (object) ipPoolId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", ipPoolId, false, false));
             // This fills {ip-allocation-id}. Both names must match the template given to
             // PatchAsync.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-allocation-id", (object) ipAllocationId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-allocation-id", ipAllocationId, false, false));
             localVarRequestOptions.Data = ipAddressAllocation;
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -840,10 +840,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The pool id fills {ip-pool-id} in
             // "/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}".
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", (object) ipPoolId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-pool-id", ipPoolId, false, false));
             // The subnet id fills {ip-subnet-id}. A name mismatch would leave the placeholder
             // unreplaced.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-subnet-id", (object) ipSubnetId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ip-subnet-id", ipSubnetId, false, false));
             // The subnet model is sent as the JSON body, serialized at send time.
             localVarRequestOptions.Data = ipAddressPoolSubnet;
             // authentication (BasicAuth) required

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">An instance of HttpClientHandler.</param>
         [Obsolete("Use public PolicyL2VpnApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyL2VpnApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null) { }
+        public PolicyL2VpnApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyL2VpnApi"/> class

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">This parameter is ignored. (optional)</param>
         [Obsolete("Use public " + nameof(PolicyLBStatisticsApi) + "(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyLBStatisticsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null) { }
+        public PolicyLBStatisticsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null) { }
 
         /// <summary>
         /// Every constructor overwrites this default, so a factory that returns null (that is,

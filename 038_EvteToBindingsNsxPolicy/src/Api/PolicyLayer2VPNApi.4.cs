@@ -104,9 +104,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The placeholder names here must match the braces in the path template passed to Get
             // below, "{tier-1-id}", "{locale-service-id}" and "{service-id}", or the values are
             // not substituted into the URL.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (Object)serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.L2VPNService> localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.L2VPNService>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/l2vpn-services/{service-id}", localVarRequestOptions, this.Configuration);
             // ExceptionFactory runs after every completed request, success or not; when it returns
@@ -225,9 +225,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Placeholder names must match "{tier-1-id}", "{locale-service-id}" and "{service-id}"
             // in the path template below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (Object)serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.L2VPNService> localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.Nsx.Policy.Model.L2VPNService>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/l2vpn-services/{service-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // The factory sees the response only after the awaited request completes; cancellation
@@ -357,10 +357,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Names must match the four placeholders in the session path template, including
             // "{session-id}".
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (Object)serviceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (Object)sessionId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", sessionId, false, false));
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession> localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/l2vpn-services/{service-id}/sessions/{session-id}", localVarRequestOptions, this.Configuration);
             // Errors become exceptions only when a factory is set and returns one.
@@ -481,11 +481,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (Object)serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
             // "{session-id}" is the last segment before the request path ends.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (Object)sessionId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", sessionId, false, false));
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession> localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/l2vpn-services/{service-id}/sessions/{session-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // Runs only after the awaited request has completed.
@@ -601,16 +601,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // Names must match the placeholders in the peer-config path template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (Object)serviceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (Object)sessionId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", sessionId, false, false));
             if (enforcementPointPath != null)
             {
                 // enforcement_point_path is added only when a value is given, so a null argument
                 // sends no query parameter at all and leaves the choice of transport node to the
                 // server.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (Object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.AggregateL2VPNSessionPeerConfig> localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.AggregateL2VPNSessionPeerConfig>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/l2vpn-services/{service-id}/sessions/{session-id}/peer-config", localVarRequestOptions, this.Configuration);
@@ -725,14 +725,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (Object)serviceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (Object)sessionId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", sessionId, false, false));
             if (enforcementPointPath != null)
             {
                 // Same rule as the synchronous form: a null path omits the parameter.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (Object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.AggregateL2VPNSessionPeerConfig> localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.Nsx.Policy.Model.AggregateL2VPNSessionPeerConfig>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/l2vpn-services/{service-id}/sessions/{session-id}/peer-config", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
@@ -846,8 +846,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // This path parameter is named "tier-0-id", not "tier-1-id", because the request below
             // targets "/infra/tier-0s/{tier-0-id}/..."; the name must match that template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", (Object)tier0Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
             // Each optional list parameter is sent only when it is non-null, so default arguments
             // leave server defaults in force, such as the documented page size of 1000 and not
             // including objects marked for deletion.
@@ -855,35 +855,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // The cursor comes from the previous result page; pass it back unchanged to get
                 // the next page, and pass null for the first page.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null)
             {
                 // Sent only when set; null leaves the server default of excluding objects marked
                 // for deletion.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (Object)includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null)
             {
                 // includedFields is passed as one comma-separated string, not split on the client.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null)
             {
                 // pageSize is a nullable ulong, so it can never be negative; the server may still
                 // return fewer records than asked for.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null)
             {
                 // With sortAscending left null, the server's default sort direction applies to the
                 // field named by sortBy.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
                 // sortBy names a field of the listed records; null leaves the server's ordering.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.L2VPNServiceListResult> localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.L2VPNServiceListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-services", localVarRequestOptions, this.Configuration);

@@ -265,10 +265,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name "limit-id" must match the {limit-id} placeholder in the path template used
             // below. If either is renamed without the other, the placeholder is left unfilled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // The Limit is sent as the request body. This operation uses PATCH, while UpdateLimit
             // sends the same body to the same path with PUT.
-            localVarRequestOptions.Data = (object)limit;
+            localVarRequestOptions.Data = limit;
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -368,10 +368,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Same {limit-id} placeholder as the synchronous variant; the two must stay in step
             // with the path template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // The body is set after the path parameter, and both are in place before any headers
             // are added or the request is sent.
-            localVarRequestOptions.Data = (object)limit;
+            localVarRequestOptions.Data = limit;
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -455,7 +455,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // This is the only parameter; no Data is set, so nothing is serialized for the DELETE.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -534,7 +534,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The same "limit-id" key as the synchronous delete, filled into the same path
             // template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -610,7 +610,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // The only parameter: GET carries no body and no query options here.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -687,7 +687,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Fills the same {limit-id} placeholder as the synchronous read.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -762,7 +762,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Same path parameter as GetLimit; this request only adds the /state suffix to the
             // path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -839,7 +839,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // The same {limit-id} is used under /infra/limits/{limit-id}/state.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -921,21 +921,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // cursor is opaque; pass back the value the server returned, unchanged. Null leaves it
             // out.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             // Only null is skipped, so false is sent explicitly as
             // include_mark_for_delete_objects=false.
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             // includedFields is sent as one comma-separated value, not split into repeated
             // parameters.
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // pageSize is unsigned, so a negative size cannot be requested. A value of 0 is not
             // null and is still sent as page_size=0.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             // sortAscending and sortBy are independent, and either may be sent without the other.
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             // Each optional value is added only when non-null, and the query names are snake_case,
             // unlike the C# parameters.
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -1018,13 +1018,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Same omission rule as the synchronous list: only null leaves the cursor out.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // page_size=0 is sent when pageSize is 0, because only null is skipped.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -1110,11 +1110,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Queries the single VPC given by vpcId. All three IDs go into the path, and this call
             // takes no paging or sorting options.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
             // project-id must match its placeholder in the VPC path template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // vpc-id is what narrows this request to one VPC, unlike ListLimitsStateForVpcs.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -1201,9 +1201,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The org, project and VPC IDs fill the placeholders of the same VPC path as the
             // synchronous variant.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -1283,13 +1283,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // The same six optional query values as GetLimitsState, each sent only when non-null.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // pageSize is unsigned, and 0 is sent as it is.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -1371,12 +1371,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // A null cursor leaves the parameter out; any other value, even empty, is sent.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -1470,16 +1470,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // This path sits directly under the project, with no infra segment, and returns
             // LimitStateListResultForVpcs. OrgsOrgIdProjectsProjectIdInfraGetLimitsState uses
             // /infra/limits/state and returns LimitStateListResult.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // Paging options are offered here but not on GetLimitsStateForVpc.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // Sent as page_size; zero is a valid, non-null value.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -1572,15 +1572,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Org and project path as in the synchronous variant, with no infra segment.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // Optional filters follow the path parameters; each is added only when non-null.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -1670,12 +1670,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Three placeholders are filled here: org-id, project-id and limit-id.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // The body goes out by PATCH, while OrgsOrgIdProjectsProjectIdInfraUpdateLimit sends
             // it by PUT to the same path.
-            localVarRequestOptions.Data = (object)limit;
+            localVarRequestOptions.Data = limit;
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -1769,11 +1769,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Uses the same three placeholder names as the synchronous project-scoped PATCH.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // The Limit is the PATCH body.
-            localVarRequestOptions.Data = (object)limit;
+            localVarRequestOptions.Data = limit;
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -1856,9 +1856,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // The three path values are the only request data for this delete.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -1943,9 +1943,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Same project-scoped path placeholders as the synchronous delete.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -2030,9 +2030,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // org-id, project-id and limit-id fill the /infra/limits/{limit-id} path under the
             // project.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -2118,9 +2118,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Same project-scoped placeholders as the synchronous read.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -2203,10 +2203,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // limit-id selects the limit whose /state is read under the project's infra path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -2291,10 +2291,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // Same placeholders, with the /state suffix in the path template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -2386,16 +2386,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Org and project placeholders go under /infra/limits/state.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // Optional filters are added only when non-null, in the same order as the global list.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // Zero is sent as page_size=0; only null omits it.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -2488,15 +2488,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Same project infra path as the synchronous variant.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // A null cursor omits the parameter, and any other value is sent as given.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -2587,15 +2587,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Lists under the project's /infra/limits path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // Optional filters follow, each omitted only when null.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -2688,15 +2688,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Same placeholders as the synchronous project list.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // Same omission rule: false and 0 are still sent.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object)cursor, "form", true));
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", (object)includeMarkForDeleteObjects, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object)includedFields, "form", true));
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object)pageSize, "form", true));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object)sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -2786,12 +2786,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Same three placeholders as the project-scoped PATCH path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // The body goes out by PUT here, unlike
             // OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateLimit, which uses PATCH.
-            localVarRequestOptions.Data = (object)limit;
+            localVarRequestOptions.Data = limit;
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -2883,11 +2883,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Same path placeholders as the synchronous PUT.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // The Limit is the PUT body.
-            localVarRequestOptions.Data = (object)limit;
+            localVarRequestOptions.Data = limit;
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -2967,10 +2967,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // The same {limit-id} placeholder as CreateOrUpdateLimit.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // The body goes out by PUT, while CreateOrUpdateLimit sends it by PATCH to the same
             // path.
-            localVarRequestOptions.Data = (object)limit;
+            localVarRequestOptions.Data = limit;
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -3052,9 +3052,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", accept);
 
             // Same global path placeholder as the synchronous PUT.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", (object)limitId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("limit-id", limitId, false, false));
             // The Limit is the PUT body.
-            localVarRequestOptions.Data = (object)limit;
+            localVarRequestOptions.Data = limit;
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {

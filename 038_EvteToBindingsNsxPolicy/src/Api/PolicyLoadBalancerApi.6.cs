@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The id is bound to the {lb-persistence-profile-id} placeholder in the request path;
             // the placeholder name must match the path template exactly, or the literal braces
             // stay in the URL.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-persistence-profile-id", (Object)lbPersistenceProfileId,  false,  false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-persistence-profile-id", lbPersistenceProfileId,  false,  false));
             // The whole model object becomes the request body; with PATCH, fields left unset in it
             // are sent as the serializer renders them, so callers should populate only what they
             // mean to change.
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Binds lbPoolId to {lb-pool-id}; a null id never reaches here because of the check
             // above, but an empty string does and yields an empty path segment.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-pool-id", (Object)lbPoolId,  false,  false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-pool-id", lbPoolId,  false,  false));
             localVarRequestOptions.Data = lBPool;
 
             // authentication (Basic) required
@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The path placeholder name here must match the one used by the blocking form.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-pool-id", (Object)lbPoolId,  false,  false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-pool-id", lbPoolId,  false,  false));
             localVarRequestOptions.Data = lBPool;
 
             // authentication (Basic) required
@@ -331,7 +331,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Binds the id to {lb-server-ssl-profile-id} in the path template below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-server-ssl-profile-id", (Object)lbServerSslProfileId,  false,  false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-server-ssl-profile-id", lbServerSslProfileId,  false,  false));
             localVarRequestOptions.Data = lBServerSslProfile;
 
             // authentication (Basic) required
@@ -418,7 +418,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The placeholder name must match the blocking form and the path template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-server-ssl-profile-id", (Object)lbServerSslProfileId,  false,  false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-server-ssl-profile-id", lbServerSslProfileId,  false,  false));
             localVarRequestOptions.Data = lBServerSslProfile;
 
             // authentication (Basic) required
@@ -502,7 +502,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Binds the id to {lb-service-id}.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-service-id", (Object)lbServiceId,  false,  false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-service-id", lbServiceId,  false,  false));
             localVarRequestOptions.Data = lBService;
 
             // authentication (Basic) required
@@ -589,7 +589,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The placeholder must match {lb-service-id} in the path below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-service-id", (Object)lbServiceId,  false,  false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-service-id", lbServiceId,  false,  false));
             localVarRequestOptions.Data = lBService;
 
             // authentication (Basic) required
@@ -673,7 +673,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Binds the id to {lb-virtual-server-id}.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-virtual-server-id", (Object)lbVirtualServerId,  false,  false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-virtual-server-id", lbVirtualServerId,  false,  false));
             localVarRequestOptions.Data = lBVirtualServer;
 
             // authentication (Basic) required
@@ -760,7 +760,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The placeholder must match the path template below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-virtual-server-id", (Object)lbVirtualServerId,  false,  false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-virtual-server-id", lbVirtualServerId,  false,  false));
             localVarRequestOptions.Data = lBVirtualServer;
 
             // authentication (Basic) required
@@ -845,7 +845,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Binds the id to {lb-app-profile-id}; no Data is set because GET carries no body.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-app-profile-id", (Object)lbAppProfileId,  false,  false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("lb-app-profile-id", lbAppProfileId,  false,  false));
             // authentication (Basic) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)

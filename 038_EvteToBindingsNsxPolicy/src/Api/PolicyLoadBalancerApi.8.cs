@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The parameter name must match the "{lb-server-ssl-profile-id}" placeholder in the
             // path template exactly, or the identifier is not substituted.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-server-ssl-profile-id", (Object)lbServerSslProfileId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-server-ssl-profile-id", lbServerSslProfileId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The name must equal the "{lb-service-id}" placeholder in the path below.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-service-id", (Object)lbServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-service-id", lbServiceId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The name must match the "{lb-service-id}" placeholder in the path template.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-service-id", (Object)lbServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-service-id", lbServiceId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The name must match "{lb-service-id}" in the "/debug-info" path below.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-service-id", (Object)lbServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-service-id", lbServiceId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -415,7 +415,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The name must match "{lb-service-id}" in the path template.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-service-id", (Object)lbServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-service-id", lbServiceId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -501,7 +501,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The name must match the "{lb-virtual-server-id}" placeholder.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-virtual-server-id", (Object)lbVirtualServerId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-virtual-server-id", lbVirtualServerId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -588,7 +588,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The name must match the "{lb-virtual-server-id}" placeholder.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-virtual-server-id", (Object)lbVirtualServerId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-virtual-server-id", lbVirtualServerId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -686,7 +686,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The name must match the "{lb-app-profile-id}" placeholder.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-app-profile-id", (Object)lbAppProfileId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-app-profile-id", lbAppProfileId, false, false));
             // The profile becomes the request body. Any revision it carries is what the server
             // compares for the 412 check described above.
             requestOptions.Data = lBAppProfile;
@@ -790,7 +790,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The name must match the "{lb-app-profile-id}" placeholder.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-app-profile-id", (Object)lbAppProfileId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-app-profile-id", lbAppProfileId, false, false));
             // The profile and any revision it carries are sent as the body.
             requestOptions.Data = lBAppProfile;
 
@@ -890,7 +890,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The name must match the "{lb-client-ssl-profile-id}" placeholder.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-client-ssl-profile-id", (Object)lbClientSslProfileId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("lb-client-ssl-profile-id", lbClientSslProfileId, false, false));
             // The profile is the body. Its revision, if set, drives the 412 check.
             requestOptions.Data = lBClientSslProfile;
 

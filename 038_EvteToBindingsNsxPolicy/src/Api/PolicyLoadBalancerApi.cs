@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </summary>
         /// <returns></returns>
         [Obsolete("Use public PolicyLoadBalancerApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyLoadBalancerApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String)null, (System.Net.Http.HttpClientHandler)null) { }
+        public PolicyLoadBalancerApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String)null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyLoadBalancerApi"/> class

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </summary>
         [System.Obsolete("Use public PolicyMetadataProxyApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public PolicyMetadataProxyApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-        : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        : this(client, (string) null, null)
         {
         }
         

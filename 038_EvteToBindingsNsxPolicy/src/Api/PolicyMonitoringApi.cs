@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// The client must be configured with an authentication handler</param>
         ///<param name="handler">If this parameter is provided it will be ignored</param>
         [Obsolete("Use public PolicyMonitoringApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyMonitoringApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) { }
+        public PolicyMonitoringApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) { }
 
         ///<summary>
         /// Initializes a new instance of the <see cref="PolicyMonitoringApi"/> class

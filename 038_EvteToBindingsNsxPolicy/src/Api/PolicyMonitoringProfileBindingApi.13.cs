@@ -66,9 +66,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Each name must match a braced placeholder in the request path exactly, or that
             // segment of the URL is left unfilled.
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object) domainId, /*is url*/ false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object) groupId, /*is url*/ false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("group-monitoring-profile-binding-map-id", (object) groupMonitoringProfileBindingMapId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-monitoring-profile-binding-map-id", groupMonitoringProfileBindingMapId, /*is url*/ false, false));
             // The whole binding map object is the request body. PUT replaces the stored binding
             // with it rather than merging fields.
             requestOptions.Data = groupMonitoringProfileBindingMap;
@@ -180,9 +180,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accepts);
 
             // Placeholder names must match the braces in the async request path below.
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, /*is url*/ false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, /*is url*/ false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("group-monitoring-profile-binding-map-id", (object)groupMonitoringProfileBindingMapId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-monitoring-profile-binding-map-id", groupMonitoringProfileBindingMapId, /*is url*/ false, false));
             requestOptions.Data = groupMonitoringProfileBindingMap;
 
             // Same credential rules as the synchronous path: Basic needs both a non-empty user
@@ -280,9 +280,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Segment, port and binding map ids fill three nested placeholders. A mismatch in any
             // name leaves the path unresolved.
-            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", (object) infraSegmentId, /*is url*/ false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("infra-port-id", (object) infraPortId, /*is url*/ false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("port-monitoring-profile-binding-map-id", (object) portMonitoringProfileBindingMapId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", infraSegmentId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("infra-port-id", infraPortId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-monitoring-profile-binding-map-id", portMonitoringProfileBindingMapId, /*is url*/ false, false));
             // The port binding map is sent whole as the PUT body and replaces the stored map.
             requestOptions.Data = portMonitoringProfileBindingMap;
 
@@ -382,9 +382,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Same three placeholders as the synchronous path. Names are case- and
             // hyphen-sensitive against the template.
-            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", (object)infraSegmentId, /*is url*/ false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("infra-port-id", (object)infraPortId, /*is url*/ false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("port-monitoring-profile-binding-map-id", (object)portMonitoringProfileBindingMapId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", infraSegmentId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("infra-port-id", infraPortId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-monitoring-profile-binding-map-id", portMonitoringProfileBindingMapId, /*is url*/ false, false));
             requestOptions.Data = portMonitoringProfileBindingMap;
 
             // Same Basic rule: both parts must be non-empty before the header is built.
@@ -470,8 +470,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accepts);
 
             // Both names must match the braces in the segment binding path below.
-            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", (object) infraSegmentId, /*is url*/ false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("segment-monitoring-profile-binding-map-id", (object) segmentMonitoringProfileBindingMapId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", infraSegmentId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-monitoring-profile-binding-map-id", segmentMonitoringProfileBindingMapId, /*is url*/ false, false));
             // The segment binding map is the entire PUT body.
             requestOptions.Data = segmentMonitoringProfileBindingMap;
 
@@ -564,8 +564,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accepts);
 
             // Placeholder names are identical to the synchronous variant's.
-            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", (object)infraSegmentId, /*is url*/ false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("segment-monitoring-profile-binding-map-id", (object)segmentMonitoringProfileBindingMapId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", infraSegmentId, /*is url*/ false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-monitoring-profile-binding-map-id", segmentMonitoringProfileBindingMapId, /*is url*/ false, false));
             requestOptions.Data = segmentMonitoringProfileBindingMap;
 
             // Same Basic credential rule as every other update in this class.

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
      /// <returns></returns>
         [Obsolete("Use public PolicyMultitenancyAuthorizationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public PolicyMultitenancyAuthorizationApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string)null, (HttpClientHandler)null) 
+            : this(client, (string)null, null) 
         {
         }
 

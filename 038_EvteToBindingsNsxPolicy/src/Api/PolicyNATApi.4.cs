@@ -776,17 +776,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // A null filter adds no query parameter, but an empty string is still sent as
             // "action=".
             if (action != null)  {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", (object)action, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", action, "form", true));
             }
             // The query name uses snake_case, as the server expects, and differs from the C#
             // parameter name.
             if (containerClusterPath != null)  {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("container_cluster_path", (object)containerClusterPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("container_cluster_path", containerClusterPath, "form", true));
             }
             // No local check ties this filter to container_cluster_path; each filter is added on
             // its own.
             if (enforcementPointPath != null)  {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // Both the username and the password must be non-empty for Basic authentication.

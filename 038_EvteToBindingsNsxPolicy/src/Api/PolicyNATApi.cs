@@ -264,11 +264,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", (object)tier1Id, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));            // path parameter
             // Each id is bound to its placeholder by key, so the order of these additions does not
             // have to match the order in the path template.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", (object)natId, false, false));            // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", (object)natRuleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", natId, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", natRuleId, false, false));
             // The rule object becomes the PUT body. The ids travel only in the path, and nothing
             // here compares them with any id fields inside the object.
             localVarRequestOptions.Data = policyNatRule;
@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule> localVarResponse = (ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule>)this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule>("/infra/tier-1s/{tier-1-id}/nat/{nat-id}/nat-rules/{nat-rule-id}", localVarRequestOptions, this.Configuration);
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule> localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule>("/infra/tier-1s/{tier-1-id}/nat/{nat-id}/nat-rules/{nat-rule-id}", localVarRequestOptions, this.Configuration);
             // The factory sees the response only after the PUT has completed. An exception thrown
             // here reports the outcome but does not undo anything on the server.
             if (ExceptionFactory != null)
@@ -387,9 +387,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", (object)tier1Id, false, false));            // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", (object)natId, false, false));            // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", (object)natRuleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", natId, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", natRuleId, false, false));
             // Same body rule as the sync variant: the ids go only into the path.
             localVarRequestOptions.Data = policyNatRule;
 
@@ -488,9 +488,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object)tier0Id, false, false));            // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", (object)natId, false, false));            // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", (object)natRuleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", natId, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", natRuleId, false, false));
             // Same body and path layout as the tier-1 method. Only the first path segment and its
             // key, tier-0-id, differ.
             localVarRequestOptions.Data = policyNatRule;
@@ -517,7 +517,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule> localVarResponse = (ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule>)this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule>("/infra/tier-0s/{tier-0-id}/nat/{nat-id}/nat-rules/{nat-rule-id}", localVarRequestOptions, this.Configuration);
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule> localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule>("/infra/tier-0s/{tier-0-id}/nat/{nat-id}/nat-rules/{nat-rule-id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // A factory keyed on operation name must handle
@@ -590,9 +590,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object)tier0Id, false, false));            // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", (object)natId, false, false));            // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", (object)natRuleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", natId, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", natRuleId, false, false));
             localVarRequestOptions.Data = policyNatRule;
 
             // authentication (basic) required
@@ -687,10 +687,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", (object)tier1Id, false, false));            // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", (object)natId, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", natId, false, false));            // path parameter
             // No Data is set, so the request carries no body.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", (object)natRuleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", natRuleId, false, false));
 
             // authentication (basic) required
             // http basic authentication required
@@ -784,9 +784,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", (object)tier1Id, false, false));            // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", (object)natId, false, false));            // path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", (object)natRuleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-id", natId, false, false));            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("nat-rule-id", natRuleId, false, false));
 
             // authentication (basic) required
             // http basic authentication required

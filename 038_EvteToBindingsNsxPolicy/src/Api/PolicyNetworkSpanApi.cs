@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </summary>
         /// <param name="client">HttpMessageInvoker.</param>
         [Obsolete("Use public PolicyNetworkSpanApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyNetworkSpanApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client,(string) null, (System.Net.Http.HttpClientHandler) null) {}
+        public PolicyNetworkSpanApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client,(string) null, null) {}
         /// <summary>
         /// A factory that returns null means "no exception", so a response is never turned into an
         /// error until a constructor replaces this default.

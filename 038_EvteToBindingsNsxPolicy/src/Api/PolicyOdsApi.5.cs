@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The name "instance-id" must match the {instance-id} placeholder in the path template
             // below exactly, or the placeholder is left unfilled. The id is passed as given, so an
             // empty string gets past the null check above and produces an empty path segment.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("instance-id", (Object)instanceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("instance-id", instanceId, false, false));
             // The instance object becomes the request body and is serialized as JSON to match the
             // Content-Type chosen above.
             localVarRequestOptions.Data = odsDynamicRunbookInstance;
@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name "instance-id" must match the placeholder in the path template. An empty id
             // passes the null check.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("instance-id", (Object)instanceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("instance-id", instanceId, false, false));
             localVarRequestOptions.Data = odsDynamicRunbookInstance;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name "request-id" must match the {request-id} placeholder in the
             // runbook-artifacts path.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("request-id", (Object)requestId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("request-id", requestId, false, false));
             // The whole batch request is sent as the JSON body in one PATCH.
             localVarRequestOptions.Data = odsRunbookInvocationArtifactBatchRequest;
 
@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureAccept);
 
             // The name "request-id" must match the path template placeholder.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("request-id", (Object)requestId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("request-id", requestId, false, false));
             localVarRequestOptions.Data = odsRunbookInvocationArtifactBatchRequest;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureAccept);
 
             // The name "runbook-setting-id" must match the {runbook-setting-id} placeholder.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("runbook-setting-id", (Object)runbookSettingId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("runbook-setting-id", runbookSettingId, false, false));
             // The setting object is serialized as the JSON body.
             localVarRequestOptions.Data = odsRunbookSetting;
 
@@ -479,7 +479,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureAccept);
 
             // The name "runbook-setting-id" must match the path placeholder.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("runbook-setting-id", (Object)runbookSettingId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("runbook-setting-id", runbookSettingId, false, false));
             localVarRequestOptions.Data = odsRunbookSetting;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -557,7 +557,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name "runbook-id" must match the {runbook-id} placeholder. No Data is set, so
             // the request has no body.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("runbook-id", (Object)runbookId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("runbook-id", runbookId, false, false));
 
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -637,7 +637,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureAccept);
 
             // The name must match {runbook-id}. No body is attached.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("runbook-id", (Object)runbookId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("runbook-id", runbookId, false, false));
 
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -710,7 +710,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureAccept);
 
             // The name must match {instance-id}. The same path template is used by the patch call.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("instance-id", (Object)instanceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("instance-id", instanceId, false, false));
 
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler"> This parameter is ignored.</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyOdsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyOdsApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null)
+        public PolicyOdsApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 

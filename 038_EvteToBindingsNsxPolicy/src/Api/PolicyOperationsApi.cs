@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler"> an instance of HttpClientHandler </param>
         [Obsolete("Use public PolicyOperationsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public PolicyOperationsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

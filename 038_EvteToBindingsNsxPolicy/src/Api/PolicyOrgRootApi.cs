@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Only null omits the parameter. False is still sent, so passing false is not the same
             // as leaving it out.
             if (enforceRevisionCheck != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforce_revision_check", (Object) enforceRevisionCheck, "form", /*explode*/ true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforce_revision_check", enforceRevisionCheck, "form", /*explode*/ true)); // query parameter
 
             // The model is handed over as the request body; turning it into JSON is left to the
             // client.
@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             if (enforceRevisionCheck != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforce_revision_check", (Object) enforceRevisionCheck, "form", /*explode*/ true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforce_revision_check", enforceRevisionCheck, "form", /*explode*/ true)); // query parameter
 
             localVarRequestOptions.Data = orgRoot;
 
@@ -415,11 +415,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Null omits a filter, but an empty string is not null and is still added as a query
             // parameter. The same holds for filter and type_filter below.
             if (basePath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("base_path", (Object) basePath, "form", /*explode*/ true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("base_path", basePath, "form", /*explode*/ true)); // query parameter
             if (filter != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (Object) filter, "form", /*explode*/ true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", filter, "form", /*explode*/ true)); // query parameter
             if (typeFilter != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("type_filter", (Object) typeFilter, "form", /*explode*/ true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("type_filter", typeFilter, "form", /*explode*/ true)); // query parameter
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -494,11 +494,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             if (basePath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("base_path", (Object) basePath, "form", /*explode*/ true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("base_path", basePath, "form", /*explode*/ true)); // query parameter
             if (filter != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (Object) filter, "form", /*explode*/ true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", filter, "form", /*explode*/ true)); // query parameter
             if (typeFilter != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("type_filter", (Object) typeFilter, "form", /*explode*/ true)); // query parameter
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("type_filter", typeFilter, "form", /*explode*/ true)); // query parameter
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

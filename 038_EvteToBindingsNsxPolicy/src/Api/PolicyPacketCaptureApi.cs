@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </summary>
         [Obsolete("Use public PolicyPacketCaptureApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public PolicyPacketCaptureApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (String) null, (HttpClientHandler) null)
+            : this(client, (String) null, null)
         {
         }
         /// <summary>

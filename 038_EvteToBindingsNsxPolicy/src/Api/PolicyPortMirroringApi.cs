@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// comes from what the merge below takes from the global configuration.
         /// </summary>
         [Obsolete("Use public PolicyPortMirroringApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyPortMirroringApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null) { return; }
+        public PolicyPortMirroringApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null) { return; }
         /// <summary>
         /// The initial value is a factory that never produces an exception, so a non-success
         /// response would come back as a normal ApiResponse. Every constructor that finishes

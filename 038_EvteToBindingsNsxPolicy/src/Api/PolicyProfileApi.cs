@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// comes only from what MergeConfigurations makes of GlobalConfiguration.Instance.
         /// </summary>
         [Obsolete("Use public PolicyProfileApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyProfileApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public PolicyProfileApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
         /// <summary>

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">An instance of HttpClientHandler that holding a custom implementation</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyProjectApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyProjectApi(global::System.Net.Http.HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (global::System.Net.Http.HttpClientHandler)null)
+        public PolicyProjectApi(global::System.Net.Http.HttpMessageInvoker client, global::System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
 
 
 

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
         [Obsolete("Use public PolicyQoSApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public PolicyQoSApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string)null, (HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 
@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // Values set here take precedence over GlobalConfiguration.Instance in the merge. Here
             // that is only BasePath.
-            Configuration = ClientConfiguration.MergeConfigurations(GlobalConfiguration.Instance, (IReadableConfiguration)new ClientConfiguration { BasePath = basePath });
+            Configuration = ClientConfiguration.MergeConfigurations(GlobalConfiguration.Instance, new ClientConfiguration { BasePath = basePath });
             // This instance builds and owns this ApiClient, so Dispose releases it.
             ApiClient = new ApiClient(client, Configuration.BasePath);
             Client = ApiClient;
@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // Merges the supplied configuration over the global defaults. The merged result
             // becomes this instance's Configuration, and the caller's object is left as it is.
-            Configuration = ClientConfiguration.MergeConfigurations(GlobalConfiguration.Instance, (IReadableConfiguration)configuration);
+            Configuration = ClientConfiguration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             ApiClient = new ApiClient(client, Configuration.BasePath);
             Client = ApiClient;
             AsynchronousClient = ApiClient;

@@ -57,11 +57,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // misspelled name leaves the placeholder unfilled in the URL. The null checks above
             // guarantee that none of the values is null, but empty strings are not rejected and
             // would produce an empty path segment.
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
             // The order of these additions does not have to follow the path, because every value
             // is bound to its placeholder by name.
-            requestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", (object)segmentQosProfileBindingMapId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", segmentQosProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -160,9 +160,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // These names must match the placeholders of the "/global-infra/segments/..."
             // template, which has no tier-1 level, unlike the tier-1 variants further down.
-            requestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("port-id", (object)portId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", (object)portQosProfileBindingMapId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -253,9 +253,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
             // The names are bound to the placeholders in the DeleteAsync template below.
-            requestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("port-id", (object)portId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", (object)portQosProfileBindingMapId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -338,8 +338,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // Both names must match the placeholders in the
             // "/global-infra/segments/{segment-id}/segment-qos-profile-binding-maps/..." template.
-            requestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", (object)segmentQosProfileBindingMapId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", segmentQosProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -421,8 +421,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
             // The placeholder names are shared with the synchronous template.
-            requestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", (object)segmentQosProfileBindingMapId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", segmentQosProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -507,10 +507,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
             // All four names must match the placeholders of the tier-1 port template below.
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("port-id", (object)portId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", (object)portQosProfileBindingMapId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -597,10 +597,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
             // The names are bound to the async template placeholders.
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("port-id", (object)portId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", (object)portQosProfileBindingMapId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -682,9 +682,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
             }
             // These names must match the tier-1 segment template placeholders.
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", (object)segmentQosProfileBindingMapId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", segmentQosProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             // http basic authentication required

@@ -83,9 +83,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // Each name must match a placeholder in the path template below, such as
             // "{tier-1-id}". Renaming either side alone leaves the placeholder unfilled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", (object) segmentQosProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", segmentQosProfileBindingMapId, false, false));
 
             // make the HTTP request
             var localVarResponse = this.Client.Get<SegmentQoSProfileBindingMap>(@"/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-qos-profile-binding-maps/{segment-qos-profile-binding-map-id}", localVarRequestOptions, this.Configuration);
@@ -188,9 +188,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
             // Names must match the braces in the path template exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", (object) segmentQosProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", segmentQosProfileBindingMapId, false, false));
 
             // make the HTTP request
             var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentQoSProfileBindingMap>(@"/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-qos-profile-binding-maps/{segment-qos-profile-binding-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
@@ -289,21 +289,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // Only null is rejected by the checks above. An empty segmentId or portId still
             // reaches the path, leaving an empty segment in the URL.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object) portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
             // The cursor is the opaque value from the previous page's result. Leaving it null
             // starts from the first page.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object) cursor, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             // The value is passed as one comma separated string. It is not split or checked here.
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object) includedFields, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // The parameter is sent only when pageSize is not null. When it is omitted, the server
             // applies its own default, documented as 1000. A pageSize of 0 is not null, so it is
             // sent as given.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object) pageSize, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             // Only null is skipped, so false is sent and asks for descending order. Null leaves
             // the order to the server.
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object) sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object) sortBy, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // make the HTTP request
             var localVarResponse = this.Client.Get<PortQoSProfileBindingMapListResult>(@"/global-infra/segments/{segment-id}/ports/{port-id}/port-qos-profile-binding-maps", localVarRequestOptions, this.Configuration);
@@ -405,17 +405,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
             // The values go into the path as given. Only null was rejected above.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object) portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
             // A null cursor requests the first page.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object) cursor, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object) includedFields, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // A null pageSize leaves paging to the server's default. Any non-null value, including
             // 0, is sent.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object) pageSize, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             // Both true and false are sent. Only null omits sorting direction.
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object) sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object) sortBy, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // make the HTTP request
             var localVarResponse = await this.AsynchronousClient.GetAsync<PortQoSProfileBindingMapListResult>(@"/global-infra/segments/{segment-id}/ports/{port-id}/port-qos-profile-binding-maps", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
@@ -505,15 +505,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
             // This is the only path value. It must match "{segment-id}" in the template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
             // A null cursor asks for the first page.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object) cursor, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object) includedFields, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // When pageSize is omitted, the server default, documented as 1000, applies.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object) pageSize, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             // Only null is skipped, so false is sent and requests descending order.
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object) sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object) sortBy, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // make the HTTP request
             var localVarResponse = this.Client.Get<SegmentQoSProfileBindingMapListResult>(@"/global-infra/segments/{segment-id}/segment-qos-profile-binding-maps", localVarRequestOptions, this.Configuration);
@@ -607,15 +607,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
             // Only a null segmentId is rejected above. An empty value still reaches the path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
             // The cursor comes from the previous page's result. Null starts from the first page.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object) cursor, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object) includedFields, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // A null pageSize uses the server default. A value of 0 is sent as given.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object) pageSize, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             // Null leaves the order to the server. False is still sent.
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object) sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object) sortBy, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // make the HTTP request
             var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentQoSProfileBindingMapListResult>(@"/global-infra/segments/{segment-id}/segment-qos-profile-binding-maps", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
@@ -719,18 +719,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // All three names must match placeholders in the tier-1 port template. Only null
             // values were rejected above.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object) portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
             // A null cursor starts the listing from the first page.
-            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", (object) cursor, "form", true));
-            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", (object) includedFields, "form", true));
+            if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
+            if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // When pageSize is null, the parameter is omitted and the server default of 1000
             // applies. Any non-null value, including 0, is sent.
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", (object) pageSize, "form", true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             // Only null is skipped. False is sent and asks for descending order.
-            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", (object) sortAscending, "form", true));
-            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object) sortBy, "form", true));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
+            if (sortBy != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // make the HTTP request
             var localVarResponse = this.Client.Get<PortQoSProfileBindingMapListResult>(@"/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/port-qos-profile-binding-maps", localVarRequestOptions, this.Configuration);

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">An instance of System.Net.Http.HttpMessageInvoker (optional) as client used to perform a API operation request.</param>
         /// <param name="handler">An instance of System.Net.Http.HttpClientHandler (optional) as HTTP client handler to setup settings like timeout or SSL.</param>
         [Obsolete("Use public PolicyQoSProfileBindingApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyQoSProfileBindingApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public PolicyQoSProfileBindingApi(System.Net.Http.HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         } 
         
@@ -291,9 +291,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Each name must match a placeholder in the path template exactly. The value replaces
             // "{segment-id}" and so on in the request path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object) portId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", (object) portQosProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, false, false));
 
             
             // Basic authentication is added only when both a username and a non-empty password are
@@ -389,9 +389,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // These names must match the placeholders in the path template below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object) portId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", (object) portQosProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, false, false));
 
             
             // Basic authentication needs both a username and a non-empty password. A null password
@@ -477,8 +477,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The names must match "{segment-id}" and "{segment-qos-profile-binding-map-id}" in
             // the path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", (object) segmentQosProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", segmentQosProfileBindingMapId, false, false));
 
             
             // Basic authentication is sent only with both a username and a non-empty password.
@@ -560,8 +560,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The names must match the placeholders in the path template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", (object) segmentQosProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", segmentQosProfileBindingMapId, false, false));
 
             
             // Basic authentication needs a username and a non-empty password.
@@ -651,10 +651,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The tier-1 id fills "{tier-1-id}", the first segment of the path. A missing or
             // misnamed entry leaves the placeholder unfilled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object) portId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", (object) portQosProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, false, false));
 
             
             // Basic authentication is sent only with both credentials present.
@@ -747,10 +747,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Four placeholders are filled, and each name must match the template exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object) portId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", (object) portQosProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, false, false));
 
             
             // Basic authentication needs a username and a non-empty password.
@@ -834,9 +834,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The three names must match the placeholders in the tier-1 segment path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", (object) segmentQosProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-qos-profile-binding-map-id", segmentQosProfileBindingMapId, false, false));
 
             
             // Basic authentication needs both credentials.

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// using HttpClient's instance of HttpMessageInvoker
         /// </summary>
         [Obsolete("Use public PolicyReactionApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyReactionApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public PolicyReactionApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </summary>
         /// <param name="client">The HttpMessageInvoker used to send requests.</param>
         [Obsolete("Use public PolicyRealTimeEthProfileBindingApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyRealTimeEthProfileBindingApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) { }
+        public PolicyRealTimeEthProfileBindingApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyRealTimeEthProfileBindingApi"/> class

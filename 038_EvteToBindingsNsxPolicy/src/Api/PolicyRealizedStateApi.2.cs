@@ -77,15 +77,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // A null flag is left out of the query entirely, so the server default applies
             // (documented as false). An explicit false is still sent.
             if (includeEnforcedStatus != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("include_enforced_status", (Object)includeEnforcedStatus, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("include_enforced_status", includeEnforcedStatus, "form", true));
             // intent_path is always added, because the null check at the top has already rejected
             // a missing value. An empty string is not null, so it passes that check and is sent as
             // is.
-            localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("intent_path", (Object)intentPath, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("intent_path", intentPath, "form", true));
             // site_path is sent only when given. The parameter notes say the server needs it for
             // Edge consolidated status, but this method does not enforce that.
             if (sitePath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("site_path", (Object)sitePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("site_path", sitePath, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -174,12 +174,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // A null flag is omitted so the server default applies. An explicit false is sent.
             if (includeEnforcedStatus != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("include_enforced_status", (Object)includeEnforcedStatus, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("include_enforced_status", includeEnforcedStatus, "form", true));
             // This is always sent. A null value was rejected above, before any request was built.
-            localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("intent_path", (Object)intentPath, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("intent_path", intentPath, "form", true));
             // site_path is sent only when supplied.
             if (sitePath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("site_path", (Object)sitePath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("site_path", sitePath, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -290,10 +290,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // When omitted, the refresh applies to all enforcement points, per the parameter
             // notes. Sending an empty string is not the same as omitting the parameter.
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("enforcement_point_path", (Object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // This is required and was already null-checked above. Per the parameter notes, the
             // server accepts only route-map paths here.
-            localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("intent_path", (Object)intentPath, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("intent_path", intentPath, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -372,9 +372,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // When omitted, all enforcement points are refreshed.
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("enforcement_point_path", (Object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // Required; it was null-checked before the request was built.
-            localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("intent_path", (Object)intentPath, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("intent_path", intentPath, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -491,22 +491,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Leave this null for the first page. Pass the opaque cursor from the previous page to
             // continue; it is sent unchanged.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("cursor", cursor, "form", true));
             // Null means all fields are returned. The value is one comma-separated string, not a
             // list.
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("included_fields", includedFields, "form", true));
             // Null leaves the server default in place (documented as 1000). The server may return
             // fewer results than requested, so a short page does not by itself mean the listing
             // has ended.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("page_size", pageSize, "form", true));
             // Null leaves the server's default sort direction in place.
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_ascending", sortAscending, "form", true));
             // Null leaves the server's default sort field in place.
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -583,20 +583,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Null for the first page; otherwise the cursor from the previous page.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("cursor", cursor, "form", true));
             // Null means all fields.
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("included_fields", includedFields, "form", true));
             // Null leaves the server default in place. The server may return fewer results than
             // requested.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("page_size", pageSize, "form", true));
             // Null leaves the server's default sort direction.
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_ascending", sortAscending, "form", true));
             // Null leaves the server's default sort field.
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -716,27 +716,27 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Null for the first page; otherwise the opaque cursor from the previous page.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("cursor", cursor, "form", true));
             // Null means machines from all enforcement points are listed.
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("enforcement_point_path", (Object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // Null leaves the server default in place (documented as false). Pass true to include
             // objects marked for deletion.
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("include_mark_for_delete_objects", (Object)includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             // Null means all fields. The value is one comma-separated string.
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("included_fields", includedFields, "form", true));
             // Null leaves the server default in place (documented as 1000). The server may return
             // fewer results than requested.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("page_size", pageSize, "form", true));
             // Null leaves the server's default sort direction.
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_ascending", sortAscending, "form", true));
             // Null leaves the server's default sort field.
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -816,26 +816,26 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Null for the first page; otherwise the previous page's cursor.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("cursor", (Object)cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("cursor", cursor, "form", true));
             // Null means all enforcement points.
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("enforcement_point_path", (Object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // Null leaves the server default in place (documented as false).
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("include_mark_for_delete_objects", (Object)includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             // Null means all fields.
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("included_fields", (Object)includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("included_fields", includedFields, "form", true));
             // Null leaves the server default in place. The server may return fewer results than
             // requested.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("page_size", (Object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("page_size", pageSize, "form", true));
             // Null leaves the server's default sort direction.
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_ascending", (Object)sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_ascending", sortAscending, "form", true));
             // Null leaves the server's default sort field.
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_by", (Object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvtetoBindingClient.QueryParameter("sort_by", sortBy, "form", true));
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler"> An instance of HttpClientHandler that is used by HttpMessageInvoker. This parameter is ignored.</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyRealizedStateApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyRealizedStateApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public PolicyRealizedStateApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">Unused.</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyRouteControllerStatisticsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyRouteControllerStatisticsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null)
+        public PolicyRouteControllerStatisticsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// This constructor is deprecated. Use PolicyScxApi(HttpMessageInvoker client) instead.
         /// </remarks>
         [Obsolete("Use public PolicyScxApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyScxApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public PolicyScxApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -77,13 +77,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Each name must match a brace placeholder in the PUT path template exactly, such as
             // "{org-id}". A misspelled name leaves that placeholder unfilled. The values are known
             // to be non-null because of the checks above.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object) orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object) projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object) portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
             // This key fills the last path segment, so it names the binding map that the PUT
             // creates or replaces.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-security-profile-binding-map-id", (object) portSecurityProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-security-profile-binding-map-id", portSecurityProfileBindingMapId, false, false));
             
             // The model object is sent as the request body. The null check above guarantees that a
             // PUT never goes out with an empty body.
@@ -195,10 +195,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             
             // These names must match the placeholders in the segment binding path exactly,
             // including "segment-security-profile-binding-map-id".
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object) orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object) projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", (object) segmentSecurityProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", segmentSecurityProfileBindingMapId, false, false));
             
             // The segment binding map is sent as the PUT body, and the earlier null check
             // guarantees it is present.
@@ -300,10 +300,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             
             // The names must match the placeholders in the segment binding template exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object) orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object) projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", (object) segmentSecurityProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", segmentSecurityProfileBindingMapId, false, false));
             
             // The segment binding map goes out as the body, and the null check above ensures it is
             // set.
@@ -407,14 +407,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object) orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object) projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // The key "tier-1-id" belongs only to the tier-1 route. The infra route has no
             // "{tier-1-id}" placeholder.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object) portId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-security-profile-binding-map-id", (object) portSecurityProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-security-profile-binding-map-id", portSecurityProfileBindingMapId, false, false));
             
             // The port binding map is the PUT body, and it was checked for null before this point.
             localVarRequestOptions.Data = portSecurityProfileBindingMap;
@@ -518,14 +518,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object) orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object) projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // The key "tier-1-id" fills the "/tier-1s/{tier-1-id}/" segment. That segment is what
             // separates this tier-1 port route from the infra segment port route.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object) segmentId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object) portId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-security-profile-binding-map-id", (object) portSecurityProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-security-profile-binding-map-id", portSecurityProfileBindingMapId, false, false));
             
             // The port binding map is sent as the body, and the earlier null check ensures it is
             // never null.

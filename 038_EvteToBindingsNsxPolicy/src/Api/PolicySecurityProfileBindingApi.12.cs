@@ -70,18 +70,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Each placeholder name here must match a "{...}" segment in the route template passed
             // to Put below, character for character. A misspelt name leaves that segment unfilled
             // in the URL.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
 
             // The create/update route sits under a tier-1 gateway, unlike the delete routes in
             // this class that go straight under infra/segments. Because of that, tier1Id is
             // required only here.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", (object)segmentSecurityProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", segmentSecurityProfileBindingMapId, false, false));
 
             // The object is sent whole as the PUT body. The server treats it as a full replacement
             // ("Updates are not partial"), so any field left unset on the model is cleared on the
@@ -216,15 +216,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These placeholder names must match the "{...}" segments in the PutAsync route
             // template exactly, as in the sync form.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", (object)segmentSecurityProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", segmentSecurityProfileBindingMapId, false, false));
 
             // The whole object is the body of a full replacement, so fields left unset on the
             // model are cleared on the server.
@@ -342,18 +342,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // This route has no tier-1 segment, so the same binding cannot be reached through this
             // method when it lives under a tier-1 gateway.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object)portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
 
             // The placeholder names must match the Delete route template exactly. "port-id" and
             // the map id are two separate placeholders, so swapping the values would target a
             // different binding without any error here.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-security-profile-binding-map-id", (object)portSecurityProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-security-profile-binding-map-id", portSecurityProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -456,15 +456,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The placeholder names must match the DeleteAsync route template exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", (object)portId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-security-profile-binding-map-id", (object)portSecurityProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-security-profile-binding-map-id", portSecurityProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -559,13 +559,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The placeholder names must match the Delete route template exactly. The route has no
             // tier-1 part.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", (object)segmentSecurityProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", segmentSecurityProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -661,13 +661,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The placeholder names must match the DeleteAsync route template exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", (object)segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", (object)segmentSecurityProfileBindingMapId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", segmentSecurityProfileBindingMapId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

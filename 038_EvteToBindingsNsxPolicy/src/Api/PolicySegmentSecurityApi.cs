@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client"></param>
         /// <param name="handler"> - parameter is ignored.</param>
         [Obsolete("Use public PolicySegmentSecurityApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicySegmentSecurityApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public PolicySegmentSecurityApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

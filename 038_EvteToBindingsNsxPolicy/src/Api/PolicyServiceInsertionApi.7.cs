@@ -59,13 +59,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The name must match the {service-reference-id} placeholder in the route string. The
             // required-parameter check rejects only null, so an empty string passes and produces
             // an empty path segment.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-reference-id", (Object)serviceReferenceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-reference-id", serviceReferenceId, false, false));
             // A null cascade adds no query parameter, so the server's own default applies, which
             // the summary gives as true. Only an explicit false keeps the associated Solution
             // instances and referenced services.
             if (cascade != null) {
                 // The value is boxed as a bool and serialized as a form-style query value.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cascade", (Object)cascade, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cascade", cascade, "form", true));
             }
 
             // authentication (transport) required
@@ -166,11 +166,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-reference-id", (Object)serviceReferenceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-reference-id", serviceReferenceId, false, false));
             // Leaving cascade null omits the parameter and leaves the cascading delete to the
             // server default. Pass false explicitly to keep dependent Solution instances.
             if (cascade != null) {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cascade", (Object)cascade, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cascade", cascade, "form", true));
             }
 
             // authentication (transport) required
@@ -266,9 +266,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These three names must match the three placeholders in the byod-service-instances
             // route. Every ID is checked only for null before it is placed into the path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", (Object)serviceInstanceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", serviceInstanceId, false, false));
 
             // authentication (transport) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -363,9 +363,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These placeholders must match the async route string exactly, or the path is not
             // filled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", (Object)serviceInstanceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", serviceInstanceId, false, false));
 
             // authentication (transport) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -449,9 +449,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // This route uses service-instances rather than byod-service-instances, which is what
             // separates a standard instance delete from the BYOD one.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", (Object)serviceInstanceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", serviceInstanceId, false, false));
 
             // authentication (transport) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -541,9 +541,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These placeholders must stay aligned with the standard service-instances route used
             // below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", (Object)serviceInstanceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", serviceInstanceId, false, false));
 
             // authentication (transport) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -634,10 +634,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Four placeholders are filled here. The endpoint ID is nested under the instance ID,
             // so both must refer to the same instance.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", (Object)serviceInstanceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-endpoint-id", (Object)serviceInstanceEndpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", serviceInstanceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-endpoint-id", serviceInstanceEndpointId, false, false));
 
             // authentication (transport) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -731,10 +731,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The four names must match the placeholders in the nested endpoint route below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (Object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (Object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", (Object)serviceInstanceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-endpoint-id", (Object)serviceInstanceEndpointId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-id", serviceInstanceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-instance-endpoint-id", serviceInstanceEndpointId, false, false));
 
             // authentication (transport) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

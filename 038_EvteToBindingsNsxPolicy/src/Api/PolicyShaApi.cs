@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">An optional instance of HttpClientHandler.</param>
         [Obsolete("Use public PolicyShaApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyShaApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null) { }
+        public PolicyShaApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyShaApi"/> class

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client"></param>
         /// <param name="handler"></param>
         [Obsolete("Use public PolicyShaApplianceApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyShaApplianceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public PolicyShaApplianceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpMessageInvoker (optional)</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyShareApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyShareApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String)null, (System.Net.Http.HttpClientHandler)null)
+        public PolicyShareApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 

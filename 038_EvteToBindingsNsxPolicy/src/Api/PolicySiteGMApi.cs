@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
         /// Initializes a new instance of the <see cref="PolicySiteGMApi"/> class
         /// </summary>
         [Obsolete("Use public PolicySiteGMApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicySiteGMApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler): this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public PolicySiteGMApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler): this(client, (string)null, null)
         {
 
         }

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client"> an instance of HttpMessageInvoker (optional)</param>
         /// <param name="handler"> an instance of HttpClientHandler that is used by HttpClient (optional)</param>
         [Obsolete("Use public PolicySystemConfigApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicySystemConfigApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public PolicySystemConfigApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">An instance of HttpHandler</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyTlsActionProfileApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyTlsActionProfileApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public PolicyTlsActionProfileApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// through the merge.
         /// </summary>
         [System.Obsolete("Use public PolicyTlsStateApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyTlsStateApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) { }
+        public PolicyTlsStateApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// The initial factory returns null for every response, so nothing is ever thrown. Every

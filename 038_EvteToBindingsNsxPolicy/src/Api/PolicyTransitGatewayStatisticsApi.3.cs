@@ -59,10 +59,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // Each name must match a placeholder in the path template exactly, for example
             // "org-id" fills "{org-id}". A renamed entry would leave its placeholder unfilled. The
             // null checks above reject only null, so an empty string still reaches the path.
-            requestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", (object)transitGatewayId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", (object)attachmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", transitGatewayId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", attachmentId, false, false));
 
 
             // authentication (BasicAuth) required
@@ -161,10 +161,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // adds them after. They go into a separate collection from the headers, so the order
             // between the two does not matter. Each name must match its placeholder in the
             // template.
-            requestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", (object)transitGatewayId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", (object)attachmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", transitGatewayId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", attachmentId, false, false));
 
             // to determine the Content-Type header
             String[] localVarHttpContentTypes = new String[] {
@@ -291,11 +291,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // The five names must match the five placeholders in the statistics path, including
             // "interface-id". Empty strings pass the null checks and are substituted as they are.
-            requestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", (object)transitGatewayId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", (object)attachmentId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("interface-id", (object)interfaceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", transitGatewayId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", attachmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("interface-id", interfaceId, false, false));
 
 
             // authentication (BasicAuth) required
@@ -389,11 +389,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // The names must match the placeholders in the interface statistics path. They are
             // added before the headers, which is harmless because path parameters and headers are
             // kept in separate collections.
-            requestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", (object)transitGatewayId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", (object)attachmentId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("interface-id", (object)interfaceId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", transitGatewayId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", attachmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("interface-id", interfaceId, false, false));
 
             // to determine the Content-Type header
             String[] localVarHttpContentTypes = new String[] {
@@ -513,10 +513,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // The four names match the placeholders in the attachment statistics path, which has
             // no interface segment.
-            requestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", (object)transitGatewayId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", (object)attachmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", transitGatewayId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", attachmentId, false, false));
 
 
             // authentication (BasicAuth) required
@@ -605,10 +605,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // The names must match the placeholders in the attachment statistics path. They are
             // added before the headers, which is harmless because path parameters and headers are
             // kept in separate collections.
-            requestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", (object)transitGatewayId, false, false));
-            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", (object)attachmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("transit-gateway-id", transitGatewayId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("attachment-id", attachmentId, false, false));
 
             // to determine the Content-Type header
             String[] localVarHttpContentTypes = new String[] {

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client"> an instance of HttpClient</param>
         /// <param name="handler"> an instance of HttpClientHandler that is used by HttpClient</param>
         [Obsolete("Use public PolicyUrlCategorizationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyUrlCategorizationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public PolicyUrlCategorizationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
 
         }

@@ -86,19 +86,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Path values are added with urlencode set to false, so each identifier is placed into
             // the route template as given. Identifiers containing "/" or "?" would change the
             // resolved path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (object)sessionId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", sessionId, false, false));
             // query parameter
             if (enforcementPointPath != null)
             {
                 // This optional filter is added only when the caller passes a value. A null
                 // argument leaves it out of the query string entirely rather than sending an empty
                 // value.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // query parameter
             if (source != null)
@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 // The accepted values are RUNNING, for expected realization, and REALIZED, for
                 // actual realization. A null argument omits the parameter and leaves the choice to
                 // the server.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = (ApiResponse<AggregateIPSecVpnSessionStatus>)this.Client.Get<AggregateIPSecVpnSessionStatus>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/detailed-status", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<AggregateIPSecVpnSessionStatus>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/detailed-status", localVarRequestOptions, this.Configuration);
             // ExceptionFactory is the only status check on this path; when it is unset, a failed
             // call is returned as a response object rather than thrown, so callers must inspect
             // the status code themselves.
@@ -241,23 +241,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (object)sessionId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", sessionId, false, false));
             if (enforcementPointPath != null)
             {
                 // This is added under the same condition as in the synchronous method, and a null
                 // argument omits it.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (source != null)
             {
                 // RUNNING or REALIZED chooses expected or actual realization, and a null argument
                 // omits the parameter.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = (ApiResponse<AggregateIPSecVpnSessionStatus>)await this.AsynchronousClient.GetAsync<AggregateIPSecVpnSessionStatus>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/detailed-status", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<AggregateIPSecVpnSessionStatus>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/detailed-status", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // Without a factory, non-success responses come back as data instead of exceptions.
             if (ExceptionFactory != null)
@@ -375,23 +375,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
             // The summary route ends at the service, so the set of path parameters must match the
             // placeholders in the summary URL.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
             // query parameter
             if (enforcementPointPath != null)
             {
                 // This optional filter is included only when it is non-null.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // query parameter
             if (source != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -415,7 +415,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = (ApiResponse<PolicyIpsecVpnIkeServiceSummary>)this.Client.Get<PolicyIpsecVpnIkeServiceSummary>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/summary", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyIpsecVpnIkeServiceSummary>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/summary", localVarRequestOptions, this.Configuration);
             // Error mapping is left to ExceptionFactory, and no status check happens otherwise.
             if (ExceptionFactory != null)
             {
@@ -504,18 +504,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
             if (enforcementPointPath != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (source != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -536,7 +536,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = (ApiResponse<PolicyIpsecVpnIkeServiceSummary>)await this.AsynchronousClient.GetAsync<PolicyIpsecVpnIkeServiceSummary>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/summary", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyIpsecVpnIkeServiceSummary>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/summary", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // A null or absent factory means a non-success response is returned to the caller
             // unthrown.
@@ -618,23 +618,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
             // The statistics route sits directly under tier-1s, without a locale-services segment,
             // so no locale value is bound here.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (object)sessionId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", sessionId, false, false));
             // query parameter
             if (enforcementPointPath != null)
             {
                 // This optional filter is included only when it is non-null.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // query parameter
             if (source != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             }
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -657,7 +657,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = (ApiResponse<AggregateIPSecVpnSessionStatistics>)this.Client.Get<AggregateIPSecVpnSessionStatistics>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<AggregateIPSecVpnSessionStatistics>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration);
             // Without ExceptionFactory, a failed call is returned rather than thrown.
             if (ExceptionFactory != null)
             {

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false) as EvteTo.Binding.OpenApi.Client.ApiResponse<Object>;
+            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The `as` cast above yields null instead of throwing when PostAsync returns a
             // different type. A null response would then reach the factory and the return
@@ -496,7 +496,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false) as EvteTo.Binding.OpenApi.Client.ApiResponse<Object>;
+            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The `as` cast can leave the response null, and without a factory that null is
             // returned as is.
@@ -717,7 +717,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false) as EvteTo.Binding.OpenApi.Client.ApiResponse<Object>;
+            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The `as` cast may yield null, which is then returned when no factory rejects it.
             if (ExceptionFactory != null) {

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// Initializes a new instance of <see cref="PolicyVPNStatisticsApi" />
         /// </summary>
         [Obsolete("Use public PolicyVPNStatisticsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyVPNStatisticsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public PolicyVPNStatisticsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">handler (ignored)</param>
         [Obsolete("Use public PolicyVpcApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public PolicyVpcApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string)null, (HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">An instance of HttpMessageInvoker</param>
         /// <param name="handler">An instance of HttpClientHandler</param>
         [Obsolete("Use public PolicyVpcGatewayPolicyApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyVpcGatewayPolicyApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null)
+        public PolicyVpcGatewayPolicyApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 

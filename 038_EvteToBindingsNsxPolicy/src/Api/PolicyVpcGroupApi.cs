@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// null handler. The handler passed here is dropped.
         /// </summary>
         [System.Obsolete("Use public PolicyVpcGroupApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyVpcGroupApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        public PolicyVpcGroupApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

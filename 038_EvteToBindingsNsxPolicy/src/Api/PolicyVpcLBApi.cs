@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             );
             // The ApiClient is built from the merged base path, not the raw argument, so a null
             // basePath still gives a usable address when the global configuration has one.
-            this.ApiClient = new ApiClient((HttpMessageInvoker)client, this.Configuration.BasePath);
+            this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             // One ApiClient object serves as the sync client, the async client and the disposable
             // owner, so all three use the same invoker and base path.
             this.Client = this.ApiClient;
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 GlobalConfiguration.Instance,
                 configuration
             );
-            this.ApiClient = new ApiClient((HttpMessageInvoker)client, this.Configuration.BasePath);
+            this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;

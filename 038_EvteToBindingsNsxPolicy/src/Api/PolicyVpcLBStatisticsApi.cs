@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client"> An instance of HttpClient</param>
         /// <param name="handler"> Ignored</param>
         [Obsolete("Use public PolicyVpcLBStatisticsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyVpcLBStatisticsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public PolicyVpcLBStatisticsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
 
         }
@@ -291,13 +291,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Parameter names here must match the braces in the path template passed to Get below
             // exactly; for example, "org-id" fills "{org-id}".
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
             // Optional filters are added to the query only when non-null, so an empty string is
             // still added. All three use the "form" style.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (serviceClusterPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("service_cluster_path", (object)serviceClusterPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (serviceClusterPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("service_cluster_path", serviceClusterPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -403,13 +403,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // The names must match "{org-id}" and "{project-id}" in the GetAsync path below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
             // Null filters are omitted and empty ones are still added, exactly as in the
             // synchronous version.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (serviceClusterPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("service_cluster_path", (object)serviceClusterPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (serviceClusterPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("service_cluster_path", serviceClusterPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -509,16 +509,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
             // "vpc-id" fills "{vpc-id}" in the path below. Its order among the path parameters
             // does not matter as long as the names match the template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
             // Same three optional filters as the project-level call. Each is added only when
             // non-null.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (serviceClusterPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("service_cluster_path", (object)serviceClusterPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (serviceClusterPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("service_cluster_path", serviceClusterPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -618,15 +618,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
             // Must match "{vpc-id}" in the GetAsync path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
             // Optional filters are skipped when null. service_cluster_path appears only on the two
             // capacity endpoints in this class.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (serviceClusterPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("service_cluster_path", (object)serviceClusterPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (serviceClusterPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("service_cluster_path", serviceClusterPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -728,17 +728,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // "vpc-lb-pool-id" must match "{vpc-lb-pool-id}". The statistics and detailed-status
             // pool endpoints share every path segment except the last.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-pool-id", (object)vpcLbPoolId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-pool-id", vpcLbPoolId));
             // Pool endpoints take no service_cluster_path, only the enforcement point and source
             // filters.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -839,16 +839,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // The same five path names as the synchronous overload. They must stay identical to
             // the braces in the path below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-pool-id", (object)vpcLbPoolId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-pool-id", vpcLbPoolId));
             // Null filters are left out; empty strings are still added.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -946,16 +946,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // This path differs from pool statistics only in its final "detailed-status" segment,
             // so both must be kept in step when ids change.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-pool-id", (object)vpcLbPoolId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-pool-id", vpcLbPoolId));
             // Only the enforcement point and source filters apply to pool status.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1056,15 +1056,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // Must match "{vpc-lb-pool-id}" in the detailed-status path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-pool-id", (object)vpcLbPoolId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-pool-id", vpcLbPoolId));
             // Filters are sent only when non-null.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1159,15 +1159,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
             // "vpc-lb-id" is the last path id here. Statistics, detailed-status and usage for the
             // service differ only in the final segment.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // Only the enforcement point and source filters are sent, each only when non-null.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1264,14 +1264,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
             // Must match "{vpc-lb-id}" in the statistics path below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // Null filters are omitted.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1366,15 +1366,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
             // The path ends in "detailed-status". Otherwise it is identical to the statistics and
             // usage paths.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // Optional filters are sent only when given.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1471,14 +1471,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
             // Must match "{vpc-lb-id}" in the detailed-status path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // Null filters are left out.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1572,15 +1572,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
             // The path ends in "usage". The other segments match the service statistics and status
             // paths.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // Only the enforcement point and source filters apply; each is sent when non-null.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1677,14 +1677,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
             // Must match "{vpc-lb-id}" in the usage path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // Filters are skipped when null.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1782,16 +1782,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // "vpc-lb-virtual-server-id" must match its brace in the path. The statistics and
             // detailed-status paths differ only in the last segment.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-virtual-server-id", (object)vpcLbVirtualServerId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-virtual-server-id", vpcLbVirtualServerId));
             // Only the enforcement point and source filters are sent, and only when non-null.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1891,15 +1891,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // Must match "{vpc-lb-virtual-server-id}" in the statistics path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-virtual-server-id", (object)vpcLbVirtualServerId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-virtual-server-id", vpcLbVirtualServerId));
             // Null filters are omitted.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1996,15 +1996,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // Fills the "detailed-status" path. The ids must line up with the statistics variant.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-virtual-server-id", (object)vpcLbVirtualServerId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-virtual-server-id", vpcLbVirtualServerId));
             // Optional filters are sent only when non-null.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -2104,15 +2104,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (object)vpcId));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", (object)vpcLbId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-id", vpcLbId));
             // Must match "{vpc-lb-virtual-server-id}" in the detailed-status path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-virtual-server-id", (object)vpcLbVirtualServerId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-lb-virtual-server-id", vpcLbVirtualServerId));
             // Null filters are left out.
-            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
-            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
+            if (enforcementPointPath != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            if (source != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

@@ -22,7 +22,7 @@ public class PolicyVpcStaticRoutesApi : IDisposable, IPolicyVpcStaticRoutesApi, 
     /// so whatever base path the merge with the global configuration yields is the one used.
     /// </summary>
     [Obsolete("Use public PolicyVpcStaticRoutesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-    public PolicyVpcStaticRoutesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null) { }
+    public PolicyVpcStaticRoutesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null) { }
 
     /// <summary>
     /// The handler argument is never read. Only the client and the base path reach the built

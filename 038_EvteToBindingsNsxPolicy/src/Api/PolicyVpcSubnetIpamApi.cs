@@ -80,9 +80,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (Object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (Object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (Object)vpcId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
             {
@@ -127,10 +127,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (Object)orgId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (Object)projectId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (Object)vpcId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("ip-address-allocation-id", (Object)ipAddressAllocationId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("ip-address-allocation-id", ipAddressAllocationId, false, false));
             localVarRequestOptions.Data = vpcIpAddressAllocation;
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))

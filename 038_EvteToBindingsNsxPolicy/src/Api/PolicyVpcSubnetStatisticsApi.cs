@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
         /// </summary>
         /// <param name="client">An instance of HttpClient</param>
         [Obsolete("Use public PolicyVpcSubnetStatisticsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyVpcSubnetStatisticsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null) {
+        public PolicyVpcSubnetStatisticsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null) {
         }
 
         /// <summary>

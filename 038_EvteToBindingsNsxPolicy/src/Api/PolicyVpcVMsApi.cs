@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpMessageInvoker</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyVpcVMsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyVpcVMsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, (HttpClientHandler)null)
+        public PolicyVpcVMsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
 

@@ -62,39 +62,39 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The names here must match the braces in the path template passed to GetAsync below,
             // "{tier-0-id}" and "{service-id}". If one is renamed, the placeholder is no longer
             // filled.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id",(object) tier0Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id",(object) serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id",tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id",serviceId, false, false));
             // A null cursor is left off the query, so the server returns the first page. For a
             // string parameter, the "is string" test is what admits a non-null value, since string
             // is not primitive. An empty cursor is still sent as "cursor=".
             if (cursor != null && cursor.GetType().IsPrimitive || cursor is DateTime || cursor is Enum || cursor is string || cursor is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             // A bool? that has a value boxes to Boolean, which is primitive, so true and false are
             // both sent. Only null is left off, in which case the server's own default applies.
             if (includeMarkForDeleteObjects != null && includeMarkForDeleteObjects.GetType().IsPrimitive || includeMarkForDeleteObjects is DateTime || includeMarkForDeleteObjects is Enum || includeMarkForDeleteObjects is string || includeMarkForDeleteObjects is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null && includedFields.GetType().IsPrimitive || includedFields is DateTime || includedFields is Enum || includedFields is string || includedFields is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             // A ulong? with a value boxes to UInt64 and is sent as page_size. Null is left off,
             // and the server then uses its own page size. No range check is made here, so a zero
             // or very large size goes to the server as given.
             if (pageSize != null && pageSize.GetType().IsPrimitive || pageSize is DateTime || pageSize is Enum || pageSize is string || pageSize is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null && sortAscending.GetType().IsPrimitive || sortAscending is DateTime || sortAscending is Enum || sortAscending is string || sortAscending is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null && sortBy.GetType().IsPrimitive || sortBy is DateTime || sortBy is Enum || sortBy is string || sortBy is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             // Basic credentials are sent only when both a username and a non-empty password are
             // configured. A username alone adds nothing.
@@ -201,36 +201,36 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // "tier-0-id" must match the "{tier-0-id}" placeholder in the path used by Client.Get
             // below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id",(object) tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id",tier0Id, false, false));
             // Null optional strings are left off the query entirely. A non-null string, even an
             // empty one, is sent because it passes the "is string" test.
             if (cursor != null && cursor.GetType().IsPrimitive || cursor is DateTime || cursor is Enum || cursor is string || cursor is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             // A bool? with a value is sent as either true or false. Null is omitted, so the
             // server's default applies rather than false.
             if (includeMarkForDeleteObjects != null && includeMarkForDeleteObjects.GetType().IsPrimitive || includeMarkForDeleteObjects is DateTime || includeMarkForDeleteObjects is Enum || includeMarkForDeleteObjects is string || includeMarkForDeleteObjects is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null && includedFields.GetType().IsPrimitive || includedFields is DateTime || includedFields is Enum || includedFields is string || includedFields is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             // A ulong? that is null is omitted, and the server then applies its own page size. Any
             // other value, zero included, is sent unchecked.
             if (pageSize != null && pageSize.GetType().IsPrimitive || pageSize is DateTime || pageSize is Enum || pageSize is string || pageSize is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null && sortAscending.GetType().IsPrimitive || sortAscending is DateTime || sortAscending is Enum || sortAscending is string || sortAscending is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null && sortBy.GetType().IsPrimitive || sortBy is DateTime || sortBy is Enum || sortBy is string || sortBy is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             // Basic credentials need both a non-empty username and a non-empty password. Either
             // one alone contributes no header.
@@ -330,36 +330,36 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // This must match the "{tier-0-id}" placeholder in the path passed to GetAsync.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id",(object) tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id",tier0Id, false, false));
             // The cursor comes from the previous page's result. Null means start from the first
             // page, and the parameter is then omitted.
             if (cursor != null && cursor.GetType().IsPrimitive || cursor is DateTime || cursor is Enum || cursor is string || cursor is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null && includeMarkForDeleteObjects.GetType().IsPrimitive || includeMarkForDeleteObjects is DateTime || includeMarkForDeleteObjects is Enum || includeMarkForDeleteObjects is string || includeMarkForDeleteObjects is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null && includedFields.GetType().IsPrimitive || includedFields is DateTime || includedFields is Enum || includedFields is string || includedFields is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             // A null page size is omitted, so the server default applies. A value is sent as
             // given, with no range check.
             if (pageSize != null && pageSize.GetType().IsPrimitive || pageSize is DateTime || pageSize is Enum || pageSize is string || pageSize is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             // The sort direction is sent only when it has a value. Null leaves the ordering to the
             // server.
             if (sortAscending != null && sortAscending.GetType().IsPrimitive || sortAscending is DateTime || sortAscending is Enum || sortAscending is string || sortAscending is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null && sortBy.GetType().IsPrimitive || sortBy is DateTime || sortBy is Enum || sortBy is string || sortBy is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             // Basic credentials are added only when both parts are non-empty.
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -456,38 +456,38 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Both names must match the "{tier-0-id}" and "{service-id}" placeholders in the
             // sessions path below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id",(object) tier0Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id",(object) serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id",tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id",serviceId, false, false));
             // A null cursor is omitted, which requests the first page. An empty string is still
             // sent.
             if (cursor != null && cursor.GetType().IsPrimitive || cursor is DateTime || cursor is Enum || cursor is string || cursor is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             // A null flag is omitted, leaving the server's default. An explicit false is sent as
             // false.
             if (includeMarkForDeleteObjects != null && includeMarkForDeleteObjects.GetType().IsPrimitive || includeMarkForDeleteObjects is DateTime || includeMarkForDeleteObjects is Enum || includeMarkForDeleteObjects is string || includeMarkForDeleteObjects is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             // A null field list is omitted, so all fields come back. A non-null list is sent as
             // the caller wrote it, comma separated.
             if (includedFields != null && includedFields.GetType().IsPrimitive || includedFields is DateTime || includedFields is Enum || includedFields is string || includedFields is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             // A null page size is omitted. A non-null value is sent unchecked.
             if (pageSize != null && pageSize.GetType().IsPrimitive || pageSize is DateTime || pageSize is Enum || pageSize is string || pageSize is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null && sortAscending.GetType().IsPrimitive || sortAscending is DateTime || sortAscending is Enum || sortAscending is string || sortAscending is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null && sortBy.GetType().IsPrimitive || sortBy is DateTime || sortBy is Enum || sortBy is string || sortBy is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             // Basic credentials require both a username and a non-empty password.
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -585,33 +585,33 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // These names must match the placeholders in the sessions path passed to GetAsync.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id",(object) tier0Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id",(object) serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id",tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id",serviceId, false, false));
             // As with every optional here, null means the parameter is omitted and the server
             // default applies.
             if (cursor != null && cursor.GetType().IsPrimitive || cursor is DateTime || cursor is Enum || cursor is string || cursor is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null && includeMarkForDeleteObjects.GetType().IsPrimitive || includeMarkForDeleteObjects is DateTime || includeMarkForDeleteObjects is Enum || includeMarkForDeleteObjects is string || includeMarkForDeleteObjects is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null && includedFields.GetType().IsPrimitive || includedFields is DateTime || includedFields is Enum || includedFields is string || includedFields is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null && pageSize.GetType().IsPrimitive || pageSize is DateTime || pageSize is Enum || pageSize is string || pageSize is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null && sortAscending.GetType().IsPrimitive || sortAscending is DateTime || sortAscending is Enum || sortAscending is string || sortAscending is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null && sortBy.GetType().IsPrimitive || sortBy is DateTime || sortBy is Enum || sortBy is string || sortBy is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             // Basic credentials are sent only when both username and password are non-empty.
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -707,34 +707,34 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name is "tier-1-id" here, not "tier-0-id". It must match the "{tier-1-id}"
             // placeholder in the Tier-1 path below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id",(object) tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id",tier1Id, false, false));
             // This must match "{service-id}" in the local-endpoints path.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id",(object) serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id",serviceId, false, false));
             // A null cursor is omitted, so the first page is returned.
             if (cursor != null && cursor.GetType().IsPrimitive || cursor is DateTime || cursor is Enum || cursor is string || cursor is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", (object) cursor, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null && includeMarkForDeleteObjects.GetType().IsPrimitive || includeMarkForDeleteObjects is DateTime || includeMarkForDeleteObjects is Enum || includeMarkForDeleteObjects is string || includeMarkForDeleteObjects is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", (object) includeMarkForDeleteObjects, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null && includedFields.GetType().IsPrimitive || includedFields is DateTime || includedFields is Enum || includedFields is string || includedFields is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", (object) includedFields, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             // A null page size is omitted. Non-null values, zero included, are sent unchanged.
             if (pageSize != null && pageSize.GetType().IsPrimitive || pageSize is DateTime || pageSize is Enum || pageSize is string || pageSize is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", (object) pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null && sortAscending.GetType().IsPrimitive || sortAscending is DateTime || sortAscending is Enum || sortAscending is string || sortAscending is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", (object) sortAscending, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null && sortBy.GetType().IsPrimitive || sortBy is DateTime || sortBy is Enum || sortBy is string || sortBy is System.Collections.IEnumerable)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object) sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             // Basic credentials need both parts to be non-empty.
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

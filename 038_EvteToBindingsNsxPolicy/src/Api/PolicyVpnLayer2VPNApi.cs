@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="handler">An instance of HttpClientHandler that is ignored</param>
         /// <returns></returns>
         [Obsolete("Use public PolicyVpnLayer2VPNApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyVpnLayer2VPNApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) :this(client, (string)null, (System.Net.Http.HttpClientHandler)null) {
+        public PolicyVpnLayer2VPNApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) :this(client, (string)null, null) {
 
         }
 

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <returns></returns>
         [Obsolete("Use public RegistrationTokenEndPointApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public RegistrationTokenEndPointApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
 
         }

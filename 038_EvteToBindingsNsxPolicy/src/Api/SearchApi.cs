@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </summary>
         /// <value>The base path</value>
         [Obsolete("Use public SearchApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public SearchApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, (HttpClientHandler) null)
+        public SearchApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">An instance of HttpClientHandler. (unused, kept for backward compatibility).</param>
         [Obsolete("Use public VCSyncApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VCSyncApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VCSyncApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

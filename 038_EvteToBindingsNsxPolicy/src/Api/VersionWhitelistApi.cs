@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client"></param>
         /// <param name="handler">Is ignored in this version of the library.</param>
         [Obsolete("Use public VersionWhitelistApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VersionWhitelistApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public VersionWhitelistApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <exception cref="System.ArgumentNullException"></exception>
         /// <returns></returns>
         [Obsolete("Use public VirtualNetworkApplianceClusterApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VirtualNetworkApplianceClusterApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public VirtualNetworkApplianceClusterApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <exception cref="ArgumentNullException"></exception>
         [Obsolete("Use public VirtualNetworkApplianceClusterStatisticsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VirtualNetworkApplianceClusterStatisticsApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string)null, (HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // base.Equals runs twice with the same argument; result unchanged.
             if (
-                base.Equals(input as ManagedResource) &&                 (                    Ipv6Address == input.Ipv6Address ||                     (Ipv6Address != null && Ipv6Address.Equals(input.Ipv6Address))                 ) &&                 base.Equals(input as ManagedResource) &&                 (                    IpAddress == input.IpAddress ||                     (IpAddress != null && IpAddress.Equals(input.IpAddress))                 ) &&                 (                    AdditionalProperties == input.AdditionalProperties ||                     (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))                 )            ) {
+                base.Equals(input) &&                 (                    Ipv6Address == input.Ipv6Address ||                     (Ipv6Address != null && Ipv6Address.Equals(input.Ipv6Address))                 ) &&                 base.Equals(input) &&                 (                    IpAddress == input.IpAddress ||                     (IpAddress != null && IpAddress.Equals(input.IpAddress))                 ) &&                 (                    AdditionalProperties == input.AdditionalProperties ||                     (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))                 )            ) {
                 return
                     true;
             }

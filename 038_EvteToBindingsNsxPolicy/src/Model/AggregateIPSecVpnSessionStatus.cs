@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Base fields are compared first. Lists count as equal when both are null or the same
             // instance, or when their elements match in order.
             return
-                base.Equals((AggregatePolicyRuntimeInfo)input) &&  
+                base.Equals(input) &&  
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // The base comparison runs first, so a mismatch in base fields returns false before
             // the lists are checked.
-            return base.Equals((AggregatePolicyRuntimeInfo)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

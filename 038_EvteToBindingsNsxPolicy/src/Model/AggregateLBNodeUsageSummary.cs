@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Base fields are compared first; a mismatch there ends the check.
-            return base.Equals((AggregatePolicyRuntimeInfo)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

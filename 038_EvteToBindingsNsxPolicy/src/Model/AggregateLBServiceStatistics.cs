@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Results is compared item by item, and both sides null counts as a match.
-            return base.Equals((AggregatePolicyRuntimeInfo)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     (this.Results != null && input.Results != null && this.Results.SequenceEqual(input.Results))

@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            return base.Equals((AggregatePolicyRuntimeInfo)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     (this.Results != null && input.Results != null && this.Results.SequenceEqual(input.Results))

@@ -492,70 +492,70 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Each field comparison is preceded by the same base-class check, so every clause
             // requires inherited fields to match as well.
-            return base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+            return base.Equals(input) &&
                  (
                      this.DefaultGatewayAddresses == input.DefaultGatewayAddresses ||
                      this.DefaultGatewayAddresses != null &&
                      input.DefaultGatewayAddresses != null &&
                      this.DefaultGatewayAddresses.SequenceEqual(input.DefaultGatewayAddresses)
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.DiskProvisioning == input.DiskProvisioning ||
                      (this.DiskProvisioning != null &&
                      this.DiskProvisioning.Equals(input.DiskProvisioning))
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.StorageId == input.StorageId ||
                      (this.StorageId != null &&
                      this.StorageId.Equals(input.StorageId))
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.ManagementNetworkId == input.ManagementNetworkId ||
                      (this.ManagementNetworkId != null &&
                      this.ManagementNetworkId.Equals(input.ManagementNetworkId))
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.Hostname == input.Hostname ||
                      (this.Hostname != null &&
                      this.Hostname.Equals(input.Hostname))
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.ComputeId == input.ComputeId ||
                      (this.ComputeId != null &&
                      this.ComputeId.Equals(input.ComputeId))
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.DnsServers == input.DnsServers ||
                      this.DnsServers != null &&
                      input.DnsServers != null &&
                      this.DnsServers.SequenceEqual(input.DnsServers)
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.NtpServers == input.NtpServers ||
                      this.NtpServers != null &&
                      input.NtpServers != null &&
                      this.NtpServers.SequenceEqual(input.NtpServers)
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.HostId == input.HostId ||
                      (this.HostId != null &&
                      this.HostId.Equals(input.HostId))
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.VcId == input.VcId ||
                      (this.VcId != null &&
                      this.VcId.Equals(input.VcId))
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.StoragePolicyId == input.StoragePolicyId ||
                      (this.StoragePolicyId != null &&
                      this.StoragePolicyId.Equals(input.StoragePolicyId))
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.DisplayName == input.DisplayName ||
                      (this.DisplayName != null &&
                      this.DisplayName.Equals(input.DisplayName))
-                 ) && base.Equals((ALBControllerNodeVMDeploymentConfig)input) &&
+                 ) && base.Equals(input) &&
                  (
                      this.ManagementPortSubnets == input.ManagementPortSubnets ||
                      this.ManagementPortSubnets != null &&

@@ -153,11 +153,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // assigned. For example, 600 passes, 601 gives the upper-bound message, 59
                     // gives the lower-bound message, and an unassigned 0 gives none. The two
                     // bounds cannot both fail, so at most one message is produced.
-                    if (this._flagReportInterval && ReportInterval > (int) 600) 
+                    if (this._flagReportInterval && ReportInterval > 600) 
                     {
                         yield return new ValidationResult("Invalid value for ReportInterval, must be a value less than or equal to 600.", new[] { "ReportInterval" });
                     }
-                    if (this._flagReportInterval && ReportInterval < (int) 60) 
+                    if (this._flagReportInterval && ReportInterval < 60) 
                     {
                         yield return new ValidationResult("Invalid value for ReportInterval, must be a value greater than or equal to 60.", new[] { "ReportInterval" });
                     }

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
             // Lifted comparison is false when the limit is null, so a set null passes both range
             // checks. Example: 257 fails this check, 256 passes.
-            if (this._flagArpBindingLimit && this.ArpBindingLimit > (int?)256)
+            if (this._flagArpBindingLimit && this.ArpBindingLimit > 256)
             {
                 yield return new ValidationResult("Invalid value for ArpBindingLimit, must be a value less than or equal to 256.", new[] { "ArpBindingLimit" });
             }
@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
             // Example: 0 fails this check, 1 passes. Both checks are evaluated, but a single value
             // can fail at most one of them.
-            if (this._flagArpBindingLimit && this.ArpBindingLimit < (int?)1)
+            if (this._flagArpBindingLimit && this.ArpBindingLimit < 1)
             {
                 yield return new ValidationResult("Invalid value for ArpBindingLimit, must be a value greater than or equal to 1.", new[] { "ArpBindingLimit" });
             }

@@ -196,37 +196,37 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Validation Result</returns>
         public virtual IEnumerable<IValidationResult> Validate() {
             // TransmitInterval (long) maximum
-            if (this._flagTransmitInterval && this.TransmitInterval > (long)60000)
+            if (this._flagTransmitInterval && this.TransmitInterval > 60000)
             {
                 yield return new ValidationResult("Invalid value for TransmitInterval, must be a value less than or equal to 60000.", new [] { "TransmitInterval" });
             }
 
             // TransmitInterval (long) minimum
-            if (this._flagTransmitInterval && this.TransmitInterval < (long)50)
+            if (this._flagTransmitInterval && this.TransmitInterval < 50)
             {
                 yield return new ValidationResult("Invalid value for TransmitInterval, must be a value greater than or equal to 50.", new [] { "TransmitInterval" });
             }
 
             // DeclareDeadMultiple (long) maximum
-            if (this._flagDeclareDeadMultiple && this.DeclareDeadMultiple > (long)16)
+            if (this._flagDeclareDeadMultiple && this.DeclareDeadMultiple > 16)
             {
                 yield return new ValidationResult("Invalid value for DeclareDeadMultiple, must be a value less than or equal to 16.", new [] { "DeclareDeadMultiple" });
             }
 
             // DeclareDeadMultiple (long) minimum
-            if (this._flagDeclareDeadMultiple && this.DeclareDeadMultiple < (long)2)
+            if (this._flagDeclareDeadMultiple && this.DeclareDeadMultiple < 2)
             {
                 yield return new ValidationResult("Invalid value for DeclareDeadMultiple, must be a value greater than or equal to 2.", new [] { "DeclareDeadMultiple" });
             }
 
             // ReceiveInterval (long) maximum
-            if (this._flagReceiveInterval && this.ReceiveInterval > (long)60000)
+            if (this._flagReceiveInterval && this.ReceiveInterval > 60000)
             {
                 yield return new ValidationResult("Invalid value for ReceiveInterval, must be a value less than or equal to 60000.", new [] { "ReceiveInterval" });
             }
 
             // ReceiveInterval (long) minimum
-            if (this._flagReceiveInterval && this.ReceiveInterval < (long)50)
+            if (this._flagReceiveInterval && this.ReceiveInterval < 50)
             {
                 yield return new ValidationResult("Invalid value for ReceiveInterval, must be a value greater than or equal to 50.", new [] { "ReceiveInterval" });
             }

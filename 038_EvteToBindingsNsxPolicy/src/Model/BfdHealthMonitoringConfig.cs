@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // ProbeInterval (long?) minimum
-            if(_flagProbeInterval && ProbeInterval < (long?)300)
+            if(_flagProbeInterval && ProbeInterval < 300)
             {
                 yield return new ValidationResult("Invalid value for ProbeInterval, must be a value greater than or equal to 300.", new [] { "ProbeInterval" });
             }

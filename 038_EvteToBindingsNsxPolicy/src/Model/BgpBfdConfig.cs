@@ -230,24 +230,24 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
         {
             // Checked only when Interval was assigned. A null Interval compares false in both
             // checks, so an explicit null passes; the valid range is 50 to 60000 inclusive.
-            if (_flagInterval && Interval > (int)60000)
+            if (_flagInterval && Interval > 60000)
             {
                 yield return new ValidationResult("Invalid value for Interval, must be a value less than or equal to 60000.", new [] { "Interval" });
             }
 
-            if (_flagInterval && Interval < (int)50)
+            if (_flagInterval && Interval < 50)
             {
                 yield return new ValidationResult("Invalid value for Interval, must be a value greater than or equal to 50.", new [] { "Interval" });
             }
 
             // Multiple must be between 2 and 16 inclusive. A value of 1 yields one result; 17
             // yields one result as well.
-            if (_flagMultiple && Multiple > (int)16)
+            if (_flagMultiple && Multiple > 16)
             {
                 yield return new ValidationResult("Invalid value for Multiple, must be a value less than or equal to 16.", new [] { "Multiple" });
             }
 
-            if (_flagMultiple && Multiple < (int)2)
+            if (_flagMultiple && Multiple < 2)
             {
                 yield return new ValidationResult("Invalid value for Multiple, must be a value greater than or equal to 2.", new [] { "Multiple" });
             }

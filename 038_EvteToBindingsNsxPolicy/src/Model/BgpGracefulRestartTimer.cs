@@ -202,25 +202,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // StaleRouteTimer (long?) maximum
-            if(this._flagStaleRouteTimer && (long?)this.StaleRouteTimer > (long?)3600)
+            if(this._flagStaleRouteTimer && this.StaleRouteTimer > 3600)
             {
                 yield return new ValidationResult("Invalid value for StaleRouteTimer, must be a value less than or equal to 3600.", new [] { "StaleRouteTimer" });
             }
 
             // StaleRouteTimer (long?) minimum
-            if(this._flagStaleRouteTimer && (long?)this.StaleRouteTimer < (long?)1)
+            if(this._flagStaleRouteTimer && this.StaleRouteTimer < 1)
             {
                 yield return new ValidationResult("Invalid value for StaleRouteTimer, must be a value greater than or equal to 1.", new [] { "StaleRouteTimer" });
             }
 
             // RestartTimer (long?) maximum
-            if(this._flagRestartTimer && (long?)this.RestartTimer > (long?)3600)
+            if(this._flagRestartTimer && this.RestartTimer > 3600)
             {
                 yield return new ValidationResult("Invalid value for RestartTimer, must be a value less than or equal to 3600.", new [] { "RestartTimer" });
             }
 
             // RestartTimer (long?) minimum
-            if(this._flagRestartTimer && (long?)this.RestartTimer < (long?)1)
+            if(this._flagRestartTimer && this.RestartTimer < 1)
             {
                 yield return new ValidationResult("Invalid value for RestartTimer, must be a value greater than or equal to 1.", new [] { "RestartTimer" });
             }

@@ -771,12 +771,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return x;
             }
             // RemoteAs (long?) maximum
-            if (this._flagRemoteAs && this.RemoteAs > (long?)4294967296) {
+            if (this._flagRemoteAs && this.RemoteAs > 4294967296) {
                 yield return new ValidationResult("Invalid value for RemoteAs, must be a value less than or equal to 4294967296.", new [] { "RemoteAs" });
             }
 
             // RemoteAs (long?) minimum
-            if (this._flagRemoteAs && this.RemoteAs < (long?)1) {
+            if (this._flagRemoteAs && this.RemoteAs < 1) {
                 yield return new ValidationResult("Invalid value for RemoteAs, must be a value greater than or equal to 1.", new [] { "RemoteAs" });
             }
 
@@ -791,22 +791,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // HoldDownTimer (long?) maximum
-            if (this._flagHoldDownTimer && this.HoldDownTimer > (long?)65535) {
+            if (this._flagHoldDownTimer && this.HoldDownTimer > 65535) {
                 yield return new ValidationResult("Invalid value for HoldDownTimer, must be a value less than or equal to 65535.", new [] { "HoldDownTimer" });
             }
 
             // HoldDownTimer (long?) minimum
-            if (this._flagHoldDownTimer && this.HoldDownTimer < (long?)1) {
+            if (this._flagHoldDownTimer && this.HoldDownTimer < 1) {
                 yield return new ValidationResult("Invalid value for HoldDownTimer, must be a value greater than or equal to 1.", new [] { "HoldDownTimer" });
             }
 
             // KeepAliveTimer (long?) maximum
-            if (this._flagKeepAliveTimer && this.KeepAliveTimer > (long?)65535) {
+            if (this._flagKeepAliveTimer && this.KeepAliveTimer > 65535) {
                 yield return new ValidationResult("Invalid value for KeepAliveTimer, must be a value less than or equal to 65535.", new [] { "KeepAliveTimer" });
             }
 
             // KeepAliveTimer (long?) minimum
-            if (this._flagKeepAliveTimer && this.KeepAliveTimer < (long?)1) {
+            if (this._flagKeepAliveTimer && this.KeepAliveTimer < 1) {
                 yield return new ValidationResult("Invalid value for KeepAliveTimer, must be a value greater than or equal to 1.", new [] { "KeepAliveTimer" });
             }
 

@@ -735,13 +735,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // HoldDownTime (int?) maximum
-            if(this._flagHoldDownTime && this.HoldDownTime > (int?)65535)
+            if(this._flagHoldDownTime && this.HoldDownTime > 65535)
             {
                 yield return new ValidationResult("Invalid value for HoldDownTime, must be a value less than or equal to 65535.", new [] { "HoldDownTime" });
             }
 
             // HoldDownTime (int?) minimum
-            if(this._flagHoldDownTime && this.HoldDownTime < (int?)1)
+            if(this._flagHoldDownTime && this.HoldDownTime < 1)
             {
                 yield return new ValidationResult("Invalid value for HoldDownTime, must be a value greater than or equal to 1.", new [] { "HoldDownTime" });
             }
@@ -759,25 +759,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // MaximumHopLimit (int?) maximum
-            if(this._flagMaximumHopLimit && this.MaximumHopLimit > (int?)255)
+            if(this._flagMaximumHopLimit && this.MaximumHopLimit > 255)
             {
                 yield return new ValidationResult("Invalid value for MaximumHopLimit, must be a value less than or equal to 255.", new [] { "MaximumHopLimit" });
             }
 
             // MaximumHopLimit (int?) minimum
-            if(this._flagMaximumHopLimit && this.MaximumHopLimit < (int?)1)
+            if(this._flagMaximumHopLimit && this.MaximumHopLimit < 1)
             {
                 yield return new ValidationResult("Invalid value for MaximumHopLimit, must be a value greater than or equal to 1.", new [] { "MaximumHopLimit" });
             }
 
             // KeepAliveTime (int?) maximum
-            if(this._flagKeepAliveTime && this.KeepAliveTime > (int?)65535)
+            if(this._flagKeepAliveTime && this.KeepAliveTime > 65535)
             {
                 yield return new ValidationResult("Invalid value for KeepAliveTime, must be a value less than or equal to 65535.", new [] { "KeepAliveTime" });
             }
 
             // KeepAliveTime (int?) minimum
-            if(this._flagKeepAliveTime && this.KeepAliveTime < (int?)1)
+            if(this._flagKeepAliveTime && this.KeepAliveTime < 1)
             {
                 yield return new ValidationResult("Invalid value for KeepAliveTime, must be a value greater than or equal to 1.", new [] { "KeepAliveTime" });
             }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Both the GlobalConfig and AdditionalProperties checks accept two nulls as equal.
             return 
-                base.Equals(input as ChildPolicyConfigResource) && 
+                base.Equals(input) && 
                 (
                     this.GlobalConfig == input.GlobalConfig ||
                     (this.GlobalConfig != null &&

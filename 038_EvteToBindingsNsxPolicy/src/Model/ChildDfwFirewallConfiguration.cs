@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Both member checks accept two nulls as equal.
             return 
-                base.Equals(input as ChildPolicyConfigResource) && 
+                base.Equals(input) && 
                 (
                     this.DfwFirewallConfiguration == input.DfwFirewallConfiguration ||
                     (this.DfwFirewallConfiguration != null &&

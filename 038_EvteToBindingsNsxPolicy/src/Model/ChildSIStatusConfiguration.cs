@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The flag is set even when null is assigned, so an explicit null is still written
                 // out.
-                _PolicySIStatusConfiguration = (PolicySIStatusConfiguration) value;
+                _PolicySIStatusConfiguration = value;
                 _flagPolicySIStatusConfiguration = true;
             }
         }

@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Setting the flag on every assignment, null included, makes the property
                 // serialize once it has been set at all.
-                _SharedResource = (SharedResource) value;
+                _SharedResource = value;
                 _flagSharedResource = true;
             }
         }

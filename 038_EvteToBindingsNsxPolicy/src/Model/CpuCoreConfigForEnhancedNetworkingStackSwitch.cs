@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
           // NumLcores (int) minimum
-          if (_flagNumLcores && NumLcores < (int)1)
+          if (_flagNumLcores && NumLcores < 1)
             yield return new ValidationResult("Invalid value for NumLcores, must be a value greater than or equal to 1.", new [] { "NumLcores" });
         }
         #region IExtensionData Implementation

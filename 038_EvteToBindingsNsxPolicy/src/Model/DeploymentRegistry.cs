@@ -158,15 +158,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // The base comparison must hold as well, so two registries with equal fields but
             // different inherited PolicyConfigResource data are not equal.
-            return base.Equals((PolicyConfigResource)input) && 
+            return base.Equals(input) && 
                 (
                     this.DockerRegistry == input.DockerRegistry ||
                     (this.DockerRegistry != null && this.DockerRegistry.Equals(input.DockerRegistry))
-                ) && base.Equals((PolicyConfigResource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.HelmRepo == input.HelmRepo ||
                     (this.HelmRepo != null && this.HelmRepo.Equals(input.HelmRepo))
-                ) && base.Equals((PolicyConfigResource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.CertificateId == input.CertificateId ||
                     (this.CertificateId != null && this.CertificateId.Equals(input.CertificateId))

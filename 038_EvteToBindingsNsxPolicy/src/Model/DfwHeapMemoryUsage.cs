@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
-                return (ExpandoObject) _jsonExtensionExpandoObject;
+                return _jsonExtensionExpandoObject;
             }
         }
 

@@ -340,14 +340,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return baseValidationResult;
             }
             // LeaseTime (long?) maximum
-            if (this._flagLeaseTime && this.LeaseTime > (long?)4294967295)
+            if (this._flagLeaseTime && this.LeaseTime > 4294967295)
             {
                  // Both limits are checked separately, but no value can fail both.
                  yield return new ValidationResult("Invalid value for LeaseTime, must be a value less than or equal to 4294967295.", new[] { "LeaseTime" });
             }
 
             // LeaseTime (long?) minimum
-            if (this._flagLeaseTime && this.LeaseTime < (long?)60)
+            if (this._flagLeaseTime && this.LeaseTime < 60)
             {
                  yield return new ValidationResult("Invalid value for LeaseTime, must be a value greater than or equal to 60.", new[] { "LeaseTime" });
             }

@@ -398,7 +398,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // returns null. The cache then stays null, so the conversion is attempted again on
                 // every read.
                 if(_jsonExtensionExpandoObject == null) {
-                    _jsonExtensionExpandoObject = ((JObject)_jsonExtensionData)?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

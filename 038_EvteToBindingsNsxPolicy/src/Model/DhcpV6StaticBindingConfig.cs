@@ -274,37 +274,37 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
              // The base comparison is repeated before each field; this gives the same result as a
              // single check, because every term is joined by &&.
-             return base.Equals(input as DhcpStaticBindingConfig) && 
+             return base.Equals(input) && 
                 (
                     this.PreferredTime == input.PreferredTime ||
                     (this.PreferredTime != null && this.PreferredTime.Equals(input.PreferredTime))
-                ) && base.Equals(input as DhcpStaticBindingConfig) && 
+                ) && base.Equals(input) && 
                 (
                     this.IpAddresses == input.IpAddresses ||
                     this.IpAddresses != null &&
                     input.IpAddresses != null &&
                     this.IpAddresses.SequenceEqual(input.IpAddresses)
-                ) && base.Equals(input as DhcpStaticBindingConfig) && 
+                ) && base.Equals(input) && 
                 (
                     this.MacAddress == input.MacAddress ||
                     (this.MacAddress != null && this.MacAddress.Equals(input.MacAddress))
-                ) && base.Equals(input as DhcpStaticBindingConfig) && 
+                ) && base.Equals(input) && 
                 (
                     this.SntpServers == input.SntpServers ||
                     this.SntpServers != null &&
                     input.SntpServers != null &&
                     this.SntpServers.SequenceEqual(input.SntpServers)
-                ) && base.Equals(input as DhcpStaticBindingConfig) && 
+                ) && base.Equals(input) && 
                 (
                     this.LeaseTime == input.LeaseTime ||
                     (this.LeaseTime != null && this.LeaseTime.Equals(input.LeaseTime))
-                ) && base.Equals(input as DhcpStaticBindingConfig) && 
+                ) && base.Equals(input) && 
                 (
                     this.DnsNameservers == input.DnsNameservers ||
                     this.DnsNameservers != null &&
                     input.DnsNameservers != null &&
                     this.DnsNameservers.SequenceEqual(input.DnsNameservers)
-                ) && base.Equals(input as DhcpStaticBindingConfig) && 
+                ) && base.Equals(input) && 
                 (
                     this.DomainNames == input.DomainNames ||
                     this.DomainNames != null &&
@@ -391,25 +391,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             
             // PreferredTime (long?) maximum
-            if(_flagPreferredTime && this.PreferredTime > (long?)4294967295)
+            if(_flagPreferredTime && this.PreferredTime > 4294967295)
             {
                 yield return new ValidationResult("Invalid value for PreferredTime, must be a value less than or equal to 4294967295.", new []{"PreferredTime"});
             }
 
             // PreferredTime (long?) minimum
-            if(_flagPreferredTime && this.PreferredTime < (long?)48)
+            if(_flagPreferredTime && this.PreferredTime < 48)
             {
                 yield return new ValidationResult("Invalid value for PreferredTime, must be a value greater than or equal to 48.", new []{"PreferredTime"});
             }
 
             // LeaseTime (long?) maximum
-            if(_flagLeaseTime && this.LeaseTime > (long?)4294967295)
+            if(_flagLeaseTime && this.LeaseTime > 4294967295)
             {
                 yield return new ValidationResult("Invalid value for LeaseTime, must be a value less than or equal to 4294967295.", new []{"LeaseTime"});
             }
 
             // LeaseTime (long?) minimum
-            if(_flagLeaseTime && this.LeaseTime < (long?)60)
+            if(_flagLeaseTime && this.LeaseTime < 60)
             {
                 yield return new ValidationResult("Invalid value for LeaseTime, must be a value greater than or equal to 60.", new []{"LeaseTime"});
             }

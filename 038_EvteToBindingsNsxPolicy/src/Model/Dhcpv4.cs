@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if(_jsonExtensionExpandoObject == null) {
                     // Yields null when no unknown members were captured, so this conversion is
                     // attempted again on each read.
-                    _jsonExtensionExpandoObject = ((JObject)_jsonExtensionData)?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

@@ -195,22 +195,22 @@ public class DirectoryDomainSyncSettings :  IExtensionData, IEquatable<Directory
     public virtual IEnumerable<IValidationResult> Validate() {
 
         // SyncDelayInSec (int?) maximum
-        if(this._flagSyncDelayInSec && (int?)this.SyncDelayInSec > (int?)600) {
+        if(this._flagSyncDelayInSec && this.SyncDelayInSec > 600) {
             yield return new ValidationResult("Invalid value for SyncDelayInSec, must be a value less than or equal to 600.", new [] { "SyncDelayInSec" });
         }
 
         // SyncDelayInSec (int?) minimum
-        if(this._flagSyncDelayInSec && (int?)this.SyncDelayInSec < (int?)-1) {
+        if(this._flagSyncDelayInSec && this.SyncDelayInSec < -1) {
             yield return new ValidationResult("Invalid value for SyncDelayInSec, must be a value greater than or equal to -1.", new [] { "SyncDelayInSec" });
         }
 
         // DeltaSyncInterval (long?) maximum
-        if(this._flagDeltaSyncInterval && (long?)this.DeltaSyncInterval > (long?)720) {
+        if(this._flagDeltaSyncInterval && this.DeltaSyncInterval > 720) {
             yield return new ValidationResult("Invalid value for DeltaSyncInterval, must be a value less than or equal to 720.", new [] { "DeltaSyncInterval" });
         }
 
         // DeltaSyncInterval (long?) minimum
-        if(this._flagDeltaSyncInterval && (long?)this.DeltaSyncInterval < (long?)5) {
+        if(this._flagDeltaSyncInterval && this.DeltaSyncInterval < 5) {
             yield return new ValidationResult("Invalid value for DeltaSyncInterval, must be a value greater than or equal to 5.", new [] { "DeltaSyncInterval" });
         }
         yield break;

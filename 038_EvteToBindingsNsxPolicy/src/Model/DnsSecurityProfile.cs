@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             // The base resource fields must also match. Base equality is checked first, and if it
             // fails the rest is skipped.
-            return base.Equals((PolicyConfigResource)input) && 
+            return base.Equals(input) && 
                 (
                     this.Ttl == input.Ttl ||
                     (this.Ttl.HasValue &&
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 yield return x;
             }
             // Ttl (ulong) maximum:
-            if(this._flagTtl && (this.Ttl > (ulong)864000))
+            if(this._flagTtl && (this.Ttl > 864000))
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Ttl, must be a value less than or equal to 864000.", new[] { "Ttl" });
             }

@@ -171,13 +171,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // NumberOfIps (long) maximum
-            if(this._flagNumberOfIps && this.NumberOfIps > (long)100)
+            if(this._flagNumberOfIps && this.NumberOfIps > 100)
             {
                 yield return new ValidationResult("Invalid value for NumberOfIps, must be a value less than or equal to 100.", new [] { "NumberOfIps" });
             }
 
             // NumberOfIps (long) minimum
-            if(this._flagNumberOfIps && this.NumberOfIps < (long)1)
+            if(this._flagNumberOfIps && this.NumberOfIps < 1)
             {
                 yield return new ValidationResult("Invalid value for NumberOfIps, must be a value greater than or equal to 1.", new [] { "NumberOfIps" });
             }

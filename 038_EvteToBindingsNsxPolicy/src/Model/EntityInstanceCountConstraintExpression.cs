@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 yield return result;
             }
             // Count (ulong) maximum
-            if(this._flagCount && Count > (ulong)1000000)
+            if(this._flagCount && Count > 1000000)
             {
                 yield return new ValidationResult("Invalid value for Count, must be a value less than or equal to 1000000.", new[] { "Count" });
             }

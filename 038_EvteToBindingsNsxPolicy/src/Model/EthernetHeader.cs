@@ -229,11 +229,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // EthType (long?) maximum
-            if(this._flagEthType && this.EthType > (long?)65535)
+            if(this._flagEthType && this.EthType > 65535)
                 yield return new ValidationResult("Invalid value for EthType, must be a value less than or equal to 65535.", new [] { "EthType" });
 
             // EthType (long?) minimum
-            if(this._flagEthType && this.EthType < (long?)1)
+            if(this._flagEthType && this.EthType < 1)
                 yield return new ValidationResult("Invalid value for EthType, must be a value greater than or equal to 1.", new [] { "EthType" });
 
             // Range checks apply only when EthType was set: a null value fails neither comparison,

@@ -216,12 +216,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 yield return validationResult;
             }
             // Mtu (int?) maximum
-            if (_flagMtu && Mtu > (int?)9100) {
+            if (_flagMtu && Mtu > 9100) {
                 yield return new ValidationResult("Invalid value for Mtu, must be a value less than or equal to " + "9100" + ".", new [] { "Mtu" });
             }
 
             // Mtu (int?) minimum
-            if (_flagMtu && Mtu < (int?)64) {
+            if (_flagMtu && Mtu < 64) {
                 yield return new ValidationResult("Invalid value for Mtu, must be a value greater than or equal to " + "64" + ".", new [] { "Mtu" });
             }
 

@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this._flagHopLimit)
             {
                 // HopLimit (ulong?) maximum
-                if(this.HopLimit > (ulong?)255)
+                if(this.HopLimit > 255)
                 {
                     yield return new ValidationResult("Invalid value for HopLimit, must be a value less than or equal to 255.", new[] { "HopLimit" });
                 }
@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this._flagNextHeader)
             {
                 // NextHeader (ulong?) maximum
-                if(this.NextHeader > (ulong?)255)
+                if(this.NextHeader > 255)
                 {
                     yield return new ValidationResult("Invalid value for NextHeader, must be a value less than or equal to 255.", new[] { "NextHeader" });
                 }

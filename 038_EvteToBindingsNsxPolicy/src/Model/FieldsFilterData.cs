@@ -183,19 +183,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Each member matches when both sides hold the same reference (both null counts) or
             // the left side's Equals accepts the right.
             return 
-                base.Equals((LiveTraceFilterData)input) && 
+                base.Equals(input) && 
                 (
                     this.IpInfo == input.IpInfo ||
                     (this.IpInfo != null &&
                     this.IpInfo.Equals(input.IpInfo))
                 ) && 
-                base.Equals((LiveTraceFilterData)input) && 
+                base.Equals(input) && 
                 (
                     this.NetworkInfo == input.NetworkInfo ||
                     (this.NetworkInfo != null &&
                     this.NetworkInfo.Equals(input.NetworkInfo))
                 ) && 
-                base.Equals((LiveTraceFilterData)input) && 
+                base.Equals(input) && 
                 (
                     this.TransportInfo == input.TransportInfo ||
                     (this.TransportInfo != null &&

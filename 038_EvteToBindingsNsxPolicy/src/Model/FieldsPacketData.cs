@@ -278,37 +278,37 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Each member matches when both sides hold the same reference (both null counts) or
             // the left side's Equals accepts the right; Payload compares as ordinal string text.
             return 
-                base.Equals((PacketData)input) && 
+                base.Equals(input) && 
                 (
                     this.Ipv6Header == input.Ipv6Header ||
                     (this.Ipv6Header != null &&
                     this.Ipv6Header.Equals(input.Ipv6Header))
                 ) && 
-                base.Equals((PacketData)input) && 
+                base.Equals(input) && 
                 (
                     this.IpHeader == input.IpHeader ||
                     (this.IpHeader != null &&
                     this.IpHeader.Equals(input.IpHeader))
                 ) && 
-                base.Equals((PacketData)input) && 
+                base.Equals(input) && 
                 (
                     this.Payload == input.Payload ||
                     (this.Payload != null &&
                     this.Payload.Equals(input.Payload))
                 ) && 
-                base.Equals((PacketData)input) && 
+                base.Equals(input) && 
                 (
                     this.ArpHeader == input.ArpHeader ||
                     (this.ArpHeader != null &&
                     this.ArpHeader.Equals(input.ArpHeader))
                 ) && 
-                base.Equals((PacketData)input) && 
+                base.Equals(input) && 
                 (
                     this.EthHeader == input.EthHeader ||
                     (this.EthHeader != null &&
                     this.EthHeader.Equals(input.EthHeader))
                 ) && 
-                base.Equals((PacketData)input) && 
+                base.Equals(input) && 
                 (
                     this.TransportHeader == input.TransportHeader ||
                     (this.TransportHeader != null &&

@@ -149,13 +149,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (IValidationResult result in base.Validate())
                     yield return result;
             // MatchNumber (long) maximum
-            if(_flagMatchNumber && this.MatchNumber > (long)65535L)
+            if(_flagMatchNumber && this.MatchNumber > 65535L)
             {
                 yield return new ValidationResult("Invalid value for MatchNumber, must be a value less than or equal to 65535.", new [] { "MatchNumber" });
             }
 
             // MatchNumber (long) minimum
-            if(_flagMatchNumber && this.MatchNumber < (long)1L)
+            if(_flagMatchNumber && this.MatchNumber < 1L)
             {
                 yield return new ValidationResult("Invalid value for MatchNumber, must be a value greater than or equal to 1.", new [] { "MatchNumber" });
             }

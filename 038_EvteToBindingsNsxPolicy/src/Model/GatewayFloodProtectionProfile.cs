@@ -131,12 +131,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         yield return result;
       }
       // NatActiveConnLimit (long?) maximum
-      if (this._flagNatActiveConnLimit && this.NatActiveConnLimit > (long?) 4294967295L) {
+      if (this._flagNatActiveConnLimit && this.NatActiveConnLimit > 4294967295L) {
         yield return new ValidationResult("Invalid value for NatActiveConnLimit, must be a value less than or equal to 4294967295.", new[] { "NatActiveConnLimit" });
       }
 
       // NatActiveConnLimit (long?) minimum
-      if (this._flagNatActiveConnLimit && this.NatActiveConnLimit < (long?) 1L) {
+      if (this._flagNatActiveConnLimit && this.NatActiveConnLimit < 1L) {
         yield return new ValidationResult("Invalid value for NatActiveConnLimit, must be a value greater than or equal to 1.", new[] { "NatActiveConnLimit" });
       }
     }

@@ -267,19 +267,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // CommittedBandwitdth (int?) minimum
-            if (this._flagCommittedBandwitdth && CommittedBandwitdth < (int?)1)
+            if (this._flagCommittedBandwitdth && CommittedBandwitdth < 1)
             {
                 yield return new ValidationResult("Invalid value for CommittedBandwitdth, must be a value greater than or equal to 1.", new [] { "CommittedBandwitdth" });
             }
 
             // BurstSize (int?) minimum
-            if (this._flagBurstSize && BurstSize < (int?)1)
+            if (this._flagBurstSize && BurstSize < 1)
             {
                 yield return new ValidationResult("Invalid value for BurstSize, must be a value greater than or equal to 1.", new [] { "BurstSize" });
             }
 
             // CommittedBandwidth (int?) minimum
-            if (this._flagCommittedBandwidth && CommittedBandwidth < (int?)1)
+            if (this._flagCommittedBandwidth && CommittedBandwidth < 1)
             {
                 yield return new ValidationResult("Invalid value for CommittedBandwidth, must be a value greater than or equal to 1.", new [] { "CommittedBandwidth" });
             }

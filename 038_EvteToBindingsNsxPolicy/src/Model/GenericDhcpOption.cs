@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             
             // Code (ulong) maximum
-            if (this._flagCode && Code > (ulong)255)
+            if (this._flagCode && Code > 255)
             {
                 // Checked only when Code was explicitly set, so an unset code is never reported.
                 // For example, 255 passes and 256 fails.

@@ -344,7 +344,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // CollectorPort (int) maximum
-            if (this._flagCollectorPort && CollectorPort > (int)65535)
+            if (this._flagCollectorPort && CollectorPort > 65535)
             {
                 // The bounds apply only when the port was assigned. For example, 65536 fails here
                 // and 0 fails the minimum check below, while 1 and 65535 both pass.
@@ -352,7 +352,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // CollectorPort (int) minimum
-            if (this._flagCollectorPort && CollectorPort < (int)1)
+            if (this._flagCollectorPort && CollectorPort < 1)
             {
                 yield return new ValidationResult("Invalid value for CollectorPort, must be a value greater than or equal to 1.", new[] { "CollectorPort" });
             }

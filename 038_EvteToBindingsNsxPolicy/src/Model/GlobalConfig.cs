@@ -934,7 +934,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return baseValidationResult;
             }
             // Mtu (int?) minimum
-            if (_flagMtu && this.Mtu < (int?)1280)
+            if (_flagMtu && this.Mtu < 1280)
             {
                 // A bound is checked only when the field was assigned. If the flag is set but the
                 // value is null, the lifted comparison with null is false, so a null never
@@ -943,7 +943,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return new ValidationResult("Invalid value for Mtu, must be a value greater than or equal to 1280.", new [] { "Mtu" });
             }
             // TgwTransitSubnetPrefixLength (int?) maximum
-            if (_flagTgwTransitSubnetPrefixLength && this.TgwTransitSubnetPrefixLength > (int?)28)
+            if (_flagTgwTransitSubnetPrefixLength && this.TgwTransitSubnetPrefixLength > 28)
             {
                 // The allowed prefix range is 20 through 28, inclusive. The lower and upper bounds
                 // are checked separately, so one value gives at most one message. For example, 29
@@ -951,19 +951,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return new ValidationResult("Invalid value for TgwTransitSubnetPrefixLength, must be a value less than or equal to 28.", new [] { "TgwTransitSubnetPrefixLength" });
             }
             // TgwTransitSubnetPrefixLength (int?) minimum
-            if (_flagTgwTransitSubnetPrefixLength && this.TgwTransitSubnetPrefixLength < (int?)20)
+            if (_flagTgwTransitSubnetPrefixLength && this.TgwTransitSubnetPrefixLength < 20)
             {
                 yield return new ValidationResult("Invalid value for TgwTransitSubnetPrefixLength, must be a value greater than or equal to 20.", new [] { "TgwTransitSubnetPrefixLength" });
             }
             // ArpLimitPerGateway (int?) maximum
-            if (_flagArpLimitPerGateway && this.ArpLimitPerGateway > (int?)50000)
+            if (_flagArpLimitPerGateway && this.ArpLimitPerGateway > 50000)
             {
                 // ArpLimitPerGateway must lie between 5000 and 50000, inclusive. For example,
                 // 50001 fails the maximum check, 4999 fails the minimum check, and 5000 passes.
                 yield return new ValidationResult("Invalid value for ArpLimitPerGateway, must be a value less than or equal to 50000.", new [] { "ArpLimitPerGateway" });
             }
             // ArpLimitPerGateway (int?) minimum
-            if (_flagArpLimitPerGateway && this.ArpLimitPerGateway < (int?)5000)
+            if (_flagArpLimitPerGateway && this.ArpLimitPerGateway < 5000)
             {
                 // The other int fields (RemoteTunnelPhysicalMtu, PhysicalUplinkMtu,
                 // UplinkMtuThreshold) have no bounds checked in this method.

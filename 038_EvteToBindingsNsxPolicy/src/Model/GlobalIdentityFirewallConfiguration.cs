@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
       // Checks the base resource fields first and then the nullable flag. Two nulls count as
       // equal.
-      return base.Equals((PolicyConfigResource)input) &&
+      return base.Equals(input) &&
           (
             IdfwSiteMappingDbMigration == input.IdfwSiteMappingDbMigration ||
             (IdfwSiteMappingDbMigration != null &&

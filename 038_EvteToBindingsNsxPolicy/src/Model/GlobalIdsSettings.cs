@@ -102,13 +102,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
       // Requires base equality, each nullable flag equal with two nulls counting as equal, and the
       // same extension object.
-      return base.Equals((PolicyConfigResource)input) &&
+      return base.Equals(input) &&
           (
             EnableCustomSignatures == input.EnableCustomSignatures ||
             (EnableCustomSignatures != null &&
             EnableCustomSignatures.Equals(input.EnableCustomSignatures))
           )
-          && base.Equals((PolicyConfigResource)input) &&
+          && base.Equals(input) &&
           (
             AutoUpdate == input.AutoUpdate ||
             (AutoUpdate != null &&

@@ -206,32 +206,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Each optional member matches when both values are null or both are equal; the
             // repeated base comparison does not change the result.
             return 
-                base.Equals(input as PolicyConfigResource) && 
+                base.Equals(input) && 
                     (
                         this.DuplicateIpDetection == input.DuplicateIpDetection ||
                         (this.DuplicateIpDetection != null &&
                         this.DuplicateIpDetection.Equals(input.DuplicateIpDetection))
                     ) && 
-                base.Equals(input as PolicyConfigResource) && 
+                base.Equals(input) && 
                     (
                         this.IpV4DiscoveryOptions == input.IpV4DiscoveryOptions ||
                         (this.IpV4DiscoveryOptions != null &&
                         this.IpV4DiscoveryOptions.Equals(input.IpV4DiscoveryOptions))
                     ) && 
-                base.Equals(input as PolicyConfigResource) && 
+                base.Equals(input) && 
                     (
                         this.IpV6DiscoveryOptions == input.IpV6DiscoveryOptions ||
                         (this.IpV6DiscoveryOptions != null &&
                         this.IpV6DiscoveryOptions.Equals(input.IpV6DiscoveryOptions))
                     ) && 
-                base.Equals(input as PolicyConfigResource) && 
+                base.Equals(input) && 
 
                     (
                         this.ArpNdBindingTimeout == input.ArpNdBindingTimeout ||
                         (this.ArpNdBindingTimeout != null &&
                         this.ArpNdBindingTimeout.Equals(input.ArpNdBindingTimeout))
                     ) && 
-                base.Equals(input as PolicyConfigResource) && 
+                base.Equals(input) && 
 
                     (
                         this.TofuEnabled == input.TofuEnabled ||

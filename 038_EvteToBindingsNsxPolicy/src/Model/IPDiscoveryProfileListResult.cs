@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Results match when both lists are the same reference or hold equal items in the same
             // order; a null list never matches a non-null one.
             return 
-                base.Equals(input as ListResult) && 
+                base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
             // CollectorPort (uint) maximum
-            if (this._flagCollectorPort && (uint)65535 < CollectorPort)
+            if (this._flagCollectorPort && 65535 < CollectorPort)
             {
                 yield return new global::EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CollectorPort, must be a value less than or equal to 65535.", new [] { "CollectorPort" });
             }            

@@ -227,25 +227,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return validationResult;
             }
             // ActiveFlowExportTimeout (int) maximum
-            if(this._flagActiveFlowExportTimeout && this.ActiveFlowExportTimeout > (int)60)
+            if(this._flagActiveFlowExportTimeout && this.ActiveFlowExportTimeout > 60)
             {
                 yield return new ValidationResult("Invalid value for ActiveFlowExportTimeout, must be a value less than or equal to 60.", new [] { "ActiveFlowExportTimeout" });
             }
 
             // ActiveFlowExportTimeout (int) minimum
-            if(this._flagActiveFlowExportTimeout && this.ActiveFlowExportTimeout < (int)1)
+            if(this._flagActiveFlowExportTimeout && this.ActiveFlowExportTimeout < 1)
             {
                 yield return new ValidationResult("Invalid value for ActiveFlowExportTimeout, must be a value greater than or equal to 1.", new [] { "ActiveFlowExportTimeout" });
             }
 
             // Priority (uint?) maximum
-            if(this._flagPriority && this.Priority > (uint?)32000)
+            if(this._flagPriority && this.Priority > 32000)
             {
                 yield return new ValidationResult("Invalid value for Priority, must be a value less than or equal to 32000.", new [] { "Priority" });
             }
 
             // ObservationDomainId (uint?) maximum
-            if(this._flagObservationDomainId && this.ObservationDomainId > (uint?)65536)
+            if(this._flagObservationDomainId && this.ObservationDomainId > 65536)
             {
                 yield return new ValidationResult("Invalid value for ObservationDomainId, must be a value less than or equal to 65536.", new [] { "ObservationDomainId" });
             }

@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {            
                 // Lifted comparison: a null port compares false and passes. A port of 65536 fails,
                 // while 65535 and 0 both pass, because a uint cannot be negative.
-                if (CollectorPort > (uint?)65535) {
+                if (CollectorPort > 65535) {
                     yield return new ValidationResult("Invalid value for CollectorPort, must be a value less than or equal to 65535.", new [] { "CollectorPort" });
                 }
             }

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            return base.Equals((ServiceEntry)input) && 
+            return base.Equals(input) && 
                 (
                     this.ProtocolNumber ==  input.ProtocolNumber ||
                     this.ProtocolNumber.Equals(input.ProtocolNumber)
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // ProtocolNumber (System.UInt64) maximum
-            if(this._flagProtocolNumber && this.ProtocolNumber > (ulong)255)
+            if(this._flagProtocolNumber && this.ProtocolNumber > 255)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ProtocolNumber, must be a value less than or equal to 255.", new []{"ProtocolNumber"});
             }

@@ -286,13 +286,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return x;
             }
             // RetryCount (long?) maximum
-            if(this._flagRetryCount && this.RetryCount > (long)100)
+            if(this._flagRetryCount && this.RetryCount > 100)
             {
                 yield return new ValidationResult("Invalid value for RetryCount, must be a value less than or equal to 100.", new [] { "RetryCount" });
             }
 
             // RetryCount (long?) minimum
-            if(this._flagRetryCount && this.RetryCount < (long)1)
+            if(this._flagRetryCount && this.RetryCount < 1)
             {
                 yield return new ValidationResult("Invalid value for RetryCount, must be a value greater than or equal to 1.", new [] { "RetryCount" });
             }

@@ -252,11 +252,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 yield return result; 
             }
             // SaLifeTime (long?) maximum
-            if(this._flagSaLifeTime && this.SaLifeTime > (long?)31536000)
+            if(this._flagSaLifeTime && this.SaLifeTime > 31536000)
                 yield return new ValidationResult("Invalid value for SaLifeTime, must be a value less than or equal to 31536000.", new [] { "SaLifeTime" });
 
             // SaLifeTime (long?) minimum
-            if(this._flagSaLifeTime && this.SaLifeTime < (long?)21600)
+            if(this._flagSaLifeTime && this.SaLifeTime < 21600)
                 yield return new ValidationResult("Invalid value for SaLifeTime, must be a value greater than or equal to 21600.", new [] { "SaLifeTime" });
 
         }

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(IPSecVpnSessionListResult input)
         {
             if (input == null) return false;
-            return base.Equals((ListResult)input) && 
+            return base.Equals(input) && 
             (
                 this.Results == input.Results ||
                 this.Results != null &&

@@ -213,31 +213,31 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) return false;
             // The base comparison is repeated between each field group, which gives the same
             // answer as checking it once.
-            return base.Equals((L3VpnStatisticsPerEnforcementPoint)input) && 
+            return base.Equals(input) && 
                 (
                     this.LastUpdateTimestamp == input.LastUpdateTimestamp ||
                     (this.LastUpdateTimestamp != null &&
                     this.LastUpdateTimestamp.Equals(input.LastUpdateTimestamp))
-                ) && base.Equals((L3VpnStatisticsPerEnforcementPoint)input) && 
+                ) && base.Equals(input) && 
                 
                 (
                     this.PolicyStatistics == input.PolicyStatistics ||
                     this.PolicyStatistics != null &&
                     input.PolicyStatistics != null &&
                     this.PolicyStatistics.SequenceEqual(input.PolicyStatistics)
-                ) && base.Equals((L3VpnStatisticsPerEnforcementPoint)input) && 
+                ) && base.Equals(input) && 
                 
                 (
                     this.IkeStatus == input.IkeStatus ||
                     (this.IkeStatus != null &&
                     this.IkeStatus.Equals(input.IkeStatus))
-                ) && base.Equals((L3VpnStatisticsPerEnforcementPoint)input) && 
+                ) && base.Equals(input) && 
                 
                 (
                     this.IkeTrafficStatistics == input.IkeTrafficStatistics ||
                     (this.IkeTrafficStatistics != null &&
                     this.IkeTrafficStatistics.Equals(input.IkeTrafficStatistics))
-                ) && base.Equals((L3VpnStatisticsPerEnforcementPoint)input) && 
+                ) && base.Equals(input) && 
                 
                 (
                     this.AggregateTrafficCounters == input.AggregateTrafficCounters ||

@@ -544,13 +544,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return x;
             }
             // SaLifeTime (long?) maximum
-            if (this._flagSaLifeTime && this.SaLifeTime > (long?) 31536000)
+            if (this._flagSaLifeTime && this.SaLifeTime > 31536000)
             {
                 yield return new ValidationResult("Invalid value for SaLifeTime, must be a value less than or equal to 31536000.", new[] { "SaLifeTime" });
             }
 
             // SaLifeTime (long?) minimum
-            if (this._flagSaLifeTime && this.SaLifeTime < (long?) 900)
+            if (this._flagSaLifeTime && this.SaLifeTime < 900)
             {
                 yield return new ValidationResult("Invalid value for SaLifeTime, must be a value greater than or equal to 900.", new[] { "SaLifeTime" });
             }

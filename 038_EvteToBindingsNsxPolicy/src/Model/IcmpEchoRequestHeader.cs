@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
              // Sequence (ulong?) maximum
-            if(_flagSequence && this.Sequence > (ulong?)65535)
+            if(_flagSequence && this.Sequence > 65535)
             {
                 // Only a field that was assigned is checked. A null value fails the lifted >
                 // comparison and passes. ICMP echo sequence and identifier are 16-bit fields, so
@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return new ValidationResult("Invalid value for Sequence, must be a value less than or equal to 65535.", new[] { "Sequence" });
             }
              // Id (ulong?) maximum
-            if(_flagId && this.Id > (ulong?)65535)
+            if(_flagId && this.Id > 65535)
             {
                 // This check is independent of the Sequence check, so both results can be yielded
                 // for one instance.

@@ -195,25 +195,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // by element in order, and two null lists count as equal while one null and one
             // non-null do not.
             return 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     Name == input.Name ||
                     (Name != null &&
                     Name.Equals(input.Name))
                 ) && 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     ResourceType == input.ResourceType ||
                     (ResourceType.Equals(input.ResourceType))
                 ) && 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     LdapServers == input.LdapServers ||
                     (LdapServers != null &&
                     input.LdapServers != null &&
                     LdapServers.SequenceEqual(input.LdapServers))
                 ) && 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     EventLogServers == input.EventLogServers ||
                     (EventLogServers != null &&

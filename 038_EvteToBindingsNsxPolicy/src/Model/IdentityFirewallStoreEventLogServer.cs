@@ -210,31 +210,31 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // All members must match. Strings are compared ordinal and case-sensitive, and two
             // nulls count as equal for each member.
             return 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     Password == input.Password ||
                     (Password != null &&
                     Password.Equals(input.Password))
                 ) && 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     Username == input.Username ||
                     (Username != null &&
                     Username.Equals(input.Username))
                 ) && 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     Status == input.Status ||
                     (Status != null &&
                     Status.Equals(input.Status))
                 ) && 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     Host == input.Host ||
                     (Host != null &&
                     Host.Equals(input.Host))
                 ) && 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     DomainName == input.DomainName ||
                     (DomainName != null &&

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The base equality runs first.
-            return base.Equals((ListResult)input) &&
+            return base.Equals(input) &&
                 (
                     this.Results == input.Results ||
                         (this.Results != null &&

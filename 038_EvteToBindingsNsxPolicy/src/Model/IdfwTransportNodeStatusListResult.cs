@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override string ToJson() {
             // The cast fixes the runtime type being serialized; the ShouldSerialize methods then
             // decide which members appear.
-            return JsonConvert.SerializeObject((IdfwTransportNodeStatusListResult)this, Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // Two lists are equal when both are null or both hold equal items in the same order,
             // so a null list never equals an empty one.
-            return base.Equals((ListResult)input) && 
+            return base.Equals(input) && 
                  (
                      this.Results == input.Results ||
                      this.Results != null &&

@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>JSON string</returns>
         public virtual string ToJson() {
-            return JsonConvert.SerializeObject((IdfwUserSessionData)this, Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 
         /// <summary>

@@ -244,24 +244,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // An assigned null passes both checks, because comparing with null is always false.
             // The allowed range is 1 to 15 inclusive; for example, 16 fails the upper bound and 0
             // fails the lower one.
-            if (_flagPcapPacketCount && PcapPacketCount > (int?)15)
+            if (_flagPcapPacketCount && PcapPacketCount > 15)
             {
                 yield return new ValidationResult("Invalid value for PcapPacketCount, must be a value less than or equal to 15.", new[] { "PcapPacketCount" });
             }
 
-            if (_flagPcapPacketCount && PcapPacketCount < (int?)1)
+            if (_flagPcapPacketCount && PcapPacketCount < 1)
             {
                 yield return new ValidationResult("Invalid value for PcapPacketCount, must be a value greater than or equal to 1.", new[] { "PcapPacketCount" });
             }
 
             // The byte count must be from 1524 to 65536 inclusive; for example, 1500 fails the
             // lower bound and 70000 fails the upper one.
-            if (_flagPcapByteCount && PcapByteCount > (int?)65536)
+            if (_flagPcapByteCount && PcapByteCount > 65536)
             {
                 yield return new ValidationResult("Invalid value for PcapByteCount, must be a value less than or equal to 65536.", new[] { "PcapByteCount" });
             }
 
-            if (_flagPcapByteCount && PcapByteCount < (int?)1524)
+            if (_flagPcapByteCount && PcapByteCount < 1524)
             {
                 yield return new ValidationResult("Invalid value for PcapByteCount, must be a value greater than or equal to 1524.", new[] { "PcapByteCount" });
             }

@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this._flagSecondsBetweenBackups)
             {
                 // SecondsBetweenBackups (System.Nullable<long>) maximum
-                if ( this.SecondsBetweenBackups > (long)86400)
+                if ( this.SecondsBetweenBackups > 86400)
                 {
                     yield return new ValidationResult("Invalid value for SecondsBetweenBackups, must be a value less than or equal to 86400.", new [] { "SecondsBetweenBackups" });
                     // Ends after the first range error; a value cannot fail both bounds anyway.
@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this._flagSecondsBetweenBackups)
             {
                 // SecondsBetweenBackups (System.Nullable<long>) minimum
-                if ( this.SecondsBetweenBackups < (long)300)
+                if ( this.SecondsBetweenBackups < 300)
                 {
                     yield return new ValidationResult("Invalid value for SecondsBetweenBackups, must be a value greater than or equal to 300.", new [] { "SecondsBetweenBackups" });
                     yield break;

@@ -169,12 +169,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // SamplingInterval (long) maximum
-            if (this._flagSamplingInterval && this.SamplingInterval > (long) 30000) {
+            if (this._flagSamplingInterval && this.SamplingInterval > 30000) {
                 yield return new ValidationResult("Invalid value for SamplingInterval, must be a value less than or equal to 30000.", new [] { "SamplingInterval" });
             }
 
             // SamplingInterval (long) minimum
-            if (this._flagSamplingInterval && this.SamplingInterval < (long) 1) {
+            if (this._flagSamplingInterval && this.SamplingInterval < 1) {
                 yield return new ValidationResult("Invalid value for SamplingInterval, must be a value greater than or equal to 1.", new [] { "SamplingInterval" });
             }
         }

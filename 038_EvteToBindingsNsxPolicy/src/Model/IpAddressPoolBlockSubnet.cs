@@ -430,12 +430,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // an unset AllocationRange is never reported.
             foreach(var x in base.Validate()) yield return x;
             // AllocationRange (long?) maximum
-            if (_flagAllocationRange && AllocationRange > (long?) 1048576)
+            if (_flagAllocationRange && AllocationRange > 1048576)
             {
                 yield return new ValidationResult("Invalid value for AllocationRange, must be a value less than or equal to 1048576.", new [] { "AllocationRange" });
             }
             // AllocationRange (long?) minimum
-            if (_flagAllocationRange && AllocationRange < (long?) 0)
+            if (_flagAllocationRange && AllocationRange < 0)
             {
                 yield return new ValidationResult("Invalid value for AllocationRange, must be a value greater than or equal to 0.", new [] { "AllocationRange" });
             }

@@ -125,11 +125,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            return base.Equals((Resource)input) && 
+            return base.Equals(input) && 
                 (
                     this.Start ==  input.Start ||
                     (this.Start != null && this.Start.Equals(input.Start))
-                ) && base.Equals((Resource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.End ==  input.End ||
                     (this.End != null && this.End.Equals(input.End))

@@ -406,13 +406,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             foreach (IValidationResult baseValidationResult in base.Validate())
                 yield return baseValidationResult;
             // ReachableTimer (ulong?) maximum
-            if(this._flagReachableTimer && this.ReachableTimer > (ulong?)3600000)
+            if(this._flagReachableTimer && this.ReachableTimer > 3600000)
             {
                 yield return new ValidationResult("Invalid value for ReachableTimer, must be a value less than or equal to 3600000.", new [] { "ReachableTimer" });
             }
 
             // RetransmitInterval (ulong?) maximum
-            if(this._flagRetransmitInterval && this.RetransmitInterval > (ulong?)4294967295)
+            if(this._flagRetransmitInterval && this.RetransmitInterval > 4294967295)
             {
                 yield return new ValidationResult("Invalid value for RetransmitInterval, must be a value less than or equal to 4294967295.", new [] { "RetransmitInterval" });
             }

@@ -190,13 +190,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // MaxSegmentSize (long) maximum
-            if (_flagMaxSegmentSize && MaxSegmentSize > (long)8860)
+            if (_flagMaxSegmentSize && MaxSegmentSize > 8860)
             {
                 yield return new ValidationResult("Invalid value for MaxSegmentSize, must be a value less than or equal to 8860.", new [] { "MaxSegmentSize" });
             }
 
             // MaxSegmentSize (long) minimum
-            if (_flagMaxSegmentSize && MaxSegmentSize < (long)108)
+            if (_flagMaxSegmentSize && MaxSegmentSize < 108)
             {
                 yield return new ValidationResult("Invalid value for MaxSegmentSize, must be a value greater than or equal to 108.", new [] { "MaxSegmentSize" });
             }

@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     // An ExpandoObject lets callers read the unknown members by name through
                     // dynamic access.
-                    _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData).ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData.ToObject<System.Dynamic.ExpandoObject>();
                 }
                 // Stays null when the JSON held no unknown members.
                 return _jsonExtensionExpandoObject;

@@ -317,7 +317,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     // Conversion happens only when there is captured data. Otherwise the property
                     // returns null.
-                    _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData).ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData.ToObject<System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

@@ -343,55 +343,55 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // MonitorPort (uint) maximum
-            if(_flagMonitorPort && this.MonitorPort > (uint?)65535)
+            if(_flagMonitorPort && this.MonitorPort > 65535)
             {
                 yield return new ValidationResult("Invalid value for MonitorPort, must be a value less than or equal to 65535.", new [] { "MonitorPort" });
             }
 
             // Interval (long) maximum
-            if(_flagInterval && this.Interval > (long?)2147483647)
+            if(_flagInterval && this.Interval > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for Interval, must be a value less than or equal to 2147483647.", new [] { "Interval" });
             }
 
             // Interval (long) minimum
-            if(_flagInterval && this.Interval < (long?)1)
+            if(_flagInterval && this.Interval < 1)
             {
                 yield return new ValidationResult("Invalid value for Interval, must be a value greater than or equal to 1.", new [] { "Interval" });
             }
 
             // Timeout (long) maximum
-            if(_flagTimeout && this.Timeout > (long?)2147483647)
+            if(_flagTimeout && this.Timeout > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for Timeout, must be a value less than or equal to 2147483647.", new [] { "Timeout" });
             }
 
             // Timeout (long) minimum
-            if(_flagTimeout && this.Timeout < (long?)1)
+            if(_flagTimeout && this.Timeout < 1)
             {
                 yield return new ValidationResult("Invalid value for Timeout, must be a value greater than or equal to 1.", new [] { "Timeout" });
             }
 
             // FallCount (long) maximum
-            if(_flagFallCount && this.FallCount > (long?)2147483647)
+            if(_flagFallCount && this.FallCount > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for FallCount, must be a value less than or equal to 2147483647.", new [] { "FallCount" });
             }
 
             // FallCount (long) minimum
-            if(_flagFallCount && this.FallCount < (long?)1)
+            if(_flagFallCount && this.FallCount < 1)
             {
                 yield return new ValidationResult("Invalid value for FallCount, must be a value greater than or equal to 1.", new [] { "FallCount" });
             }
 
             // RiseCount (long) maximum
-            if(_flagRiseCount && this.RiseCount > (long?)2147483647)
+            if(_flagRiseCount && this.RiseCount > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for RiseCount, must be a value less than or equal to 2147483647.", new [] { "RiseCount" });
             }
 
             // RiseCount (long) minimum
-            if(_flagRiseCount && this.RiseCount < (long?)1)
+            if(_flagRiseCount && this.RiseCount < 1)
             {
                 yield return new ValidationResult("Invalid value for RiseCount, must be a value greater than or equal to 1.", new [] { "RiseCount" });
             }

@@ -400,13 +400,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if(this._flagCertificateChainDepth)
             {
                 // CertificateChainDepth (long) maximum
-                if(CertificateChainDepth > (long)2147483647)
+                if(CertificateChainDepth > 2147483647)
                 {
                     yield return new ValidationResult("Invalid value for CertificateChainDepth, must be a value less than or equal to 2147483647.", new[] { "CertificateChainDepth" });
                 }
 
                 // CertificateChainDepth (long) minimum
-                if(CertificateChainDepth < (long)1)
+                if(CertificateChainDepth < 1)
                 {
                     // Both checks are independent yields, so a caller enumerating the results sees
                     // each failure separately.

@@ -221,25 +221,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // MaxFails (int64) maximum
-            if (_flagMaxFails && this.MaxFails > (long) 2147483647)
+            if (_flagMaxFails && this.MaxFails > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for MaxFails, must be a value less than or equal to 2147483647.", new [] { "MaxFails" });
             }
 
             // MaxFails (int64) minimum
-            if (_flagMaxFails && this.MaxFails < (long) 1)
+            if (_flagMaxFails && this.MaxFails < 1)
             {
                 yield return new ValidationResult("Invalid value for MaxFails, must be a value greater than or equal to 1.", new [] { "MaxFails" });
             }
 
             // Timeout (int64) maximum
-            if (_flagTimeout && this.Timeout > (long) 2147483647)
+            if (_flagTimeout && this.Timeout > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for Timeout, must be a value less than or equal to 2147483647.", new [] { "Timeout" });
             }
 
             // Timeout (int64) minimum
-            if (_flagTimeout && this.Timeout < (long) 1)
+            if (_flagTimeout && this.Timeout < 1)
             {
                 yield return new ValidationResult("Invalid value for Timeout, must be a value greater than or equal to 1.", new [] { "Timeout" });
             }

@@ -172,13 +172,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // CookieMaxIdle (int64) maximum
-            if (_flagCookieMaxIdle && this.CookieMaxIdle > (long) 2147483647)
+            if (_flagCookieMaxIdle && this.CookieMaxIdle > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for CookieMaxIdle, must be a value less than or equal to 2147483647.", new [] { "CookieMaxIdle" });
             }
 
             // CookieMaxIdle (int64) minimum
-            if (_flagCookieMaxIdle && this.CookieMaxIdle < (long) 1)
+            if (_flagCookieMaxIdle && this.CookieMaxIdle < 1)
             {
                 yield return new ValidationResult("Invalid value for CookieMaxIdle, must be a value greater than or equal to 1.", new [] { "CookieMaxIdle" });
             }

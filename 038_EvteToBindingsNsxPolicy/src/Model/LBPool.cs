@@ -513,19 +513,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return val;
             }
             // MinActiveMembers (long?) maximum
-            if(this._flagMinActiveMembers && this.MinActiveMembers > (long?)2147483647)
+            if(this._flagMinActiveMembers && this.MinActiveMembers > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for MinActiveMembers, must be a value less than or equal to 2147483647.", new[] { "MinActiveMembers" });
             }
 
             // MinActiveMembers (long?) minimum
-            if(this._flagMinActiveMembers && this.MinActiveMembers < (long?)1)
+            if(this._flagMinActiveMembers && this.MinActiveMembers < 1)
             {
                 yield return new ValidationResult("Invalid value for MinActiveMembers, must be a value greater than or equal to 1.", new[] { "MinActiveMembers" });
             }
 
             // TcpMultiplexingNumber (ulong?) maximum
-            if(this._flagTcpMultiplexingNumber && this.TcpMultiplexingNumber > (ulong?)2147483647)
+            if(this._flagTcpMultiplexingNumber && this.TcpMultiplexingNumber > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for TcpMultiplexingNumber, must be a value less than or equal to 2147483647.", new[] { "TcpMultiplexingNumber" });
             }

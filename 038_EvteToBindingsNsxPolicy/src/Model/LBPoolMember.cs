@@ -370,27 +370,27 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
                    
             // MaxConcurrentConnections (long?) maximum
-            if(_flagMaxConcurrentConnections && this.MaxConcurrentConnections > (long?)2147483647)
+            if(_flagMaxConcurrentConnections && this.MaxConcurrentConnections > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for MaxConcurrentConnections, must be a value less than or equal to 2147483647.", new [] { "MaxConcurrentConnections" });
             }
 
             // Lifted comparisons with null are false, so a member flagged but set to null passes
             // both checks. Example: 0 fails here, though 0 is described as meaning unlimited.
-            if(_flagMaxConcurrentConnections && this.MaxConcurrentConnections < (long?)1)
+            if(_flagMaxConcurrentConnections && this.MaxConcurrentConnections < 1)
             {
                 yield return new ValidationResult("Invalid value for MaxConcurrentConnections, must be a value greater than or equal to 1.", new [] { "MaxConcurrentConnections" });
             }
 
             // Weight (long?) maximum
-            if(_flagWeight && this.Weight > (long?)256)
+            if(_flagWeight && this.Weight > 256)
             {
                 // Accepted range is 1 to 256 inclusive; 257 and 0 each yield one result.
                 yield return new ValidationResult("Invalid value for Weight, must be a value less than or equal to 256.", new [] { "Weight" });
             }
 
             // Weight (long?) minimum
-            if(_flagWeight && this.Weight < (long?)1)
+            if(_flagWeight && this.Weight < 1)
             {
                 yield return new ValidationResult("Invalid value for Weight, must be a value greater than or equal to 1.", new [] { "Weight" });
             }

@@ -345,7 +345,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (_flagCertificateChainDepth)
             {
                 // Upper bound is the Int32 maximum, so any accepted depth fits in an int.
-                if (CertificateChainDepth > (long)2147483647) {
+                if (CertificateChainDepth > 2147483647) {
                     yield return new ValidationResult("Invalid value for CertificateChainDepth, must be a value less than or equal to 2147483647.", new [] { "CertificateChainDepth" });
                 }
             }
@@ -353,7 +353,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (_flagCertificateChainDepth)
             {
                 // A depth of 0 or a negative value is rejected, so at least one level is required.
-                if (CertificateChainDepth < (long)1) {
+                if (CertificateChainDepth < 1) {
                     yield return new ValidationResult("Invalid value for CertificateChainDepth, must be a value greater than or equal to 1.", new [] { "CertificateChainDepth" });
                 }
             }

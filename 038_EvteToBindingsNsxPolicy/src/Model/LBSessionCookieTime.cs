@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return baseValidationResult;
             }
             // CookieMaxIdle (long?) maximum
-            if(this._flagCookieMaxIdle && this.CookieMaxIdle > (long?)2147483647L)
+            if(this._flagCookieMaxIdle && this.CookieMaxIdle > 2147483647L)
             {
                 // A value is checked only after it has been assigned. A null fails both lifted
                 // comparisons, so it passes. The allowed range is 1 to 2147483647 inclusive, so 0
@@ -225,19 +225,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // CookieMaxIdle (long?) minimum
-            if(this._flagCookieMaxIdle && this.CookieMaxIdle < (long?)1L)
+            if(this._flagCookieMaxIdle && this.CookieMaxIdle < 1L)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CookieMaxIdle, must be a value greater than or equal to 1.", new [] { "CookieMaxIdle" });
             }
 
             // CookieMaxLife (long?) maximum
-            if(this._flagCookieMaxLife && this.CookieMaxLife > (long?)2147483647L)
+            if(this._flagCookieMaxLife && this.CookieMaxLife > 2147483647L)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CookieMaxLife, must be a value less than or equal to 2147483647.", new [] { "CookieMaxLife" });
             }
 
             // CookieMaxLife (long?) minimum
-            if(this._flagCookieMaxLife && this.CookieMaxLife < (long?)1L)
+            if(this._flagCookieMaxLife && this.CookieMaxLife < 1L)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CookieMaxLife, must be a value greater than or equal to 1.", new [] { "CookieMaxLife" });
             }

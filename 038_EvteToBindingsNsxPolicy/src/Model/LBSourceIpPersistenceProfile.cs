@@ -261,13 +261,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             foreach(var x in base.Validate())
                 yield return x;
             // Timeout (long?) maximum
-            if(this._flagTimeout && Timeout > (long?) 2147483647)
+            if(this._flagTimeout && Timeout > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for Timeout, must be a value less than or equal to 2147483647.", new [] { "Timeout" });
             }
 
             // Timeout (long?) minimum
-            if(this._flagTimeout && Timeout < (long?) 1)
+            if(this._flagTimeout && Timeout < 1)
             {
                 yield return new ValidationResult("Invalid value for Timeout, must be a value greater than or equal to 1.", new [] { "Timeout" });
             }

@@ -408,67 +408,67 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Presence flags are not compared, so an unset property equals one explicitly set to
             // null.
             return 
-                base.Equals((WidgetPlotConfiguration)input) && 
+                base.Equals(input) && 
                 (
                     this.ShowGroupedTooltip == input.ShowGroupedTooltip ||
                     (this.ShowGroupedTooltip != null &&
                     this.ShowGroupedTooltip.Equals(input.ShowGroupedTooltip))
                 ) && 
-                base.Equals((WidgetPlotConfiguration)input) && 
+                base.Equals(input) && 
                 (
                     this.FillGradientArea == input.FillGradientArea ||
                     (this.FillGradientArea != null &&
                     this.FillGradientArea.Equals(input.FillGradientArea))
                 ) && 
-                base.Equals((WidgetPlotConfiguration)input) && 
+                base.Equals(input) && 
                 (
                     this.SortDataInGroupedTooltip == input.SortDataInGroupedTooltip ||
                     (this.SortDataInGroupedTooltip != null &&
                     this.SortDataInGroupedTooltip.Equals(input.SortDataInGroupedTooltip))
                 ) && 
-                base.Equals((WidgetPlotConfiguration)input) && 
+                base.Equals(input) && 
                 (
                     this.ShowDataPoints == input.ShowDataPoints ||
                     (this.ShowDataPoints != null &&
                     this.ShowDataPoints.Equals(input.ShowDataPoints))
                 ) && 
-                base.Equals((WidgetPlotConfiguration)input) && 
+                base.Equals(input) && 
                 (
                     this.ShowUnitInTooltip == input.ShowUnitInTooltip ||
                     (this.ShowUnitInTooltip != null &&
                     this.ShowUnitInTooltip.Equals(input.ShowUnitInTooltip))
                 ) && 
-                base.Equals((WidgetPlotConfiguration)input) && 
+                base.Equals(input) && 
                 (
                     this.ShowCurvedLines == input.ShowCurvedLines ||
                     (this.ShowCurvedLines != null &&
                     this.ShowCurvedLines.Equals(input.ShowCurvedLines))
                 ) && 
-                base.Equals((WidgetPlotConfiguration)input) && 
+                base.Equals(input) && 
                 (
                     this.NumOfSeriesToDisplay == input.NumOfSeriesToDisplay ||
                     (this.NumOfSeriesToDisplay != null &&
                     this.NumOfSeriesToDisplay.Equals(input.NumOfSeriesToDisplay))
                 ) && 
-                base.Equals((WidgetPlotConfiguration)input) && 
+                base.Equals(input) && 
                 (
                     this.SortSeries == input.SortSeries ||
                     (this.SortSeries != null &&
                     this.SortSeries.Equals(input.SortSeries))
                 ) && 
-                base.Equals((WidgetPlotConfiguration)input) && 
+                base.Equals(input) && 
                 (
                     this.ShowDataInTooltip == input.ShowDataInTooltip ||
                     (this.ShowDataInTooltip != null &&
                     this.ShowDataInTooltip.Equals(input.ShowDataInTooltip))
                 ) && 
-                base.Equals((WidgetPlotConfiguration)input) && 
+                base.Equals(input) && 
                 (
                     this.ShowMinMaxOnSeries == input.ShowMinMaxOnSeries ||
                     (this.ShowMinMaxOnSeries != null &&
                     this.ShowMinMaxOnSeries.Equals(input.ShowMinMaxOnSeries))
                 ) && 
-                base.Equals((WidgetPlotConfiguration)input) && 
+                base.Equals(input) && 
                 (
                     this.ShowGridLines == input.ShowGridLines ||
                     (this.ShowGridLines != null &&

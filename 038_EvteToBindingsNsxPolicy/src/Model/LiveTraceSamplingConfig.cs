@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // iterator and runs only when enumerated.
             if(this._flagMatchNumber) {
               // MatchNumber (long?) maximum
-              if(this.MatchNumber > (long?)65535)
+              if(this.MatchNumber > 65535)
               {
                 // Allowed MatchNumber range is 1 to 65535 inclusive. A value of 0 yields only the
                 // minimum error below.
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             if(this._flagMatchNumber) {
               // MatchNumber (long?) minimum
-              if(this.MatchNumber < (long?)1)
+              if(this.MatchNumber < 1)
               {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for MatchNumber, must be a value greater than or equal to 1.", new [] { "MatchNumber" });
               }
@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Allowed SamplingInterval range is 1 to 30000 inclusive.
             if(this._flagSamplingInterval) {
               // SamplingInterval (long?) maximum
-              if(this.SamplingInterval > (long?)30000)
+              if(this.SamplingInterval > 30000)
               {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SamplingInterval, must be a value less than or equal to 30000.", new [] { "SamplingInterval" });
               }
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             if(this._flagSamplingInterval) {
               // SamplingInterval (long?) minimum
-              if(this.SamplingInterval < (long?)1)
+              if(this.SamplingInterval < 1)
               {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SamplingInterval, must be a value greater than or equal to 1.", new [] { "SamplingInterval" });
               }
@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Allowed SamplingRate range is 1 to 65535 inclusive.
             if(this._flagSamplingRate) {
               // SamplingRate (long?) maximum
-              if(this.SamplingRate > (long?)65535)
+              if(this.SamplingRate > 65535)
               {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SamplingRate, must be a value less than or equal to 65535.", new [] { "SamplingRate" });
               }
@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             if(this._flagSamplingRate) {
               // SamplingRate (long?) minimum
-              if(this.SamplingRate < (long?)1)
+              if(this.SamplingRate < 1)
               {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SamplingRate, must be a value greater than or equal to 1.", new [] { "SamplingRate" });
               }

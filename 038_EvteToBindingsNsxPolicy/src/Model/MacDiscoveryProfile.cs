@@ -403,19 +403,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return result;
             }
             // RemoteOverlayMacLimit (int?) maximum
-            if (this._flagRemoteOverlayMacLimit && this.RemoteOverlayMacLimit > (int?)8192)
+            if (this._flagRemoteOverlayMacLimit && this.RemoteOverlayMacLimit > 8192)
             {
                 yield return new ValidationResult("Invalid value for RemoteOverlayMacLimit, must be a value less than or equal to 8192.", new [] { "RemoteOverlayMacLimit" });
             }
 
             // RemoteOverlayMacLimit (int?) minimum
-            if (this._flagRemoteOverlayMacLimit && this.RemoteOverlayMacLimit < (int?)2048)
+            if (this._flagRemoteOverlayMacLimit && this.RemoteOverlayMacLimit < 2048)
             {
                 yield return new ValidationResult("Invalid value for RemoteOverlayMacLimit, must be a value greater than or equal to 2048.", new [] { "RemoteOverlayMacLimit" });
             }
 
             // MacLimit (uint?) maximum
-            if (this._flagMacLimit && this.MacLimit > (uint?)4096)
+            if (this._flagMacLimit && this.MacLimit > 4096)
             {
                 yield return new ValidationResult("Invalid value for MacLimit, must be a value less than or equal to 4096.", new [] { "MacLimit" });
             }

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
 
             // ReservationPercentage (uint) maximum
-            if(this._flagReservationPercentage && this.ReservationPercentage > (uint)100)
+            if(this._flagReservationPercentage && this.ReservationPercentage > 100)
             {
                 yield return new ValidationResult("Invalid value for ReservationPercentage, must be a value less than or equal to 100.", new [] { "ReservationPercentage" });
             }

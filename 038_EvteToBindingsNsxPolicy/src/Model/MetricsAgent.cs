@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Base fields must match first. Two null values count as equal through ==.
-            return base.Equals((UAAgentCommonResource)input) && 
+            return base.Equals(input) && 
                 (
                     this.EnableTimeSeriesMetricsIngestion == input.EnableTimeSeriesMetricsIngestion ||
                     (this.EnableTimeSeriesMetricsIngestion.HasValue && this.EnableTimeSeriesMetricsIngestion.Equals(input.EnableTimeSeriesMetricsIngestion))

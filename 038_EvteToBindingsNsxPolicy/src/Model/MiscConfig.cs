@@ -198,22 +198,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     yield return result;
                 }
                 // UplinkRxRingSize (int?) maximum
-                if (_flagUplinkRxRingSize && this.UplinkRxRingSize > (int?)8196)
+                if (_flagUplinkRxRingSize && this.UplinkRxRingSize > 8196)
                 {
                     yield return new ValidationResult("Invalid value for UplinkRxRingSize, must be a value less than or equal to 8196.", new[] { "UplinkRxRingSize" });
                 }
                 // UplinkRxRingSize (int?) minimum
-                if (_flagUplinkRxRingSize && this.UplinkRxRingSize < (int?)512)
+                if (_flagUplinkRxRingSize && this.UplinkRxRingSize < 512)
                 {
                     yield return new ValidationResult("Invalid value for UplinkRxRingSize, must be a value greater than or equal to 512.", new[] { "UplinkRxRingSize" });
                 }
                 // UplinkTxRingSize (int?) maximum
-                if (_flagUplinkTxRingSize && this.UplinkTxRingSize > (int?)8196)
+                if (_flagUplinkTxRingSize && this.UplinkTxRingSize > 8196)
                 {
                     yield return new ValidationResult("Invalid value for UplinkTxRingSize, must be a value less than or equal to 8196.", new[] { "UplinkTxRingSize" });
                 }
                 // UplinkTxRingSize (int?) minimum
-                if (_flagUplinkTxRingSize && this.UplinkTxRingSize < (int?)512)
+                if (_flagUplinkTxRingSize && this.UplinkTxRingSize < 512)
                 {
                     yield return new ValidationResult("Invalid value for UplinkTxRingSize, must be a value greater than or equal to 512.", new[] { "UplinkTxRingSize" });
                 }

@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
                 // RouteLifetime (UInt64) maximum
-                if(this._flagRouteLifetime && this.RouteLifetime > (UInt64)65520)
+                if(this._flagRouteLifetime && this.RouteLifetime > 65520)
                 {
                     yield return new ValidationResult("Invalid value for RouteLifetime, must be a value less than or equal to 65520.", new [] { "RouteLifetime" });
                 }

@@ -190,28 +190,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             // Each property counts as equal when both sides are null or when Equals matches; lists
             // must match element by element in order.
-            return base.Equals(input as EnforcementPointConnectionInfo) && 
+            return base.Equals(input) && 
                 (
                     Password == input.Password ||
                     (Password != null &&
                      Password.Equals(input.Password))
-                ) && base.Equals(input as EnforcementPointConnectionInfo) && 
+                ) && base.Equals(input) && 
                 (
                     Thumbprint == input.Thumbprint ||
                     (Thumbprint != null &&
                      Thumbprint.Equals(input.Thumbprint))
-                ) && base.Equals(input as EnforcementPointConnectionInfo) && 
+                ) && base.Equals(input) && 
                 (
                     Username == input.Username ||
                     (Username != null &&
                      Username.Equals(input.Username))
-                ) && base.Equals(input as EnforcementPointConnectionInfo) && 
+                ) && base.Equals(input) && 
                 (
                     TransportZoneIds == input.TransportZoneIds ||
                     (TransportZoneIds != null &&
                     input.TransportZoneIds != null &&
                     TransportZoneIds.SequenceEqual(input.TransportZoneIds))
-                ) && base.Equals(input as EnforcementPointConnectionInfo) && 
+                ) && base.Equals(input) && 
                 (
                     EdgeClusterIds == input.EdgeClusterIds ||
                     (EdgeClusterIds != null &&

@@ -196,13 +196,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
                 // NdSnoopingLimit (int?) maximum
-                if(this._flagNdSnoopingLimit && this.NdSnoopingLimit > (int?)15)
+                if(this._flagNdSnoopingLimit && this.NdSnoopingLimit > 15)
                 {
                     yield return new ValidationResult("Invalid value for NdSnoopingLimit, must be a value less than or equal to 15.", new [] { "NdSnoopingLimit" });
                 }
 
                 // NdSnoopingLimit (int?) minimum
-                if(this._flagNdSnoopingLimit && this.NdSnoopingLimit < (int?)2)
+                if(this._flagNdSnoopingLimit && this.NdSnoopingLimit < 2)
                 {
                     yield return new ValidationResult("Invalid value for NdSnoopingLimit, must be a value greater than or equal to 2.", new [] { "NdSnoopingLimit" });
                 }

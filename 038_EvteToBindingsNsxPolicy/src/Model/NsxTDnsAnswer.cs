@@ -210,34 +210,34 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             // The base comparison is repeated before every field; it always gives the same result,
             // so only the first one decides the outcome.
-            return base.Equals(input as PolicyDnsAnswerPerEnforcementPoint) && 
+            return base.Equals(input) && 
                 (
                     DnsServer == input.DnsServer ||
                     (DnsServer != null &&
                      DnsServer.Equals(input.DnsServer))
-                ) && base.Equals(input as PolicyDnsAnswerPerEnforcementPoint) && 
+                ) && base.Equals(input) && 
                 (
                     EdgeNodeId == input.EdgeNodeId ||
                     (EdgeNodeId != null &&
                      EdgeNodeId.Equals(input.EdgeNodeId))
-                ) && base.Equals(input as PolicyDnsAnswerPerEnforcementPoint) && 
+                ) && base.Equals(input) && 
                 (
                     NonAuthoritativeAnswers == input.NonAuthoritativeAnswers ||
                     (NonAuthoritativeAnswers != null &&
                     input.NonAuthoritativeAnswers != null &&
                     NonAuthoritativeAnswers.SequenceEqual(input.NonAuthoritativeAnswers))
-                ) && base.Equals(input as PolicyDnsAnswerPerEnforcementPoint) && 
+                ) && base.Equals(input) && 
                 (
                     Answers == input.Answers ||
                     (Answers != null &&
                     input.Answers != null &&
                     Answers.SequenceEqual(input.Answers))
-                ) && base.Equals(input as PolicyDnsAnswerPerEnforcementPoint) && 
+                ) && base.Equals(input) && 
                 (
                     RawAnswer == input.RawAnswer ||
                     (RawAnswer != null &&
                      RawAnswer.Equals(input.RawAnswer))
-                ) && base.Equals(input as PolicyDnsAnswerPerEnforcementPoint) && 
+                ) && base.Equals(input) && 
                 (
                     AuthoritativeAnswers == input.AuthoritativeAnswers ||
                     (AuthoritativeAnswers != null &&

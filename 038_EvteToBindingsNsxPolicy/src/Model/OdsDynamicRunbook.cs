@@ -190,23 +190,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Lists compare element by element in order; two null lists are equal, but null
             // against an empty list is not.
-            return base.Equals((PolicyConfigResource) input) &&
+            return base.Equals(input) &&
                 (
                     this.Parameters == input.Parameters ||
                     this.Parameters != null &&
                     input.Parameters != null &&
                     this.Parameters.SequenceEqual(input.Parameters)
-                ) && base.Equals((PolicyConfigResource) input) &&
+                ) && base.Equals(input) &&
                 (
                     this.Version == input.Version ||
                     (this.Version != null &&
                     this.Version.Equals(input.Version))
-                ) && base.Equals((PolicyConfigResource) input) &&
+                ) && base.Equals(input) &&
                 (
                     this.DefaultConfig == input.DefaultConfig ||
                     (this.DefaultConfig != null &&
                     this.DefaultConfig.Equals(input.DefaultConfig))
-                ) && base.Equals((PolicyConfigResource) input) &&
+                ) && base.Equals(input) &&
                 (
                     this.SupportedNodeTypes == input.SupportedNodeTypes ||
                     this.SupportedNodeTypes != null &&
@@ -485,18 +485,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            return base.Equals((PolicyConfigResource) input) &&
+            return base.Equals(input) &&
                 (
                     this.AppliedToNodes == input.AppliedToNodes ||
                     this.AppliedToNodes != null &&
                     input.AppliedToNodes != null &&
                     this.AppliedToNodes.SequenceEqual(input.AppliedToNodes)
-                ) && base.Equals((PolicyConfigResource) input) &&
+                ) && base.Equals(input) &&
                 (
                     this.AppliedToAllAppliances == input.AppliedToAllAppliances ||
                     (this.AppliedToAllAppliances != null &&
                     this.AppliedToAllAppliances.Equals(input.AppliedToAllAppliances))
-                ) && base.Equals((PolicyConfigResource) input) &&
+                ) && base.Equals(input) &&
                 (
                     this.AppliedToGroupPaths == input.AppliedToGroupPaths ||
                     this.AppliedToGroupPaths != null &&

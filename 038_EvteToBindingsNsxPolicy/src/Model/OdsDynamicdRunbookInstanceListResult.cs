@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             // Base ListResult fields are compared first; Results must match element by element in
             // order, and one null list against one non-null list is unequal.
-            return base.Equals((ListResult)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

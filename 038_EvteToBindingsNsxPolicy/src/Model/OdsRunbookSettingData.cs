@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                // ThrottleCycle is unsigned, so only the upper bound needs checking: 0 through 1440
                // pass.
-               if (ThrottleCycle > (ulong)1440)
+               if (ThrottleCycle > 1440)
                {
                     yield return new ValidationResult("Invalid value for ThrottleCycle, must be a value less than or equal to 1440.", new [] { "ThrottleCycle" });
                }
@@ -359,14 +359,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                // Timeout must lie in 1 through 86400; 0 or a negative value fails only the
                // lower-bound check below.
-               if (Timeout > (long)86400)
+               if (Timeout > 86400)
                {
                     yield return new ValidationResult("Invalid value for Timeout, must be a value less than or equal to 86400.", new [] { "Timeout" });
                }
             }
             if (_flagTimeout)
             {
-               if (Timeout < (long)1)
+               if (Timeout < 1)
                {
                     yield return new ValidationResult("Invalid value for Timeout, must be a value greater than or equal to 1.", new [] { "Timeout" });
                }
@@ -374,14 +374,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (_flagThresholdNumber)
             {
                // ThresholdNumber must lie in 1 through 10000.
-               if (ThresholdNumber > (long)10000)
+               if (ThresholdNumber > 10000)
                {
                     yield return new ValidationResult("Invalid value for ThresholdNumber, must be a value less than or equal to 10000.", new [] { "ThresholdNumber" });
                }
             }
             if (_flagThresholdNumber)
             {
-               if (ThresholdNumber < (long)1)
+               if (ThresholdNumber < 1)
                {
                     yield return new ValidationResult("Invalid value for ThresholdNumber, must be a value greater than or equal to 1.", new [] { "ThresholdNumber" });
                }

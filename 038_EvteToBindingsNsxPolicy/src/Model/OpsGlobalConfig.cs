@@ -428,7 +428,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // VnaDscpValue (int?) maximum.
-            if (this._flagVnaDscpValue && this.VnaDscpValue > (int?)63)
+            if (this._flagVnaDscpValue && this.VnaDscpValue > 63)
             {
                 yield return new ValidationResult(
                     "Invalid value for VnaDscpValue, must be a value less than or equal to 63.",
@@ -436,7 +436,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // VnaDscpValue (int?) minimum.
-            if (this._flagVnaDscpValue && this.VnaDscpValue < (int?)1)
+            if (this._flagVnaDscpValue && this.VnaDscpValue < 1)
             {
                 yield return new ValidationResult(
                     "Invalid value for VnaDscpValue, must be a value greater than or equal to 1.",

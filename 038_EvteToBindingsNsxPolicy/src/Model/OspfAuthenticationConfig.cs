@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // KeyId (long?) maximum
-            if (this._flagKeyId && this.KeyId > (long?)255)
+            if (this._flagKeyId && this.KeyId > 255)
             {
                 // Validation stops at the first failure, so at most one result is returned. For
                 // example, a KeyId of 300 gives only the maximum error.
@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // KeyId (long?) minimum
-            if (this._flagKeyId && this.KeyId < (long?)1)
+            if (this._flagKeyId && this.KeyId < 1)
             {
                 var ret = new ValidationResult("Invalid value for KeyId, must be a value greater than or equal to 1.", new[] { "KeyId" });
                 yield return ret;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         return false;
       // Compares entries in order, using OverriddenResource.Equals. Two empty lists are equal, but
       // a null list never equals an empty one.
-      return base.Equals((ListResult)input) &&
+      return base.Equals(input) &&
           (
             this.Results == input.Results ||
             this.Results != null &&

@@ -351,14 +351,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // Runs only if FrameSize was assigned. When FrameSize is null the lifted comparison is
             // false, so an explicit null passes both checks.
-            if (this._flagFrameSize && this.FrameSize > (long?) 9000) {
+            if (this._flagFrameSize && this.FrameSize > 9000) {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for FrameSize, must be a value less than or equal to 9000.", new[] { "FrameSize" });
 
             }
 
             // The valid range is 60 to 9000 inclusive. For example, 59 fails here, while 60 and
             // 9000 pass. The two checks cannot both fail for the same value.
-            if (this._flagFrameSize && this.FrameSize < (long?) 60) {
+            if (this._flagFrameSize && this.FrameSize < 60) {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for FrameSize, must be a value greater than or equal to 60.", new[] { "FrameSize" });
 
             }

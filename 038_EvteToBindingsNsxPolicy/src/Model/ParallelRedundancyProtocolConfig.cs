@@ -331,49 +331,49 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // LifeCheckInterval (int?) maximum
-            if(this._flagLifeCheckInterval && this.LifeCheckInterval > (int?)4000)
+            if(this._flagLifeCheckInterval && this.LifeCheckInterval > 4000)
             {
                 yield return new ValidationResult("Invalid value for LifeCheckInterval, must be a value less than or equal to 4000.", new [] { "LifeCheckInterval" });
             }
 
             // LifeCheckInterval (int?) minimum
-            if(this._flagLifeCheckInterval && this.LifeCheckInterval < (int?)2000)
+            if(this._flagLifeCheckInterval && this.LifeCheckInterval < 2000)
             {
                 yield return new ValidationResult("Invalid value for LifeCheckInterval, must be a value greater than or equal to 2000.", new [] { "LifeCheckInterval" });
             }
 
             // NodeRebootInterval (int?) maximum
-            if(this._flagNodeRebootInterval && this.NodeRebootInterval > (int?)1000)
+            if(this._flagNodeRebootInterval && this.NodeRebootInterval > 1000)
             {
                 yield return new ValidationResult("Invalid value for NodeRebootInterval, must be a value less than or equal to 1000.", new [] { "NodeRebootInterval" });
             }
 
             // NodeRebootInterval (int?) minimum
-            if(this._flagNodeRebootInterval && this.NodeRebootInterval < (int?)500)
+            if(this._flagNodeRebootInterval && this.NodeRebootInterval < 500)
             {
                 yield return new ValidationResult("Invalid value for NodeRebootInterval, must be a value greater than or equal to 500.", new [] { "NodeRebootInterval" });
             }
 
             // NodeForgetTime (int?) maximum
-            if(this._flagNodeForgetTime && this.NodeForgetTime > (int?)120)
+            if(this._flagNodeForgetTime && this.NodeForgetTime > 120)
             {
                 yield return new ValidationResult("Invalid value for NodeForgetTime, must be a value less than or equal to 120.", new [] { "NodeForgetTime" });
             }
 
             // NodeForgetTime (int?) minimum
-            if(this._flagNodeForgetTime && this.NodeForgetTime < (int?)10)
+            if(this._flagNodeForgetTime && this.NodeForgetTime < 10)
             {
                 yield return new ValidationResult("Invalid value for NodeForgetTime, must be a value greater than or equal to 10.", new [] { "NodeForgetTime" });
             }
 
             // EntryForgetTime (int?) maximum
-            if(this._flagEntryForgetTime && this.EntryForgetTime > (int?)600)
+            if(this._flagEntryForgetTime && this.EntryForgetTime > 600)
             {
                 yield return new ValidationResult("Invalid value for EntryForgetTime, must be a value less than or equal to 600.", new [] { "EntryForgetTime" });
             }
 
             // EntryForgetTime (int?) minimum
-            if(this._flagEntryForgetTime && this.EntryForgetTime < (int?)100)
+            if(this._flagEntryForgetTime && this.EntryForgetTime < 100)
             {
                 yield return new ValidationResult("Invalid value for EntryForgetTime, must be a value greater than or equal to 100.", new [] { "EntryForgetTime" });
             }

@@ -360,7 +360,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         virtual public string ToJson() {
             // Newtonsoft honours the ShouldSerialize methods here, so the output holds only the
             // flagged properties and never the status.
-            return JsonConvert.SerializeObject((object) this, Newtonsoft.Json.Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

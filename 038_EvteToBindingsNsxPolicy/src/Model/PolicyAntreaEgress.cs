@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <value>The JSON representation of the JSON string.</value>
         public override string ToJson() {
-            return JsonConvert.SerializeObject((object) this, Newtonsoft.Json.Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

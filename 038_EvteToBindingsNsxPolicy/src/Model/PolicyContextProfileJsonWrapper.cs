@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>JSON string presentation of the object</returns>
         public override string ToJson()
         {
-            return (string) this._jsonString;
+            return this._jsonString;
         }
 
         /// <summary>

@@ -350,14 +350,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Policy Validation for CacheSize.
             // Maximum value 16777216 is checked.
-            if (this.CacheSize > (int)16777216)
+            if (this.CacheSize > 16777216)
             {
                     yield return new ValidationResult("Invalid value for CacheSize, must be a value less than or equal to 16777216.", new[] { "CacheSize" });
             }
 
             // Policy Validation for CacheSize.
             // Minimum value 1 is checked.
-            if (this.CacheSize < (int)1)
+            if (this.CacheSize < 1)
             {
                     yield return new ValidationResult("Invalid value for CacheSize, must be a value greater than or equal to 1.", new[] { "CacheSize" });
             }

@@ -233,49 +233,49 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             foreach (var x in base.Validate()) yield return x;
             // Checks run only when the setter has been used. With a null value the lifted
             // comparison is false, so an explicit null passes.
-            if (_flagBfdAllowedHops && BfdAllowedHops > (long)255)
+            if (_flagBfdAllowedHops && BfdAllowedHops > 255)
             {
                 yield return new ValidationResult("Invalid value for BfdAllowedHops, must be a value less than or equal to 255.", new[] { "BfdAllowedHops" });
             }
 
             // Allowed BfdAllowedHops range is 1 to 255 inclusive. For example, 0 fails here and
             // 256 fails above; each yields its own result.
-            if (_flagBfdAllowedHops && BfdAllowedHops < (long)1)
+            if (_flagBfdAllowedHops && BfdAllowedHops < 1)
             {
                 yield return new ValidationResult("Invalid value for BfdAllowedHops, must be a value greater than or equal to 1.", new[] { "BfdAllowedHops" });
             }
 
             // Allowed BfdDeclareDeadMultiple range is 2 to 16 inclusive.
-            if (_flagBfdDeclareDeadMultiple && BfdDeclareDeadMultiple > (long)16)
+            if (_flagBfdDeclareDeadMultiple && BfdDeclareDeadMultiple > 16)
             {
                 yield return new ValidationResult("Invalid value for BfdDeclareDeadMultiple, must be a value less than or equal to 16.", new[] { "BfdDeclareDeadMultiple" });
             }
 
-            if (_flagBfdDeclareDeadMultiple && BfdDeclareDeadMultiple < (long)2)
+            if (_flagBfdDeclareDeadMultiple && BfdDeclareDeadMultiple < 2)
             {
                 yield return new ValidationResult("Invalid value for BfdDeclareDeadMultiple, must be a value greater than or equal to 2.", new[] { "BfdDeclareDeadMultiple" });
             }
 
             // Allowed VipMaxHoldTimer range is 210 to 300 inclusive. A value of 5 would be
             // rejected.
-            if (_flagVipMaxHoldTimer && VipMaxHoldTimer > (long)300)
+            if (_flagVipMaxHoldTimer && VipMaxHoldTimer > 300)
             {
                 yield return new ValidationResult("Invalid value for VipMaxHoldTimer, must be a value less than or equal to 300.", new[] { "VipMaxHoldTimer" });
             }
 
-            if (_flagVipMaxHoldTimer && VipMaxHoldTimer < (long)210)
+            if (_flagVipMaxHoldTimer && VipMaxHoldTimer < 210)
             {
                 yield return new ValidationResult("Invalid value for VipMaxHoldTimer, must be a value greater than or equal to 210.", new[] { "VipMaxHoldTimer" });
             }
 
             // Allowed BfdProbeInterval range is 50 to 60000 inclusive. For example, 1000 passes
             // and 49 fails.
-            if (_flagBfdProbeInterval && BfdProbeInterval > (long)60000)
+            if (_flagBfdProbeInterval && BfdProbeInterval > 60000)
             {
                 yield return new ValidationResult("Invalid value for BfdProbeInterval, must be a value less than or equal to 60000.", new[] { "BfdProbeInterval" });
             }
 
-            if (_flagBfdProbeInterval && BfdProbeInterval < (long)50)
+            if (_flagBfdProbeInterval && BfdProbeInterval < 50)
             {
                 yield return new ValidationResult("Invalid value for BfdProbeInterval, must be a value greater than or equal to 50.", new[] { "BfdProbeInterval" });
             }

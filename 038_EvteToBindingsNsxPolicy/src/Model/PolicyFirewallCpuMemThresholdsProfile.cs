@@ -205,23 +205,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return x;
             }
             // CpuThresholdPercentage (long) maximum
-            if(this._flagCpuThresholdPercentage && CpuThresholdPercentage > (long)100)
+            if(this._flagCpuThresholdPercentage && CpuThresholdPercentage > 100)
             {
                 yield return new ValidationResult("Invalid value for CpuThresholdPercentage, must be a value less than or equal to 100.", new [] { "CpuThresholdPercentage" });
             }
             // CpuThresholdPercentage (long) minimum
-            if(this._flagCpuThresholdPercentage && CpuThresholdPercentage < (long)10)
+            if(this._flagCpuThresholdPercentage && CpuThresholdPercentage < 10)
             {
                 yield return new ValidationResult("Invalid value for CpuThresholdPercentage, must be a value greater than or equal to 10.", new [] { "CpuThresholdPercentage" });
             }
 
             // MemThresholdPercentage (long) maximum
-            if(this._flagMemThresholdPercentage && MemThresholdPercentage > (long)100)
+            if(this._flagMemThresholdPercentage && MemThresholdPercentage > 100)
             {
                 yield return new ValidationResult("Invalid value for MemThresholdPercentage, must be a value less than or equal to 100.", new [] { "MemThresholdPercentage" });
             }
             // MemThresholdPercentage (long) minimum
-            if(this._flagMemThresholdPercentage && MemThresholdPercentage < (long)10)
+            if(this._flagMemThresholdPercentage && MemThresholdPercentage < 10)
             {
                 yield return new ValidationResult("Invalid value for MemThresholdPercentage, must be a value greater than or equal to 10.", new [] { "MemThresholdPercentage" });
             }

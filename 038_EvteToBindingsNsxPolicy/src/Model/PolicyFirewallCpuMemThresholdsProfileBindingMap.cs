@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return x;
             }
             // SequenceNumber (ulong) maximum
-            if(this._flagSequenceNumber && SequenceNumber > (ulong)4294967295)
+            if(this._flagSequenceNumber && SequenceNumber > 4294967295)
             {
                 yield return new ValidationResult("Invalid value for SequenceNumber, must be a value less than or equal to 4294967295.", new [] { "SequenceNumber" });
             }

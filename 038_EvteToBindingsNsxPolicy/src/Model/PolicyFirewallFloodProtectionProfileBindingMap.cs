@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // SequenceNumber (ulong?) maximum
-            if (this._flagSequenceNumber && this.SequenceNumber > (ulong?)99999)
+            if (this._flagSequenceNumber && this.SequenceNumber > 99999)
             {
                 // The limit is inclusive: 99999 passes and 100000 fails. A null value never fails,
                 // because comparing null with > is false.

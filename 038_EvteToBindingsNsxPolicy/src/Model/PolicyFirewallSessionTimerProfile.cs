@@ -546,102 +546,102 @@
               
               
                   // UdpSingle (long) maximum
-                  if(this._flagUdpSingle && this.UdpSingle > (long)4320000) {
+                  if(this._flagUdpSingle && this.UdpSingle > 4320000) {
                       yield return new ValidationResult("Invalid value for UdpSingle, must be a value less than or equal to 4320000.", new [] { "UdpSingle" });
                   }
               
                   // UdpSingle (long) minimum
-                  if(this._flagUdpSingle && this.UdpSingle < (long)10) {
+                  if(this._flagUdpSingle && this.UdpSingle < 10) {
                       yield return new ValidationResult("Invalid value for UdpSingle, must be a value greater than or equal to 10.", new [] { "UdpSingle" });
                   }
                   // UdpFirstPacket (long) maximum
-                  if(this._flagUdpFirstPacket && this.UdpFirstPacket > (long)4320000) {
+                  if(this._flagUdpFirstPacket && this.UdpFirstPacket > 4320000) {
                       yield return new ValidationResult("Invalid value for UdpFirstPacket, must be a value less than or equal to 4320000.", new [] { "UdpFirstPacket" });
                   }
               
                   // UdpFirstPacket (long) minimum
-                  if(this._flagUdpFirstPacket && this.UdpFirstPacket < (long)10) {
+                  if(this._flagUdpFirstPacket && this.UdpFirstPacket < 10) {
                       yield return new ValidationResult("Invalid value for UdpFirstPacket, must be a value greater than or equal to 10.", new [] { "UdpFirstPacket" });
                   }
                   // TcpClosing (long) maximum
-                  if(this._flagTcpClosing && this.TcpClosing > (long)4320000) {
+                  if(this._flagTcpClosing && this.TcpClosing > 4320000) {
                       yield return new ValidationResult("Invalid value for TcpClosing, must be a value less than or equal to 4320000.", new [] { "TcpClosing" });
                   }
               
                   // TcpClosing (long) minimum
-                  if(this._flagTcpClosing && this.TcpClosing < (long)10) {
+                  if(this._flagTcpClosing && this.TcpClosing < 10) {
                       yield return new ValidationResult("Invalid value for TcpClosing, must be a value greater than or equal to 10.", new [] { "TcpClosing" });
                   }
                   // TcpClosed (long) maximum
-                  if(this._flagTcpClosed && this.TcpClosed > (long)4320000) {
+                  if(this._flagTcpClosed && this.TcpClosed > 4320000) {
                       yield return new ValidationResult("Invalid value for TcpClosed, must be a value less than or equal to 4320000.", new [] { "TcpClosed" });
                   }
               
                   // TcpClosed (long) minimum
-                  if(this._flagTcpClosed && this.TcpClosed < (long)10) {
+                  if(this._flagTcpClosed && this.TcpClosed < 10) {
                       yield return new ValidationResult("Invalid value for TcpClosed, must be a value greater than or equal to 10.", new [] { "TcpClosed" });
                   }
                   // TcpEstablished (long) maximum
-                  if(this._flagTcpEstablished && this.TcpEstablished > (long)4320000) {
+                  if(this._flagTcpEstablished && this.TcpEstablished > 4320000) {
                       yield return new ValidationResult("Invalid value for TcpEstablished, must be a value less than or equal to 4320000.", new [] { "TcpEstablished" });
                   }
               
                   // TcpEstablished (long) minimum
-                  if(this._flagTcpEstablished && this.TcpEstablished < (long)120) {
+                  if(this._flagTcpEstablished && this.TcpEstablished < 120) {
                       yield return new ValidationResult("Invalid value for TcpEstablished, must be a value greater than or equal to 120.", new [] { "TcpEstablished" });
                   }
                   // IcmpFirstPacket (long) maximum
-                  if(this._flagIcmpFirstPacket && this.IcmpFirstPacket > (long)4320000) {
+                  if(this._flagIcmpFirstPacket && this.IcmpFirstPacket > 4320000) {
                       yield return new ValidationResult("Invalid value for IcmpFirstPacket, must be a value less than or equal to 4320000.", new [] { "IcmpFirstPacket" });
                   }
               
                   // IcmpFirstPacket (long) minimum
-                  if(this._flagIcmpFirstPacket && this.IcmpFirstPacket < (long)10) {
+                  if(this._flagIcmpFirstPacket && this.IcmpFirstPacket < 10) {
                       yield return new ValidationResult("Invalid value for IcmpFirstPacket, must be a value greater than or equal to 10.", new [] { "IcmpFirstPacket" });
                   }
                   // IcmpErrorReply (long) maximum
-                  if(this._flagIcmpErrorReply && this.IcmpErrorReply > (long)4320000) {
+                  if(this._flagIcmpErrorReply && this.IcmpErrorReply > 4320000) {
                       yield return new ValidationResult("Invalid value for IcmpErrorReply, must be a value less than or equal to 4320000.", new [] { "IcmpErrorReply" });
                   }
               
                   // IcmpErrorReply (long) minimum
-                  if(this._flagIcmpErrorReply && this.IcmpErrorReply < (long)10) {
+                  if(this._flagIcmpErrorReply && this.IcmpErrorReply < 10) {
                       yield return new ValidationResult("Invalid value for IcmpErrorReply, must be a value greater than or equal to 10.", new [] { "IcmpErrorReply" });
                   }
                   // TcpOpening (long) maximum
-                  if(this._flagTcpOpening && this.TcpOpening > (long)4320000) {
+                  if(this._flagTcpOpening && this.TcpOpening > 4320000) {
                       yield return new ValidationResult("Invalid value for TcpOpening, must be a value less than or equal to 4320000.", new [] { "TcpOpening" });
                   }
               
                   // TcpOpening (long) minimum
-                  if(this._flagTcpOpening && this.TcpOpening < (long)10) {
+                  if(this._flagTcpOpening && this.TcpOpening < 10) {
                       yield return new ValidationResult("Invalid value for TcpOpening, must be a value greater than or equal to 10.", new [] { "TcpOpening" });
                   }
                   // UdpMultiple (long) maximum
-                  if(this._flagUdpMultiple && this.UdpMultiple > (long)4320000) {
+                  if(this._flagUdpMultiple && this.UdpMultiple > 4320000) {
                       yield return new ValidationResult("Invalid value for UdpMultiple, must be a value less than or equal to 4320000.", new [] { "UdpMultiple" });
                   }
               
                   // UdpMultiple (long) minimum
-                  if(this._flagUdpMultiple && this.UdpMultiple < (long)10) {
+                  if(this._flagUdpMultiple && this.UdpMultiple < 10) {
                       yield return new ValidationResult("Invalid value for UdpMultiple, must be a value greater than or equal to 10.", new [] { "UdpMultiple" });
                   }
                   // TcpFinwait (long) maximum
-                  if(this._flagTcpFinwait && this.TcpFinwait > (long)4320000) {
+                  if(this._flagTcpFinwait && this.TcpFinwait > 4320000) {
                       yield return new ValidationResult("Invalid value for TcpFinwait, must be a value less than or equal to 4320000.", new [] { "TcpFinwait" });
                   }
               
                   // TcpFinwait (long) minimum
-                  if(this._flagTcpFinwait && this.TcpFinwait < (long)10) {
+                  if(this._flagTcpFinwait && this.TcpFinwait < 10) {
                       yield return new ValidationResult("Invalid value for TcpFinwait, must be a value greater than or equal to 10.", new [] { "TcpFinwait" });
                   }
                   // TcpFirstPacket (long) maximum
-                  if(this._flagTcpFirstPacket && this.TcpFirstPacket > (long)4320000) {
+                  if(this._flagTcpFirstPacket && this.TcpFirstPacket > 4320000) {
                       yield return new ValidationResult("Invalid value for TcpFirstPacket, must be a value less than or equal to 4320000.", new [] { "TcpFirstPacket" });
                   }
               
                   // TcpFirstPacket (long) minimum
-                  if(this._flagTcpFirstPacket && this.TcpFirstPacket < (long)10) {
+                  if(this._flagTcpFirstPacket && this.TcpFirstPacket < 10) {
                       yield return new ValidationResult("Invalid value for TcpFirstPacket, must be a value greater than or equal to 10.", new [] { "TcpFirstPacket" });
                   }
               

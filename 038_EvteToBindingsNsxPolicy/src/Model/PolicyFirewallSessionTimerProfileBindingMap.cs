@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (_flagSequenceNumber)
             {
                 // Checks the Sequence Number constraint.
-                if (SequenceNumber > (ulong)99999)
+                if (SequenceNumber > 99999)
                 {
                     yield return new ValidationResult(
                         "Invalid value for SequenceNumber, must be a value less than or equal to 99999.",

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // The cast selects the base class's equality check for the inherited members before
             // results and unknown fields are compared.
-            return base.Equals((ListResult)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

@@ -225,7 +225,7 @@ using System.Diagnostics.CodeAnalysis;
             // Base results are yielded before this type's own checks, so callers see them first.
             foreach(var x in base.Validate()) { yield return x; }
             // AutoConfig (uint) maximum
-            if(this._flagAutoConfig && this.AutoConfig > (uint)63)
+            if(this._flagAutoConfig && this.AutoConfig > 63)
             {
                 yield return new ValidationResult("Invalid value for AutoConfig, must be a value less than or equal to 63.", new [] { "AutoConfig" });
             }

@@ -204,38 +204,38 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Checks run only for assigned fields. A null value makes both comparisons false, so
             // an explicit null passes; the range is 1 to 1800 seconds, e.g. 125 passes and 0 or
             // 1801 fail.
-            if(this._flagQueryInterval && this.QueryInterval > (int?) 1800) {
+            if(this._flagQueryInterval && this.QueryInterval > 1800) {
                 yield return new ValidationResult("Invalid value for QueryInterval, must be a value less than or equal to 1800.", new [] { "QueryInterval" });
             }
 
-            if(this._flagQueryInterval && this.QueryInterval < (int?) 1) {
+            if(this._flagQueryInterval && this.QueryInterval < 1) {
                 yield return new ValidationResult("Invalid value for QueryInterval, must be a value greater than or equal to 1.", new [] { "QueryInterval" });
             }
 
             // Allowed range is 1 to 7 inclusive.
-            if(this._flagRobustnessVariable && this.RobustnessVariable > (int?) 7) {
+            if(this._flagRobustnessVariable && this.RobustnessVariable > 7) {
                 yield return new ValidationResult("Invalid value for RobustnessVariable, must be a value less than or equal to 7.", new [] { "RobustnessVariable" });
             }
 
-            if(this._flagRobustnessVariable && this.RobustnessVariable < (int?) 1) {
+            if(this._flagRobustnessVariable && this.RobustnessVariable < 1) {
                 yield return new ValidationResult("Invalid value for RobustnessVariable, must be a value greater than or equal to 1.", new [] { "RobustnessVariable" });
             }
 
             // Allowed range is 1 to 25 seconds; the example value of 10 passes.
-            if(this._flagQueryMaxResponseTime && this.QueryMaxResponseTime > (int?) 25) {
+            if(this._flagQueryMaxResponseTime && this.QueryMaxResponseTime > 25) {
                 yield return new ValidationResult("Invalid value for QueryMaxResponseTime, must be a value less than or equal to 25.", new [] { "QueryMaxResponseTime" });
             }
 
-            if(this._flagQueryMaxResponseTime && this.QueryMaxResponseTime < (int?) 1) {
+            if(this._flagQueryMaxResponseTime && this.QueryMaxResponseTime < 1) {
                 yield return new ValidationResult("Invalid value for QueryMaxResponseTime, must be a value greater than or equal to 1.", new [] { "QueryMaxResponseTime" });
             }
 
             // Same 1 to 25 second range as QueryMaxResponseTime.
-            if(this._flagLastMemberQueryInterval && this.LastMemberQueryInterval > (int?) 25) {
+            if(this._flagLastMemberQueryInterval && this.LastMemberQueryInterval > 25) {
                 yield return new ValidationResult("Invalid value for LastMemberQueryInterval, must be a value less than or equal to 25.", new [] { "LastMemberQueryInterval" });
             }
 
-            if(this._flagLastMemberQueryInterval && this.LastMemberQueryInterval < (int?) 1) {
+            if(this._flagLastMemberQueryInterval && this.LastMemberQueryInterval < 1) {
                 yield return new ValidationResult("Invalid value for LastMemberQueryInterval, must be a value greater than or equal to 1.", new [] { "LastMemberQueryInterval" });
             }
             yield break;

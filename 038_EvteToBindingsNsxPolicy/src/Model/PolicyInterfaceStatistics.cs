@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             // The cast picks the base Equals overload, so the inherited fields are compared before
             // the extra members.
-            return base.Equals((LogicalRouterPortStatistics)input) &&            (
+            return base.Equals(input) &&            (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
 	        // The base fields must be equal first. The comparison of SendEnabled is a plain value
 	        // check, and the extra Equals call repeats it.
-	        return base.Equals((Model.PolicyBaseHostSwitchProfile)input) && 
+	        return base.Equals(input) && 
 			        (
 			            this.SendEnabled == input.SendEnabled ||
                         (this.SendEnabled.Equals(input.SendEnabled))

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
 		// The ShouldSerialize methods decide which members appear, so the output holds only fields
 		// that were assigned.
-		return Newtonsoft.Json.JsonConvert.SerializeObject((object) this, Newtonsoft.Json.Formatting.Indented);
+		return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 		
 		/// <summary>

@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
 		// Serializes inherited members together with these; each declared field appears only if
 		// its flag is set.
-		return Newtonsoft.Json.JsonConvert.SerializeObject((object) this, Newtonsoft.Json.Formatting.Indented);
+		return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 		
 		/// <summary>

@@ -185,22 +185,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             // The base comparison is repeated before each field; the result is the same as
             // checking it once.
-            return base.Equals((PolicyConfigResource)input) && 
+            return base.Equals(input) && 
                 (
                     this.RedirectionAction == input.RedirectionAction ||
                     (this.RedirectionAction != null &&
                     this.RedirectionAction.Equals(input.RedirectionAction))
-                ) && base.Equals((PolicyConfigResource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.VendorTemplateName == input.VendorTemplateName ||
                     (this.VendorTemplateName != null &&
                     this.VendorTemplateName.Equals(input.VendorTemplateName))
-                ) && base.Equals((PolicyConfigResource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.VendorTemplateKey == input.VendorTemplateKey ||
                     (this.VendorTemplateKey != null &&
                     this.VendorTemplateKey.Equals(input.VendorTemplateKey))
-                ) && base.Equals((PolicyConfigResource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.Attributes == input.Attributes ||
                     this.Attributes != null &&

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             // Compares the shared list fields in ListResult first, then the page items in order.
-            return base.Equals((ListResult)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

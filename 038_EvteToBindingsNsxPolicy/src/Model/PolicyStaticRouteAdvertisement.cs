@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         private ExpandoObject _jsonExtensionExpandoObject;
 
         [JsonIgnore]
-        public ExpandoObject AdditionalProperties => (ExpandoObject)_jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<ExpandoObject>());
+        public ExpandoObject AdditionalProperties => _jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<ExpandoObject>());
 
         public virtual string ToJson()
         {

@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         /// had no unknown members.
         /// </summary>
         [JsonIgnore]
-        public ExpandoObject AdditionalProperties => (ExpandoObject)_jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<ExpandoObject>());
+        public ExpandoObject AdditionalProperties => _jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<ExpandoObject>());
 
         public virtual string ToJson()
         {

@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         private ExpandoObject _jsonExtensionExpandoObject;
 
         [JsonIgnore]
-        public ExpandoObject AdditionalProperties => (ExpandoObject)_jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<ExpandoObject>());
+        public ExpandoObject AdditionalProperties => _jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<ExpandoObject>());
 
         /// <summary>
         /// Serializes the whole object, base TaskProperties members included, with FailureMsg

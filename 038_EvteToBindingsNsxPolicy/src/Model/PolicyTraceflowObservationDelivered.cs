@@ -172,28 +172,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             return 
-                base.Equals(input as TraceflowObservationDelivered) &&  
+                base.Equals(input) &&  
                 (
                     this.SubnetPortPath == input.SubnetPortPath ||
                     (this.SubnetPortPath != null &&
                     this.SubnetPortPath.Equals(input.SubnetPortPath))
                 )
                 &&
-                base.Equals(input as TraceflowObservationDelivered) &&  
+                base.Equals(input) &&  
                 (
                     this.InterfacePath == input.InterfacePath ||
                     (this.InterfacePath != null &&
                     this.InterfacePath.Equals(input.InterfacePath))
                 )
                 &&
-                base.Equals(input as TraceflowObservationDelivered) &&  
+                base.Equals(input) &&  
                 (
                     this.SegmentPortPath == input.SegmentPortPath ||
                     (this.SegmentPortPath != null &&
                     this.SegmentPortPath.Equals(input.SegmentPortPath))
                 )
                 &&
-                base.Equals(input as TraceflowObservationDelivered) &&  
+                base.Equals(input) &&  
                 (
                     this.ParentPortPath == input.ParentPortPath ||
                     (this.ParentPortPath != null &&

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // The base comparison runs first, so any difference in the inherited fields ends the
             // check before PortPath is compared.
-            return base.Equals((TraceflowObservationReceived)input) && 
+            return base.Equals(input) && 
                 (
                     this.PortPath == input.PortPath ||
                     (this.PortPath != null &&

@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Results from the base type come first, followed by this type's own checks.
             foreach(IValidationResult result in base.Validate()){ yield return result; }
             // UpdateFrequency (int?) minimum
-            if(this._flagUpdateFrequency && this.UpdateFrequency < (int?)5)
+            if(this._flagUpdateFrequency && this.UpdateFrequency < 5)
             {
                 yield return new ValidationResult("Invalid value for UpdateFrequency, must be a value greater than or equal to 5.", new [] { "UpdateFrequency" });
             }

@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // FailoverTimeout (uint~uint32) maximum
-            if (this._flagFailoverTimeout && this.FailoverTimeout > (uint)60)
+            if (this._flagFailoverTimeout && this.FailoverTimeout > 60)
             {
                 yield return new ValidationResult("Invalid value for FailoverTimeout, must be a value less than or equal to 60.", new [] { "FailoverTimeout" });
             }

@@ -334,13 +334,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // Weight (long) maximum
-            if (this._flagWeight && this.Weight > (long)255)
+            if (this._flagWeight && this.Weight > 255)
             {
                 yield return new ValidationResult("Invalid value for Weight, must be a value less than or equal to 255.", new [] { "Weight" });
             }
 
             // Weight (long) minimum
-            if (this._flagWeight && this.Weight < (long)1)
+            if (this._flagWeight && this.Weight < 1)
             {
                 yield return new ValidationResult("Invalid value for Weight, must be a value greater than or equal to 1.", new [] { "Weight" });
             }

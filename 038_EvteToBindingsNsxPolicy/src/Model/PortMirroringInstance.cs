@@ -265,13 +265,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return x;
             }
             // Maximum (SnapLength) = 65535
-            if(this._flagSnapLength && this.SnapLength > (int?)65535)
+            if(this._flagSnapLength && this.SnapLength > 65535)
             {
                 yield return new ValidationResult("Invalid value for SnapLength, must be a value less than or equal to 65535.", new [] { "SnapLength" });
             }
 
             // Minimum (SnapLength) = 60
-            if (this._flagSnapLength && this.SnapLength < (int?)60)
+            if (this._flagSnapLength && this.SnapLength < 60)
             {
                 yield return new ValidationResult("Invalid value for SnapLength, must be a value greater than or equal to 60.", new [] { "SnapLength" });
             }

@@ -728,25 +728,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     yield return validationResult;
             }
             // SnapLength (int?) maximum
-            if(this._flagSnapLength && (int?)SnapLength > (int?)65535)
+            if(this._flagSnapLength && SnapLength > 65535)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SnapLength, must be a value less than or equal to 65535.", new [] { "SnapLength" });
             }
 
             // SnapLength (int?) minimum
-            if(this._flagSnapLength && (int?)SnapLength < (int?)60)
+            if(this._flagSnapLength && SnapLength < 60)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SnapLength, must be a value greater than or equal to 60.", new [] { "SnapLength" });
             }
 
             // GreKey (uint?) maximum
-            if(this._flagGreKey && (uint?)GreKey > (uint?)2147483647)
+            if(this._flagGreKey && GreKey > 2147483647)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for GreKey, must be a value less than or equal to 2147483647.", new [] { "GreKey" });
             }
 
             // ErspanId (uint?) maximum
-            if(this._flagErspanId && (uint?)ErspanId > (uint?)1023)
+            if(this._flagErspanId && ErspanId > 1023)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ErspanId, must be a value less than or equal to 1023.", new [] { "ErspanId" });
             }

@@ -198,17 +198,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            return base.Equals((PolicyConfigResource)input) && 
+            return base.Equals(input) && 
             (
                 this.AllocationIps == input.AllocationIps ||
                 (this.AllocationIps != null && this.AllocationIps.Equals(input.AllocationIps))
             ) && 
-            base.Equals((PolicyConfigResource)input) && 
+            base.Equals(input) && 
             (
                 this.AllocationSize == input.AllocationSize ||
                 (this.AllocationSize != null && this.AllocationSize.Equals(input.AllocationSize))
             ) && 
-            base.Equals((PolicyConfigResource)input) && 
+            base.Equals(input) && 
             (
                 this.IpBlock == input.IpBlock ||
                 (this.IpBlock != null && this.IpBlock.Equals(input.IpBlock))
@@ -278,13 +278,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return validationResult;
             }
             // AllocationSize (int?) maximum
-            if(_flagAllocationSize && this.AllocationSize > (int?)1)
+            if(_flagAllocationSize && this.AllocationSize > 1)
             {
                 yield return new ValidationResult("Invalid value for AllocationSize, must be a value less than or equal to 1.", new [] { "AllocationSize" });
             }
 
             // AllocationSize (int?) minimum
-            if(_flagAllocationSize && this.AllocationSize < (int?)1)
+            if(_flagAllocationSize && this.AllocationSize < 1)
             {
                 yield return new ValidationResult("Invalid value for AllocationSize, must be a value greater than or equal to 1.", new [] { "AllocationSize" });
             }

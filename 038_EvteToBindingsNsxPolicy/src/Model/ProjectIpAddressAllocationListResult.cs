@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Two lists are equal when they are the same reference or both non-null with
             // pairwise-equal elements in the same order. Each pair is compared with
             // ProjectIpAddressAllocation.Equals. A null list and an empty list are unequal.
-            return base.Equals((ListResult)input) && 
+            return base.Equals(input) && 
             (
                 this.Results == input.Results ||
                 this.Results != null &&

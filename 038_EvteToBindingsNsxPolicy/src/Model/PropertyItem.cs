@@ -537,11 +537,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
 
             // A null Span fails both comparisons, so an assigned null passes both range checks.
-            if (_flagSpan==true && this.Span > (int)12) {
+            if (_flagSpan==true && this.Span > 12) {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Span, must be a value less than or equal to 12.", new[] { "Span" });
             }
 
-            if (_flagSpan==true && this.Span < (int)1) {
+            if (_flagSpan==true && this.Span < 1) {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Span, must be a value greater than or equal to 1.", new[] { "Span" });
             }
 
@@ -550,7 +550,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
 
             // Rowspan has a lower bound but no upper bound.
-            if (_flagRowspan==true && this.Rowspan < (int)1) {
+            if (_flagRowspan==true && this.Rowspan < 1) {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Rowspan, must be a value greater than or equal to 1.", new[] { "Rowspan" });
             }
 

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
 
             // Priority (uint ) maximum
-            if (this._flagPriority && this.Priority > (uint?)63)
+            if (this._flagPriority && this.Priority > 63)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Priority, must be a value less than or equal to 63.", new [] { "Priority" });
             }

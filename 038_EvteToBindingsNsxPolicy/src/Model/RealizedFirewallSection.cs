@@ -174,20 +174,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Rules compare element by element, so two lists with the same rules in a different
             // order are unequal.
             return 
-                base.Equals((RealizedFirewall)input) && 
+                base.Equals(input) && 
                 (
                     this.Rules == input.Rules ||
                     this.Rules != null &&
                     input.Rules != null &&
                     this.Rules.SequenceEqual(input.Rules)
                 ) && 
-                base.Equals((RealizedFirewall)input) && 
+                base.Equals(input) && 
                 (
                     this.SectionType == input.SectionType ||
                     (this.SectionType != null &&
                     this.SectionType.Equals(input.SectionType))
                 ) && 
-                base.Equals((RealizedFirewall)input) && 
+                base.Equals(input) && 
                 (
                     this.RuleCount == input.RuleCount ||
                     (this.RuleCount != null &&

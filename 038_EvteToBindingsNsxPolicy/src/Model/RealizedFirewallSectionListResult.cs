@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Results compare in order, element by element.
             return 
-                base.Equals((ListResult)input) && 
+                base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

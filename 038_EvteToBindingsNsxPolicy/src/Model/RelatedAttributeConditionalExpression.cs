@@ -114,9 +114,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Base members must match first; then each nested member matches when both are null or
             // Equals holds.
-            return base.Equals((ConstraintExpression)input)
+            return base.Equals(input)
                 && (this.RelatedAttribute == input.RelatedAttribute || (this.RelatedAttribute != null && this.RelatedAttribute.Equals(input.RelatedAttribute)))
-                && base.Equals((ConstraintExpression)input)
+                && base.Equals(input)
                 && (this.Condition == input.Condition || (this.Condition != null && this.Condition.Equals(input.Condition)))
                 && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }

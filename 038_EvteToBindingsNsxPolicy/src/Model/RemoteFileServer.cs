@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // Port (long?) maximum
-            if (_flagPort && Port > (long)65535)
+            if (_flagPort && Port > 65535)
             {
                 // Both range checks need the flag, so a port that was never set passes, and so
                 // does a null one, because lifted comparisons with null are false.
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Port (long?) minimum
-            if (_flagPort && Port < (long)1)
+            if (_flagPort && Port < 1)
             {
                 yield return new ValidationResult("Invalid value for Port, must be a value greater than or equal to 1.", new[] { "Port" });
             }

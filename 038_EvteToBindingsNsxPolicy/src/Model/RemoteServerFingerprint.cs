@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // Port (long?) maximum
-            if (_flagPort && Port > (long)65535)
+            if (_flagPort && Port > 65535)
             {
                 // A port never set, or set to null, passes both checks because comparing against a
                 // null long? is false.
@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Port (long?) minimum
-            if (_flagPort && Port < (long)1)
+            if (_flagPort && Port < 1)
             {
                 yield return new ValidationResult("Invalid value for Port, must be a value greater than or equal to 1.", new[] { "Port" });
             }

@@ -207,12 +207,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public virtual IEnumerable<IValidationResult> Validate()
     {
         //Port (int64) maximum
-        if (this._flagPort && this.Port > (long)65535)
+        if (this._flagPort && this.Port > 65535)
         {
             yield return new ValidationResult("Invalid value for Port, must be a value less than or equal to 65535.", new [] { "Port" });
         }
         //Port (int64) minimum
-        if (this._flagPort && this.Port < (long)1)
+        if (this._flagPort && this.Port < 1)
         {
             yield return new ValidationResult("Invalid value for Port, must be a value greater than or equal to 1.", new [] { "Port" });
         }

@@ -289,13 +289,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return result;
             }
             // Mtu (int?) maximum
-            if(this._flagMtu && Mtu > (int?)9126)
+            if(this._flagMtu && Mtu > 9126)
             {
                 yield return new ValidationResult("Invalid value for Mtu, must be a value less than or equal to 9126.", new[] { "Mtu" });
             }
 
             // Mtu (int?) minimum
-            if(this._flagMtu && Mtu < (int?)1500)
+            if(this._flagMtu && Mtu < 1500)
             {
                 yield return new ValidationResult("Invalid value for Mtu, must be a value greater than or equal to 1500.", new[] { "Mtu" });
             }

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // The base fields must match first. The cast selects ListResult's comparison so that
             // this overload does not call itself.
-            return base.Equals((ListResult)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Results is compared element by element, in order.
             return 
-                base.Equals((EvteTo.Bindings.Nsx.Policy.Model.ListResult)input) && 
+                base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     (this.Results != null && input.Results != null &&

@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Nullable values compare by value. Cluster relies on PolicyResourceReference.Equals.
             return 
-                base.Equals((EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource)input) && 
+                base.Equals(input) && 
                 (
                     this.ReservedMemSize == input.ReservedMemSize ||
                     (this.ReservedMemSize != null &&

@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if(this._flagPreferredTime)
             {
                 // PreferredTime (long?) maximum
-                if((this.PreferredTime > (long?)4294967295L))
+                if((this.PreferredTime > 4294967295L))
                 {
                     yield return new ValidationResult("Invalid value for PreferredTime, must be a value less than or equal to 4294967295.", new [] { "PreferredTime" });
                 }
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if(this._flagPreferredTime)
             {
                 // PreferredTime (long?) minimum
-                if((this.PreferredTime < (long?)60L))
+                if((this.PreferredTime < 60L))
                 {
                     yield return new ValidationResult("Invalid value for PreferredTime, must be a value greater than or equal to 60.", new [] { "PreferredTime" });
                 }

@@ -499,7 +499,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return x;
             }
             // TofuVersion (ulong?) maximum
-            if(this._flagTofuVersion && this.TofuVersion > (ulong?)4294967295)
+            if(this._flagTofuVersion && this.TofuVersion > 4294967295)
             {
                 yield return new ValidationResult("Invalid value for TofuVersion, must be a value less than or equal to 4294967295.", new[] { "TofuVersion" });
             }

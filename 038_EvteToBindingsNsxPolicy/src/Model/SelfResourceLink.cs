@@ -81,7 +81,7 @@ public class SelfResourceLink :  EvteTo.Bindings.Nsx.Policy.Model.ResourceLink ,
         return base.Equals(input) && 
           (
             this.AdditionalProperties == input.AdditionalProperties ||
-            ((object)this.AdditionalProperties != null) && 
+            (this.AdditionalProperties != null) && 
               JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }

@@ -160,7 +160,7 @@ public class Service :  EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource ,E
           ) &&
           (
             this.AdditionalProperties == input.AdditionalProperties ||
-            ((object)this.AdditionalProperties != null) && 
+            (this.AdditionalProperties != null) && 
               JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }

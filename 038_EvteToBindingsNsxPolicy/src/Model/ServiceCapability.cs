@@ -127,7 +127,7 @@ public class ServiceCapability :  EvteTo.Binding.OpenApi.Model.IExtensionData, I
           ) &&
           (
             this.AdditionalProperties == input.AdditionalProperties ||
-            ((object)this.AdditionalProperties != null) && 
+            (this.AdditionalProperties != null) && 
               Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Base members must match first; only then are the type and extra properties compared.
-            if (base.Equals((PolicyConfigResource)input)) {
+            if (base.Equals(input)) {
                 // The enum is a value type, so both tests compare the value.
                 if (ResourceType == input.ResourceType || ResourceType.Equals(input.ResourceType)) {
                     return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);

@@ -69,11 +69,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 // Converted lazily once; later changes to the extension data are not reflected
                 // after the first read.
-                if (_jsonExtensionExpandoObject == null && ((JToken)_jsonExtensionData) != null)
+                if (_jsonExtensionExpandoObject == null && _jsonExtensionData != null)
                 {
                     // Unknown JSON members captured during deserialization become a dynamic object
                     // here.
-                    _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData).ToObject<ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData.ToObject<ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

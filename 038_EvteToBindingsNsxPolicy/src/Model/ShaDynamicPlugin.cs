@@ -71,10 +71,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             get
             {
-                if (_jsonExtensionExpandoObject == null && ((JToken)_jsonExtensionData) != null)
+                if (_jsonExtensionExpandoObject == null && _jsonExtensionData != null)
                 {
                     // Cached once; later extension-data changes are not seen after first access.
-                    _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData).ToObject<ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData.ToObject<ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Base fields are compared first.
-            return base.Equals((ShaMonitorConfig)input) && 
+            return base.Equals(input) && 
                 (
                     this.CheckInterval == input.CheckInterval ||
                     (this.CheckInterval != null &&

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            return base.Equals((ShaMonitorConfig)input) && 
+            return base.Equals(input) && 
                 (
                     this.CheckInterval == input.CheckInterval ||
                     (this.CheckInterval != null &&

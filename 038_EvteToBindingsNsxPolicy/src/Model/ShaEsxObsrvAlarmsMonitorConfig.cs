@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The base comparison runs first.
-            return base.Equals((ShaMonitorConfig)input) && 
+            return base.Equals(input) && 
                 (
                     this.CheckInterval == input.CheckInterval ||
                     (this.CheckInterval != null &&

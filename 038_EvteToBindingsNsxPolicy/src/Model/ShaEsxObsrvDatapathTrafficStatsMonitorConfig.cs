@@ -163,13 +163,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return baseValidationResult;
             }
             // CheckInterval (long?) maximum
-            if(_flagCheckInterval && this.CheckInterval > (long?)600)
+            if(_flagCheckInterval && this.CheckInterval > 600)
             {
                 yield return new ValidationResult("Invalid value for CheckInterval, must be a value less than or equal to 600.", new [] { "CheckInterval" });
             }
 
             // CheckInterval (long?) minimum
-            if(_flagCheckInterval && this.CheckInterval < (long?)60)
+            if(_flagCheckInterval && this.CheckInterval < 60)
             {
                 yield return new ValidationResult("Invalid value for CheckInterval, must be a value greater than or equal to 60.", new [] { "CheckInterval" });
             }

@@ -159,12 +159,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
 
             // CheckInterval (long?) maximum
-            if (this._flagCheckInterval && this.CheckInterval > (long?) 600) {
+            if (this._flagCheckInterval && this.CheckInterval > 600) {
                 yield return new ValidationResult("Invalid value for CheckInterval, must be a value less than or equal to 600.", new [] { "CheckInterval" });
             }
 
             // CheckInterval (long?) minimum
-            if (this._flagCheckInterval && this.CheckInterval < (long?) 60) {
+            if (this._flagCheckInterval && this.CheckInterval < 60) {
                 yield return new ValidationResult("Invalid value for CheckInterval, must be a value greater than or equal to 60.", new [] { "CheckInterval" });
             }
             

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // DisableAfter (long) maximum
-            if (this._flagDisableAfter && DisableAfter > (long)20160)
+            if (this._flagDisableAfter && DisableAfter > 20160)
             {
                 // The range is checked only when the field was set. A set null passes, because
                 // lifted comparisons against null are false. For example, 20161 fails here and 120
@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // DisableAfter (long) minimum
-            if (this._flagDisableAfter && DisableAfter < (long)120)
+            if (this._flagDisableAfter && DisableAfter < 120)
             {
                 // The lower bound is 120, so values such as 0 or negatives are reported. A value
                 // below 120 produces only this message, not the maximum one.
@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // CheckInterval (long) minimum
-            if (this._flagCheckInterval && CheckInterval < (long)300)
+            if (this._flagCheckInterval && CheckInterval < 300)
             {
                 // CheckInterval has a minimum of 300 and no maximum in this class. For example,
                 // 299 is reported and 300 or more passes.

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // CheckInterval (long) maximum
-            if (this._flagCheckInterval && CheckInterval > (long)60)
+            if (this._flagCheckInterval && CheckInterval > 60)
             {
                 // The range here is 20 through 60 inclusive, a different rule from the file-dump
                 // config's minimum of 300. For example, 61 fails this check and 60 passes.
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // CheckInterval (long) minimum
-            if (this._flagCheckInterval && CheckInterval < (long)20)
+            if (this._flagCheckInterval && CheckInterval < 20)
             {
                 // Skipped when the field was never set. A set null also passes, since lifted
                 // comparisons against null are false. For example, 19 fails and 20 passes.

@@ -112,13 +112,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // The base comparison covers the ShaMonitor fields. SubMonitors are compared element
             // by element in order, and two null lists count as equal.
-            return base.Equals((ShaMonitor)input) &&
+            return base.Equals(input) &&
                 (
                     this.SubMonitors == input.SubMonitors ||
                     (this.SubMonitors != null &&
                     input.SubMonitors != null &&
                     this.SubMonitors.SequenceEqual(input.SubMonitors))
-                ) && base.Equals((ShaMonitor)input) &&
+                ) && base.Equals(input) &&
                 (
                     this.ExportedMetricSpec == input.ExportedMetricSpec ||
                     (this.ExportedMetricSpec != null &&

@@ -241,27 +241,27 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Lists must hold the same elements in the same order. Two null lists or two null
             // strings count as equal, and enums compare by value.
-            return base.Equals((PolicyConfigResource)input) &&
+            return base.Equals(input) &&
                 (
                     this.PreReqConditions == input.PreReqConditions ||
                     (this.PreReqConditions != null &&
                     input.PreReqConditions != null &&
                     this.PreReqConditions.SequenceEqual(input.PreReqConditions))
-                ) && base.Equals((PolicyConfigResource)input) &&
+                ) && base.Equals(input) &&
                 (
                     this.ResourceType == input.ResourceType ||
                     (this.ResourceType.Equals(input.ResourceType))
-                ) && base.Equals((PolicyConfigResource)input) &&
+                ) && base.Equals(input) &&
                 (
                     this.SupportedNodeTypes == input.SupportedNodeTypes ||
                     (this.SupportedNodeTypes != null &&
                     input.SupportedNodeTypes != null &&
                     this.SupportedNodeTypes.SequenceEqual(input.SupportedNodeTypes))
-                ) && base.Equals((PolicyConfigResource)input) &&
+                ) && base.Equals(input) &&
                 (
                     this.Type == input.Type ||
                     (this.Type.Equals(input.Type))
-                ) && base.Equals((PolicyConfigResource)input) &&
+                ) && base.Equals(input) &&
                 (
                     this.MonitorId == input.MonitorId ||
                     (this.MonitorId != null &&

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // The inherited ListResult fields must match before the list and extra properties are
             // compared.
-            if (!base.Equals((ListResult)input)) 
+            if (!base.Equals(input)) 
                 return false;
 
             // Lists match when both are the same reference, both null, or both non-null with equal

@@ -417,7 +417,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if(_flagMaximumRtt)
             {
                 // A null MaximumRtt makes this comparison false, so an explicit null passes.
-                if (this.MaximumRtt > (ulong)1000)
+                if (this.MaximumRtt > 1000)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for MaximumRtt, must be a value less than or equal to 1000.", new [] { "MaximumRtt" });
                 }

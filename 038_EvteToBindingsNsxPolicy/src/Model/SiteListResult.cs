@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // Base fields must match first; Results lists are compared item by item in order using
             // Site equality, with null equal only to null.
-            return base.Equals((ListResult)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

@@ -122,12 +122,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Base fields are compared first. The base comparison runs a second time in the middle
             // of the chain, which adds a repeat check but no extra condition.
-            return base.Equals((PolicyConfigResource)input) && 
+            return base.Equals(input) && 
                 (
                     this.AddressBindingWhitelist == input.AddressBindingWhitelist ||
                     (this.AddressBindingWhitelist.Equals(input.AddressBindingWhitelist))
                 ) && 
-                base.Equals((PolicyConfigResource)input) && 
+                base.Equals(input) && 
                 (
                     this.AddressBindingAllowlist == input.AddressBindingAllowlist ||
                     (this.AddressBindingAllowlist.Equals(input.AddressBindingAllowlist))

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private ExpandoObject _jsonExtensionExpandoObject;
         public override string ToJson()
         {
-            return JsonConvert.SerializeObject((object)this, Newtonsoft.Json.Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         public override bool Equals(object input)

@@ -232,28 +232,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The base comparison runs first and is repeated before each field. Any difference in
             // the WidgetConfiguration part makes the result false before the fields here are
             // compared.
-            return base.Equals((WidgetConfiguration)input) && 
+            return base.Equals(input) && 
                 (
                     Navigation == input.Navigation ||
                     (Navigation != null &&
                     Navigation.Equals(input.Navigation))
-                ) && base.Equals((WidgetConfiguration)input) && 
+                ) && base.Equals(input) && 
                 (
                     Stat == input.Stat ||
                     (Stat != null &&
                     Stat.Equals(input.Stat))
-                ) && base.Equals((WidgetConfiguration)input) && 
+                ) && base.Equals(input) && 
                 (
                     SubType == input.SubType ||
                     (SubType != null &&
                     SubType.Equals(input.SubType))
-                ) && base.Equals((WidgetConfiguration)input) && 
+                ) && base.Equals(input) && 
                 (
                     Sections == input.Sections ||
                     (Sections != null &&
                     input.Sections != null &&
                     Sections.SequenceEqual(input.Sections))
-                ) && base.Equals((WidgetConfiguration)input) && 
+                ) && base.Equals(input) && 
                 (
                     Label == input.Label ||
                     (Label != null &&

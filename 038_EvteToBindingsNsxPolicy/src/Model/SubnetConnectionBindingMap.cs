@@ -152,11 +152,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // The base comparison runs twice in this chain; the second call changes nothing in the
             // result.
-            return base.Equals((PolicyConfigResource)input) && 
+            return base.Equals(input) && 
                 (
                     this.VlanTrafficTag == input.VlanTrafficTag ||
                     (this.VlanTrafficTag.Equals(input.VlanTrafficTag))
-                ) && base.Equals((PolicyConfigResource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.SubnetPath == input.SubnetPath ||
                     (this.SubnetPath != null &&

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The lists are compared item by item, in order, using each item's Equals.
-            return base.Equals((ListResult)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

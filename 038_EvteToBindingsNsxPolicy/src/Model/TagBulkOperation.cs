@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.RemoveFrom.SequenceEqual(input.RemoveFrom)
                     ) && base.Equals(input) &&
                    (
-                        (object)this.Tag == (object)input.Tag ||
+                        this.Tag == input.Tag ||
                         this.Tag != null &&
                         this.Tag.Equals(input.Tag)
                     ) && base.Equals(input) &&

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public virtual IEnumerable<IValidationResult> Validate() {
             // TcpFlags (ulong?) maximum
             if (_flagTcpFlags)
-            if (this.TcpFlags > (ulong?)511)
+            if (this.TcpFlags > 511)
             {
                 // The limit 511 allows nine flag bits (2^9 - 1). Unset or null values skip the
                 // check, because a comparison against null is false.
@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // DstPort (ulong?) maximum
             if (_flagDstPort)
-            if (this.DstPort > (ulong?)65535)
+            if (this.DstPort > 65535)
             {
                 // Ports are 16-bit, so 65535 is the maximum. Zero passes because no lower bound is
                 // checked.
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // SrcPort (ulong?) maximum
             if (_flagSrcPort)
-            if (this.SrcPort > (ulong?)65535)
+            if (this.SrcPort > 65535)
             {
                 yield return new ValidationResult("Invalid value for SrcPort, must be a value less than or equal to 65535.", new[] { "SrcPort" });
             }

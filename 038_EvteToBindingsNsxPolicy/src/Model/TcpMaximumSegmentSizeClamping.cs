@@ -210,13 +210,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public virtual IEnumerable<IValidationResult> Validate() {
             // MaxSegmentSize (long?) maximum
             if (_flagMaxSegmentSize)
-            if (this.MaxSegmentSize > (long?)8902)
+            if (this.MaxSegmentSize > 8902)
             {
                 yield return new ValidationResult("Invalid value for MaxSegmentSize, must be a value less than or equal to 8902.", new[] { "MaxSegmentSize" });
             }
             // MaxSegmentSize (long?) minimum
             if (_flagMaxSegmentSize)
-            if (this.MaxSegmentSize < (long?)108)
+            if (this.MaxSegmentSize < 108)
             {
                 yield return new ValidationResult("Invalid value for MaxSegmentSize, must be a value greater than or equal to 108.", new[] { "MaxSegmentSize" });
             }

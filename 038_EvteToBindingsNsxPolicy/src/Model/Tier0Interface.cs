@@ -668,7 +668,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Mtu (int?) minimum
-            if(this._flagMtu && this.Mtu < (int?)64)
+            if(this._flagMtu && this.Mtu < 64)
             {
                 yield return new ValidationResult("Invalid value for Mtu, must be a value greater than or equal to 64.", new [] { "Mtu" });
             }

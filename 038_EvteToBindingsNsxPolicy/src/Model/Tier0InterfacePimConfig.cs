@@ -244,22 +244,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // HoldInterval (int?) maximum
-            if (this._flagHoldInterval && this.HoldInterval > (int?)630)
+            if (this._flagHoldInterval && this.HoldInterval > 630)
             {
                 yield return new ValidationResult("Invalid value for HoldInterval, must be a value less than or equal to 630.", new [] { "HoldInterval" });
             }
             // HoldInterval (int?) minimum
-            if (this._flagHoldInterval && this.HoldInterval < (int?)1)
+            if (this._flagHoldInterval && this.HoldInterval < 1)
             {
                 yield return new ValidationResult("Invalid value for HoldInterval, must be a value greater than or equal to 1.", new [] { "HoldInterval" });
             }
             // HelloInterval (int?) maximum
-            if (this._flagHelloInterval && this.HelloInterval > (int?)180)
+            if (this._flagHelloInterval && this.HelloInterval > 180)
             {
                 yield return new ValidationResult("Invalid value for HelloInterval, must be a value less than or equal to 180.", new [] { "HelloInterval" });
             }
             // HelloInterval (int?) minimum
-            if (this._flagHelloInterval && this.HelloInterval < (int?)1)
+            if (this._flagHelloInterval && this.HelloInterval < 1)
             {
                 yield return new ValidationResult("Invalid value for HelloInterval, must be a value greater than or equal to 1.", new [] { "HelloInterval" });
             }

@@ -664,7 +664,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    ((object)this.AdditionalProperties != null) &&
+                    (this.AdditionalProperties != null) &&
                     Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
@@ -772,7 +772,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return baseValidationResult;
             }
             // ArpLimit (int?) maximum
-            if(this._flagArpLimit && ArpLimit > (int?)50000)
+            if(this._flagArpLimit && ArpLimit > 50000)
             {
                 // The member name "ArpLimit" is attached so that callers can tell which property
                 // the result refers to.
@@ -780,7 +780,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // ArpLimit (int?) minimum
-            if(this._flagArpLimit && ArpLimit < (int?)5000)
+            if(this._flagArpLimit && ArpLimit < 5000)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ArpLimit, must be a value greater than or equal to 5000.", new[] { "ArpLimit" });
             }

@@ -382,7 +382,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     yield return validationResult;
                 }
             // Mtu (int?) minimum
-            if(this.Mtu < (int?)64)
+            if(this.Mtu < 64)
             {
                 yield return new ValidationResult("Invalid value for Mtu, must be a value greater than or equal to 64.", new [] { "Mtu" });
             }

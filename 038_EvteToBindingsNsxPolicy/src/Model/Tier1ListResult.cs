@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Later changes to _jsonExtensionData are not reflected.
                 if(_jsonExtensionExpandoObject == null)
                 {
-                    _jsonExtensionExpandoObject = ((JObject)_jsonExtensionData)?.ToObject<ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
              }

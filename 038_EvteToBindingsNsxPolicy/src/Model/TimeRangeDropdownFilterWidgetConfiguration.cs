@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // later changes to _jsonExtensionData do not show.
                 if(_jsonExtensionExpandoObject == null)
                 {
-                    _jsonExtensionExpandoObject = ((JObject)_jsonExtensionData)?.ToObject<ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
              }

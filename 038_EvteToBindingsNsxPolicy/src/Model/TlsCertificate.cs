@@ -232,27 +232,27 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // The base comparison is repeated between each field check; the result equals a single
             // base check, though each repetition costs another full base comparison.
-            return base.Equals((PolicyConfigResource)input) && 
+            return base.Equals(input) && 
                 (
                     this.TlsCertificateType == input.TlsCertificateType ||
                     (this.TlsCertificateType != null && this.TlsCertificateType.Equals(input.TlsCertificateType))
-                ) && base.Equals((PolicyConfigResource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.Purpose == input.Purpose ||
                     (this.Purpose != null && this.Purpose.Equals(input.Purpose))
-                ) && base.Equals((PolicyConfigResource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.PemEncoded == input.PemEncoded ||
                     (this.PemEncoded != null && this.PemEncoded.Equals(input.PemEncoded))
-                ) && base.Equals((PolicyConfigResource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.Category == input.Category ||
                     (this.Category != null && this.Category.Equals(input.Category))
-                ) && base.Equals((PolicyConfigResource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.HasPrivateKey == input.HasPrivateKey ||
                     (this.HasPrivateKey != null && this.HasPrivateKey.Equals(input.HasPrivateKey))
-                ) && base.Equals((PolicyConfigResource)input) && 
+                ) && base.Equals(input) && 
                 (
                     this.Details == input.Details ||
                     this.Details != null &&

@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 base.Equals(input) &&
                 (
-                    (object)Packet == (object)input.Packet ||
+                    Packet == input.Packet ||
                     (Packet != null &&
                     Packet.Equals(input.Packet))
                 ) && 

@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // The conditional returns the value unchanged. A null assignment still sets the
                 // flag, so the property is then written as an explicit JSON null rather than left
                 // out.
-                _RouteAdvertisementType = (value == null)? (Nullable<RouteAdvertisementTypeEnum>) null: value;
+                _RouteAdvertisementType = (value == null)? null: value;
                 // The flag records that the property was assigned at all.
                 // ShouldSerializeRouteAdvertisementType reads it to choose between omitting the
                 // field and emitting it.

@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             set {
                 // The conditional passes the value through unchanged. The list is stored by
                 // reference, so later changes to the caller's list show up here.
-                _Features = (value == null)? (List<TransitGatewaySecurityFeature>) null: value;
+                _Features = (value == null)? null: value;
                 _flagFeatures = true;
             }
         }

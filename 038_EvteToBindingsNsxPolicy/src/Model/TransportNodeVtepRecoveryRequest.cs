@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // DeviceName counts as equal when both are null or when the strings are ordinally
             // equal.
             return
-                 base.Equals((TransportNodeVtepAction)input) && 
+                 base.Equals(input) && 
                 (
                     this.DeviceName == input.DeviceName ||
                     (this.DeviceName != null && this.DeviceName.Equals(input.DeviceName))

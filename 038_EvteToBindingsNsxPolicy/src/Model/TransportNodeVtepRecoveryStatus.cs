@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Base fields must match first. DeviceName matches when both are null or ordinally
             // equal.
             return
-                 base.Equals((TransportNodeVtepActionStatus)input) && 
+                 base.Equals(input) && 
                 (
                     this.DeviceName == input.DeviceName ||
                     (this.DeviceName != null && this.DeviceName.Equals(input.DeviceName))

@@ -188,25 +188,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // base.Equals is evaluated again before several of the field groups. The result does
             // not change between those calls.
-            return base.Equals(input as PolicyConfigResource) &&
+            return base.Equals(input) &&
                 (
                     this.Enabled == input.Enabled ||
                     (this.Enabled != null &&
                     this.Enabled.Equals(input.Enabled))
                 ) && 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     this.TunnelAddress == input.TunnelAddress ||
                     this.TunnelAddress != null &&
                     input.TunnelAddress != null &&
                     this.TunnelAddress.SequenceEqual(input.TunnelAddress)
                 ) && 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     this.ResourceType == input.ResourceType ||
                     (this.ResourceType.Equals(input.ResourceType))
                 ) && 
-                base.Equals(input as PolicyConfigResource) &&
+                base.Equals(input) &&
                 (
                     this.Mtu == input.Mtu ||
                     (this.Mtu != null &&

@@ -470,7 +470,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // TagDelayDeleteTime (ulong?) maximum
-            if (this._flagTagDelayDeleteTime && this.TagDelayDeleteTime > (ulong)4320)
+            if (this._flagTagDelayDeleteTime && this.TagDelayDeleteTime > 4320)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for TagDelayDeleteTime, must be a value less than or equal to 4320.", new List<string> { "TagDelayDeleteTime" });
             }

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Base fields must match first; the cast makes sure the base class's typed Equals is
             // the one called.
-            return base.Equals((ListResult)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

@@ -117,7 +117,7 @@ public class VpcAttachmentListResult : ListResult, IExtensionData , IEquatable<V
 	///</returns>
 
 	public override string ToJson() {
-		return JsonConvert.SerializeObject((object)this, Formatting.Indented);
+		return JsonConvert.SerializeObject(this, Formatting.Indented);
 	}
 
 

@@ -232,7 +232,7 @@ public class VpcConnectivityProfile : PolicyConfigResource, IExtensionData , IEq
 	///</returns>
 
 	public override string ToJson() {
-		return JsonConvert.SerializeObject((object)this, Formatting.Indented);
+		return JsonConvert.SerializeObject(this, Formatting.Indented);
 	}
 
 

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (flag == true)
             {
                 // 4294967296 fails here, and 4294967295 passes.
-                if (this.LeaseTime > (long)4294967295)
+                if (this.LeaseTime > 4294967295)
                 {
                     yield return new ValidationResult("Invalid value for LeaseTime, must be a value less than or equal to 4294967295.", new[] { "LeaseTime" });
                 }
@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (flag == true)
             {
                 // 59 fails here, and 60 passes.
-                if (this.LeaseTime < (long)60)
+                if (this.LeaseTime < 60)
                 {
                     yield return new ValidationResult("Invalid value for LeaseTime, must be a value greater than or equal to 60.", new[] { "LeaseTime" });
                 }

@@ -506,13 +506,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Base class checks are reported first, before this type's range checks.
             foreach (var x in base.Validate()) yield return x;
             // Ipv4SubnetSize (int?) maximum
-            if(_flagIpv4SubnetSize && Ipv4SubnetSize > (int?)65536)
+            if(_flagIpv4SubnetSize && Ipv4SubnetSize > 65536)
             {
                 yield return new ValidationResult("Invalid value for Ipv4SubnetSize, must be a value less than or equal to 65536.", new [] { "Ipv4SubnetSize" });
             }
 
             // Ipv4SubnetSize (int?) minimum
-            if(_flagIpv4SubnetSize && Ipv4SubnetSize < (int?)8)
+            if(_flagIpv4SubnetSize && Ipv4SubnetSize < 8)
             {
                 yield return new ValidationResult("Invalid value for Ipv4SubnetSize, must be a value greater than or equal to 8.", new [] { "Ipv4SubnetSize" });
             }

@@ -840,13 +840,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Span (int?) maximum
-            if(this._flagSpan && Span > (int?)12)
+            if(this._flagSpan && Span > 12)
             {
                     yield return new ValidationResult("Invalid value for Span, must be a value less than or equal to 12.", new [] { "Span" });
             }
 
             // Span (int?) minimum
-            if(this._flagSpan && Span < (int?)1)
+            if(this._flagSpan && Span < 1)
             {
                     yield return new ValidationResult("Invalid value for Span, must be a value greater than or equal to 1.", new [] { "Span" });
             }
@@ -858,7 +858,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Rowspan (int?) minimum
-            if(this._flagRowspan && Rowspan < (int?)1)
+            if(this._flagRowspan && Rowspan < 1)
             {
                     yield return new ValidationResult("Invalid value for Rowspan, must be a value greater than or equal to 1.", new [] { "Rowspan" });
             }

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            return base.Equals(input as ListResult) &&
+            return base.Equals(input) &&
                 (
                     this.Results == input.Results ||
                     (this.Results != null && input.Results != null &&

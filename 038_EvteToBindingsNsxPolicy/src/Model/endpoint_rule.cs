@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 yield return validationResult;
             }
             // SequenceNumber (uint) maximum
-            if(this._flagSequenceNumber && this.SequenceNumber > (uint)499)
+            if(this._flagSequenceNumber && this.SequenceNumber > 499)
             {
                 yield return new ValidationResult("Invalid value for SequenceNumber, must be a value less than or equal to 499.", new [] { "SequenceNumber" });
             }

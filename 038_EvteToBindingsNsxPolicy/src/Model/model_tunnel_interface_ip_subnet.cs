@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Validation result</returns>
         public virtual IEnumerable<IValidationResult> Validate() {
             // PrefixLength (long) maximum
-            if(this._flagPrefixLength && PrefixLength > (long)127) {
+            if(this._flagPrefixLength && PrefixLength > 127) {
                 // Only an explicitly assigned value is range-checked. The allowed range is 1 to
                 // 127 inclusive, so 128 yields this result.
                 yield return new ValidationResult(
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // PrefixLength (long) minimum
-            if(this._flagPrefixLength && PrefixLength < (long)1) {
+            if(this._flagPrefixLength && PrefixLength < 1) {
                 // A value of 0 fails here only when it was set. An unset 0 produces no result.
                 yield return new ValidationResult(
                     $"Invalid value for PrefixLength, must be a value greater than or equal to {(long)1}.",

@@ -437,14 +437,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             }
 
             // Rowspan (int?) minimum
-            if(this._flagRowspan && this.Rowspan < (int?)1)
+            if(this._flagRowspan && this.Rowspan < 1)
             {
                 // When Rowspan is null the lifted comparison is false, so a flagged null passes.
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Rowspan, must be a value greater than or equal to 1.", new [] { "Rowspan" });
             }
 
             // Span (int?) maximum
-            if(this._flagSpan && this.Span > (int?)12)
+            if(this._flagSpan && this.Span > 12)
             {
                 // The upper and lower bounds are checked separately. Any non-null value outside
                 // 1..12 yields exactly one of the two errors.
@@ -452,7 +452,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             }
 
             // Span (int?) minimum
-            if(this._flagSpan && this.Span < (int?)1)
+            if(this._flagSpan && this.Span < 1)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Span, must be a value greater than or equal to 1.", new [] { "Span" });
             }
