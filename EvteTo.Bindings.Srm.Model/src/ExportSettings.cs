@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Srm.Model {
         public virtual IEnumerable<IValidationResult> Validate() {
             // Comparing a null int? with 1 yields false, so only a present value of zero or below
             // is reported.
-            if (this.Retention < (int)1) {
+            if (this.Retention < 1) {
                // Retention (int) minimum
                yield return new ValidationResult("Invalid value for Retention, must be a value greater than or equal to 1.", new [] { "Retention" });
             }

@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Srm.Model {
         public virtual IEnumerable<IValidationResult> Validate() {
             // A missing Retention is not an error, because the lifted comparison with null is
             // false; only zero or a negative value is reported.
-            if (this.Retention < (int)1) {
+            if (this.Retention < 1) {
                // Retention (int) minimum
                yield return new ValidationResult("Invalid value for Retention, must be a value greater than or equal to 1.", new [] { "Retention" });
             }

@@ -412,7 +412,7 @@ namespace EvteTo.Bindings.Srm.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // Progress (uint) maximum
-            if(this.Progress > (uint)100)
+            if(this.Progress > 100)
             {
                 // Progress is unsigned, so only the upper bound needs checking: 100 passes and 101
                 // is reported.

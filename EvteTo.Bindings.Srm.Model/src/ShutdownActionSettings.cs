@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Srm.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // TimeoutSeconds (uint) maximum
-            if(this.TimeoutSeconds > (uint)3599)
+            if(this.TimeoutSeconds > 3599)
             {
                 // TimeoutSeconds is unsigned, so only the upper bound needs checking. 3599 is
                 // accepted and 3600 or more is reported. The limit is one second short of an hour,

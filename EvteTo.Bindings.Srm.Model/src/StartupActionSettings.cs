@@ -159,12 +159,12 @@ namespace EvteTo.Bindings.Srm.Model
         {
             // A null timeout compares false here, so an unset value always passes; only values
             // above 3599 seconds, just under one hour, are reported.
-            if (this.PowerOnVmtoolsTimeoutSeconds > (uint)3599)
+            if (this.PowerOnVmtoolsTimeoutSeconds > 3599)
             {
                 yield return new ValidationResult("Invalid value for PowerOnVmtoolsTimeoutSeconds, must be a value less than or equal to 3599.", new [] { "PowerOnVmtoolsTimeoutSeconds" });
             }
 
-            if (this.DelayBeforePowerOnStepsAndDependentVmsSeconds > (uint)3599)
+            if (this.DelayBeforePowerOnStepsAndDependentVmsSeconds > 3599)
             {
                 yield return new ValidationResult("Invalid value for DelayBeforePowerOnStepsAndDependentVmsSeconds, must be a value less than or equal to 3599.", new [] { "DelayBeforePowerOnStepsAndDependentVmsSeconds" });
             }

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Srm.Model {
 
             // Base fields are compared first. The base comparison of AdditionalProperties reads
             // the base store, and this class's store is compared separately below.
-            return base.Equals(input as VmRecoveryIpCustomizationSettings) &&
+            return base.Equals(input) &&
                 (
                     Meta == input.Meta ||
                     (this.Meta != null &&

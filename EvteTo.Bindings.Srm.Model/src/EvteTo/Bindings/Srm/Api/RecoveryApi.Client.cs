@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Srm.Api
         /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpClient</param>
         /// <exception cref="ApiException"></exception>
         [Obsolete("Use public RecoveryApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public RecoveryApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler)null)
+        public RecoveryApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
             
         }
