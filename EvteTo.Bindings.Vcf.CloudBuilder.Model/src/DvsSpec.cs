@@ -358,7 +358,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // Mtu (int?) maximum
-            if(_flagMtu && this.Mtu > (int)9000)
+            if(_flagMtu && this.Mtu > 9000)
             {
                 // Checked only when Mtu was assigned; a null Mtu fails neither bound because
                 // comparisons with null are false.
@@ -366,7 +366,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
 
             // Mtu (int?) minimum
-            if(_flagMtu && this.Mtu < (int)1500)
+            if(_flagMtu && this.Mtu < 1500)
             {
                 // Both bounds are inclusive, so 1500 and 9000 pass; 1499 or 9001 gives one result
                 // naming Mtu.

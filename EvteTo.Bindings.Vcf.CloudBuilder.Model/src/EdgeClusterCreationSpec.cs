@@ -698,7 +698,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
 
             // Asn (long) maximum
-            if (_flagAsn && Asn > (long)4294967295)
+            if (_flagAsn && Asn > 4294967295)
             {
                 // 4294967295 is the largest unsigned 32-bit value. If Asn is null, the lifted
                 // comparison is false, so an assigned null passes both bounds checks.
@@ -708,7 +708,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
 
             // Asn (long) minimum
-            if (_flagAsn && Asn < (long)1)
+            if (_flagAsn && Asn < 1)
             {
                 // The lower bound is 1, so 0 and negatives are reported. Each failing bound yields
                 // its own result, so one bad value can produce one entry per violated bound.

@@ -602,7 +602,7 @@ public class NsxTEdgeNodeSpec : IExtensionData, IEquatable<NsxTEdgeNodeSpec>, IV
             }
 
             // VmManagementPortgroupVlan (double) maximum
-            if (_flagVmManagementPortgroupVlan && VmManagementPortgroupVlan > (uint?)4094)
+            if (_flagVmManagementPortgroupVlan && VmManagementPortgroupVlan > 4094)
             {
                 yield return new ValidationResult("Invalid value for VmManagementPortgroupVlan, must be a value less than or equal to 4094.", new [] { "VmManagementPortgroupVlan" });
             }

@@ -387,7 +387,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             //HostFailuresToTolerate (uint?) maximum
-            if(this._flagHostFailuresToTolerate && this.HostFailuresToTolerate > (uint?)3)
+            if(this._flagHostFailuresToTolerate && this.HostFailuresToTolerate > 3)
             {
                 // Checked only when the value was set. A null value gives false on comparison, and
                 // 0 through 3 pass. For example, 4 gives this one result.

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Api
         /// </summary>
         [Obsolete("Use public SDDCApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public SDDCApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, ((string) null), (System.Net.Http.HttpClientHandler) null)
+            : this(client, ((string) null), null)
         {
         }
 
