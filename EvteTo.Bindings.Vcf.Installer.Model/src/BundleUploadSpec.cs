@@ -184,7 +184,7 @@ namespace  EvteTo.Bindings.Vcf.Installer.Model {
         { 
             // The output is indented. Wrapper classes compare against this exact text, so changing
             // the formatting changes their equality results.
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object) this, Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 
         /// <summary>

@@ -711,13 +711,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             }
 
             // CpuReservationPercentage (uint) maximum
-            if(this._flagCpuReservationPercentage && this.CpuReservationPercentage > (uint)100)
+            if(this._flagCpuReservationPercentage && this.CpuReservationPercentage > 100)
             {
                 yield return new ValidationResult("Invalid value for CpuReservationPercentage, must be a value less than or equal to 100.", new[] { "CpuReservationPercentage" });
             }
 
             // MemoryReservationPercentage (uint) maximum
-            if(this._flagMemoryReservationPercentage && this.MemoryReservationPercentage > (uint)100)
+            if(this._flagMemoryReservationPercentage && this.MemoryReservationPercentage > 100)
             {
                 yield return new ValidationResult("Invalid value for MemoryReservationPercentage, must be a value less than or equal to 100.", new[] { "MemoryReservationPercentage" });
             }

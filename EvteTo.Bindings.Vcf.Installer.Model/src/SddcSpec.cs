@@ -887,12 +887,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.Version.Equals(input.Version))
                 ) &&
                 (
-                    (object)this.VcenterSpec == (object)input.VcenterSpec ||
+                    this.VcenterSpec == input.VcenterSpec ||
                     (this.VcenterSpec != null &&
                     this.VcenterSpec.Equals(input.VcenterSpec))
                 ) &&
                 (
-                    (object)this.ClusterSpec == (object)input.ClusterSpec ||
+                    this.ClusterSpec == input.ClusterSpec ||
                     (this.ClusterSpec != null &&
                     this.ClusterSpec.Equals(input.ClusterSpec))
                 ) &&
@@ -903,7 +903,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.DvsSpecs.SequenceEqual(input.DvsSpecs)
                 ) &&
                 (
-                    (object)this.NsxtSpec == (object)input.NsxtSpec ||
+                    this.NsxtSpec == input.NsxtSpec ||
                     (this.NsxtSpec != null &&
                     this.NsxtSpec.Equals(input.NsxtSpec))
                 ) &&
@@ -914,7 +914,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.NetworkSpecs.SequenceEqual(input.NetworkSpecs)
                 ) &&
                 (
-                    (object)this.DnsSpec == (object)input.DnsSpec ||
+                    this.DnsSpec == input.DnsSpec ||
                     (this.DnsSpec != null &&
                     this.DnsSpec.Equals(input.DnsSpec))
                 ) &&
@@ -925,7 +925,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.NtpServers.SequenceEqual(input.NtpServers)
                 ) &&
                 (
-                    (object)this.SddcManagerSpec == (object)input.SddcManagerSpec ||
+                    this.SddcManagerSpec == input.SddcManagerSpec ||
                     (this.SddcManagerSpec != null &&
                     this.SddcManagerSpec.Equals(input.SddcManagerSpec))
                 ) &&
@@ -950,77 +950,77 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.SkipGatewayPingValidation.Equals(input.SkipGatewayPingValidation))
                 ) &&
                 (
-                    (object)this.SecuritySpec == (object)input.SecuritySpec ||
+                    this.SecuritySpec == input.SecuritySpec ||
                     (this.SecuritySpec != null &&
                     this.SecuritySpec.Equals(input.SecuritySpec))
                 ) &&
                 (
-                    (object)this.DatastoreSpec == (object)input.DatastoreSpec ||
+                    this.DatastoreSpec == input.DatastoreSpec ||
                     (this.DatastoreSpec != null &&
                     this.DatastoreSpec.Equals(input.DatastoreSpec))
                 ) &&
                 (
-                    (object)this.VspClusterSpec == (object)input.VspClusterSpec ||
+                    this.VspClusterSpec == input.VspClusterSpec ||
                     (this.VspClusterSpec != null &&
                     this.VspClusterSpec.Equals(input.VspClusterSpec))
                 ) &&
                 (
-                    (object)this.FleetLcmSpec == (object)input.FleetLcmSpec ||
+                    this.FleetLcmSpec == input.FleetLcmSpec ||
                     (this.FleetLcmSpec != null &&
                     this.FleetLcmSpec.Equals(input.FleetLcmSpec))
                 ) &&
                 (
-                    (object)this.SddcLcmSpec == (object)input.SddcLcmSpec ||
+                    this.SddcLcmSpec == input.SddcLcmSpec ||
                     (this.SddcLcmSpec != null &&
                     this.SddcLcmSpec.Equals(input.SddcLcmSpec))
                 ) &&
                 (
-                    (object)this.FleetDepotSpec == (object)input.FleetDepotSpec ||
+                    this.FleetDepotSpec == input.FleetDepotSpec ||
                     (this.FleetDepotSpec != null &&
                     this.FleetDepotSpec.Equals(input.FleetDepotSpec))
                 ) &&
                 (
-                    (object)this.TelemetryAcceptorSpec == (object)input.TelemetryAcceptorSpec ||
+                    this.TelemetryAcceptorSpec == input.TelemetryAcceptorSpec ||
                     (this.TelemetryAcceptorSpec != null &&
                     this.TelemetryAcceptorSpec.Equals(input.TelemetryAcceptorSpec))
                 ) &&
                 (
-                    (object)this.VidbSpec == (object)input.VidbSpec ||
+                    this.VidbSpec == input.VidbSpec ||
                     (this.VidbSpec != null &&
                     this.VidbSpec.Equals(input.VidbSpec))
                 ) &&
                 (
-                    (object)this.SaltSpec == (object)input.SaltSpec ||
+                    this.SaltSpec == input.SaltSpec ||
                     (this.SaltSpec != null &&
                     this.SaltSpec.Equals(input.SaltSpec))
                 ) &&
                 (
-                    (object)this.SaltRaasSpec == (object)input.SaltRaasSpec ||
+                    this.SaltRaasSpec == input.SaltRaasSpec ||
                     (this.SaltRaasSpec != null &&
                     this.SaltRaasSpec.Equals(input.SaltRaasSpec))
                 ) &&
                 (
-                    (object)this.VcfOperationsSpec == (object)input.VcfOperationsSpec ||
+                    this.VcfOperationsSpec == input.VcfOperationsSpec ||
                     (this.VcfOperationsSpec != null &&
                     this.VcfOperationsSpec.Equals(input.VcfOperationsSpec))
                 ) &&
                 (
-                    (object)this.VcfOperationsCollectorSpec == (object)input.VcfOperationsCollectorSpec ||
+                    this.VcfOperationsCollectorSpec == input.VcfOperationsCollectorSpec ||
                     (this.VcfOperationsCollectorSpec != null &&
                     this.VcfOperationsCollectorSpec.Equals(input.VcfOperationsCollectorSpec))
                 ) &&
                 (
-                    (object)this.VcfAutomationSpec == (object)input.VcfAutomationSpec ||
+                    this.VcfAutomationSpec == input.VcfAutomationSpec ||
                     (this.VcfAutomationSpec != null &&
                     this.VcfAutomationSpec.Equals(input.VcfAutomationSpec))
                 ) &&
                 (
-                    (object)this.VcfManagementComponentsInfrastructureSpec == (object)input.VcfManagementComponentsInfrastructureSpec ||
+                    this.VcfManagementComponentsInfrastructureSpec == input.VcfManagementComponentsInfrastructureSpec ||
                     (this.VcfManagementComponentsInfrastructureSpec != null &&
                     this.VcfManagementComponentsInfrastructureSpec.Equals(input.VcfManagementComponentsInfrastructureSpec))
                 ) &&
                 (
-                    (object)this.LicenseServerSpec == (object)input.LicenseServerSpec ||
+                    this.LicenseServerSpec == input.LicenseServerSpec ||
                     (this.LicenseServerSpec != null &&
                     this.LicenseServerSpec.Equals(input.LicenseServerSpec))
                 ) &&

@@ -501,37 +501,37 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Each length rule runs only when the property was assigned through its setter and is
             // not null. An unset or null value produces no result. Results are yielded lazily, so
             // nothing is checked until the caller enumerates.
-            if (_flagVcenterHostname && this.VcenterHostname != null && this.VcenterHostname.Length  > (int)63)
+            if (_flagVcenterHostname && this.VcenterHostname != null && this.VcenterHostname.Length  > 63)
             {
                 yield return new ValidationResult("Invalid value for VcenterHostname, length must be less than 63.", new [] { "VcenterHostname" });
             }
-            if (_flagVcenterHostname &&  this.VcenterHostname != null && this.VcenterHostname.Length  < (int)0)
+            if (_flagVcenterHostname &&  this.VcenterHostname != null && this.VcenterHostname.Length  < 0)
             {
                 yield return new ValidationResult("Invalid value for VcenterHostname, length must be greater than 0.", new [] { "VcenterHostname" });
             }
             // The root password is accepted at 8 to 20 characters inclusive. For example, a length
             // of 8 or 20 yields nothing, and a length of 7 or 21 yields one result.
-            if (_flagRootVcenterPassword && this.RootVcenterPassword != null && this.RootVcenterPassword.Length  > (int)20)
+            if (_flagRootVcenterPassword && this.RootVcenterPassword != null && this.RootVcenterPassword.Length  > 20)
             {
                 yield return new ValidationResult("Invalid value for RootVcenterPassword, length must be less than 20.", new [] { "RootVcenterPassword" });
             }
-            if (_flagRootVcenterPassword &&  this.RootVcenterPassword != null && this.RootVcenterPassword.Length  < (int)8)
+            if (_flagRootVcenterPassword &&  this.RootVcenterPassword != null && this.RootVcenterPassword.Length  < 8)
             {
                 yield return new ValidationResult("Invalid value for RootVcenterPassword, length must be greater than 8.", new [] { "RootVcenterPassword" });
             }
             // An empty string is the only value that yields a result here. A one-character
             // username passes.
-            if (_flagAdminUserSsoUsername &&  this.AdminUserSsoUsername != null && this.AdminUserSsoUsername.Length  < (int)1)
+            if (_flagAdminUserSsoUsername &&  this.AdminUserSsoUsername != null && this.AdminUserSsoUsername.Length  < 1)
             {
                 yield return new ValidationResult("Invalid value for AdminUserSsoUsername, length must be greater than 1.", new [] { "AdminUserSsoUsername" });
             }
-            if (_flagAdminUserSsoPassword && this.AdminUserSsoPassword != null && this.AdminUserSsoPassword.Length  > (int)2147483647)
+            if (_flagAdminUserSsoPassword && this.AdminUserSsoPassword != null && this.AdminUserSsoPassword.Length  > 2147483647)
             {
                 yield return new ValidationResult("Invalid value for AdminUserSsoPassword, length must be less than 2147483647.", new [] { "AdminUserSsoPassword" });
             }
             // The admin password must have at least 8 characters. The upper check above compares
             // against int.MaxValue, which a string length cannot exceed.
-            if (_flagAdminUserSsoPassword &&  this.AdminUserSsoPassword != null && this.AdminUserSsoPassword.Length  < (int)8)
+            if (_flagAdminUserSsoPassword &&  this.AdminUserSsoPassword != null && this.AdminUserSsoPassword.Length  < 8)
             {
                 yield return new ValidationResult("Invalid value for AdminUserSsoPassword, length must be greater than 8.", new [] { "AdminUserSsoPassword" });
             }

@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
             // Allowed range is 0 to 3, and uint already rules out negative values. A null value
             // fails the comparison and so passes.
-            if (_flagFailuresToTolerate && FailuresToTolerate > (uint)3)
+            if (_flagFailuresToTolerate && FailuresToTolerate > 3)
             {
                 yield return new ValidationResult("Invalid value for FailuresToTolerate, must be a value less than or equal to 3.", new[] { "FailuresToTolerate" });
             }

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Api
         /// <returns></returns>
         [Obsolete("Use public CEIPApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public CEIPApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string)null, (HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

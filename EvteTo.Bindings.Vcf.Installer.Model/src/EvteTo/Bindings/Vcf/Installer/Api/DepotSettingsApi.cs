@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Api
             // value. The request then names no depot type, and the service decides what that
             // means.
             if (depotType != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("depotType", (object) depotType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("depotType", depotType, "form", true));
 
 
             // authentication (ApiKeyHeader BearerAuthHeader) required
@@ -309,7 +309,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Api
 
             // This matches the blocking form. A null depotType leaves the query string empty.
             if (depotType != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("depotType", (object) depotType, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("depotType", depotType, "form", true));
 
 
             // authentication (ApiKeyHeader BearerAuthHeader) required

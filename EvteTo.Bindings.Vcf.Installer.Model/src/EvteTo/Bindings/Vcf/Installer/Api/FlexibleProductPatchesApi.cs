@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Api
         /// </summary>
         /// <param name="client"> An instance of HttpMessageInvoker (optional)</param>
         [Obsolete("Use public FlexibleProductPatchesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public FlexibleProductPatchesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public FlexibleProductPatchesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
 
         }
