@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "accessToken", EmitDefaultValue = true)]
         public virtual string AccessToken
         {
-            get { return (string)_AccessToken; }
+            get { return _AccessToken; }
             // Assigning any value, null included, sets the flag, so an explicit null is still
             // written out as null rather than left out.
             set { _AccessToken = value;_flagAccessToken = true; }
@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "tokenExpiresAt", EmitDefaultValue = true)]
         public virtual long? TokenExpiresAt
         {
-            get { return (long?)_TokenExpiresAt; }
+            get { return _TokenExpiresAt; }
             // The flag separates "set to null" from "never set". The getter returns null in both
             // cases.
             set { _TokenExpiresAt = value;_flagTokenExpiresAt = true; }

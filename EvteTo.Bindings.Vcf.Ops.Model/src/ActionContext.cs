@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "fields", EmitDefaultValue = true)]
         public virtual List<ActionContextField> Fields
         {
-            get { return (List<ActionContextField>)_Fields; }
+            get { return _Fields; }
             // Stores the caller's list reference. Later changes to that list show up in this
             // object, and an explicit null still counts as set.
             set { _Fields = value;_flagFields = true; }
@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "id", EmitDefaultValue = true)]
         public virtual string Id
         {
-            get { return (string)_Id; }
+            get { return _Id; }
             set { _Id = value;_flagId = true; }
         }
         private string _Id;

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "component", EmitDefaultValue = true)]
         public virtual string Component
         {
-            get { return (string)_Component; }
+            get { return _Component; }
             // Any assignment, null included, marks the member for output. The same rule holds for
             // every property of this type.
             set { _Component = value;_flagComponent = true; }
@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "displayOrder", EmitDefaultValue = true)]
         public virtual int? DisplayOrder
         {
-            get { return (int?)_DisplayOrder; }
+            get { return _DisplayOrder; }
             set { _DisplayOrder = value;_flagDisplayOrder = true; }
         }
         private int? _DisplayOrder;
@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "expressionResults", EmitDefaultValue = true)]
         public virtual List<string> ExpressionResults
         {
-            get { return (List<string>)_ExpressionResults; }
+            get { return _ExpressionResults; }
             // Keeps the caller's list reference and does not copy it.
             set { _ExpressionResults = value;_flagExpressionResults = true; }
         }
@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "hidden", EmitDefaultValue = true)]
         public virtual bool? Hidden
         {
-            get { return (bool?)_Hidden; }
+            get { return _Hidden; }
             set { _Hidden = value;_flagHidden = true; }
         }
         private bool? _Hidden;
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "id", EmitDefaultValue = true)]
         public virtual string Id
         {
-            get { return (string)_Id; }
+            get { return _Id; }
             set { _Id = value;_flagId = true; }
         }
         private string _Id;
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "input", EmitDefaultValue = true)]
         public virtual bool? Input
         {
-            get { return (bool?)_Input; }
+            get { return _Input; }
             set { _Input = value;_flagInput = true; }
         }
         private bool? _Input;
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "name", EmitDefaultValue = true)]
         public virtual string Name
         {
-            get { return (string)_Name; }
+            get { return _Name; }
             set { _Name = value;_flagName = true; }
         }
         private string _Name;
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [DataMember(Name = "parameterKey", EmitDefaultValue = true)]
         public virtual string ParameterKey
         {
-            get { return (string)_ParameterKey; }
+            get { return _ParameterKey; }
             set { _ParameterKey = value;_flagParameterKey = true; }
         }
         private string _ParameterKey;

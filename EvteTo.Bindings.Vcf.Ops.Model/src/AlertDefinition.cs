@@ -491,13 +491,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // This check runs only when CancelCycles was assigned. A value of 0 or below is
             // reported, while null and unset values pass. For example, 0 is rejected and 1 is
             // accepted.
-            if(_flagCancelCycles && CancelCycles < (int? )1) 
+            if(_flagCancelCycles && CancelCycles < 1) 
             { 
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CancelCycles, must be a value greater than or equal to 1.", new [] { "CancelCycles" });
             }
             // This follows the same rule for WaitCycles. Both messages can be returned from a
             // single call.
-            if(_flagWaitCycles && WaitCycles < (int? )1) 
+            if(_flagWaitCycles && WaitCycles < 1) 
             { 
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for WaitCycles, must be a value greater than or equal to 1.", new [] { "WaitCycles" });
             }

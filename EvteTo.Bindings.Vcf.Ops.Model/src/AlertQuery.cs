@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             set
             {
-                this._CompositeOperator = (CompositeOperatorEnum?) value;
+                this._CompositeOperator = value;
                 // Set even when value is null, so assigning null sends "compositeOperator": null
                 // rather than omitting the field.
                 this._flagCompositeOperator = true;
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             set
             {
-                this._GroupingCondition = (GroupingConditionEnum?) value;
+                this._GroupingCondition = value;
                 this._flagGroupingCondition = true;
             }
         }
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             set
             {
-                this._ActiveOnly = (bool?) value;
+                this._ActiveOnly = value;
                 // The flag stays true for the object's lifetime; no member clears it, so a
                 // property cannot go back to being omitted once it has been assigned.
                 this._flagActiveOnly = true;
@@ -650,7 +650,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             set
             {
-                this._ExtractOwnerName = (bool?) value;
+                this._ExtractOwnerName = value;
                 this._flagExtractOwnerName = true;
             }
         }
@@ -714,7 +714,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             set
             {
-                this._IncludeChildrenResources = (bool?) value;
+                this._IncludeChildrenResources = value;
                 this._flagIncludeChildrenResources = true;
             }
         }

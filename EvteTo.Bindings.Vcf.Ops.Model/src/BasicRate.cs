@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // Rate (double?) minimum
-            if (_flagRate && this.Rate < (double?)0)
+            if (_flagRate && this.Rate < 0)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Rate, must be a value greater than or equal to 0.", new[] { "Rate" });
             }

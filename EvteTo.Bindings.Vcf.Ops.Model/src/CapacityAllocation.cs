@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // A null value makes both the > and < comparisons false, so a Cpu explicitly set
                 // to null passes both range checks.
-                if (this.Cpu > (double)99)
+                if (this.Cpu > 99)
                 {
                     // The allowed range is 1 to 99 inclusive: 99 and 1 pass, while 99.5 or 0.5
                     // produce an error.
@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // The lower bound is checked on its own, so a value outside the range yields
                 // exactly one result per property.
-                if (this.Cpu < (double)1)
+                if (this.Cpu < 1)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Cpu, must be a value greater than or equal to 1.", new[] { "Cpu" });
                 }
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
             if (this._flagDiskspace)
             {
-                if (this.Diskspace > (double)99)
+                if (this.Diskspace > 99)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Diskspace, must be a value less than or equal to 99.", new[] { "Diskspace" });
                 }
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
             if (this._flagDiskspace)
             {
-                if (this.Diskspace < (double)1)
+                if (this.Diskspace < 1)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Diskspace, must be a value greater than or equal to 1.", new[] { "Diskspace" });
                 }
@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
             if (this._flagMemory)
             {
-                if (this.Memory > (double)99)
+                if (this.Memory > 99)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Memory, must be a value less than or equal to 99.", new[] { "Memory" });
                 }
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
             if (this._flagMemory)
             {
-                if (this.Memory < (double)1)
+                if (this.Memory < 1)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Memory, must be a value greater than or equal to 1.", new[] { "Memory" });
                 }

@@ -722,7 +722,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     // comparison with null is false.
     if(this._flagStartTimeUTC) {
       // StartTimeUTC (long?) minimum
-      if(this.StartTimeUTC < (long?)946684800000L)
+      if(this.StartTimeUTC < 946684800000L)
       {
         yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for StartTimeUTC, must be a value greater than or equal to 946684800000.", new [] { "StartTimeUTC" });
       }

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 yield return x;
             }
             // Cost (double?) minimum
-            if(this._flagCost && this.Cost < (double?)0)
+            if(this._flagCost && this.Cost < 0)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Cost, must be a value greater than or equal to 0.", new [] { "Cost"});
             }
@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public object GetExtensionData()
         {
-            return (object)__extensionData;
+            return __extensionData;
         }
 
         /// <summary>

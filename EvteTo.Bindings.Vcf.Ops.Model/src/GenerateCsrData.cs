@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public object GetExtensionData()
         {
-            return (object)__extensionData;
+            return __extensionData;
         }
 
         /// <summary>

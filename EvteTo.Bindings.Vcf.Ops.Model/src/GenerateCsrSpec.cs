@@ -372,7 +372,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         {
             // Serializes with indentation. Members whose ShouldSerialize method returns false are
             // omitted from the output.
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object) this, Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

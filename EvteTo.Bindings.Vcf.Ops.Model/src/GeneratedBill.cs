@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         public virtual string ToJson()
         {
             // Indented output. Unassigned Guids are omitted by the ShouldSerialize methods.
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object) this, Newtonsoft.Json.Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

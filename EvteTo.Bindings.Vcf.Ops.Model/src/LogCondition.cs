@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if(this._flagAutoCancelTime)
             {
                 // Rejects 0 and negatives; 1 is the smallest accepted value.
-                if (this.AutoCancelTime < (int)1)
+                if (this.AutoCancelTime < 1)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for AutoCancelTime, must be a value greater than or equal to 1.", new [] { "AutoCancelTime" });
                 }

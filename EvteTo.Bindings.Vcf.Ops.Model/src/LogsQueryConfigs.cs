@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                 // Converts the captured unknown JSON members once and caches them. Members added
                 // to the JObject after the first read are not reflected here.
-                _jsonExtensionExpandoObject ??= ((JObject?)_jsonExtensionData)?.ToObject<ExpandoObject>();
+                _jsonExtensionExpandoObject ??= _jsonExtensionData?.ToObject<ExpandoObject>();
                 return _jsonExtensionExpandoObject;
             }
         }

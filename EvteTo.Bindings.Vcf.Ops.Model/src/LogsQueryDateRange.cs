@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             get
             {
                 // Built lazily from the unknown JSON members and cached after the first read.
-                _jsonExtensionExpandoObject ??= ((JObject?)_jsonExtensionData)?.ToObject<ExpandoObject>();
+                _jsonExtensionExpandoObject ??= _jsonExtensionData?.ToObject<ExpandoObject>();
                 return _jsonExtensionExpandoObject;
             }
         }

@@ -296,7 +296,7 @@ EvteTo.Bindings.Vcf.Ops.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // PageSize (int?) minimum
-            if (_flagPageSize && this.PageSize < (int?)1)
+            if (_flagPageSize && this.PageSize < 1)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for PageSize, must be a value greater than or equal to 1.", new[] { "PageSize" });
             }

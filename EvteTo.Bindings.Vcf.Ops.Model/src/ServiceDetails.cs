@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             get{ return _Address;}
             set
             {
-                _Address = (string)value;
+                _Address = value;
                 // The flag is raised for any assignment, including null, so a caller can send an
                 // explicit null to clear the address on the server.
                 _flagAddress = true;
@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             get{ return _BasePath;}
             set
             {
-                _BasePath = (string)value;
+                _BasePath = value;
                 _flagBasePath = true;
             }
         }
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // The list reference is stored as given, so later changes to the caller's list
                 // still show up here and in serialized output.
-                _Certificates = (List<string>)value;
+                _Certificates = value;
                 _flagCertificates = true;
             }
         }
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             get{ return _Key;}
             set
             {
-                _Key = (string)value;
+                _Key = value;
                 _flagKey = true;
             }
         }
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             get{ return _Name;}
             set
             {
-                _Name = (string)value;
+                _Name = value;
                 _flagName = true;
             }
         }
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             get{ return _Type;}
             set
             {
-                _Type = (string)value;
+                _Type = value;
                 _flagType = true;
             }
         }
@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             get{ return _Version;}
             set
             {
-                _Version = (string)value;
+                _Version = value;
                 _flagVersion = true;
             }
         }

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // The list is kept by reference, so the caller and this object share it, and an
                 // assignment of null still marks the field as set.
-                _Service = (List<Service>)value;
+                _Service = value;
                 _flagService = true;
             }
         }

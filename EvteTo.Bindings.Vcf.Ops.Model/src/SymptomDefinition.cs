@@ -344,13 +344,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
                 // CancelCycles (int?) minimum
-                if (_flagCancelCycles && this.CancelCycles < (int?) 1)
+                if (_flagCancelCycles && this.CancelCycles < 1)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CancelCycles, must be a value greater than or equal to 1.", new[] { "CancelCycles" });
                 }
 
                 // WaitCycles (int?) minimum
-                if (_flagWaitCycles && this.WaitCycles < (int?) 1)
+                if (_flagWaitCycles && this.WaitCycles < 1)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for WaitCycles, must be a value greater than or equal to 1.", new[] { "WaitCycles" });
                 }

@@ -622,66 +622,66 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // both hold the same value. Lists are compared element by element, so order matters:
             // ["a","b"] and ["b","a"] are unequal, and null is never equal to an empty list.
             return 
-                base.Equals(input as BaseSymptomSet) && 
+                base.Equals(input) && 
                 (
                     this.AdapterKindKey == input.AdapterKindKey ||
                     (this.AdapterKindKey != null &&
                     this.AdapterKindKey.Equals(input.AdapterKindKey))
                 ) && 
-                base.Equals(input as BaseSymptomSet) && 
+                base.Equals(input) && 
                 (
                     this.Aggregation == input.Aggregation ||
                     (this.Aggregation.GetValueOrDefault() == input.Aggregation.GetValueOrDefault() && this.Aggregation.HasValue == input.Aggregation.HasValue) ||
                     (this.Aggregation != null &&
                     this.Aggregation.Equals(input.Aggregation))
                 ) && 
-                base.Equals(input as BaseSymptomSet) && 
+                base.Equals(input) && 
                 (
                     this.AlertConditions == input.AlertConditions ||
                     this.AlertConditions != null &&
                     input.AlertConditions != null &&
                     this.AlertConditions.SequenceEqual(input.AlertConditions)
                 ) && 
-                base.Equals(input as BaseSymptomSet) && 
+                base.Equals(input) && 
                 (
                     this.PopulationOperator == input.PopulationOperator ||
                     (this.PopulationOperator.GetValueOrDefault() == input.PopulationOperator.GetValueOrDefault() && this.PopulationOperator.HasValue == input.PopulationOperator.HasValue) ||
                     (this.PopulationOperator != null &&
                     this.PopulationOperator.Equals(input.PopulationOperator))
                 ) && 
-                base.Equals(input as BaseSymptomSet) && 
+                base.Equals(input) && 
                 (
                     this.Relation == input.Relation ||
                     (this.Relation != null &&
                     this.Relation.Equals(input.Relation))
                 ) && 
-                base.Equals(input as BaseSymptomSet) && 
+                base.Equals(input) && 
                 (
                     this.ResourceKindKey == input.ResourceKindKey ||
                     (this.ResourceKindKey != null &&
                     this.ResourceKindKey.Equals(input.ResourceKindKey))
                 ) && 
-                base.Equals(input as BaseSymptomSet) && 
+                base.Equals(input) && 
                 (
                     this.SymptomDefinitionIds == input.SymptomDefinitionIds ||
                     this.SymptomDefinitionIds != null &&
                     input.SymptomDefinitionIds != null &&
                     this.SymptomDefinitionIds.SequenceEqual(input.SymptomDefinitionIds)
                 ) && 
-                base.Equals(input as BaseSymptomSet) && 
+                base.Equals(input) && 
                 (
                     this.SymptomSetOperator == input.SymptomSetOperator ||
                     (this.SymptomSetOperator.GetValueOrDefault() == input.SymptomSetOperator.GetValueOrDefault() && this.SymptomSetOperator.HasValue == input.SymptomSetOperator.HasValue) ||
                     (this.SymptomSetOperator != null &&
                     this.SymptomSetOperator.Equals(input.SymptomSetOperator))
                 ) && 
-                base.Equals(input as BaseSymptomSet) && 
+                base.Equals(input) && 
                 (
                     this.TraversalSpecType == input.TraversalSpecType ||
                     (this.TraversalSpecType != null &&
                     this.TraversalSpecType.Equals(input.TraversalSpecType))
                 ) && 
-                base.Equals(input as BaseSymptomSet) && 
+                base.Equals(input) && 
                 (
                     this.Value == input.Value ||
                     (this.Value.GetValueOrDefault() == input.Value.GetValueOrDefault() && this.Value.HasValue == input.Value.HasValue) ||

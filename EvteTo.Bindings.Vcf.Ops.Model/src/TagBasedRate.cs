@@ -312,7 +312,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // A lifted comparison with null is false, so a Rate set to null passes, and so
                 // does one never set; 0 itself passes.
-                if (Rate < (double?)0)
+                if (Rate < 0)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult(
                         "Invalid value for Rate, must be a value greater than or equal to 0.",

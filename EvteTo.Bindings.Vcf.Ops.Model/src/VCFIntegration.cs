@@ -181,19 +181,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // additional properties all match.
             return 
                 (
-                   base.Equals(input as CloudAccountIntegration) && 
+                   base.Equals(input) && 
                     (
                         this.PhysicalDatacenterId == input.PhysicalDatacenterId ||
                         (this.PhysicalDatacenterId != null &&
                         this.PhysicalDatacenterId.Equals(input.PhysicalDatacenterId))
                     ) && 
-                   base.Equals(input as CloudAccountIntegration) && 
+                   base.Equals(input) && 
                     (
                         this.ServiceCredentials == input.ServiceCredentials ||
                         (this.ServiceCredentials != null &&
                         this.ServiceCredentials.Equals(input.ServiceCredentials))
                     ) && 
-                   base.Equals(input as CloudAccountIntegration) && 
+                   base.Equals(input) && 
                     (
                         this.ServiceCredentialsUsed == input.ServiceCredentialsUsed ||
                         (this.ServiceCredentialsUsed != null &&

@@ -222,13 +222,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // CpuHeadroom (uint) maximum
-            if (_flagCpuHeadroom && CpuHeadroom > (uint)100)
+            if (_flagCpuHeadroom && CpuHeadroom > 100)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CpuHeadroom, must be a value less than or equal to 100.", new [] { "CpuHeadroom" });
             }
 
             // SlackSpace (uint) maximum
-            if (_flagSlackSpace && SlackSpace > (uint)100)
+            if (_flagSlackSpace && SlackSpace > 100)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SlackSpace, must be a value less than or equal to 100.", new [] { "SlackSpace" });
             }

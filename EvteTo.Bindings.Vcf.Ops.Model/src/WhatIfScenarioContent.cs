@@ -440,24 +440,24 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Validation result for WhatIfScenarioContent instance.</returns>
         public virtual IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             // CommonUtilizationGrowthRate (uint?) maximum
-            if(this._flagCommonUtilizationGrowthRate && this.CommonUtilizationGrowthRate > (uint?)999)
+            if(this._flagCommonUtilizationGrowthRate && this.CommonUtilizationGrowthRate > 999)
             {
                 // This is an iterator, so nothing is checked until the caller enumerates the
                 // result, and each failing rate yields its own result naming that property.
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CommonUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "CommonUtilizationGrowthRate" });
             }
             // CpuUtilizationGrowthRate (uint?) maximum
-            if(this._flagCpuUtilizationGrowthRate && this.CpuUtilizationGrowthRate > (uint?)999)
+            if(this._flagCpuUtilizationGrowthRate && this.CpuUtilizationGrowthRate > 999)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CpuUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "CpuUtilizationGrowthRate" });
             }
             // MemoryUtilizationGrowthRate (uint?) maximum
-            if(this._flagMemoryUtilizationGrowthRate && this.MemoryUtilizationGrowthRate > (uint?)999)
+            if(this._flagMemoryUtilizationGrowthRate && this.MemoryUtilizationGrowthRate > 999)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for MemoryUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "MemoryUtilizationGrowthRate" });
             }
             // StorageUtilizationGrowthRate (uint?) maximum
-            if(this._flagStorageUtilizationGrowthRate && this.StorageUtilizationGrowthRate > (uint?)999)
+            if(this._flagStorageUtilizationGrowthRate && this.StorageUtilizationGrowthRate > 999)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for StorageUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "StorageUtilizationGrowthRate" });
             }

@@ -473,7 +473,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
                 // CommonUtilization (double?) maximum
-                if(this._flagCommonUtilization && this.CommonUtilization > (double?)100)
+                if(this._flagCommonUtilization && this.CommonUtilization > 100)
                 {
                     // A set but null value fails both comparisons, because a lifted comparison
                     // with null is false. Null therefore passes validation.
@@ -481,76 +481,76 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 }
 
                 // CommonUtilization (double?) minimum
-                if(this._flagCommonUtilization && this.CommonUtilization < (double?)1)
+                if(this._flagCommonUtilization && this.CommonUtilization < 1)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CommonUtilization, must be a value greater than or equal to 1.", new[] { "CommonUtilization" });
                 }
 
                 // Count (int) maximum
-                if(this._flagCount && this.Count > (int)10000)
+                if(this._flagCount && this.Count > 10000)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Count, must be a value less than or equal to 10000.", new[] { "Count" });
                 }
 
                 // Count (int) minimum
-                if(this._flagCount && this.Count < (int)1)
+                if(this._flagCount && this.Count < 1)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Count, must be a value greater than or equal to 1.", new[] { "Count" });
                 }
 
                 // Cpu (uint) maximum
-                if(this._flagCpu && this.Cpu > (uint)128)
+                if(this._flagCpu && this.Cpu > 128)
                 {
                     // Cpu is unsigned, so only an upper bound of 128 is checked and 0 passes.
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Cpu, must be a value less than or equal to 128.", new[] { "Cpu" });
                 }
 
                 // CpuUtilization (double?) maximum
-                if(this._flagCpuUtilization && this.CpuUtilization > (double?)100)
+                if(this._flagCpuUtilization && this.CpuUtilization > 100)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CpuUtilization, must be a value less than or equal to 100.", new[] { "CpuUtilization" });
                 }
 
                 // CpuUtilization (double?) minimum
-                if(this._flagCpuUtilization && this.CpuUtilization < (double?)1)
+                if(this._flagCpuUtilization && this.CpuUtilization < 1)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CpuUtilization, must be a value greater than or equal to 1.", new[] { "CpuUtilization" });
                 }
 
                 // Memory (uint?) maximum
-                if(this._flagMemory && this.Memory > (uint?)1000)
+                if(this._flagMemory && this.Memory > 1000)
                 {
                     // Memory is checked only against the upper bound of 1000, so 0 passes.
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Memory, must be a value less than or equal to 1000.", new[] { "Memory" });
                 }
 
                 // MemoryUtilization (double?) maximum
-                if(this._flagMemoryUtilization && this.MemoryUtilization > (double?)100)
+                if(this._flagMemoryUtilization && this.MemoryUtilization > 100)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for MemoryUtilization, must be a value less than or equal to 100.", new[] { "MemoryUtilization" });
                 }
 
                 // MemoryUtilization (double?) minimum
-                if(this._flagMemoryUtilization && this.MemoryUtilization < (double?)1)
+                if(this._flagMemoryUtilization && this.MemoryUtilization < 1)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for MemoryUtilization, must be a value greater than or equal to 1.", new[] { "MemoryUtilization" });
                 }
 
                 // Storage (uint?) maximum
-                if(this._flagStorage && this.Storage > (uint?)200000)
+                if(this._flagStorage && this.Storage > 200000)
                 {
                     // Storage is checked only against the upper bound of 200000, so 0 passes.
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Storage, must be a value less than or equal to 200000.", new[] { "Storage" });
                 }
 
                 // StorageUtilization (double?) maximum
-                if(this._flagStorageUtilization && this.StorageUtilization > (double?)100)
+                if(this._flagStorageUtilization && this.StorageUtilization > 100)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for StorageUtilization, must be a value less than or equal to 100.", new[] { "StorageUtilization" });
                 }
 
                 // StorageUtilization (double?) minimum
-                if(this._flagStorageUtilization && this.StorageUtilization < (double?)1)
+                if(this._flagStorageUtilization && this.StorageUtilization < 1)
                 {
                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for StorageUtilization, must be a value greater than or equal to 1.", new[] { "StorageUtilization" });
                 }

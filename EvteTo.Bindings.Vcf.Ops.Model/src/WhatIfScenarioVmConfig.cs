@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             // Count assigned null also passes, because lifted comparisons with null are false.
             if (this._flagCount)
             {
-              if (this.Count > (int?)10000)
+              if (this.Count > 10000)
               {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Count, must be a value less than or equal to 10000.", new [] { "Count" });
               }
@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
               // Together with the check above, the allowed range is 1 to 10000 inclusive. For
               // example, 0 fails this check and 10001 fails the one above.
-              if (this.Count < (int?)1)
+              if (this.Count < 1)
               {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Count, must be a value greater than or equal to 1.", new [] { "Count" });
               }

@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             // is therefore not reported even though it is below 1.
             if (this._flagDedupLevel)
             {
-              if (this.DedupLevel > (double)5)
+              if (this.DedupLevel > 5)
               {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for DedupLevel, must be a value less than or equal to 5.", new [] { "DedupLevel" });
               }
@@ -312,14 +312,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
               // The allowed range is 1 to 5 inclusive and checks are fractional. For example, 0.5
               // fails here, 5.01 fails above, and 2.5 passes. NaN passes both checks, because
               // comparisons with NaN are false.
-              if (this.DedupLevel < (double)1)
+              if (this.DedupLevel < 1)
               {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for DedupLevel, must be a value greater than or equal to 1.", new [] { "DedupLevel" });
               }
             }
             if (this._flagFailuresToTolerate)
             {
-              if (this.FailuresToTolerate > (int)3)
+              if (this.FailuresToTolerate > 3)
               {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for FailuresToTolerate, must be a value less than or equal to 3.", new [] { "FailuresToTolerate" });
               }
@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
               // The allowed range for FailuresToTolerate is 1 to 3 inclusive, so 0 is reported
               // here and 4 is reported above.
-              if (this.FailuresToTolerate < (int)1)
+              if (this.FailuresToTolerate < 1)
               {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for FailuresToTolerate, must be a value greater than or equal to 1.", new [] { "FailuresToTolerate" });
               }

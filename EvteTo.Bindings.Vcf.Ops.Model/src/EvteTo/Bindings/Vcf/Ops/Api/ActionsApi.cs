@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// handler parameter is ignored.
         /// </summary>
         [Obsolete("Use public ActionsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")] 
-        public ActionsApi(HttpMessageInvoker client, HttpClientHandler handler): this(client, (string)null, (HttpClientHandler)null)
+        public ActionsApi(HttpMessageInvoker client, HttpClientHandler handler): this(client, (string)null, null)
         {
         }
 
@@ -260,10 +260,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // The name "taskId" must match the {taskId} placeholder in the path given to Get.
             // Otherwise the value is not substituted.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("taskId", (object)taskId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("taskId", taskId, false, false));
             // When detail is null the query parameter is left out entirely, so the server's own
             // default applies.
-            if (detail != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("detail", (object)detail, "form", true));
+            if (detail != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("detail", detail, "form", true));
             // The Authorization header is sent only when a prefixed key is configured and not
             // empty. Otherwise the request goes out without credentials.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -350,9 +350,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
 
             // The path placeholder name must match "{taskId}" in the async route as well.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("taskId", (object)taskId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("taskId", taskId, false, false));
             // A null detail is left out of the query, exactly as in the blocking form.
-            if (detail != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("detail", (object)detail, "form", true));
+            if (detail != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("detail", detail, "form", true));
             // The stored key is read once for the test and again for the value. A configuration
             // whose key changes between the two reads would send the later value.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -418,14 +418,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // Each paging argument is sent only when given. Leaving pageSize null lets the server
             // apply its own size, which the documentation lists as 1000.
-            if (scheduleEnabled != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("scheduleEnabled", (object)scheduleEnabled, "form", true));
+            if (scheduleEnabled != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("scheduleEnabled", scheduleEnabled, "form", true));
             // The page value is passed through unchecked, so a negative or zero page reaches the
             // server as it is.
-            if (page != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+            if (page != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             // The pageSize value is not range-checked here either. For example, pageSize 50 with
             // page 2 asks the server for the third block of 50 only if its pages start at 0, and
             // that is the server's rule, not this code's.
-            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
             {
                 requestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
@@ -494,9 +494,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
 
             // Null query arguments are left out, in the same order as the blocking form.
-            if (scheduleEnabled != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("scheduleEnabled", (object)scheduleEnabled, "form", true));
-            if (page != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
-            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+            if (scheduleEnabled != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("scheduleEnabled", scheduleEnabled, "form", true));
+            if (page != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
+            if (pageSize != null) requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
             {
                 requestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
@@ -576,7 +576,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
 
             // "id" must match the {id} placeholder in "/api/actions/{id}".
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", (object)id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id, false, false));
             // actionExecution becomes the request body. A null body was already rejected above
             // with an ApiException carrying 400, before any request is built.
             requestOptions.Data = actionExecution;
@@ -666,7 +666,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
 
             // The id path placeholder must match the route string used in PostAsync.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", (object)id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id, false, false));
             // The body is attached before the header is added. The order does not matter, since
             // both only fill requestOptions.
             requestOptions.Data = actionExecution;
@@ -739,7 +739,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
 
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", (object)id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id, false, false));
             // actionPopulation is sent as the body to the "/query" route. Null was rejected
             // earlier with an ApiException carrying 400.
             requestOptions.Data = actionPopulation;
@@ -819,7 +819,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
 
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", (object)id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id, false, false));
             // The async body assignment matches the blocking form, and the same route is used.
             requestOptions.Data = actionPopulation;
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))

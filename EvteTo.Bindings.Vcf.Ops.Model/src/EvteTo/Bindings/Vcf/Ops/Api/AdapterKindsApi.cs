@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// </summary>
         /// <param name="handler"> parameter is ignored.</param>
         [Obsolete("Use public AdapterKindsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public AdapterKindsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public AdapterKindsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// <param name="handler">The handler used to process the http response from the server.</param>
         ///<exception cref="ArgumentNullException"></exception>
         [Obsolete("Use public AlertsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public AlertsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public AlertsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 
@@ -913,7 +913,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id, false, false));
             // The policy list goes in the query string in form style with explode set, so each ID
             // becomes its own policyId entry; an empty list passes the null check.
-            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("policyId", (object)policyId, "form", true));
+            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("policyId", policyId, "form", true));
 
             // authentication (ApiKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -981,7 +981,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id, false, false));
-            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("policyId", (object)policyId, "form", true));
+            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("policyId", policyId, "form", true));
 
             // authentication (ApiKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -1048,7 +1048,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id, false, false));
             // Each policy ID is sent as a separate policyId query entry, as for disable.
-            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("policyId", (object)policyId, "form", true));
+            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("policyId", policyId, "form", true));
 
             // authentication (ApiKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -1116,7 +1116,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id, false, false));
-            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("policyId", (object)policyId, "form", true));
+            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("policyId", policyId, "form", true));
 
             // authentication (ApiKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -1299,7 +1299,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // Form style with explode set sends one id entry per alert; a null list is rejected
             // above, but an empty one is sent as is.
-            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", (object)id, "form", true));
+            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, "form", true));
 
             // authentication (ApiKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -1363,7 +1363,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             if (accept != null)
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
-            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", (object)id, "form", true));
+            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, "form", true));
 
             // authentication (ApiKeyHeader) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -1558,21 +1558,21 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // Leaving out a null filter lets the server apply no filter instead of matching an
             // empty value.
             if (adapterKind != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("adapterKind", (object)adapterKind, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("adapterKind", adapterKind, "form", true));
             }
             if (resourceKind != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceKind", (object)resourceKind, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceKind", resourceKind, "form", true));
             }
             if (id != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", (object)id, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, "form", true));
             }
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             // With pageSize left out the server's default applies; the doc gives that as
             // 2147483647, so one page can hold every result.
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
 
             // authentication (ApiKeyHeader) required
@@ -1642,19 +1642,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             if (adapterKind != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("adapterKind", (object)adapterKind, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("adapterKind", adapterKind, "form", true));
             }
             if (resourceKind != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceKind", (object)resourceKind, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceKind", resourceKind, "form", true));
             }
             if (id != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", (object)id, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, "form", true));
             }
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
 
             // authentication (ApiKeyHeader) required
@@ -1844,10 +1844,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id, false, false));
             // A null page is left out, letting the server start from its default page.
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
 
             // authentication (ApiKeyHeader) required
@@ -1914,10 +1914,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id, false, false));
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
 
             // authentication (ApiKeyHeader) required
@@ -1979,7 +1979,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // Null leaves out the flag so the server default applies, given as false; passing
             // false sends it explicitly.
             if (ignoreLegacy != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("ignoreLegacy", (object)ignoreLegacy, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("ignoreLegacy", ignoreLegacy, "form", true));
             }
 
             // authentication (ApiKeyHeader) required
@@ -2041,7 +2041,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             if (ignoreLegacy != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("ignoreLegacy", (object)ignoreLegacy, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("ignoreLegacy", ignoreLegacy, "form", true));
             }
 
             // authentication (ApiKeyHeader) required
@@ -2109,16 +2109,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // Each list is sent form-style with explode, one entry per ID.
             if (id != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", (object)id, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, "form", true));
             }
             if (resourceId != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", (object)resourceId, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", resourceId, "form", true));
             }
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
 
             // authentication (ApiKeyHeader) required
@@ -2186,16 +2186,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             if (id != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", (object)id, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, "form", true));
             }
             if (resourceId != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", (object)resourceId, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", resourceId, "form", true));
             }
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
 
             // authentication (ApiKeyHeader) required
@@ -2275,21 +2275,21 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // The action is always sent, having passed the null check above.
-            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", (object)action, "form", true));
+            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", action, "form", true));
             // Minutes only matter for the Suppress action per its doc; it is sent whenever set and
             // is not checked against the action here.
             if (minutes != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("minutes", (object)minutes, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("minutes", minutes, "form", true));
             }
             // When left out, the doc says the logged-in user is assumed.
             if (userAccountID != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("userAccountID", (object)userAccountID, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("userAccountID", userAccountID, "form", true));
             }
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
             // The alert IDs travel in the body, so long lists do not lengthen the URL.
             requestOptions.Data = uuidValues;
@@ -2371,18 +2371,18 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             if (accept != null)
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
-            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", (object)action, "form", true));
+            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", action, "form", true));
             if (minutes != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("minutes", (object)minutes, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("minutes", minutes, "form", true));
             }
             if (userAccountID != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("userAccountID", (object)userAccountID, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("userAccountID", userAccountID, "form", true));
             }
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
             requestOptions.Data = uuidValues;
 
@@ -2453,10 +2453,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
             // The query specification is the body; it is required and checked above.
             requestOptions.Data = alertQuery;
@@ -2529,10 +2529,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
             requestOptions.Data = alertQuery;
 
@@ -2598,10 +2598,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
             // A null query is still assigned, so the request can go out with no filter body.
             requestOptions.Data = alertDefinitionQuery;
@@ -2670,10 +2670,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
             requestOptions.Data = alertDefinitionQuery;
 
@@ -2758,21 +2758,21 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // The grouping condition fills the {groupingCondition} segment.
             requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("groupingCondition", groupingCondition, false, false));
             if (adapterKind != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("adapterKind", (object)adapterKind, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("adapterKind", adapterKind, "form", true));
             }
             // Per the docs, resource kind and name filter apply after pagination, so a page can
             // hold fewer groups than pageSize.
             if (resourceKind != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceKind", (object)resourceKind, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceKind", resourceKind, "form", true));
             }
             if (resourceNameFilter != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceNameFilter", (object)resourceNameFilter, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceNameFilter", resourceNameFilter, "form", true));
             }
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
             // The alert query decides which alerts are grouped.
             requestOptions.Data = alertQuery;
@@ -2858,19 +2858,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("groupingCondition", groupingCondition, false, false));
             if (adapterKind != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("adapterKind", (object)adapterKind, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("adapterKind", adapterKind, "form", true));
             }
             if (resourceKind != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceKind", (object)resourceKind, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceKind", resourceKind, "form", true));
             }
             if (resourceNameFilter != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceNameFilter", (object)resourceNameFilter, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceNameFilter", resourceNameFilter, "form", true));
             }
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
             requestOptions.Data = alertQuery;
 
@@ -2940,10 +2940,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
             requestOptions.Data = alertNotesQuery;
 
@@ -3015,10 +3015,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             if (page != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             }
             requestOptions.Data = alertNotesQuery;
 

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// from what the merge with the global configuration yields.
         /// </summary>
         [System.Obsolete("Use public AuditApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public AuditApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this (client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public AuditApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this (client, (string) null, null)
         {
         }
         

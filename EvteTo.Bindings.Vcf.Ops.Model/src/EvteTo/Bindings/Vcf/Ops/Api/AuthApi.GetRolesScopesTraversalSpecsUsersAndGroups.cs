@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 // A null list leaves the filter out, so the server applies no role filter. The
                 // "form" style with explode set to true sends one pair per element: the list
                 // ["A","B"] becomes roleName=A&roleName=B rather than one comma-joined value.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("roleName", (object)roleName, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("roleName", roleName, "form", true));
             }
 
             // authentication (ApiKeyAuth) required
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // The name "scopeId" must match the {scopeId} placeholder in the path string below, or
             // the identifier is not substituted. A Guid is a value type, so a path value is always
             // present, even Guid.Empty.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("scopeId", (object)scopeId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("scopeId", scopeId));
 
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // This is the same placeholder rule as the blocking form: "scopeId" must match
             // {scopeId} in the path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("scopeId", (object)scopeId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("scopeId", scopeId));
 
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -268,17 +268,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             {
                 // With explode set, each adapter kind becomes its own pair: ["X","Y"] sends
                 // adapterKind=X&adapterKind=Y.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("adapterKind", (object)adapterKind, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("adapterKind", adapterKind, "form", true));
             }
             if (name != null)
             {
                 // The name filter follows the same repeated-key form as the other lists.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("name", (object)name, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("name", name, "form", true));
             }
             if (resourceKind != null)
             {
                 // The resourceKind filter also repeats its key once per element.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("resourceKind", (object)resourceKind, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("resourceKind", resourceKind, "form", true));
             }
 
             // authentication (ApiKeyAuth) required
@@ -349,15 +349,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // as repeated keys.
             if (adapterKind != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("adapterKind", (object)adapterKind, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("adapterKind", adapterKind, "form", true));
             }
             if (name != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("name", (object)name, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("name", name, "form", true));
             }
             if (resourceKind != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("resourceKind", (object)resourceKind, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("resourceKind", resourceKind, "form", true));
             }
 
             // authentication (ApiKeyAuth) required
@@ -418,7 +418,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
 
             // The parameter name "id" must match the {id} placeholder in "/api/auth/users/{id}".
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("id", (object)id));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("id", id));
 
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -478,7 +478,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
 
             // As in the blocking form, "id" must match {id} in the path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("id", (object)id));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("id", id));
 
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -538,7 +538,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // "id" must match {id} in "/api/auth/usergroups/{id}". The same name is used as a
             // query key in GetUserGroups, but there it is a filter, not a path value.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("id", (object)id));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("id", id));
 
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -599,7 +599,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
 
             // "id" must match the {id} placeholder.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("id", (object)id));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("id", id));
 
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -663,13 +663,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // client, not here.
             if (id != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("id", (object)id, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("id", id, "form", true));
             }
             if (name != null)
             {
                 // The name filter is added independently of id. When both are given, both are
                 // sent.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("name", (object)name, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("name", name, "form", true));
             }
 
             // authentication (ApiKeyAuth) required
@@ -734,11 +734,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             if (id != null)
             {
                 // This is the same repeated-key form for the id list as the blocking version.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("id", (object)id, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("id", id, "form", true));
             }
             if (name != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("name", (object)name, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("name", name, "form", true));
             }
 
             // authentication (ApiKeyAuth) required
@@ -804,17 +804,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             if (id != null)
             {
                 // Each Guid becomes its own id pair in the query string.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("id", (object)id, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("id", id, "form", true));
             }
             if (roleName != null)
             {
                 // Two role names, ["R1","R2"], send roleName=R1&roleName=R2.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("roleName", (object)roleName, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("roleName", roleName, "form", true));
             }
             if (username != null)
             {
                 // The username filter is sent only when non-null, in the same repeated form.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("username", (object)username, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("username", username, "form", true));
             }
 
             // authentication (ApiKeyAuth) required
@@ -882,15 +882,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             {
                 // This mirrors the blocking form: null filters are omitted and lists are sent as
                 // repeated keys.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("id", (object)id, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("id", id, "form", true));
             }
             if (roleName != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("roleName", (object)roleName, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("roleName", roleName, "form", true));
             }
             if (username != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("username", (object)username, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("username", username, "form", true));
             }
 
             // authentication (ApiKeyAuth) required

@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // The flag is sent only when the caller gave a value. Leaving it null omits the query
             // parameter entirely, which is not the same as sending false.
             if (includeServiceDetails != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("includeServiceDetails", (object)includeServiceDetails, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("includeServiceDetails", includeServiceDetails, "form", true));
 
             // The request object becomes the JSON body. It was null-checked above, so the body is
             // never empty.
@@ -452,7 +452,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // Boxed to object for the PathParameter constructor. The blocking variant passes the
             // Guid unboxed, which produces the same boxed value.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("userId", (object)userId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("userId", userId, false, false));
 
             // authentication (BasicAuth) required
 
@@ -578,7 +578,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The name must match {groupId} in the path, or the placeholder is left unreplaced.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("groupId", (object)groupId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("groupId", groupId, false, false));
 
             // authentication (BasicAuth) required
 
@@ -703,7 +703,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The name must match {sourceId} in the path below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("sourceId", (object)sourceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("sourceId", sourceId, false, false));
 
             // authentication (BasicAuth) required
 
@@ -841,7 +841,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The name must match {sourceId} in the path below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("sourceId", (object)sourceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("sourceId", sourceId, false, false));
 
             // authentication (BasicAuth) required
 

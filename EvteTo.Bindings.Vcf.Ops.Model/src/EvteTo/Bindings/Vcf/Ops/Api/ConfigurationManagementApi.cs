@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api {
         /// <param name="handler">Ignored</param>
         /// <returns></returns>
         [Obsolete("Use public ConfigurationManagementApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ConfigurationManagementApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler)null)
+        public ConfigurationManagementApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
         /// <summary>

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpClient.</param>
         [Obsolete("Use public ContentManagementApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ContentManagementApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null) {
+        public ContentManagementApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null) {
         }
 
         /// <summary>

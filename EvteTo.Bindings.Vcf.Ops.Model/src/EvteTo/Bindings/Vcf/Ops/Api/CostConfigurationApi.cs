@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// <param name="client">An instance of HttpMessageInvoker (required)</param>
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpMessageInvoker (optional)</param>
         [Obsolete("Use public CostConfigurationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public CostConfigurationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public CostConfigurationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         { }
 
         /// <summary>

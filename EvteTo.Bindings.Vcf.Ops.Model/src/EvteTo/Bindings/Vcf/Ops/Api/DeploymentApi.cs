@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// <param name="handler">An optional HttpClientHandler</param>
         /// <returns></returns>
         [Obsolete("Use public DeploymentApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public DeploymentApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public DeploymentApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">This parameter is ignored.</param>
         [Obsolete("Use public FleetPasswordManagementApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public FleetPasswordManagementApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        public FleetPasswordManagementApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             string[] _contentTypes = new string[] { };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             // With no content types listed, the selector may return null; this check keeps a
             // Content-Type header off a GET that has no body.
             if (contentType != null)
@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             string[] _accepts = new string[] {"application/json"};
             // Only JSON is offered, so a response of another type cannot be deserialized into
             // SsoRealms.
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);
@@ -101,14 +101,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             string[] _contentTypes = new string[] { };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (contentType != null)
             {
                 requestOptions.HeaderParameters.Add("Content-Type", contentType);
             }
             // Add Accept header based on details.
             string[] _accepts = new string[] {"application/json"};
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             // The guard mirrors the other calls even though a JSON type is listed here.
             if (contentType != null)
             {
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // Add Accept header based on details.
             string[] _accepts = new string[] {"application/json"};
             // The response is expected as JSON for deserialization into VidbUsers.
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);
@@ -286,14 +286,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (contentType != null)
             {
                 requestOptions.HeaderParameters.Add("Content-Type", contentType);
             }
             // Add Accept header based on details.
             string[] _accepts = new string[] {"application/json"};
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);
@@ -372,7 +372,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             string[] _contentTypes = new string[] { };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (contentType != null)
             {
                 requestOptions.HeaderParameters.Add("Content-Type", contentType);
@@ -380,7 +380,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // Add Accept header based on details.
             string[] _accepts = new string[] {"application/json"};
             // Roles are deserialized from JSON into VcfRoles.
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);
@@ -462,14 +462,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             string[] _contentTypes = new string[] { };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (contentType != null)
             {
                 requestOptions.HeaderParameters.Add("Content-Type", contentType);
             }
             // Add Accept header based on details.
             string[] _accepts = new string[] {"application/json"};
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);
@@ -529,14 +529,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             string[] _contentTypes = new string[] { };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (contentType != null)
             {
                 requestOptions.HeaderParameters.Add("Content-Type", contentType);
             }
             // Add Accept header based on details.
             string[] _accepts = new string[] {"application/json"};
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);
@@ -595,14 +595,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             string[] _contentTypes = new string[] { };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (contentType != null)
             {
                 requestOptions.HeaderParameters.Add("Content-Type", contentType);
             }
             // Add Accept header based on details.
             string[] _accepts = new string[] {"application/json"};
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);
@@ -654,14 +654,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             string[] _contentTypes = new string[] { };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (contentType != null)
             {
                 requestOptions.HeaderParameters.Add("Content-Type", contentType);
             }
             // Add Accept header based on details.
             string[] _accepts = new string[] {"application/json"};
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);
@@ -718,14 +718,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             string[] _contentTypes = new string[] { };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (contentType != null)
             {
                 requestOptions.HeaderParameters.Add("Content-Type", contentType);
             }
             // Add Accept header based on details.
             string[] _accepts = new string[] {"application/json"};
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);
@@ -789,7 +789,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             // The guard mirrors the other calls even though a JSON type is listed here.
             if (contentType != null)
             {
@@ -798,7 +798,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // Add Accept header based on details.
             string[] _accepts = new string[] {"application/json"};
             // The response is expected as JSON for LdapGroups.
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);
@@ -872,14 +872,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             };
 
             // to determine the Content-Type header
-            string contentType = ClientUtils.SelectHeaderContentType((string[])_contentTypes);
+            string contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (contentType != null)
             {
                 requestOptions.HeaderParameters.Add("Content-Type", contentType);
             }
             // Add Accept header based on details.
             string[] _accepts = new string[] {"application/json"};
-            string accept = ClientUtils.SelectHeaderAccept((string[])_accepts);
+            string accept = ClientUtils.SelectHeaderAccept(_accepts);
             if (accept != null)
             {
                 requestOptions.HeaderParameters.Add("Accept", accept);

@@ -57,10 +57,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // The Guid is boxed into the path parameter and replaces the {ssoRealmId} placeholder
             // in the route string passed to PostAsync. The name must match that placeholder
             // exactly.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", (object)ssoRealmId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", ssoRealmId, false, false));
 // This fills {clientId} in the route. The null check above is the only guard, so an empty string
 // still reaches the URL.
-localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("clientId", (object)clientId, false, false));
+localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("clientId", clientId, false, false));
 
             // authentication required
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -150,7 +150,7 @@ localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.Pat
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The roleId Guid fills {roleId} in the retry route.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("roleId", (object)roleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("roleId", roleId, false, false));
 // The targets object becomes the request body. It is serialized later by the client, not here.
 localVarRequestOptions.Data = roleSyncOperationTargets;
             // authentication required
@@ -240,7 +240,7 @@ localVarRequestOptions.Data = roleSyncOperationTargets;
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Fills {roleId} in the retry route.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("roleId", (object)roleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("roleId", roleId, false, false));
 // The role sync targets are sent as the body.
 localVarRequestOptions.Data = roleSyncOperationTargets;
             // authentication required
@@ -318,9 +318,9 @@ localVarRequestOptions.Data = roleSyncOperationTargets;
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Fills {ssoRealmId} in the rotate route.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", (object)ssoRealmId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", ssoRealmId, false, false));
 // Fills {oauthAppId}. Both placeholders must be present for the route to resolve.
-localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("oauthAppId", (object)oauthAppId, false, false));
+localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("oauthAppId", oauthAppId, false, false));
 
             // authentication required
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -399,9 +399,9 @@ localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.Pat
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Fills {ssoRealmId}.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", (object)ssoRealmId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", ssoRealmId, false, false));
 // Fills {oauthAppId}.
-localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("oauthAppId", (object)oauthAppId, false, false));
+localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("oauthAppId", oauthAppId, false, false));
 
             // authentication required
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -481,7 +481,7 @@ localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.Pat
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Fills {roleId} in the drift-check route.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("roleId", (object)roleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("roleId", roleId, false, false));
 // The targets become the request body.
 localVarRequestOptions.Data = roleSyncOperationTargets;
             // authentication required
@@ -566,7 +566,7 @@ localVarRequestOptions.Data = roleSyncOperationTargets;
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Fills {roleId}.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("roleId", (object)roleId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("roleId", roleId, false, false));
 // The targets become the body.
 localVarRequestOptions.Data = roleSyncOperationTargets;
             // authentication required
@@ -644,7 +644,7 @@ localVarRequestOptions.Data = roleSyncOperationTargets;
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Fills {ssoRealmId}. The client itself travels in the body, not the path.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", (object)ssoRealmId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", ssoRealmId, false, false));
 // The ApiClient object is the PATCH body.
 localVarRequestOptions.Data = apiClient;
             // authentication required
@@ -727,7 +727,7 @@ localVarRequestOptions.Data = apiClient;
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Fills {ssoRealmId}.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", (object)ssoRealmId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", ssoRealmId, false, false));
 // The ApiClient becomes the body.
 localVarRequestOptions.Data = apiClient;
             // authentication required
@@ -805,7 +805,7 @@ localVarRequestOptions.Data = apiClient;
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Fills {ssoRealmId}.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", (object)ssoRealmId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", ssoRealmId, false, false));
 // The token object is the PATCH body.
 localVarRequestOptions.Data = apiToken;
             // authentication required
@@ -885,7 +885,7 @@ localVarRequestOptions.Data = apiToken;
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Fills {ssoRealmId}.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", (object)ssoRealmId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ssoRealmId", ssoRealmId, false, false));
 // The token becomes the body.
 localVarRequestOptions.Data = apiToken;
             // authentication required

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// using HttpClient.
         /// </summary>
         /// <param name="client">An instance of HttpClient.</param>
-        [Obsolete("Use public ReportsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]public ReportsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) { }
+        [Obsolete("Use public ReportsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]public ReportsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ReportsApi"/> class

@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // argument falls back to the server default. A non-null but empty groupId list is
             // still added. The Authorization header is sent only when the configured key, with its
             // prefix, is non-empty, so calls without a key go out unauthenticated.
-            if (groupId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("groupId", (object)groupId, "form", true));            if (includePolicy.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("includePolicy", (object)includePolicy, "form", true));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            if (groupId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("groupId", groupId, "form", true));            if (includePolicy.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("includePolicy", includePolicy, "form", true));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
             {
                 // The key is looked up a second time here rather than reused from the check, so a
                 // configuration that changes between the two reads could send a different value.
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // Optional filters are added only when supplied. A non-null but empty list is still
             // sent. Authorization is attached only for a non-empty prefixed key.
-            if (groupId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("groupId", (object)groupId, "form", true));            if (includePolicy.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("includePolicy", (object)includePolicy, "form", true));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            if (groupId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("groupId", groupId, "form", true));            if (includePolicy.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("includePolicy", includePolicy, "form", true));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
             {
                 // The key is read again here instead of being reused from the check.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // profileId is a non-nullable Guid, so it is always bound to the {profileId}
             // placeholder in the path. Authorization is added only for a non-empty prefixed key.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("profileId", (object)profileId, false, false));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("profileId", profileId, false, false));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
             {
                 // The key is read again here rather than reused from the check.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // The Guid always fills the {profileId} path placeholder. Authorization is added only
             // for a non-empty prefixed key.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("profileId", (object)profileId, false, false));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("profileId", profileId, false, false));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
             {
                 // The key is read a second time here.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
@@ -620,7 +620,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // Accept is added only when the selector returns a value.
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            if (resourceId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", (object)resourceId, "form", true));            if (statKey != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("statKey", (object)statKey, "form", true));            if (metrics.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("metrics", (object)metrics, "form", true));            if (currentOnly.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("currentOnly", (object)currentOnly, "form", true));            if (maxSamples.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("maxSamples", (object)maxSamples, "form", true));            if (wrapStatValues.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("wrapStatValues", (object)wrapStatValues, "form", true));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            if (resourceId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", resourceId, "form", true));            if (statKey != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("statKey", statKey, "form", true));            if (metrics.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("metrics", metrics, "form", true));            if (currentOnly.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("currentOnly", currentOnly, "form", true));            if (maxSamples.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("maxSamples", maxSamples, "form", true));            if (wrapStatValues.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("wrapStatValues", wrapStatValues, "form", true));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
             {
                 // The key is read again rather than reused from the check.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
@@ -702,7 +702,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // Optional filters are added only when supplied, and empty lists are still sent.
             // Authorization is added only for a non-empty prefixed key.
-            if (resourceId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", (object)resourceId, "form", true));            if (statKey != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("statKey", (object)statKey, "form", true));            if (metrics.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("metrics", (object)metrics, "form", true));            if (currentOnly.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("currentOnly", (object)currentOnly, "form", true));            if (maxSamples.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("maxSamples", (object)maxSamples, "form", true));            if (wrapStatValues.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("wrapStatValues", (object)wrapStatValues, "form", true));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            if (resourceId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", resourceId, "form", true));            if (statKey != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("statKey", statKey, "form", true));            if (metrics.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("metrics", metrics, "form", true));            if (currentOnly.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("currentOnly", currentOnly, "form", true));            if (maxSamples.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("maxSamples", maxSamples, "form", true));            if (wrapStatValues.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("wrapStatValues", wrapStatValues, "form", true));            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
             {
                 // The key is read a second time here.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
@@ -782,7 +782,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // Paging values are added only when supplied. Zero or negative values are passed to
             // the server unchecked.
-            if (page.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));            if (pageSize.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+            if (page.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));            if (pageSize.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             // The query object becomes the POST body.
             localVarRequestOptions.Data = resourceQuery;
 
@@ -867,7 +867,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Paging values are added only when supplied and are not range-checked.
-            if (page.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", (object)page, "form", true));            if (pageSize.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+            if (page.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, "form", true));            if (pageSize.HasValue) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             // The query object becomes the POST body.
             localVarRequestOptions.Data = resourceQuery;
 
@@ -945,7 +945,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // This parameter is required, so it is added without a presence test. An empty list
             // passes the null check above and is still sent.
-            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", (object)resourceId, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", resourceId, "form", true));
             // Authorization is sent only for a non-empty prefixed key.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
             {

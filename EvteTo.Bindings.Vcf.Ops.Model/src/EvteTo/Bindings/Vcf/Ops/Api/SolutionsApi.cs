@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// GlobalConfiguration.Instance after the merge. The handler argument is dropped.
         /// </summary>
         [Obsolete("Use public SolutionsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public SolutionsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public SolutionsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// <returns></returns>
         [Obsolete("Use public SymptomsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public SymptomsApi(HttpMessageInvoker client, HttpClientHandler handler) :
-            this(client, (string)null, (HttpClientHandler)null)
+            this(client, (string)null, null)
         { }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// </remarks>
         /// <param name="client"> An instance of HttpMessageInvoker class </param>
         [Obsolete("Use public TasksApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public TasksApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler)null)
+        public TasksApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
         

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
         /// <exception cref="ArgumentNullException"></exception>
         /// <exception cref="ApiException"></exception>
         [Obsolete("Use public WorkflowRequestApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public WorkflowRequestApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null) { }
+        public WorkflowRequestApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="WorkflowRequestApi"/> class
