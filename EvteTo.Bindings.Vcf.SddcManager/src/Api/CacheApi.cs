@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="client">The client interface for synchronous API access.</param>
         /// <param name="handler">The http client handler for API access.</param>
         [Obsolete("Use public CacheApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public CacheApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        public CacheApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// Creates an instance of CertificatesApi http client with defaults.
         /// </summary>
         [System.Obsolete("Use public CertificatesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public CertificatesApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public CertificatesApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

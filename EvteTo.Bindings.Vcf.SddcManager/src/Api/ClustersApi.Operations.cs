@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="client">The client interface for synchronous API access.</param>
         /// <param name="handler">The http client handler for API access.</param>
         [Obsolete("Use public ClustersApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ClustersApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, (System.Net.Http.HttpClientHandler) null)
+        public ClustersApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String) null, null)
         {
         }
 

@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             // The name "id" must match the "{id}" placeholder in the request path, or the
             // placeholder is not filled in. An empty string is not rejected by the null check
             // above and is still added as the path value.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", (object) id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("id", id, false, false));
             // The query parameter is added only when the caller passed a value. Leaving
             // useAsyncValidation null omits it entirely, so the service applies its own default.
             // Passing false sends "useAsyncValidation=false" explicitly.
@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             {
                 // The value is boxed to object so that the parameter can carry any type. It is
                 // formatted as a form-style query value.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("useAsyncValidation", (object) useAsyncValidation, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("useAsyncValidation", useAsyncValidation, "form", true));
             }
             // The spec object is attached as the request body. Its serialization to JSON happens
             // in the client, not here.
@@ -154,12 +154,12 @@ if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
 
             // The name "clusterId" must match the "{clusterId}" placeholder in the path used
             // below. Only null is rejected earlier; an empty identifier still reaches this line.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("clusterId", (object) clusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("clusterId", clusterId, false, false));
             // A null useAsyncValidation leaves the parameter out of the query string. Only true or
             // false are ever sent.
             if (useAsyncValidation.HasValue)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("useAsyncValidation", (object) useAsyncValidation, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("useAsyncValidation", useAsyncValidation, "form", true));
             }
             localVarRequestOptions.Data = datastoreMountSpec;
 // Same rule as the other operations: a null or empty AccessToken means no Authorization header is
@@ -246,11 +246,11 @@ if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The path placeholder name must stay "clusterId" to match the request path below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("clusterId", (object) clusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("clusterId", clusterId, false, false));
             if (useAsyncValidation.HasValue)
             {
                 // This is omitted when null, matching the blocking variant.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("useAsyncValidation", (object) useAsyncValidation, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("useAsyncValidation", useAsyncValidation, "form", true));
             }
             localVarRequestOptions.Data = datastoreMountSpec;
 if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -332,12 +332,12 @@ if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
 
             // The parameter name ties to "{clusterId}" in the path; renaming either side breaks
             // the substitution.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("clusterId", (object) clusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("clusterId", clusterId, false, false));
             if (useAsyncValidation.HasValue)
             {
                 // This is omitted when null; false is sent explicitly only when the caller passes
                 // it.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("useAsyncValidation", (object) useAsyncValidation, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("useAsyncValidation", useAsyncValidation, "form", true));
             }
             // The mount spec is sent as the request body, exactly as in the current operation.
             // Only the endpoint path differs.
@@ -424,12 +424,12 @@ if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The placeholder name here must match "{clusterId}" in the singular obsolete path.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("clusterId", (object) clusterId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("clusterId", clusterId, false, false));
             if (useAsyncValidation.HasValue)
             {
                 // This is sent only when the caller gave a value, so a null argument defers to the
                 // service default.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("useAsyncValidation", (object) useAsyncValidation, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("useAsyncValidation", useAsyncValidation, "form", true));
             }
             localVarRequestOptions.Data = datastoreMountSpec;
 if (!String.IsNullOrEmpty(this.Configuration.AccessToken))

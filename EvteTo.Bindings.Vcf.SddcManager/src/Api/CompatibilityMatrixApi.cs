@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// </summary>
         /// <param name="client"></param>
         [Obsolete("Use public CompatibilityMatrixApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public CompatibilityMatrixApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public CompatibilityMatrixApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 
@@ -381,7 +381,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             // The name must match the "{compatibilityMatrixSource}" placeholder in the path
             // template below, or the placeholder is not filled. An empty string passes the null
             // check above and is still added.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", (object) compatibilityMatrixSource, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", compatibilityMatrixSource, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
@@ -440,7 +440,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             // The async form must add the same path parameter as the blocking one, or the
             // placeholder stays unfilled.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", (object) compatibilityMatrixSource, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", compatibilityMatrixSource, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
@@ -496,7 +496,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(localVarAccepts);
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", (object) compatibilityMatrixSource, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", compatibilityMatrixSource, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
@@ -553,7 +553,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(localVarAccepts);
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", (object) compatibilityMatrixSource, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", compatibilityMatrixSource, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
@@ -609,7 +609,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(localVarAccepts);
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", (object) compatibilityMatrixSource, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", compatibilityMatrixSource, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
@@ -666,7 +666,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(localVarAccepts);
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", (object) compatibilityMatrixSource, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("compatibilityMatrixSource", compatibilityMatrixSource, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
@@ -727,7 +727,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             // On this PUT the source travels as a query parameter, not as a path segment as in the
             // GET calls.
-            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("compatibilityMatrixSource", (object) compatibilityMatrixSource, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("compatibilityMatrixSource", compatibilityMatrixSource, "form", true));
             // The file is keyed by its own Name. RequestOptions is new for each call, so this
             // single Add never meets a duplicate key.
             localVarRequestOptions.FileParameters.Add(compatibilityMatrixContent.Name, compatibilityMatrixContent);
@@ -793,7 +793,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             // The async upload must match the blocking form: the source as a query parameter and
             // the file keyed by its Name.
-            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("compatibilityMatrixSource", (object) compatibilityMatrixSource, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("compatibilityMatrixSource", compatibilityMatrixSource, "form", true));
             localVarRequestOptions.FileParameters.Add(compatibilityMatrixContent.Name, compatibilityMatrixContent);
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
     /// <param name="handler">Parameter is ignored and marked obsolete. Use <code>ComplianceApi(HttpMessageInvoker client)</code> instead.</param>
     /// <exception cref="System.ArgumentNullException"></exception>
     [Obsolete("Use public ComplianceApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-    public ComplianceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+    public ComplianceApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
     {
     }
 

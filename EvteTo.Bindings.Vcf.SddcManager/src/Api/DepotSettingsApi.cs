@@ -222,7 +222,7 @@ public class DepotSettingsApi : IDisposable, IDepotSettingsApi, IDepotSettingsAp
         }
         if (depotType != null)
         {
-            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("depotType", (depotType as object), "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("depotType", depotType, "form", true));
         }
 
         // authentication (OAuth2) required
@@ -288,7 +288,7 @@ public class DepotSettingsApi : IDisposable, IDepotSettingsApi, IDepotSettingsAp
         }
         if (depotType != null)
         {
-            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("depotType", (depotType as object), "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("depotType", depotType, "form", true));
         }
 
         // authentication (OAuth2) required

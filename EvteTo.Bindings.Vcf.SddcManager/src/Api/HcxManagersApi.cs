@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="handler">An optional HttpClientHandler that is used by HttpClient.</param>
         [Obsolete("Use public HcxManagersApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public HcxManagersApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public HcxManagersApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
 
                         // The placeholder name must match {domainId} in the route string below
                         // exactly, or the path is sent with the placeholder unfilled.
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
                         // The spec object becomes the request body; it is serialized as JSON
                         // because the only content type offered is application/json.
                         localVarRequestOptions.Data = hcxManagerDeploymentSpec;
@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
                         // Placeholder name must match {domainId} in the route string used below.
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
                         localVarRequestOptions.Data = hcxManagerDeploymentSpec;
             // Without a token the request is sent unauthenticated; the server decides how to
             // answer that.
@@ -419,7 +419,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
 
                         // Only a null domain ID is rejected above; an empty string passes and is
                         // placed into the path as is.
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -484,7 +484,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
                         // Must match the {domainId} placeholder in the route below.
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -552,10 +552,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
 
                         // Both IDs go into the path, and each name must match its placeholder in
                         // the route string below.
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
                         // Only null is rejected for this ID; an empty value is still substituted
                         // into the path.
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("validationId", (object)validationId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("validationId", validationId, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -625,8 +625,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
 
                         // Both placeholders must be filled, and the names must match the route
                         // exactly.
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("validationId", (object)validationId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("validationId", validationId, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -687,7 +687,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
 
                         // This GET and the deploy POST share one route; the HTTP method alone
                         // selects listing versus deploying.
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -749,7 +749,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
                         // Same shared route as the deploy call; only the verb differs.
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -817,11 +817,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
                         // Both IDs fill path placeholders whose names must match the route below.
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("hcxManagerId", (object)hcxManagerId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("hcxManagerId", hcxManagerId, false, false));
              // The query parameter is added only when force has a value, so leaving it null lets
              // the server apply its own default rather than sending false.
-             if (force != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("force", (object)force, "form", true));
+             if (force != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("force", force, "form", true));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -892,10 +892,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("hcxManagerId", (object)hcxManagerId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("hcxManagerId", hcxManagerId, false, false));
              // Same rule as the blocking form: a null flag is left out entirely.
-             if (force != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("force", (object)force, "form", true));
+             if (force != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("force", force, "form", true));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -963,7 +963,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
                         // The placeholder must match {domainId} in the validations route below.
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
                         // The spec becomes the JSON request body, just as in the deploy call.
                         localVarRequestOptions.Data = hcxManagerDeploymentSpec;
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -1034,7 +1034,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object)domainId, false, false));
+                        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
                         // Same body as the blocking form; both must send the same spec.
                         localVarRequestOptions.Data = hcxManagerDeploymentSpec;
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// only from merging in the global configuration. The handler argument is never read.
         /// </summary>
         [System.Obsolete("Use public HostsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public HostsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public HostsApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
         /// <summary>

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="handler"> An instance of HttpClientHandler that is used by API client.</param>
         /// <exception cref="ArgumentNullException"></exception>
         [Obsolete("Use public IdentityProvidersApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public IdentityProvidersApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null) { }
+        public IdentityProvidersApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="IdentityProvidersApi"/> class using Configuration object.

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="handler">Ignored.</param>
         [Obsolete("Use public NetworkPoolsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public NetworkPoolsApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string) null, (HttpClientHandler) null)
+            : this(client, (string) null, null)
         {
 
         }

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpClient</param>
         /// <returns></returns>
         [Obsolete("Use public PersonalitiesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PersonalitiesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null) { }
+        public PersonalitiesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null) { }
         /// <summary>
         /// Initializes a new instance of the <see cref="PersonalitiesApi"/> class
         /// using Configuration object 
@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "personalityId",
-                        (object) personalityId,
+                        personalityId,
                         "form",
                         explode: true
                     )
@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "personalityName",
-                        (object) personalityName,
+                        personalityName,
                         "form",
                         explode: true
                     )
@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "personalityId",
-                        (object) personalityId,
+                        personalityId,
                         "form",
                         explode: true
                     )
@@ -370,7 +370,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "personalityName",
-                        (object) personalityName,
+                        personalityName,
                         "form",
                         explode: true
                     )
@@ -474,7 +474,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "baseOSVersion",
-                        (object) baseOSVersion,
+                        baseOSVersion,
                         "form",
                         explode: true
                     )
@@ -485,7 +485,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "addOnName",
-                        (object) addOnName,
+                        addOnName,
                         "form",
                         explode: true
                     )
@@ -496,7 +496,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "addOnVendorName",
-                        (object) addOnVendorName,
+                        addOnVendorName,
                         "form",
                         explode: true
                     )
@@ -507,7 +507,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "componentName",
-                        (object) componentName,
+                        componentName,
                         "form",
                         explode: true
                     )
@@ -518,7 +518,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "componentVendorName",
-                        (object) componentVendorName,
+                        componentVendorName,
                         "form",
                         explode: true
                     )
@@ -529,7 +529,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "personalityName",
-                        (object) personalityName,
+                        personalityName,
                         "form",
                         explode: true
                     )
@@ -540,7 +540,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "type",
-                        (object) type,
+                        type,
                         "form",
                         explode: true
                     )
@@ -553,7 +553,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "pageSize",
-                        (object) pageSize,
+                        pageSize,
                         "form",
                         explode: true
                     )
@@ -566,7 +566,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "pageNumber",
-                        (object) pageNumber,
+                        pageNumber,
                         "form",
                         explode: true
                     )
@@ -579,7 +579,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "size",
-                        (object) size,
+                        size,
                         "form",
                         explode: true
                     )
@@ -590,7 +590,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "page",
-                        (object) page,
+                        page,
                         "form",
                         explode: true
                     )
@@ -602,7 +602,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "sort",
-                        (object) sort,
+                        sort,
                         "form",
                         explode: true
                     )
@@ -707,7 +707,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "baseOSVersion",
-                        (object) baseOSVersion,
+                        baseOSVersion,
                         "form",
                         explode: true
                     )
@@ -718,7 +718,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "addOnName",
-                        (object) addOnName,
+                        addOnName,
                         "form",
                         explode: true
                     )
@@ -729,7 +729,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "addOnVendorName",
-                        (object) addOnVendorName,
+                        addOnVendorName,
                         "form",
                         explode: true
                     )
@@ -740,7 +740,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "componentName",
-                        (object) componentName,
+                        componentName,
                         "form",
                         explode: true
                     )
@@ -751,7 +751,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "componentVendorName",
-                        (object) componentVendorName,
+                        componentVendorName,
                         "form",
                         explode: true
                     )
@@ -762,7 +762,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "personalityName",
-                        (object) personalityName,
+                        personalityName,
                         "form",
                         explode: true
                     )
@@ -773,7 +773,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "type",
-                        (object) type,
+                        type,
                         "form",
                         explode: true
                     )
@@ -785,7 +785,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "pageSize",
-                        (object) pageSize,
+                        pageSize,
                         "form",
                         explode: true
                     )
@@ -796,7 +796,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "pageNumber",
-                        (object) pageNumber,
+                        pageNumber,
                         "form",
                         explode: true
                     )
@@ -807,7 +807,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "size",
-                        (object) size,
+                        size,
                         "form",
                         explode: true
                     )
@@ -818,7 +818,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "page",
-                        (object) page,
+                        page,
                         "form",
                         explode: true
                     )
@@ -829,7 +829,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.QueryParameters2.Add(
                     new QueryParameter(
                         "sort",
-                        (object) sort,
+                        sort,
                         "form",
                         explode: true
                     )
@@ -908,7 +908,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             localVarRequestOptions.PathParameters2.Add(
                 new PathParameter(
                     "personalityId",
-                    (object) personalityId,
+                    personalityId,
                     false,
                     false
                 )
@@ -986,7 +986,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             localVarRequestOptions.PathParameters2.Add(
                 new PathParameter(
                     "personalityId",
-                    (object) personalityId,
+                    personalityId,
                     false,
                     false
                 )

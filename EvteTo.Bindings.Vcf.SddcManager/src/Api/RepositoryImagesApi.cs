@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpClient.</param>
         /// <returns></returns>
         [Obsolete("Use public RepositoryImagesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public RepositoryImagesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null)
+        public RepositoryImagesApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
         /// <summary>
@@ -404,7 +404,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             // status code themselves.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("GetRepositoryImagesQueryResponse", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("GetRepositoryImagesQueryResponse", localVarResponse);
                 // The factory decides what counts as an error; returning null for a response lets
                 // it through unchanged, including non-success status codes.
                 if (exception != null) throw exception;
@@ -480,7 +480,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             // factory check always runs.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("GetRepositoryImagesQueryResponse", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("GetRepositoryImagesQueryResponse", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -552,7 +552,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             // sync and async variants so one handler covers both.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("InitiateRepositoryImagesQuery", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("InitiateRepositoryImagesQuery", localVarResponse);
                 if (exception != null) throw exception;
             }
 
@@ -621,7 +621,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
 
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("InitiateRepositoryImagesQuery", (EvteTo.Binding.OpenApi.Client.IApiResponse)localVarResponse);
+                Exception exception = ExceptionFactory("InitiateRepositoryImagesQuery", localVarResponse);
                 if (exception != null) throw exception;
             }
 

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="handler"> A http client handler to be used in comunication with the host EvteTo Cloud Foundation. This parameter is ignored. </param>
         /// <returns></returns>
         [Obsolete("Use public ResourceFunctionalitiesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ResourceFunctionalitiesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String)null, (System.Net.Http.HttpClientHandler)null)
+        public ResourceFunctionalitiesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (String)null, null)
         {
         }
         /// <summary>

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="client"> An instance of HttpMessageInvoker (optional)</param>
         /// <param name="handler"> An instance of HttpClientHandler that is used by DefaultApi (optional)
         [Obsolete("Use public SddcManagerConfigurationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public SddcManagerConfigurationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public SddcManagerConfigurationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
     {
 /// <excludecode>
         [Obsolete("Use public SddcManagersApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public SddcManagersApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public SddcManagersApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
             
         }

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api {
         /// <returns></returns>
 #pragma warning disable CS1591
         [Obsolete("Use public SystemConfigurationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public SystemConfigurationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        public SystemConfigurationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 #pragma warning restore CS1591

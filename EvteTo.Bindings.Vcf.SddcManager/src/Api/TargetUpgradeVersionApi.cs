@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="handler">An optional instance of HttpClientHandler; ignored</param>
         /// <exception cref="ArgumentNullException"></exception>
         [Obsolete("Use public TargetUpgradeVersionApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public TargetUpgradeVersionApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null) { }
+        public TargetUpgradeVersionApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null) { }
 
         /// <summary>
         /// The initial factory returns null for every response, so no exception is raised until a
@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // populate pathParameters for the request
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", domainId, false, false));
 
             // authentication (OAuth2Security) required
             // oauth required
@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // populate pathParameters for the request
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", domainId, false, false));
 
             // authentication (OAuth2Security) required
             // oauth required
@@ -377,7 +377,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // populate pathParameters for the request
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("validationId", (object) validationId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("validationId", validationId, false, false));
 
             // authentication (OAuth2Security) required
             // oauth required
@@ -447,7 +447,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // populate pathParameters for the request
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("validationId", (object) validationId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("validationId", validationId, false, false));
 
             // authentication (OAuth2Security) required
             // oauth required
@@ -514,7 +514,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // populate pathParameters for the request
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", domainId, false, false));
 
             // authentication (OAuth2Security) required
             // oauth required
@@ -582,7 +582,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // populate pathParameters for the request
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", domainId, false, false));
 
             // authentication (OAuth2Security) required
             // oauth required
@@ -770,7 +770,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // populate pathParameters for the request
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", domainId, false, false));
 
             // populate data and form parameters for the request
             localVarRequestOptions.Data = domainRelease;
@@ -844,7 +844,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // populate pathParameters for the request
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", domainId, false, false));
 
             // populate data and form parameters for the request
             localVarRequestOptions.Data = domainRelease;
@@ -917,7 +917,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // populate pathParameters for the request
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", domainId, false, false));
 
             // populate data and form parameters for the request
             localVarRequestOptions.Data = domainRelease;
@@ -991,7 +991,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // populate pathParameters for the request
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domainId", domainId, false, false));
 
             // populate data and form parameters for the request
             localVarRequestOptions.Data = domainRelease;

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// base path.
         /// </summary>
         [Obsolete("Use public TaskSettingsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public TaskSettingsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null) { }
+        public TaskSettingsApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null) { }
 
         /// <summary>
         /// This default factory returns null for every response, so no error is raised until a

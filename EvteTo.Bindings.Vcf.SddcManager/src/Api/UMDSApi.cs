@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// Sets the base path of the API client.
         /// </summary>
         [System.Obsolete("Use public UMDSApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public UMDSApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler)null)
+        public UMDSApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="client">An instance of HttpMessageInvoker.</param>
         /// <param name="handler">An instance of HttpClientHandler that is used by HttpMessageInvoker. (Optional)</param>
         [Obsolete("Use public UpgradablesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public UpgradablesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, (System.Net.Http.HttpClientHandler) null) { }
+        public UpgradablesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string) null, null) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="UpgradablesApi"/> class
@@ -289,11 +289,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
 
             // add query parameter, if not empty
             if (bundleId != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("bundleId", (object) bundleId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("bundleId", bundleId, "form", true));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -364,11 +364,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
 
             // add query parameter, if not empty
             if (bundleId != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("bundleId", (object) bundleId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("bundleId", bundleId, "form", true));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -546,11 +546,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
 
             // add query parameter, if not empty
             if (targetVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", (object) targetVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", targetVersion, "form", true));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -616,11 +616,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
 
             // add query parameter, if not empty
             if (targetVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", (object) targetVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", targetVersion, "form", true));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -681,7 +681,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -745,7 +745,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -819,26 +819,26 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
 
             // add query parameter, if not empty
             if (targetVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", (object) targetVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", targetVersion, "form", true));
             // add query parameter, if not empty
             if (targetSddcManagerVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetSddcManagerVersion", (object) targetSddcManagerVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetSddcManagerVersion", targetSddcManagerVersion, "form", true));
             // add query parameter, if not empty
             if (targetNsxVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetNsxVersion", (object) targetNsxVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetNsxVersion", targetNsxVersion, "form", true));
             // add query parameter, if not empty
             if (targetVcVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVcVersion", (object) targetVcVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVcVersion", targetVcVersion, "form", true));
             // add query parameter, if not empty
             if (targetEsxVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetEsxVersion", (object) targetEsxVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetEsxVersion", targetEsxVersion, "form", true));
             // add query parameter, if not empty
             if (targetHcxVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetHcxVersion", (object) targetHcxVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetHcxVersion", targetHcxVersion, "form", true));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -917,26 +917,26 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
 
             // add query parameter, if not empty
             if (targetVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", (object) targetVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", targetVersion, "form", true));
             // add query parameter, if not empty
             if (targetSddcManagerVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetSddcManagerVersion", (object) targetSddcManagerVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetSddcManagerVersion", targetSddcManagerVersion, "form", true));
             // add query parameter, if not empty
             if (targetNsxVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetNsxVersion", (object) targetNsxVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetNsxVersion", targetNsxVersion, "form", true));
             // add query parameter, if not empty
             if (targetVcVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVcVersion", (object) targetVcVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVcVersion", targetVcVersion, "form", true));
             // add query parameter, if not empty
             if (targetEsxVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetEsxVersion", (object) targetEsxVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetEsxVersion", targetEsxVersion, "form", true));
             // add query parameter, if not empty
             if (targetHcxVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetHcxVersion", (object) targetHcxVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetHcxVersion", targetHcxVersion, "form", true));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -1003,11 +1003,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
 
             // add query parameter, if not empty
             if (targetVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", (object) targetVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", targetVersion, "form", true));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -1077,11 +1077,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
 
             // add query parameter, if not empty
             if (targetVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", (object) targetVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", targetVersion, "form", true));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -1148,11 +1148,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
 
             // add query parameter, if not empty
             if (targetVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", (object) targetVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", targetVersion, "form", true));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -1221,11 +1221,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "domainId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", (object) domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domainId", domainId, false, false));
 
             // add query parameter, if not empty
             if (targetVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", (object) targetVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("targetVersion", targetVersion, "form", true));
             // authentication (ApiKeyHeader) header required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="handler">HttpClientHandler instance used by this <see cref="UsersApi" />, defaults to null.</param>
         /// <returns></returns>
         [Obsolete("Use public UsersApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public UsersApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler) null) {}
+        public UsersApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null) {}
 
         /// <summary>
         /// Until a constructor assigns ExceptionFactory, this default returns null for every

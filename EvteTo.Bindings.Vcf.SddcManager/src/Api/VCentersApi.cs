@@ -398,23 +398,23 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             // A null filter is left out of the query entirely, while an empty string is still sent
             // as an empty value.
             if (domainId != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("domainId", (object)domainId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("domainId", domainId, "form", true));
             if (vcFqdn != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcFqdn", (object)vcFqdn, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcFqdn", vcFqdn, "form", true));
             if (vcInstanceId != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcInstanceId", (object)vcInstanceId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcInstanceId", vcInstanceId, "form", true));
             if (vcVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcVersion", (object)vcVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcVersion", vcVersion, "form", true));
             if (minVcVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("minVcVersion", (object)minVcVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("minVcVersion", minVcVersion, "form", true));
             if (maxVcVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("maxVcVersion", (object)maxVcVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("maxVcVersion", maxVcVersion, "form", true));
             // Pages count from 1 as the parameter doc says; no range check is made, so 0 or
             // negative values go to the server unchanged.
             if (pageNumber != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageNumber", (object)pageNumber, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageNumber", pageNumber, "form", true));
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             // The bearer token is attached after the query parameters; order does not matter, as
             // both go into the same request options.
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -491,21 +491,21 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
             // Filters are added in a fixed order, so for the same arguments the query string is
             // the same in both forms.
             if (domainId != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("domainId", (object)domainId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("domainId", domainId, "form", true));
             if (vcFqdn != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcFqdn", (object)vcFqdn, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcFqdn", vcFqdn, "form", true));
             if (vcInstanceId != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcInstanceId", (object)vcInstanceId, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcInstanceId", vcInstanceId, "form", true));
             if (vcVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcVersion", (object)vcVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("vcVersion", vcVersion, "form", true));
             if (minVcVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("minVcVersion", (object)minVcVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("minVcVersion", minVcVersion, "form", true));
             if (maxVcVersion != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("maxVcVersion", (object)maxVcVersion, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("maxVcVersion", maxVcVersion, "form", true));
             if (pageNumber != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageNumber", (object)pageNumber, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageNumber", pageNumber, "form", true));
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", (object)pageSize, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, "form", true));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// supplied handler will not since it accessed here via property <see cref="System.Net.Http.HttpMessageInvoker.InnerHandler"/>.
         /// </param>
         [Obsolete("Use public VSanHclApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public VSanHclApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, (HttpClientHandler)null)
+        public VSanHclApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
         

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <returns></returns>
         [Obsolete("Use public VcfServicesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcfServicesApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+            : this(client, (string)null, null)
         {
         }
 

@@ -223,25 +223,25 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
         public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // NumberOfMostRecentBackups (int) maximum
-            if (this._flagNumberOfMostRecentBackups && this.NumberOfMostRecentBackups > (int)600) {
+            if (this._flagNumberOfMostRecentBackups && this.NumberOfMostRecentBackups > 600) {
                 // The limit only applies once the field has been assigned, so a policy that was
                 // never set passes validation. The allowed range is 1 to 600.
                 yield return new ValidationResult("Invalid value for NumberOfMostRecentBackups, must be a value less than or equal to 600.", new [] { "NumberOfMostRecentBackups" });
             }
 
             // NumberOfMostRecentBackups (int) minimum
-            if (this._flagNumberOfMostRecentBackups && this.NumberOfMostRecentBackups < (int)1) {
+            if (this._flagNumberOfMostRecentBackups && this.NumberOfMostRecentBackups < 1) {
                 yield return new ValidationResult("Invalid value for NumberOfMostRecentBackups, must be a value greater than or equal to 1.", new [] { "NumberOfMostRecentBackups" });
             }
 
             // NumberOfDaysOfHourlyBackups (uint?) maximum
-            if(this._flagNumberOfDaysOfHourlyBackups && this.NumberOfDaysOfHourlyBackups > (uint?)14)
+            if(this._flagNumberOfDaysOfHourlyBackups && this.NumberOfDaysOfHourlyBackups > 14)
             {
                 yield return new ValidationResult("Invalid value for NumberOfDaysOfHourlyBackups, must be a value less than or equal to 14.", new [] { "NumberOfDaysOfHourlyBackups" });
             }
 
             // NumberOfDaysOfDailyBackups (uint?) maximum
-            if(this._flagNumberOfDaysOfDailyBackups && this.NumberOfDaysOfDailyBackups > (uint?)30)
+            if(this._flagNumberOfDaysOfDailyBackups && this.NumberOfDaysOfDailyBackups > 30)
             {
                 yield return new ValidationResult("Invalid value for NumberOfDaysOfDailyBackups, must be a value less than or equal to 30.", new [] { "NumberOfDaysOfDailyBackups" });
             }

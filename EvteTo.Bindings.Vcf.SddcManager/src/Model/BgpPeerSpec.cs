@@ -256,13 +256,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
 
             // Asn (long) maximum
-            if(_flagAsn && this.Asn > (long)4294967295L)
+            if(_flagAsn && this.Asn > 4294967295L)
             {
                 yield return new ValidationResult("Invalid value for Asn, must be a value less than or equal to 4294967295.", new [] { "Asn" });
             }
 
             // Asn (long) minimum
-            if(_flagAsn && this.Asn < (long)1L)
+            if(_flagAsn && this.Asn < 1L)
             {
                 yield return new ValidationResult("Invalid value for Asn, must be a value greater than or equal to 1.", new [] { "Asn" });
             }

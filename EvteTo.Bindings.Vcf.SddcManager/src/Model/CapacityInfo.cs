@@ -273,7 +273,7 @@ namespace  EvteTo.Bindings.Vcf.SddcManager.Model {
         public virtual String ToJson() 
         { 
             // The output is indented JSON that includes only the fields that have been set.
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object) this, Formatting.Indented);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 
         /// <summary>

@@ -104,8 +104,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			// The nested spec compares by its own Equals. Resources compare element by element in
 			// order, so the same items in a different order are unequal.
 			return
-				((object)this.CsrGenerationSpec == (object)input.CsrGenerationSpec || (this.CsrGenerationSpec != null && this.CsrGenerationSpec.Equals(input.CsrGenerationSpec))) &&
-				((object)Resources == (object)input.Resources || (Resources != null && input.Resources != null && Resources.SequenceEqual(input.Resources))) &&
+				(this.CsrGenerationSpec == input.CsrGenerationSpec || (this.CsrGenerationSpec != null && this.CsrGenerationSpec.Equals(input.CsrGenerationSpec))) &&
+				(Resources == input.Resources || (Resources != null && input.Resources != null && Resources.SequenceEqual(input.Resources))) &&
 				JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
 		}
 

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // Vlan (UInt64) maximum
-            if(this._flagVlan && this.Vlan > (UInt64)9223372036854775807)
+            if(this._flagVlan && this.Vlan > 9223372036854775807)
             {
                 // Any value above Int64.MaxValue, such as 2^63, fails here even though UInt64 can
                 // hold it.

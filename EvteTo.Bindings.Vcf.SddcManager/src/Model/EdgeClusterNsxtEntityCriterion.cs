@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 				
 				// Converts the unknown fields once; changes to the returned object are not copied
 				// back into the JObject.
-				return (_jsonExtensionExpandoObject = (_jsonExtensionData as JToken).ToObject<ExpandoObject>());
+				return (_jsonExtensionExpandoObject = _jsonExtensionData.ToObject<ExpandoObject>());
 			}
 		}
 		

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					return (_jsonExtensionExpandoObject = null);
 				}
 				
-				return (_jsonExtensionExpandoObject = (_jsonExtensionData as JToken).ToObject<ExpandoObject>());
+				return (_jsonExtensionExpandoObject = _jsonExtensionData.ToObject<ExpandoObject>());
 			}
 		}
 		

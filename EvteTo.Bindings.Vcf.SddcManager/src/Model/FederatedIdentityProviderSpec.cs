@@ -40,7 +40,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             { 
                 // The cast is a no-op for a string; setting the flag is the point, so an explicit
                 // null still marks Name as set and is sent.
-                _Name = (string)value; 
+                _Name = value; 
                 // Once true this flag never resets, so ShouldSerializeName keeps emitting the
                 // field even after it is set back to null.
                 _flagName = true; 
@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             set 
             { 
-                _Directory = (IdentityProviderDirectory)value; 
+                _Directory = value; 
                 // Marks Directory as set even when the value is null, so an explicit null reaches
                 // the JSON output.
                 _flagDirectory = true; 
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             set 
             { 
-                _OidcSpec = (OidcSpec)value; 
+                _OidcSpec = value; 
                 // The flag is what makes an assigned null distinguishable from a never-assigned
                 // property.
                 _flagOidcSpec = true; 
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             { 
                 // A null here still sets the flag, so "syncClientTokenTTL": null is written, which
                 // is how a value is cleared explicitly.
-                _SyncClientTokenTTL = (long?)value; 
+                _SyncClientTokenTTL = value; 
                 _flagSyncClientTokenTTL = true; 
             }
         }

@@ -170,7 +170,7 @@ public ExpandoObject AdditionalProperties
 /// <returns>JSON string presentation of the object</returns>
 public virtual string ToJson()
 {
-return JsonConvert.SerializeObject(this, (Formatting) Formatting.Indented);
+return JsonConvert.SerializeObject(this, Formatting.Indented);
 }
 /// <summary>
 /// Returns true if objects are equal

@@ -338,14 +338,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           // Allowed range is 1 to 255 inclusive; each bound is checked separately, so one value
           // produces at most one result.
           if(_flagBfdAllowedHop) { 
-            if(this.BfdAllowedHop > (long)255)
+            if(this.BfdAllowedHop > 255)
             {
               yield return new ValidationResult("Invalid value for BfdAllowedHop, must be a value less than or equal to 255.", new [] { "BfdAllowedHop" });
             }
           }
 
           if(_flagBfdAllowedHop) { 
-            if(this.BfdAllowedHop < (long)1)
+            if(this.BfdAllowedHop < 1)
             {
               yield return new ValidationResult("Invalid value for BfdAllowedHop, must be a value greater than or equal to 1.", new [] { "BfdAllowedHop" });
             }
@@ -353,14 +353,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
           // Allowed range is 2 to 16 inclusive.
           if(_flagBfdDeclareDeadMultiple) { 
-            if(this.BfdDeclareDeadMultiple > (long)16)
+            if(this.BfdDeclareDeadMultiple > 16)
             {
               yield return new ValidationResult("Invalid value for BfdDeclareDeadMultiple, must be a value less than or equal to 16.", new [] { "BfdDeclareDeadMultiple" });
             }
           }
 
           if(_flagBfdDeclareDeadMultiple) { 
-            if(this.BfdDeclareDeadMultiple < (long)2)
+            if(this.BfdDeclareDeadMultiple < 2)
             {
               yield return new ValidationResult("Invalid value for BfdDeclareDeadMultiple, must be a value greater than or equal to 2.", new [] { "BfdDeclareDeadMultiple" });
             }
@@ -368,14 +368,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
           // Allowed range is 500 to 60000 inclusive; 499 and 60001 each yield one result.
           if(_flagBfdProbeInterval) { 
-            if(this.BfdProbeInterval > (long)60000)
+            if(this.BfdProbeInterval > 60000)
             {
               yield return new ValidationResult("Invalid value for BfdProbeInterval, must be a value less than or equal to 60000.", new [] { "BfdProbeInterval" });
             }
           }
 
           if(_flagBfdProbeInterval) { 
-            if(this.BfdProbeInterval < (long)500)
+            if(this.BfdProbeInterval < 500)
             {
               yield return new ValidationResult("Invalid value for BfdProbeInterval, must be a value greater than or equal to 500.", new [] { "BfdProbeInterval" });
             }
@@ -383,14 +383,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
           // Allowed range is 10 to 1000 inclusive.
           if(_flagStandbyRelocationThreshold) { 
-            if(this.StandbyRelocationThreshold > (long)1000)
+            if(this.StandbyRelocationThreshold > 1000)
             {
               yield return new ValidationResult("Invalid value for StandbyRelocationThreshold, must be a value less than or equal to 1000.", new [] { "StandbyRelocationThreshold" });
             }
           }
 
           if(_flagStandbyRelocationThreshold) { 
-            if(this.StandbyRelocationThreshold < (long)10)
+            if(this.StandbyRelocationThreshold < 10)
             {
               yield return new ValidationResult("Invalid value for StandbyRelocationThreshold, must be a value greater than or equal to 10.", new [] { "StandbyRelocationThreshold" });
             }

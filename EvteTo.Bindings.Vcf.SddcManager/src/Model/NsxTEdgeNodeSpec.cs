@@ -477,7 +477,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             }
 
             // VmManagementPortgroupVlan (uint) maximum
-            if(this._flagVmManagementPortgroupVlan && VmManagementPortgroupVlan > (uint)4094)
+            if(this._flagVmManagementPortgroupVlan && VmManagementPortgroupVlan > 4094)
             {
                 yield return new ValidationResult("Invalid value for VmManagementPortgroupVlan, must be a value less than or equal to 4094.", new [] { "VmManagementPortgroupVlan" });
             }
@@ -510,13 +510,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             }
 
             // EdgeTepVlan (int) maximum
-            if(this._flagEdgeTepVlan && EdgeTepVlan > (int)4094)
+            if(this._flagEdgeTepVlan && EdgeTepVlan > 4094)
             {
                 yield return new ValidationResult("Invalid value for EdgeTepVlan, must be a value less than or equal to 4094.", new [] { "EdgeTepVlan" });
             }
 
             // EdgeTepVlan (int) minimum
-            if(this._flagEdgeTepVlan && EdgeTepVlan < (int)2)
+            if(this._flagEdgeTepVlan && EdgeTepVlan < 2)
             {
                 yield return new ValidationResult("Invalid value for EdgeTepVlan, must be a value greater than or equal to 2.", new [] { "EdgeTepVlan" });
             }

@@ -141,11 +141,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             // The cast to object compares references first, so two null options count as equal and
             // only a non-null side calls Equals.
-            if ((object)Options != (object)input.Options && (Options == null || !Options.Equals(input.Options)))
+            if (Options != input.Options && (Options == null || !Options.Equals(input.Options)))
                 return false;
-            if ((object)Scope != (object)input.Scope && (Scope == null || !Scope.Equals(input.Scope)))
+            if (Scope != input.Scope && (Scope == null || !Scope.Equals(input.Scope)))
                 return false;
-            if ((object)Logs != (object)input.Logs && (Logs == null || !Logs.Equals(input.Logs)))
+            if (Logs != input.Logs && (Logs == null || !Logs.Equals(input.Logs)))
                 return false;
             if (!JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 return false;

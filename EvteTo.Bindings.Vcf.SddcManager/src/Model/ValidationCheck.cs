@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return _ResultStatus;
             }
             set {
-                _ResultStatus = (string)value;
+                _ResultStatus = value;
                 _flagResultStatus = true;
             }
         }
@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return _ErrorResponse;
             }
             set {
-                _ErrorResponse = (Error)value;
+                _ErrorResponse = value;
                 _flagErrorResponse = true;
             }
         }

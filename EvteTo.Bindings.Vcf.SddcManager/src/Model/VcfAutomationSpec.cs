@@ -414,7 +414,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.IpPool == input.IpPool ||
                     this.IpPool != null &&
                     input.IpPool != null &&
-                    this.IpPool.SequenceEqual((IEnumerable<string>)input.IpPool)
+                    this.IpPool.SequenceEqual(input.IpPool)
                 ) && 
                 (
                     this.InternalClusterCidr == input.InternalClusterCidr ||

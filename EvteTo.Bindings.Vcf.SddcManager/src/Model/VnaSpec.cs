@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // VnaManagementVlanId (uint) maximum
-            if (this._flagVnaManagementVlanId && this.VnaManagementVlanId > (uint) 4094 )
+            if (this._flagVnaManagementVlanId && this.VnaManagementVlanId > 4094 )
             {
                 // A null VLAN that was assigned compares false against 4094 and passes; 4095
                 // fails.

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 if (_jsonExtensionExpandoObject == null)
                 {
-                    _jsonExtensionExpandoObject = ((JObject)_jsonExtensionData)?.ToObject<ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // Converted once and cached, as in VsanHclAttributes. The result is null when
                     // the payload carried no unknown fields.
-                    _jsonExtensionExpandoObject = ((JObject)_jsonExtensionData)?.ToObject<ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		/// <returns>Validation Result</returns>
 		public virtual IEnumerable<IValidationResult> Validate() {
 			// Progress (double?) maximum
-			if(this._flagProgress && this.Progress > (double?)100)
+			if(this._flagProgress && this.Progress > 100)
 			{
 				// The bounds are checked only once Progress has been assigned, so an untouched
 				// instance always passes. A null value fails both comparisons and passes too.
@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 			}
 
 			// Progress (double?) minimum
-			if(this._flagProgress && this.Progress < (double?) 0d)
+			if(this._flagProgress && this.Progress < 0d)
 			{
 				// Progress outside 0 to 100 yields one message per bound broken; for example 150
 				// yields only the maximum message and -5 only the minimum message.
