@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Vr.Api
             );
             // The base path comes from the merged configuration, so a null basePath argument falls
             // back to whatever the global configuration holds.
-            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, (String) this.Configuration.BasePath);
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, this.Configuration.BasePath);
             // The same ApiClient instance serves both the synchronous and the asynchronous paths,
             // so both share one HTTP invoker.
             this.Client = this.ApiClient;
@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Vr.Api
             );
             // The base path is read from the merged result, not from the argument, so a
             // configuration without a base path still gets the global one.
-            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, (String) this.Configuration.BasePath);
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // Like the basePath overload, this constructor ignores any factory the caller may
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vr.Api
             );
             // This constructor builds its own ApiClient from the accessor's invoker, so Dispose
             // below acts on that client.
-            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(accessor.HttpMessageInvoker, (String) this.Configuration.BasePath);
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // A null factory on the accessor falls back to the default instead of leaving the

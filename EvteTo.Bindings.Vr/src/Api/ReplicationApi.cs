@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vr.Api
         /// the handler, so the global configuration decides the base path.
         /// </summary>
         [Obsolete("Use public ReplicationApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ReplicationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null)
+        public ReplicationApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
         /// <summary>

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vr.Api
         /// configuration.
         /// </summary>
         [Obsolete("Use public ServerApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public ServerApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, (HttpClientHandler)null)
+        public ServerApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string) null, null)
         {
         }
 
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Vr.Api
             // sent as an empty query value rather than being dropped.
             if (filterProperty != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter_property", (object)filterProperty, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter_property", filterProperty, "form", true));
             }
 
             if (filter != null)
@@ -297,29 +297,29 @@ namespace EvteTo.Bindings.Vr.Api
                 // The list goes in as one query parameter using form style with explode set. Each
                 // element then becomes its own filter entry; for example, two values yield filter
                 // twice in the query string.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", (object)filter, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             if (orderBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("order_by", (object)orderBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("order_by", orderBy, "form", true));
             }
 
             // Limit and offset are strings, not numbers, so no range or sign check happens on the
             // client. Any value is passed through for the server to validate.
             if (limit != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("limit", (object)limit, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("limit", limit, "form", true));
             }
 
             if (offset != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("offset", (object)offset, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("offset", offset, "form", true));
             }
 
             // authentication (bearerAuth) required
@@ -402,32 +402,32 @@ namespace EvteTo.Bindings.Vr.Api
 
             if (filterProperty != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter_property", (object)filterProperty, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter_property", filterProperty, "form", true));
             }
 
             if (filter != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", (object)filter, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             if (orderBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("order_by", (object)orderBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("order_by", orderBy, "form", true));
             }
 
             if (limit != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("limit", (object)limit, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("limit", limit, "form", true));
             }
 
             if (offset != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("offset", (object)offset, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("offset", offset, "form", true));
             }
 
             // authentication (bearerAuth) required
@@ -621,7 +621,7 @@ namespace EvteTo.Bindings.Vr.Api
             // The identifier fills the {replication_server_id} placeholder in the path template
             // below. The name must match the placeholder exactly, or the template is left
             // unfilled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", (object)replicationServerId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", replicationServerId, false, false));
 
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Vr.Model.ReplicationServerInfoDrResponseEntity> localVarResponse = this.Client.Get<EvteTo.Bindings.Vr.Model.ReplicationServerInfoDrResponseEntity>("/replication-servers/{replication_server_id}", localVarRequestOptions, this.Configuration);
@@ -686,7 +686,7 @@ namespace EvteTo.Bindings.Vr.Api
             }
             
             // The placeholder name must match the template used in GetAsync below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", (object)replicationServerId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", replicationServerId, false, false));
 
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Vr.Model.ReplicationServerInfoDrResponseEntity> localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.Vr.Model.ReplicationServerInfoDrResponseEntity>("/replication-servers/{replication_server_id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
@@ -750,7 +750,7 @@ namespace EvteTo.Bindings.Vr.Api
                 localVarRequestOptions.HeaderParameters.Add("x-dr-session", this.Configuration.GetApiKeyWithPrefix("x-dr-session"));
             }
             
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", (object)replicationServerId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", replicationServerId, false, false));
 
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Vr.Model.TaskDrResponseEntity> localVarResponse = this.Client.Post<EvteTo.Bindings.Vr.Model.TaskDrResponseEntity>("/replication-servers/{replication_server_id}/actions/reconnect", localVarRequestOptions, this.Configuration);
@@ -814,7 +814,7 @@ namespace EvteTo.Bindings.Vr.Api
                 localVarRequestOptions.HeaderParameters.Add("x-dr-session", this.Configuration.GetApiKeyWithPrefix("x-dr-session"));
             }
             
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", (object)replicationServerId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", replicationServerId, false, false));
 
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Vr.Model.TaskDrResponseEntity> localVarResponse = await this.AsynchronousClient.PostAsync<EvteTo.Bindings.Vr.Model.TaskDrResponseEntity>("/replication-servers/{replication_server_id}/actions/reconnect", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
@@ -996,7 +996,7 @@ namespace EvteTo.Bindings.Vr.Api
                 localVarRequestOptions.HeaderParameters.Add("x-dr-session", this.Configuration.GetApiKeyWithPrefix("x-dr-session"));
             }
             
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", (object)replicationServerId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", replicationServerId, false, false));
 
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Vr.Model.TaskDrResponseEntity> localVarResponse = this.Client.Delete<EvteTo.Bindings.Vr.Model.TaskDrResponseEntity>("/replication-servers/{replication_server_id}", localVarRequestOptions, this.Configuration);
@@ -1060,7 +1060,7 @@ namespace EvteTo.Bindings.Vr.Api
                 localVarRequestOptions.HeaderParameters.Add("x-dr-session", this.Configuration.GetApiKeyWithPrefix("x-dr-session"));
             }
             
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", (object)replicationServerId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("replication_server_id", replicationServerId, false, false));
 
             // make the HTTP request
             EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Vr.Model.TaskDrResponseEntity> localVarResponse = await this.AsynchronousClient.DeleteAsync<EvteTo.Bindings.Vr.Model.TaskDrResponseEntity>("/replication-servers/{replication_server_id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);

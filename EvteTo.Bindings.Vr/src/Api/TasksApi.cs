@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.Vr.Api
         [Obsolete("Use public TasksApi(HttpMessageInvoker client) instead. " +
             "handler parameter is ignored.")]
         public TasksApi(HttpMessageInvoker client, HttpClientHandler handler)
-            : this(client, (string)null, (HttpClientHandler)null) { }
+            : this(client, (string)null, null) { }
 
         /// <summary>
         /// Starts as a factory that never yields an exception, so an instance whose constructor did
@@ -287,32 +287,32 @@ namespace EvteTo.Bindings.Vr.Api
             // server applies its own default for that parameter.
             if (filterProperty != null )
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter_property", (object)filterProperty, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter_property", filterProperty, "form", true));
             }
             if (filter != null )
             {
                 // The whole list is passed as one form-style exploded parameter, so a list of two
                 // values is sent as two repeated filter entries, which the server combines with a
                 // logical and.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", (object)filter, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", true));
             }
             if (sortBy != null )
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             if (orderBy != null )
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("order_by", (object)orderBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("order_by", orderBy, "form", true));
             }
             if (limit != null )
             {
                 // Limit and offset are strings, so no numeric check happens on the client; the
                 // server validates them.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("limit", (object)limit, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("limit", limit, "form", true));
             }
             if (offset != null )
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("offset", (object)offset, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("offset", offset, "form", true));
             }
             // The session header is added only when a key with its prefix is non-empty, so calls
             // without a configured session go out unauthenticated and rely on the server to reject
@@ -397,27 +397,27 @@ namespace EvteTo.Bindings.Vr.Api
 
             if (filterProperty != null )
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter_property", (object)filterProperty, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter_property", filterProperty, "form", true));
             }
             if (filter != null )
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", (object)filter, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", true));
             }
             if (sortBy != null )
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", (object)sortBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
             if (orderBy != null )
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("order_by", (object)orderBy, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("order_by", orderBy, "form", true));
             }
             if (limit != null )
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("limit", (object)limit, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("limit", limit, "form", true));
             }
             if (offset != null )
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("offset", (object)offset, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("offset", offset, "form", true));
             }
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("x-dr-session")))
                 localVarRequestOptions.HeaderParameters.Add("x-dr-session", this.Configuration.GetApiKeyWithPrefix("x-dr-session"));

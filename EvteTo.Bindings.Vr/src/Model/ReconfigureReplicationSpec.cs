@@ -339,14 +339,14 @@ namespace EvteTo.Bindings.Vr.Model
             
             // Rpo must be in 1..1440 minutes. 1441 gives only this result and 0 gives only the
             // next one. The two checks cannot both fail, so at most one result is returned.
-            if (this.Rpo > (long) 1440L)
+            if (this.Rpo > 1440L)
             {
                 yield return new ValidationResult("Invalid value for Rpo, must be a value less than or equal to 1440.", new [] { "Rpo" });
             }
             
             // A new instance has Rpo 0, the long default. It fails this check until a value is
             // assigned.
-            if (this.Rpo < (long) 1L)
+            if (this.Rpo < 1L)
             {
                 yield return new ValidationResult("Invalid value for Rpo, must be a value greater than or equal to 1.", new [] { "Rpo" });
             }
