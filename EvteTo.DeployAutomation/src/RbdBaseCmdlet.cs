@@ -397,7 +397,7 @@ namespace EvteTo.DeployAutomation
                 Types.RemoteImageProfile imgp = profile.ImageProfile;
                 // Returns the embedded image profile when the userdata parses, otherwise the boot
                 // profile itself.
-                return imgp == null ? (VIObjectCore)profile : imgp;
+                return imgp == null ? profile : imgp;
             }
 
             if (moref.type == "ScriptBundle")

@@ -144,7 +144,7 @@ namespace EvteTo.DeployAutomation.Client50
                {
                   if (CommonUtil.MatchAny(matchers, r.Name))
                   {
-                     returnList.Add((DeployRule)r);
+                     returnList.Add(r);
                   }
                }
             }
