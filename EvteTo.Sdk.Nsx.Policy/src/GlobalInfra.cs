@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyApi(client, client, configuration, null);
         }
 
 
@@ -164,7 +164,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyApi(client, client, configuration, null);
         }
 
 
@@ -234,7 +234,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyApi(client, client, configuration, null);
         }
 
 

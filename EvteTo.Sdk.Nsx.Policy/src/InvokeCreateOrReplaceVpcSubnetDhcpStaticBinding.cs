@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // A single ApiClient is passed twice, once per interface, so sync and async calls
             // share its configuration and connection state.
-            return new PolicyVpcSubnetApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyVpcSubnetApi(client, client, configuration, null);
         }
     
         /// <summary>

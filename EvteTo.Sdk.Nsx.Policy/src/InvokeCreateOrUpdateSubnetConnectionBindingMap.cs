@@ -95,7 +95,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The casts require the ApiClient to implement both ISynchronousClient and
             // IAsynchronousClient. Otherwise construction throws before the request.
-            return new PolicyVpcSubnetApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyVpcSubnetApi(client, client, configuration, null);
         }
     
         /// <summary>

@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client is used as both the sync and async interface, and it must support
             // both.
-            return new PolicyVpcSubnetApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyVpcSubnetApi(client, client, configuration, null);
         }
     
         /// <summary>

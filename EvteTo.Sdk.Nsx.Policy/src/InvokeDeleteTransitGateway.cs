@@ -62,8 +62,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayApi(
-                (ISynchronousClient)client,
-                (IAsynchronousClient)client,
+                client,
+                client,
                 configuration, null);
         }
 

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override SearchApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new SearchApi(client, (IAsynchronousClient) client, configuration, null);
+            return new SearchApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(SearchApi api)

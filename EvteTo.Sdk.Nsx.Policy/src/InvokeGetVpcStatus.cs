@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // One ApiClient instance serves as both the synchronous and asynchronous client, so it
             // must implement both interfaces or these casts throw InvalidCastException.
-            return new PolicyVpcStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyVpcStatisticsApi(client, client, configuration, null);
         }
     
         /// <summary>

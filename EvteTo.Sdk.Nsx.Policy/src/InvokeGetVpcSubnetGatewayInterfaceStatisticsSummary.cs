@@ -75,8 +75,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         )
         {
             return new PolicyVpcSubnetStatisticsApi(
-                (ISynchronousClient) client,
-                (IAsynchronousClient) client,
+                client,
+                client,
                 configuration
             , null);
         }

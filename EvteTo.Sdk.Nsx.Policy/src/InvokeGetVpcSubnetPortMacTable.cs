@@ -86,8 +86,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         )
         {
             return new PolicyVpcSubnetStatisticsApi(
-                (ISynchronousClient) client,
-                (IAsynchronousClient) client,
+                client,
+                client,
                 configuration
             , null);
         }

@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVpcVMsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpcVMsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyVpcVMsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVpcVMsApi api)

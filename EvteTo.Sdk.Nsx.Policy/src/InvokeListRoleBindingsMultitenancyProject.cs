@@ -113,7 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The one client object is cast to both the synchronous and the asynchronous
             // interface. If it implements only one of them, the other argument is null.
-            return new PolicyMultitenancyAuthorizationApi((client as ISynchronousClient), (client as IAsynchronousClient), configuration, null);
+            return new PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyMultitenancyAuthorizationApi api)

@@ -113,7 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client is cast to both client interfaces. A failed cast passes null for
             // that argument.
-            return new PolicyMultitenancyAuthorizationApi((client as ISynchronousClient), (client as IAsynchronousClient), configuration, null);
+            return new PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyMultitenancyAuthorizationApi api)

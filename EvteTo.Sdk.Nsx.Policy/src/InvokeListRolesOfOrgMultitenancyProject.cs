@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // A single client object serves as both the sync and the async interface. A failed
             // cast yields null.
-            return new PolicyMultitenancyAuthorizationApi((client as ISynchronousClient), (client as IAsynchronousClient), configuration, null);
+            return new PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyMultitenancyAuthorizationApi api)

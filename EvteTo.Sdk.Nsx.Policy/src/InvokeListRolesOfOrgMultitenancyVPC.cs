@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyMultitenancyAuthorizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is cast to both interfaces, and a cast that fails passes null.
-            return new PolicyMultitenancyAuthorizationApi((client as ISynchronousClient), (client as IAsynchronousClient), configuration, null);
+            return new PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyMultitenancyAuthorizationApi api)

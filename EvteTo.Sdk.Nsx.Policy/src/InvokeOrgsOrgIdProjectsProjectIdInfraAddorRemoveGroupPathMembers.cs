@@ -108,7 +108,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicyApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyApi((global::EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (global::EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new PolicyApi(client, client, configuration, null);
         }
     }
 }

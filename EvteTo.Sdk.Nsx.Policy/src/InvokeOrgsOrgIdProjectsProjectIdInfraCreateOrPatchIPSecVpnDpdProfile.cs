@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVpnIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpnIPSecVpnApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVpnIPSecVpnApi api)

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     {
         // Ids are passed in path order: organization, project, profile, then entry, followed by
         // the entry body.
-        yield return ((L7AccessProfileApi)api).OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateL7AccessEntry(OrgId, ProjectId, L7AccessProfileId, L7AccessEntryId, L7AccessEntry);
+        yield return api.OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateL7AccessEntry(OrgId, ProjectId, L7AccessProfileId, L7AccessEntryId, L7AccessEntry);
     } // end CallApiProxy
     } // end class
 } // end namespace

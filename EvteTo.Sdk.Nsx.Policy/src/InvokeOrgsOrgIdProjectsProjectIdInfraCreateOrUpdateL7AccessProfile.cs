@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     protected override System.Collections.IEnumerable CallApiProxy(L7AccessProfileApi api)
     {
         // A single result is yielded, so one profile is written per invocation.
-        yield return ((L7AccessProfileApi)api).OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateL7AccessProfile(OrgId, ProjectId, L7AccessProfileId, L7AccessProfile, Override);
+        yield return api.OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateL7AccessProfile(OrgId, ProjectId, L7AccessProfileId, L7AccessProfile, Override);
     } // end CallApiProxy
     } // end class
 } // end namespace

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     }
     protected override System.Collections.IEnumerable CallApiProxy(L7AccessProfileApi api)
     {
-        ((L7AccessProfileApi)api).OrgsOrgIdProjectsProjectIdInfraDeleteL7AccessEntry(OrgId, ProjectId, L7AccessProfileId, L7AccessEntryId, Override);
+        api.OrgsOrgIdProjectsProjectIdInfraDeleteL7AccessEntry(OrgId, ProjectId, L7AccessProfileId, L7AccessEntryId, Override);
         // The delete call runs before the iterator ends, so a failing call surfaces when the
         // sequence is first enumerated and nothing is yielded either way.
         yield break;

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     }
     protected override System.Collections.IEnumerable CallApiProxy(L7AccessProfileApi api)
     {
-        ((L7AccessProfileApi)api).OrgsOrgIdProjectsProjectIdInfraDeleteL7AccessProfile(OrgId, ProjectId, L7AccessProfileId, Override);
+        api.OrgsOrgIdProjectsProjectIdInfraDeleteL7AccessProfile(OrgId, ProjectId, L7AccessProfileId, Override);
         // The request is made when enumeration starts; the iterator then ends without yielding a
         // value.
         yield break;

@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess => "get".Equals(@"DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyFirewallSessionTimerProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallSessionTimerProfileApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
+            return new PolicyFirewallSessionTimerProfileApi(client, client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = @"global:defaultNsxConnections";

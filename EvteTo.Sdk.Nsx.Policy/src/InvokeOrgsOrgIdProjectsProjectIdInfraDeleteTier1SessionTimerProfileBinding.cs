@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // Both client interfaces come from one object, so that object must implement
             // ISynchronousClient and IAsynchronousClient. Otherwise these casts throw
             // InvalidCastException.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

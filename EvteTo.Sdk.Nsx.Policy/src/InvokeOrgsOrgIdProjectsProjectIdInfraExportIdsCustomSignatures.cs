@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // Both interface casts use the same client. A client missing either interface throws
             // before any request is made.
-            return new PolicyIDSCustomSignatureApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyIDSCustomSignatureApi(client, client, configuration, null);
         }
 
          /// <summary>

@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         /// <inheritdoc />
         protected override PolicyVpnIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyVpnIPSecVpnApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            new PolicyVpnIPSecVpnApi(client, client, configuration, null);
 
         /// <inheritdoc />
         protected override IEnumerable CallApiProxy(PolicyVpnIPSecVpnApi api)

@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// implement one of them, the cast throws InvalidCastException.
         /// </summary>
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIDSApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         /// <summary>

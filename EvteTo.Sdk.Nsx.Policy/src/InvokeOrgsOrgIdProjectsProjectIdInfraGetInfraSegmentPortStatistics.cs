@@ -149,7 +149,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // before any request is built. The configuration is passed through unchanged. The last
             // argument is always null in this cmdlet. Each call to this method builds a new proxy,
             // so nothing from an earlier request is kept in the proxy between calls.
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

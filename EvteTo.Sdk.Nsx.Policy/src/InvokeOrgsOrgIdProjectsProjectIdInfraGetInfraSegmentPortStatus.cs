@@ -148,7 +148,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // throws InvalidCastException before any request exists. The configuration goes
             // through unchanged and the last argument is always null here. A new proxy is made on
             // every call, so no proxy state carries over from one status request to the next.
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

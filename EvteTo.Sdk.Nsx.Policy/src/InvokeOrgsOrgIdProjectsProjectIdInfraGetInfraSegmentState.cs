@@ -139,7 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // must implement both or an InvalidCastException is thrown before the request is made.
             // The configuration is passed through as given, the last argument is always null, and
             // a fresh proxy is built on each call.
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -139,7 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // implement ISynchronousClient and IAsynchronousClient or the cast throws. The
             // configuration is passed through, the last argument is always null, and each call
             // makes a new proxy.
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

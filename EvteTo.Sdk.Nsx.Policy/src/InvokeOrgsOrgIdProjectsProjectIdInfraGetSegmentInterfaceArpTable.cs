@@ -197,7 +197,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// <summary>
         /// CreateApiProxy
         /// </summary>
-        protected override BindingsApi.PolicyConnectivityStatisticsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { return (new BindingsApi.PolicyConnectivityStatisticsApi(((EvteTo.Binding.OpenApi.Client.ISynchronousClient)(client)), ((EvteTo.Binding.OpenApi.Client.IAsynchronousClient)(client)), configuration, default(EvteTo.Binding.OpenApi.Client.ExceptionFactory))); }
+        protected override BindingsApi.PolicyConnectivityStatisticsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { return (new BindingsApi.PolicyConnectivityStatisticsApi(client, client, configuration, default(EvteTo.Binding.OpenApi.Client.ExceptionFactory))); }
         /// <see cref="OpenApiInvokeCmdlet2._ProcessRecord"/>
         protected override System.Collections.IEnumerable CallApiProxy(BindingsApi.PolicyConnectivityStatisticsApi api) {
             yield return api.OrgsOrgIdProjectsProjectIdInfraGetSegmentInterfaceArpTable(OrgId, ProjectId, Tier1Id, SegmentId, Cursor, EdgePath, EnforcementPointPath, HostTransportNodePath, IncludedFields, PageSize, SortAscending, SortBy);

@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client object fills both the synchronous and the asynchronous slot, so it
             // must implement both interfaces for these casts to succeed.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // One ApiClient instance serves as both the sync and async client. The configuration
             // passed in supplies the connection settings for this server.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

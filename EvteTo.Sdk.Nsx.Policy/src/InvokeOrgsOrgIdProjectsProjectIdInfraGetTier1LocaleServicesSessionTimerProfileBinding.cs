@@ -98,7 +98,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The casts require the client to implement both interfaces. A client that lacks
             // either one throws InvalidCastException here, before any request is sent.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

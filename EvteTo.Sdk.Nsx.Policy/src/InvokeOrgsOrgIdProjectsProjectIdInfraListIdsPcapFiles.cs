@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
 
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIDSApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         /// <summary>

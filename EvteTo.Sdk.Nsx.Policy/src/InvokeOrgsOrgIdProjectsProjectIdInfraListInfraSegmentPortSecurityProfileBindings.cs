@@ -127,7 +127,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicySecurityProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, (IReadableConfiguration)configuration, null);
+            return new PolicySecurityProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         // The client is cast to both the synchronous and the asynchronous interface, so the
         // ApiClient passed in must implement both or the cast throws InvalidCastException.
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyQoSProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -123,7 +123,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         // Both casts require the ApiClient to implement the synchronous and the asynchronous
         // client interfaces; otherwise an InvalidCastException is thrown here.
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyQoSProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -117,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         // The same ApiClient instance serves as both the synchronous and the asynchronous client,
         // so it must implement both interfaces.
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyQoSProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
         
         /// <summary>

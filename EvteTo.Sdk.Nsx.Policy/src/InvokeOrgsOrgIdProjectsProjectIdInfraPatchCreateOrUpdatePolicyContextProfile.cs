@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                return (bool)"get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || (bool)true;
+                return "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
             }
         }
 

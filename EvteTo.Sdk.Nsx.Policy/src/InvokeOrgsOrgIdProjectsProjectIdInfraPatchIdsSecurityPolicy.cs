@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // Both casts run directly on one client instance. A client that lacks either interface
             // throws InvalidCastException here, before any request is sent.
-            return new PolicyIDSApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
          /// <summary>

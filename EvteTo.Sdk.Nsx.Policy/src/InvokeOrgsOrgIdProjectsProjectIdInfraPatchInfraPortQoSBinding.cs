@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         // Both casts assume the ApiClient implements the synchronous and the asynchronous
         // interface.
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyQoSProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
         
         /// <summary>

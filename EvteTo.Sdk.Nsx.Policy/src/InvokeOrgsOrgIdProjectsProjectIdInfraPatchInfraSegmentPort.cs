@@ -118,8 +118,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // The same client object is cast to both the synchronous and asynchronous interfaces;
             // either cast throws InvalidCastException if the client does not implement it.
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(
-            (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
-            (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
+            client,
+            client,
             configuration,
             null);
         }

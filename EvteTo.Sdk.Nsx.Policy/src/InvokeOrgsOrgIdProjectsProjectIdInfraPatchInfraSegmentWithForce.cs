@@ -99,8 +99,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // One client instance serves as both the synchronous and asynchronous client, and a
             // cast fails if it lacks either interface.
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(
-            (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
-            (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
+            client,
+            client,
             configuration,
             null);
         }

@@ -106,8 +106,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // The client is cast to both client interfaces, and an InvalidCastException follows if
             // it implements only one.
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(
-            (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
-            (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
+            client,
+            client,
             configuration,
             null);
         }

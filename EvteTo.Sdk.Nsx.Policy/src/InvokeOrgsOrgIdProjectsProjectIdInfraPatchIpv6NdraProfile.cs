@@ -104,8 +104,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // A single client instance is used for both sync and async calls, and each cast
             // requires the matching interface.
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(
-            (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
-            (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
+            client,
+            client,
             configuration,
             null);
         }

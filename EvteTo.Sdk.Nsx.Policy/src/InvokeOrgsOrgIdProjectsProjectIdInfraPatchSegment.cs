@@ -111,8 +111,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // The same client backs both interfaces, and a client without either one makes the
             // cast throw.
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(
-            (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
-            (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
+            client,
+            client,
             configuration,
             null);
         }

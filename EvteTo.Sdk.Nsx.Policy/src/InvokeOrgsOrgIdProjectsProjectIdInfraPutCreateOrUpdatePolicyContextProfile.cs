@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                return (bool)"get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || (bool)true;
+                return "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
             }
         }
 

@@ -59,8 +59,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             // The same client object is passed as both the synchronous and asynchronous client, so
             // it has to implement both interfaces.
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi (
-                (EvteTo.Binding.OpenApi.Client.ISynchronousClient) client
-                , (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client
+                client
+                , client
                  , configuration
                  , null
             );

@@ -63,8 +63,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             // The client is cast to both client interfaces; an object lacking either one fails
             // here with an invalid cast.
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi (
-                (EvteTo.Binding.OpenApi.Client.ISynchronousClient) client
-                , (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client
+                client
+                , client
                  , configuration
                  , null
             );

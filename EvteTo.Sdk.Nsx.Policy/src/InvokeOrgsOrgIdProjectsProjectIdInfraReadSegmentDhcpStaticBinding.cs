@@ -68,8 +68,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
           , EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // Casts the one client to both interfaces and leaves the last argument null.
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi (
-                (EvteTo.Binding.OpenApi.Client.ISynchronousClient) client
-                , (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client
+                client
+                , client
                  , configuration
                  , null
             );

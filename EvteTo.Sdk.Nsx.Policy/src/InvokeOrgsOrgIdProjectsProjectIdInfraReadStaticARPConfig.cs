@@ -60,8 +60,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             // The single client serves as both the synchronous and asynchronous client for the
             // proxy.
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi (
-                (EvteTo.Binding.OpenApi.Client.ISynchronousClient) client
-                , (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client
+                client
+                , client
                  , configuration
                  , null
             );

@@ -54,8 +54,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             // The client object has to implement both client interfaces for these casts to
             // succeed.
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi (
-                (EvteTo.Binding.OpenApi.Client.ISynchronousClient) client
-                , (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client
+                client
+                , client
                  , configuration
                  , null
             );

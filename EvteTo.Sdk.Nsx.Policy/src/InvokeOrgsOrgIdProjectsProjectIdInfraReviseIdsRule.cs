@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // Both interface casts use the same client. A client missing either interface throws
             // before any request is made.
-            return new PolicyIDSApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
          /// <summary>

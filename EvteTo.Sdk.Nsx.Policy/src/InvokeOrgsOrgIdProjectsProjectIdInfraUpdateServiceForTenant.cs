@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, (ExceptionFactory)null);
+            return new PolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyApi api)

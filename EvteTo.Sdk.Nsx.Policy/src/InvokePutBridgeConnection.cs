@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicyVpcSubnetApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpcSubnetApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
+            return new PolicyVpcSubnetApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override RegistrationTokenEndPointApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new RegistrationTokenEndPointApi(client, (IAsynchronousClient) client, configuration, null);
+            return new RegistrationTokenEndPointApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(RegistrationTokenEndPointApi api)

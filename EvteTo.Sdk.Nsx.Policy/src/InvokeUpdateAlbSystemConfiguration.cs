@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyALBControllerOnBoardingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyALBControllerOnBoardingApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyALBControllerOnBoardingApi(client, client, configuration, null);
         }
 
 

@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client object is cast to both client interfaces. A client that lacks either
             // interface fails here before any request is sent.
-            return new PolicyVpcStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyVpcStatisticsApi(client, client, configuration, null);
         }
     
         /// <summary>

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVpcTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpcTagApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyVpcTagApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVpcTagApi api)

@@ -119,7 +119,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             // The same client is passed as both the synchronous and the asynchronous client. The
             // `as` casts give null rather than throwing when the client does not implement that
             // interface. The last constructor argument is left null.
-            return new PolicyVpcSubnetStatisticsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new PolicyVpcSubnetStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// CreateApiProxy
         /// </summary>
         protected override PolicyVpcSubnetStatisticsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyVpcSubnetStatisticsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new PolicyVpcSubnetStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -425,7 +425,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// CreateApiProxy
         /// </summary>
         protected override PolicyVpcSubnetStatisticsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyVpcSubnetStatisticsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new PolicyVpcSubnetStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -575,7 +575,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// CreateApiProxy
         /// </summary>
         protected override PolicyVpcSubnetStatisticsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyVpcSubnetStatisticsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new PolicyVpcSubnetStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>
