@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyCertificateApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyCertificateApi(client, client, configuration, null);
         }
         // The id and body go to the call as they are; both are mandatory, so PowerShell prompts
         // for them before this runs.

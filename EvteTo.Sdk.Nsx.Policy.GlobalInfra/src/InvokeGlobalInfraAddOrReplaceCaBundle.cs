@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyCertificateApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyCertificateApi(client, client, configuration, null);
         }
         // The id selects the bundle and the body supplies its full new content; fields left out of
         // the body are not kept from the old bundle.

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyCertificateApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyCertificateApi(client, client, configuration, null);
         }
         // All four values go to the call in this order; a null Description or DisplayName is
         // passed through unchanged.

@@ -88,7 +88,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             // The same client instance is passed in both of the first two positions, and null in
             // the fourth. The result is already a PolicyConnectivityApi, so the cast never yields
             // null here.
-            return new PolicyConnectivityApi(client, client, configuration, null) as PolicyConnectivityApi;
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The "as" casts give null when the client does not implement that interface, so only
             // the calling style it supports can be used.
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi(client as global::EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as global::EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

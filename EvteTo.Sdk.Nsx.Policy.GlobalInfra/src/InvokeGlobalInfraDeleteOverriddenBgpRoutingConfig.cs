@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override bool SuppressShouldProcess =>  "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyConnectivityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            new PolicyConnectivityApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The client object is passed as both the synchronous and asynchronous client, and no
             // exception factory is given.
-            return new PolicyGatewayProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, (ExceptionFactory)null);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyGatewayProfileBindingApi api)
         {

@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // One client instance serves as both sync and async client; a null exception factory
             // is passed explicitly.
-            return new PolicyGatewayProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, (ExceptionFactory)null);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyGatewayProfileBindingApi api)
         {

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client is cast to both client interfaces; no exception factory is supplied.
-            return new PolicyGatewayProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, (ExceptionFactory)null);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyGatewayProfileBindingApi api)
         {

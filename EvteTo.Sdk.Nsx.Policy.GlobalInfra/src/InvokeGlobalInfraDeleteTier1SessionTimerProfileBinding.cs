@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // A single client acts as both the synchronous and asynchronous client.
-            return new PolicyGatewayProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, (ExceptionFactory)null);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyGatewayProfileBindingApi api)
         {

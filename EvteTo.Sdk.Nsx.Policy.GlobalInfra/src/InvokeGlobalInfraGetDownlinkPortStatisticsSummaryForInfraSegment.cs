@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         /// <inheritdoc/>
-        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityStatisticsApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, exceptionFactory: null);
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityStatisticsApi(client, client, configuration, exceptionFactory: null);
 
         /// <inheritdoc/>
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// The 'as' casts pass null for any interface the client does not implement.
         /// </summary>
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {

@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         // InvalidCastException.
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         // Yields exactly one result per invocation. Paging is not followed automatically, so the

@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         // implement both interfaces.
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         // Yields a single result page per invocation. Further pages are fetched by passing the

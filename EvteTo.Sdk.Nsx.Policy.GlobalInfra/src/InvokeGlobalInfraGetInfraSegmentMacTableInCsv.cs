@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         // The single client is cast to both interfaces and must implement each of them.
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         // Yields one result per call. With no cursor parameter there is no paging.

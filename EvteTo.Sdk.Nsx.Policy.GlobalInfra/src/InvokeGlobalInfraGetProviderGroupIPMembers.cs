@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// Both casts use 'as', so a client that lacks one of the interfaces passes null for it.
         /// </summary>
         protected override PolicyGroupRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyGroupRealizationApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         /// <summary>

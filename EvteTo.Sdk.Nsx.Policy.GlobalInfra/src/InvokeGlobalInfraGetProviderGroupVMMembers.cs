@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicyGroupRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyGroupRealizationApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyGroupRealizationApi api) {

@@ -182,7 +182,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// so it must implement both or the cast throws InvalidCastException.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

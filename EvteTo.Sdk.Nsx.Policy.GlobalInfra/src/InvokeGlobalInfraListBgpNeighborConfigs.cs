@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         // Binding argument order is Tier0Id, LocaleServiceId, then the paging and sorting options;

@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override PolicyFullSyncApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyFullSyncApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyFullSyncApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -95,7 +95,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// implements neither interface, the "as" casts give null instead of throwing.
         /// </summary>
         protected override PolicyContextProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyContextProfileApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyContextProfileApi(client, client, configuration, null);
         }
 
         /// <summary>

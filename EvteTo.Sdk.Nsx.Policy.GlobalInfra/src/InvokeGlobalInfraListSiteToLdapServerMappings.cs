@@ -99,7 +99,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// The same client instance serves as both the synchronous and the asynchronous client.
         /// </summary>
         protected override PolicyIdentitySiteMappingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return ( new PolicyIdentitySiteMappingApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null));
+            return ( new PolicyIdentitySiteMappingApi(client, client, configuration, null));
         }
         
         /// <summary>

@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, exceptionFactory: null);
+            return new PolicyConnectivityApi(client, client, configuration, exceptionFactory: null);
         }
 
         /// <summary>

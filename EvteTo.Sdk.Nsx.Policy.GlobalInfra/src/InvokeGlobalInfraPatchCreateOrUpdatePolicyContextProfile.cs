@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyContextProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyContextProfileApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyContextProfileApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // One client object serves both the synchronous and the asynchronous interface. A
             // client lacking either one makes this cast throw InvalidCastException.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {

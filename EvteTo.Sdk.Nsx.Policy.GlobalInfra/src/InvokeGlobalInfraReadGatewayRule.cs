@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client object is passed as both the synchronous and the asynchronous
             // client, so it must implement both interfaces or the casts throw.
-            return new PolicyEdgeFirewallApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
+            return new PolicyEdgeFirewallApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)

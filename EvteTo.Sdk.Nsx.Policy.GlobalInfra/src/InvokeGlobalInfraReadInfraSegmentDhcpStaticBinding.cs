@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The client is cast to both the synchronous and the asynchronous interface. A client
             // missing either one throws InvalidCastException.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {

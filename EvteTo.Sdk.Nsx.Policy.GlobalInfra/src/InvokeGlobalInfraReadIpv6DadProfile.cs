@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client object is cast to both the synchronous and the asynchronous
             // interface. It must implement both, or the cast throws InvalidCastException.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {

@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override  PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyEdgeFirewallApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
+            return new PolicyEdgeFirewallApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)

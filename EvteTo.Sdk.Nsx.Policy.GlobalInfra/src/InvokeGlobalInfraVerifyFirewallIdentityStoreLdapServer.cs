@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// must implement both interfaces, or the cast fails at runtime.
         /// </summary>
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return ( new PolicyIdentityApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null));
+            return ( new PolicyIdentityApi(client, client, configuration, null));
         }
         
         /// <summary>

@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyApi(client, client, configuration, null);
         }
         // The call is only made when the base class enumerates this iterator, and exactly one
         // result is yielded per call.

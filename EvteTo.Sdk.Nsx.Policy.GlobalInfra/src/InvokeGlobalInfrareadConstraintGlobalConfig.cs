@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         // it must implement both interfaces or the casts throw.
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(PolicyApi api)
         {
