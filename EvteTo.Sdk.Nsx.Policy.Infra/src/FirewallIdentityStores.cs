@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // With the as casts, a client that lacks one of the two interfaces is passed as null
             // for that interface rather than raising a cast error here.
-            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {
@@ -155,7 +155,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The proxy gets both the synchronous and asynchronous views of the same client, and
             // either may be null if the client lacks that interface.
-            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {
@@ -223,7 +223,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // This builds the proxy the same way as the other commands, so all of them share one
             // client and configuration per call.
-            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {
@@ -290,7 +290,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {
@@ -354,7 +354,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {

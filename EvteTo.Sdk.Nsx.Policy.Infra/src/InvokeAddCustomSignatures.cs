@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api{
         protected override PolicyIDSCustomSignatureApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration) {
             // Both casts must succeed on the same client object, or construction fails with
             // InvalidCastException.
-            return new PolicyIDSCustomSignatureApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyIDSCustomSignatureApi(client, client, configuration, null);
         }
 
         // Api method invocation

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyContextProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyContextProfileApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, exceptionFactory: null);
+            return new PolicyContextProfileApi(client, client, configuration, exceptionFactory: null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyContextProfileApi api)

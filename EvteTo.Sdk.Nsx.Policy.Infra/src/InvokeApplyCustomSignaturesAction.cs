@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api{
         protected override PolicyIDSCustomSignatureApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration) {
             // The single client object serves as both the sync and async client. It must implement
             // both interfaces.
-            return new PolicyIDSCustomSignatureApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyIDSCustomSignatureApi(client, client, configuration, null);
         }
 
         // Api method invocation

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The tag proxy is built the same way as the MIME content proxies, with one client in
             // both slots and no exception factory.
-            return new PolicyTagApi(client, client, configuration, (ExceptionFactory)null);
+            return new PolicyTagApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyTagApi api)

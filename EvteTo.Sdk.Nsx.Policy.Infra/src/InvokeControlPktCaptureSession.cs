@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyPacketCaptureApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Each "as" cast gives null if the client lacks that interface.
-            return new PolicyPacketCaptureApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyPacketCaptureApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyPacketCaptureApi api)

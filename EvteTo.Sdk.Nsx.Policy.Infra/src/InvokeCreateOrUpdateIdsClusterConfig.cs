@@ -39,10 +39,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
       override protected EvtetoBindingsNsxPolicy.Api.PolicyIDSApi CreateApiProxy(EvtetoBindingClient.ApiClient client, EvtetoBindingClient.IReadableConfiguration configuration)
       {
          return new EvtetoBindingsNsxPolicy.Api.PolicyIDSApi(
-                          (EvtetoBindingClient.ISynchronousClient)client,
-                          (EvtetoBindingClient.IAsynchronousClient)client,
+                          client,
+                          client,
                           configuration,
-                          (EvtetoBindingClient.ExceptionFactory)null);
+                          null);
       }
 
       override protected System.Collections.IEnumerable CallApiProxy(EvtetoBindingsNsxPolicy.Api.PolicyIDSApi api)

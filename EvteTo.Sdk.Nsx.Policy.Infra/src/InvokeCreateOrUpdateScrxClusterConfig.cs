@@ -81,8 +81,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyScxApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyScxApi(
-                    (global::EvteTo.Binding.OpenApi.Client.ISynchronousClient) client,
-                    (global::EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client,
+                    client,
+                    client,
                     configuration,
                     null
                 );

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Either interface argument becomes null if the client does not implement it, because
             // "as" is used.
-            return new ApiProxy(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new ApiProxy(client, client, configuration, null);
         }
 
         /// <summary>

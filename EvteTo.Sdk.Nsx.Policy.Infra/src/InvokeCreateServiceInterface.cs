@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Both casts use "as", so either argument is null when the client does not implement
             // that interface.
-            return new ApiProxy(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new ApiProxy(client, client, configuration, null);
         }
 
         /// <summary>

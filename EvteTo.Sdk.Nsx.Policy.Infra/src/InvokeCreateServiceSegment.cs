@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // With "as", a client lacking either interface produces a null argument here, not a
             // cast exception.
-            return new ApiProxy(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new ApiProxy(client, client, configuration, null);
         }
 
         /// <summary>

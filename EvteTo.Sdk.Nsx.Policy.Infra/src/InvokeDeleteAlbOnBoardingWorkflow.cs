@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The same client is cast to both client interfaces, so it must implement both or the
             // cast throws InvalidCastException.
             return new PolicyALBControllerOnBoardingApi(
-                (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+                client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override ApiProxy CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // A client lacking either interface yields a null argument through the "as" cast.
-            return new ApiProxy(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new ApiProxy(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ApiProxy api)

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The single client is cast to both the synchronous and asynchronous interfaces, so it
             // must implement both or the cast throws.
-            return new PolicyApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new PolicyApi(client, client, configuration, null);
 		}
 
         protected override IEnumerable CallApiProxy(PolicyApi api)

@@ -101,7 +101,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The one client object is passed as both the synchronous and the asynchronous client,
             // so it must implement both interfaces or these casts throw InvalidCastException. The
             // last argument is passed as null.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,(EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,configuration,null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client,client,configuration,null);
         }
 
         /// <summary>

@@ -101,7 +101,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The same client instance serves as both the synchronous and asynchronous client, so
             // it must implement both interfaces or the casts fail at runtime. The fourth argument
             // is null.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,(EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,configuration,null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client,client,configuration,null);
         }
 
         /// <summary>

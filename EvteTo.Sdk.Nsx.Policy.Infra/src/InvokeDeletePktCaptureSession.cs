@@ -44,7 +44,7 @@ protected override bool SuppressShouldProcess { get { return "get".Equals("DELET
 /// synchronous and asynchronous client interfaces.
 /// </summary>
 protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyPacketCaptureApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-    return new EvteTo.Bindings.Nsx.Policy.Api.PolicyPacketCaptureApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+    return new EvteTo.Bindings.Nsx.Policy.Api.PolicyPacketCaptureApi(client, client, configuration, null);
 }
 
 protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyPacketCaptureApi api) {

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client is passed in both client slots, and a null exception factory leaves
             // error mapping to the proxy's own handling.
-            return new PolicyStaticMimeContentApi(client, client, configuration, (ExceptionFactory)null);
+            return new PolicyStaticMimeContentApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyStaticMimeContentApi api)

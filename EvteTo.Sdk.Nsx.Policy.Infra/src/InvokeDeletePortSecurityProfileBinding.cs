@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // The same client instance is cast to both the synchronous and the asynchronous
             // interface. If the ApiClient passed in does not implement either one, the cast throws
             // InvalidCastException before any request is built.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null) ;
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi(client, client, configuration, null) ;
         }
 
         /// <summary>

@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // One client object serves as both the synchronous and the asynchronous client. Both
             // casts must succeed, or construction fails with InvalidCastException.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null) ;
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi(client, client, configuration, null) ;
         }
 
         /// <summary>

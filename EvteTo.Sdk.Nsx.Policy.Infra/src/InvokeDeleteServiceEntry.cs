@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client must implement both ISynchronousClient and IAsynchronousClient, otherwise
             // a cast throws InvalidCastException.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,(EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,configuration,null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client,client,configuration,null);
         }
 
         /// <summary>

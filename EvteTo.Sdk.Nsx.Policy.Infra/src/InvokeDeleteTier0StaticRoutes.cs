@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// exception.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
         
         /// <summary>

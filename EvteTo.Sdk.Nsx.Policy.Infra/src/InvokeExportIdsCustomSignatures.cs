@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api{
         protected override PolicyIDSCustomSignatureApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration) {
             // The client must implement both ISynchronousClient and IAsynchronousClient, or the
             // cast throws.
-            return new PolicyIDSCustomSignatureApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyIDSCustomSignatureApi(client, client, configuration, null);
         }
 
         // Api method invocation

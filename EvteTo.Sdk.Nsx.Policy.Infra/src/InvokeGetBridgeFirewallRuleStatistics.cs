@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The trailing null fills the constructor's last argument; nothing else is supplied
             // for it here.
-            return new PolicyBridgeFirewallApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyBridgeFirewallApi(client, client, configuration, null);
         }
 
         /// <summary>

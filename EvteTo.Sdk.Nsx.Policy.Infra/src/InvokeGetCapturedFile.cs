@@ -42,7 +42,7 @@ protected override bool SuppressShouldProcess { get { return "get".Equals("GET",
 
 protected override PolicyPacketCaptureApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 {
-    return new PolicyPacketCaptureApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+    return new PolicyPacketCaptureApi(client, client, configuration, null);
 }
 
 /// <summary>

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyIpDiscoveryApi CreateApiProxy(ApiClient client,
             IReadableConfiguration configuration)
         {
-            return new PolicyIpDiscoveryApi((ISynchronousClient) client,(IAsynchronousClient) client,
+            return new PolicyIpDiscoveryApi(client,client,
                 configuration, null);
         }
 

@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api{
         protected override PolicyIDSCustomSignatureApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration) {
             // This is a new proxy over the supplied client, and it requires both client interfaces
             // to be present on that object.
-            return new PolicyIDSCustomSignatureApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyIDSCustomSignatureApi(client, client, configuration, null);
         }
 
         // Api method invocation

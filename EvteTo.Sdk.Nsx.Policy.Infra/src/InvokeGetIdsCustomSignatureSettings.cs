@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api{
         protected override PolicyIDSCustomSignatureApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration) {
             // The same client object is used for both the sync and async paths. A client lacking
             // either interface fails the cast.
-            return new PolicyIDSCustomSignatureApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyIDSCustomSignatureApi(client, client, configuration, null);
         }
 
         // Api method invocation

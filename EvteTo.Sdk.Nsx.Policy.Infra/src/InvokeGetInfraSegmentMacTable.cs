@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// asynchronous interfaces. The cast on null selects the constructor overload.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, (ExceptionFactory)null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
 

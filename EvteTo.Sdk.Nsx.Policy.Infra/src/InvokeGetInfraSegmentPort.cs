@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
             // The same client object is passed both as the synchronous client and as the second
             // argument.
-            return new PolicyConnectivityApi((ISynchronousClient)client, client, configuration, null);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

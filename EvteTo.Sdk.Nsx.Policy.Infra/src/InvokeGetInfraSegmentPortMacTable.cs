@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// Throws InvalidCastException if the client lacks either interface.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, (ExceptionFactory)null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
 

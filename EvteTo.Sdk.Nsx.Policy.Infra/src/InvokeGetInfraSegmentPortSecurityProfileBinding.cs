@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The shared client is used for both synchronous and asynchronous calls. A client that
             // lacks either interface makes the cast throw.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null) ;
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi(client, client, configuration, null) ;
         }
 
         /// <summary>

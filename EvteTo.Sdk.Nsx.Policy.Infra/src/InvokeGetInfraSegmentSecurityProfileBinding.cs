@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // Both interface casts are applied to the same client instance. Either one throws
             // InvalidCastException if the client does not implement that interface.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null) ;
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi(client, client, configuration, null) ;
         }
 
         /// <summary>

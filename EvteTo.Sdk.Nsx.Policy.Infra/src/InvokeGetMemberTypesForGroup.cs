@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client must implement both the synchronous and asynchronous client interfaces,
             // or these casts throw. The last argument is null.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,(EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,configuration,null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client,client,configuration,null);
         }
 
         /// <summary>

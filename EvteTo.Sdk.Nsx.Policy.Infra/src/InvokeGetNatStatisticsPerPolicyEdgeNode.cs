@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeClusterStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeClusterStatisticsApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, exceptionFactory: null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeClusterStatisticsApi(client, client, configuration, exceptionFactory: null);
         }
 
         /// <summary>

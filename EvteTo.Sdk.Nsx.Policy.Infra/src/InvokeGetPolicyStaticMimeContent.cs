@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Both client arguments are the same ApiClient instance, and the exception factory is
             // explicitly null.
-            return new PolicyStaticMimeContentApi(client, client, configuration, (ExceptionFactory)null);
+            return new PolicyStaticMimeContentApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyStaticMimeContentApi api)

@@ -95,7 +95,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The client is cast to both the synchronous and the asynchronous interface. A client
             // missing either one fails here with InvalidCastException.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null) ;
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi(client, client, configuration, null) ;
         }
 
         /// <summary>

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // The one client object is cast to both the synchronous and asynchronous client
             // interfaces; a client type that lacks either one makes the cast throw
             // InvalidCastException.
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
             // Arguments go by position and must keep the order of the proxy method's signature;

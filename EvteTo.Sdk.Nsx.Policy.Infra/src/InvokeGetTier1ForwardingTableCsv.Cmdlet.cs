@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
             // Argument order has to match GetTier1ForwardingTableCsv exactly; mixing up the string

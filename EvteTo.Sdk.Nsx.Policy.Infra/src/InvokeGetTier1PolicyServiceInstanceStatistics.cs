@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyServiceInsertionApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
         // Yields exactly one object: the single response of the API call.

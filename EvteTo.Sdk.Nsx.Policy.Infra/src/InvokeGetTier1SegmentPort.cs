@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration){
 
-            return new PolicyConnectivityApi((ISynchronousClient)client, client, configuration, null);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyBridgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The final constructor argument is passed as null.
-            return new PolicyBridgeFirewallApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyBridgeFirewallApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyServiceInsertionApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
         // Arguments follow the positional order of the API method, so reordering them here would

@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The single client instance is cast to both client interfaces, so it must implement
             // each of them. The fourth argument is null.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,(EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,configuration,null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client,client,configuration,null);
         }
 
         /// <summary>

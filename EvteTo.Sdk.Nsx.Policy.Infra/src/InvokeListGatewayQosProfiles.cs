@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -40,7 +40,7 @@ protected override string OpenAPIOperationId {
 protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;}}
 
 protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyPacketCaptureApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-    return new EvteTo.Bindings.Nsx.Policy.Api.PolicyPacketCaptureApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+    return new EvteTo.Bindings.Nsx.Policy.Api.PolicyPacketCaptureApi(client, client, configuration, null);
 }
 
 protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyPacketCaptureApi api) {

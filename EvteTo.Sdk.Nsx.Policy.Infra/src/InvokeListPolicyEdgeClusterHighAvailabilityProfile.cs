@@ -105,7 +105,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeClusterProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeClusterProfileApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, exceptionFactory: null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeClusterProfileApi(client, client, configuration, exceptionFactory: null);
         }
 
         /// <summary>

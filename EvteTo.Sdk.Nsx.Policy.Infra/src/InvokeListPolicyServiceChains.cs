@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyServiceInsertionApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
         // One call returns one page as a single list object; further pages need a new call with

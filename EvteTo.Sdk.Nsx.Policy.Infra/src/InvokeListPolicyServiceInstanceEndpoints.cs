@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyServiceInsertionApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
         // Argument order must match the API method's positional order, since several parameters

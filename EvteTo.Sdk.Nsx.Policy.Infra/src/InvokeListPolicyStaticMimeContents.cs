@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The ApiClient fills both client slots, and a null exception factory is passed
             // deliberately.
-            return new PolicyStaticMimeContentApi(client, client, configuration, (ExceptionFactory)null);
+            return new PolicyStaticMimeContentApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyStaticMimeContentApi api)

@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // One client object is cast to both the synchronous and the asynchronous interface, so
             // it has to implement both. If either cast fails, an InvalidCastException is thrown
             // before any request is sent.
-            return new PolicyRealizedStateApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyRealizedStateApi(client, client, configuration, null);
         }
 
         /// <summary>

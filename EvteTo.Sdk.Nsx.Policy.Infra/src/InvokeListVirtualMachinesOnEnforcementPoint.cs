@@ -98,7 +98,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client has to implement both the synchronous and the asynchronous interface.
             // Otherwise one of the casts throws before any request is made.
-            return new PolicyRealizedStateApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyRealizedStateApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyBridgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The last constructor argument is left null.
-            return new PolicyBridgeFirewallApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyBridgeFirewallApi(client, client, configuration, null);
         }
 
         /// <summary>

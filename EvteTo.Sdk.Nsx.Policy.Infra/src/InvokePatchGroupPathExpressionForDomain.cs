@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
+            new PolicyApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyApi api)
         {

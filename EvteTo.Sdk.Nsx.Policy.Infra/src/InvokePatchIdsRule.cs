@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The cast throws InvalidCastException if the client does not implement
             // ISynchronousClient.
-            return new PolicyIDSApi((ISynchronousClient)client, client, configuration, null);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyIDSApi api)

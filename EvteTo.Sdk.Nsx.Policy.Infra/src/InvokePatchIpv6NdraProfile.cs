@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         override protected PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client must implement both interfaces, or the casts throw InvalidCastException.
-            return new PolicyConnectivityApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, exceptionFactory: null);
+            return new PolicyConnectivityApi(client, client, configuration, exceptionFactory: null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyConnectivityApi api)

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client is cast to both interfaces, which throws InvalidCastException if either
             // is missing.
-            return new PolicyConnectivityApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, exceptionFactory: null);
+            return new PolicyConnectivityApi(client, client, configuration, exceptionFactory: null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyConnectivityApi api)

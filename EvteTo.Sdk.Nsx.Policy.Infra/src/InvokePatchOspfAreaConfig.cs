@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Each "as" cast gives null if the client does not implement that interface, rather
             // than throwing.
-            return new PolicyOspfApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyOspfApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyOspfApi api)

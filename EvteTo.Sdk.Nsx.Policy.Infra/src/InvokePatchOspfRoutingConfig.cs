@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyOspfApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Each "as" cast gives null if the client does not implement that interface.
-            return new PolicyOspfApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new PolicyOspfApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyOspfApi api)

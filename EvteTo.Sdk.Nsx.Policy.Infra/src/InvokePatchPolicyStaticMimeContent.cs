@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyStaticMimeContentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyStaticMimeContentApi(client, client, configuration, (ExceptionFactory)null);
+            return new PolicyStaticMimeContentApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyStaticMimeContentApi api)

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Both casts throw InvalidCastException if the client does not implement that
             // interface.
-            return new PolicyConnectivityApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, exceptionFactory: null);
+            return new PolicyConnectivityApi(client, client, configuration, exceptionFactory: null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyConnectivityApi api)

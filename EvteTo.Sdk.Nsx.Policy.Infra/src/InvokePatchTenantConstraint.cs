@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client is cast to both the synchronous and asynchronous interfaces, so the
             // ApiClient passed in must implement both or the cast throws.
-            return new PolicyConstraintsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, exceptionFactory: null);
+            return new PolicyConstraintsApi(client, client, configuration, exceptionFactory: null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyConstraintsApi api)

@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// it must implement both or the cast throws.
         /// </summary>
         protected override PolicyEnforcementPointManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyEnforcementPointManagementApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
+            return new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         }
         
         /// <summary>

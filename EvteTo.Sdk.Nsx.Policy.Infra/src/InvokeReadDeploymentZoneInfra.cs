@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// to succeed.
         /// </summary>
         protected override PolicyEnforcementPointManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyEnforcementPointManagementApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
+            return new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         }
         
         /// <summary>

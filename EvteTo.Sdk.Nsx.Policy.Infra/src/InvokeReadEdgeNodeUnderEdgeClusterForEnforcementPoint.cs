@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// IAsynchronousClient.
         /// </summary>
         protected override PolicyEnforcementPointManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyEnforcementPointManagementApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
+            return new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// The client is cast to both the synchronous and asynchronous interfaces, so a client that
         /// lacks either one throws InvalidCastException here.
         /// </summary>
-        protected override PolicyGuestIntrospectionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGuestIntrospectionApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
+        protected override PolicyGuestIntrospectionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGuestIntrospectionApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(PolicyGuestIntrospectionApi api)
         {
 

@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client instance serves as both the synchronous and the asynchronous client,
             // so it has to implement both interfaces.
-            return new PolicyRealizedStateApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyRealizedStateApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Both casts apply to the same client object, so it has to implement
             // ISynchronousClient and IAsynchronousClient.
-            return new PolicyRealizedStateApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyRealizedStateApi(client, client, configuration, null);
         }
 
         /// <summary>

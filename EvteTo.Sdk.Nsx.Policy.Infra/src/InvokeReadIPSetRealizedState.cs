@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client has to implement both interfaces. If it does not, the casts throw before
             // any call is made.
-            return new PolicyRealizedStateApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyRealizedStateApi(client, client, configuration, null);
         }
 
         /// <summary>

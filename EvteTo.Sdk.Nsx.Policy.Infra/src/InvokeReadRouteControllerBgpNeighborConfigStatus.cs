@@ -111,8 +111,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerStatisticsApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerStatisticsApi(
-                    (global::EvteTo.Binding.OpenApi.Client.ISynchronousClient) client,
-                    (global::EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client,
+                    client,
+                    client,
                     configuration,
                     null
                 );

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same ApiClient must implement both client interfaces. Passing exceptionFactory
             // as null leaves error mapping to the proxy's default.
-            return new PolicyConstraintsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, exceptionFactory: null);
+            return new PolicyConstraintsApi(client, client, configuration, exceptionFactory: null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyConstraintsApi api)

@@ -45,10 +45,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
          // The client is cast to both the synchronous and asynchronous interfaces, so it must
          // implement both or the cast throws.
          return new EvtetoBindingsNsxPolicy.Api.PolicyIdentityApi(
-                          (EvtetoBindingClient.ISynchronousClient)client,
-                          (EvtetoBindingClient.IAsynchronousClient)client,
+                          client,
+                          client,
                           configuration,
-                          (EvtetoBindingClient.ExceptionFactory)null);
+                          null);
       }
 
       override protected System.Collections.IEnumerable CallApiProxy(EvtetoBindingsNsxPolicy.Api.PolicyIdentityApi api)

@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Both casts act on the same client instance; it has to implement both interfaces or
             // the proxy cannot be built.
-            return new ApiProxy((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new ApiProxy(client, client, configuration, null);
         }
     
         protected override IEnumerable CallApiProxy(ApiProxy api)

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client has to implement both the synchronous and asynchronous interfaces, since
             // both casts are made on it.
-            return new ApiProxy((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new ApiProxy(client, client, configuration, null);
         }
     
         protected override IEnumerable CallApiProxy(ApiProxy api)

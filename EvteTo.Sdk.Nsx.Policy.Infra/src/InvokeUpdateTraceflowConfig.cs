@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The single client is used for both the synchronous and asynchronous calls, so it
             // must implement both interfaces.
-            return new ApiProxy((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new ApiProxy(client, client, configuration, null);
         }
     
         protected override IEnumerable CallApiProxy(ApiProxy api)

@@ -44,10 +44,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
       {
          // Both client casts must succeed; a null exception factory is passed explicitly.
          return new EvtetoBindingsNsxPolicy.Api.PolicyIdentityApi(
-                          (EvtetoBindingClient.ISynchronousClient)client,
-                          (EvtetoBindingClient.IAsynchronousClient)client,
+                          client,
+                          client,
                           configuration,
-                          (EvtetoBindingClient.ExceptionFactory)null);
+                          null);
       }
 
       override protected System.Collections.IEnumerable CallApiProxy(EvtetoBindingsNsxPolicy.Api.PolicyIdentityApi api)

@@ -47,10 +47,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
       override protected EvtetoBindingsNsxPolicy.Api.PolicyIdentityApi CreateApiProxy(EvtetoBindingClient.ApiClient client, EvtetoBindingClient.IReadableConfiguration configuration)
       {
          return new EvtetoBindingsNsxPolicy.Api.PolicyIdentityApi(
-                          (EvtetoBindingClient.ISynchronousClient)client,
-                          (EvtetoBindingClient.IAsynchronousClient)client,
+                          client,
+                          client,
                           configuration,
-                          (EvtetoBindingClient.ExceptionFactory)null);
+                          null);
       }
 
       override protected System.Collections.IEnumerable CallApiProxy(EvtetoBindingsNsxPolicy.Api.PolicyIdentityApi api)

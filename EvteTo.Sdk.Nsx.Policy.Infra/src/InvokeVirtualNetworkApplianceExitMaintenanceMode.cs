@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The same client is cast to both the synchronous and asynchronous interfaces, so it
             // must implement both or the cast throws InvalidCastException.
             return new NetworkApplianceApi(
-                (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+                client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(

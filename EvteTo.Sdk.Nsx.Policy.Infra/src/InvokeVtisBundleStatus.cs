@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api{
         protected override PolicyIDSApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration) {
             // The client is cast to both the synchronous and asynchronous interfaces. A client
             // that does not implement both throws InvalidCastException here.
-            return new PolicyIDSApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         // Api method invocation

@@ -71,8 +71,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // implement, so the proxy may be built with only a synchronous or only an asynchronous
             // client.
             return new PolicyFeatureFlagsApi(
-                client as ISynchronousClient,
-                client as IAsynchronousClient,
+                client,
+                client,
                 configuration,
                 null);
         }
@@ -140,8 +140,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyFeatureFlagsApi CreateApiProxy(ApiClient client,
             IReadableConfiguration configuration) {
             return new PolicyFeatureFlagsApi(
-                client as ISynchronousClient,
-                client as IAsynchronousClient,
+                client,
+                client,
                 configuration,
                 null);
         }
@@ -210,8 +210,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client,
             IReadableConfiguration configuration) {
             return new PolicyFirewallConfigurationApi(
-                client as ISynchronousClient,
-                client as IAsynchronousClient,
+                client,
+                client,
                 configuration,
                 null);
         }
@@ -295,8 +295,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client,
             IReadableConfiguration configuration) {
             return new PolicyFirewallConfigurationApi(
-                client as ISynchronousClient,
-                client as IAsynchronousClient,
+                client,
+                client,
                 configuration,
                 null);
         }
@@ -362,8 +362,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client,
             IReadableConfiguration configuration) {
             return new PolicyFirewallConfigurationApi(
-                client as ISynchronousClient,
-                client as IAsynchronousClient,
+                client,
+                client,
                 configuration,
                 null);
         }
@@ -427,8 +427,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client,
             IReadableConfiguration configuration) {
             return new PolicyFirewallConfigurationApi(
-                client as ISynchronousClient,
-                client as IAsynchronousClient,
+                client,
+                client,
                 configuration,
                 null);
         }

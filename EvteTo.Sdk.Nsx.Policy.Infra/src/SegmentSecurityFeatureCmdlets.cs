@@ -63,8 +63,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicySegmentSecurityFeatureApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             return new PolicySegmentSecurityFeatureApi(
-                                (ISynchronousClient)client,
-                                (IAsynchronousClient)client,
+                                client,
+                                client,
                                 configuration: configuration,
                                 exceptionFactory: null);
         }
@@ -125,8 +125,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicySegmentSecurityFeatureApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             return new PolicySegmentSecurityFeatureApi(
-                                (ISynchronousClient)client,
-                                (IAsynchronousClient)client,
+                                client,
+                                client,
                                 configuration: configuration,
                                 exceptionFactory: null);
         }
@@ -180,8 +180,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicySegmentSecurityFeatureApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             return new PolicySegmentSecurityFeatureApi(
-                                (ISynchronousClient)client,
-                                (IAsynchronousClient)client,
+                                client,
+                                client,
                                 configuration: configuration,
                                 exceptionFactory: null);
         }
@@ -236,8 +236,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicySegmentSecurityFeatureApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             return new PolicySegmentSecurityFeatureApi(
-                                (ISynchronousClient)client,
-                                (IAsynchronousClient)client,
+                                client,
+                                client,
                                 configuration: configuration,
                                 exceptionFactory: null);
         }
@@ -310,8 +310,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicySegmentSecurityFeatureApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             return new PolicySegmentSecurityFeatureApi(
-                                (ISynchronousClient)client,
-                                (IAsynchronousClient)client,
+                                client,
+                                client,
                                 configuration: configuration,
                                 exceptionFactory: null);
         }

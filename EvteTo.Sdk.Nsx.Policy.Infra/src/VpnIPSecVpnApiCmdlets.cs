@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // The same client object is cast to both the synchronous and asynchronous interfaces.
             // The "as" cast yields null for any interface the client does not implement, so the
             // proxy may receive null for one of them.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, default);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client, client, configuration, default);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi api) {
             // CallApiProxy is an iterator, so the request is sent only when the caller enumerates
@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || "Sync".Equals("Sync", StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, default);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client, client, configuration, default);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi api) {
             // The three IDs are passed in path order: gateway, then service, then session.
@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || "Sync".Equals("Sync", StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, default);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client, client, configuration, default);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi api) {
             // This differs from InvokeGetTier1VpnIPSecVpnSession only in the operation it calls.
@@ -145,7 +145,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || "Sync".Equals("Sync", StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, default);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client, client, configuration, default);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi api) {
             // Every paging and sorting argument is forwarded as given. A parameter the user leaves
@@ -179,7 +179,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || "Sync".Equals("Sync", StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, default);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client, client, configuration, default);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi api) {
             // The arguments match the DPD list call one for one. Only the operation differs.
