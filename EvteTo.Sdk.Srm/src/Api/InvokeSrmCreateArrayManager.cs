@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Srm.Api {
       /// exception factory is passed as an explicit null.
       /// </summary>
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, (EvteTo.Binding.OpenApi.Client.ExceptionFactory)null);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       /// <summary>
       /// Iterator method, so the REST call runs only when the base class enumerates the result.

@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Srm.Api {
       /// exception factory cast to its delegate type.
       /// </summary>
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, (EvteTo.Binding.OpenApi.Client.ExceptionFactory)null);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       /// <summary>
       /// The call is deferred until the returned sequence is enumerated. It yields one task per

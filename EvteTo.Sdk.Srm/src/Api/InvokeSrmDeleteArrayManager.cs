@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Srm.Api {
       /// One client serves both leading constructor roles, and the exception factory is left null.
       /// </summary>
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, (EvteTo.Binding.OpenApi.Client.ExceptionFactory)null);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       /// <summary>
       /// Deferred until enumeration. It yields one task for removing the array manager named by

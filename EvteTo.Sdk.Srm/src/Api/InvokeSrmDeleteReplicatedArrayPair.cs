@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Srm.Api {
       /// The same ApiClient fills both client arguments, and no exception factory is supplied.
       /// </summary>
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, (EvteTo.Binding.OpenApi.Client.ExceptionFactory)null);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       /// <summary>
       /// Runs lazily when the sequence is enumerated. It yields one task for removing the array

@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Srm.Api {
       /// supplied configuration.
       /// </summary>
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, (EvteTo.Binding.OpenApi.Client.ExceptionFactory)null);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       /// <summary>
       /// Iterator, so the discovery request is sent only on enumeration. It yields a single result

@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Srm.Api
         {
             // The same client object is cast to both the synchronous and asynchronous interfaces,
             // so it must implement both or the cast throws.
-            return new green.PairingApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new green.PairingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.PairingApi api)

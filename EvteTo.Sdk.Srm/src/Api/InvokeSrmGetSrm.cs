@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Srm.Api
         {
             // The single client object must implement both the synchronous and asynchronous
             // interfaces for these casts to succeed.
-            return new green.PairingApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new green.PairingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.PairingApi api)

@@ -62,11 +62,11 @@ namespace EvteTo.Sdk.Srm.Model
             {
                 // The model property is nullable; leaving it unset keeps it null rather than
                 // forcing false.
-                input.SkipShutdownGuest = (bool?)this.SkipShutdownGuest;
+                input.SkipShutdownGuest = this.SkipShutdownGuest;
             }
             if (this._TimeoutSecondsSpecified)
             {
-                input.TimeoutSeconds = (uint)this.TimeoutSeconds;
+                input.TimeoutSeconds = this.TimeoutSeconds;
             }
             // Validation runs on the assembled object, so a missing mandatory value surfaces here
             // as well as through parameter binding.

@@ -58,13 +58,13 @@ namespace EvteTo.Sdk.Srm.Model
             if (this._PowerOnVmtoolsTimeoutSecondsSpecified)
             {
                 // Cast to uint? so an unbound value stays null instead of becoming 0 seconds.
-                input.PowerOnVmtoolsTimeoutSeconds = (uint?)this.PowerOnVmtoolsTimeoutSeconds;
+                input.PowerOnVmtoolsTimeoutSeconds = this.PowerOnVmtoolsTimeoutSeconds;
             }
             if (this._DelayBeforePowerOnStepsAndDependentVmsSecondsSpecified)
             {
                 // Same rule as the timeout: only a bound value is copied, so 0 passed explicitly
                 // is kept as 0.
-                input.DelayBeforePowerOnStepsAndDependentVmsSeconds = (uint?)this.DelayBeforePowerOnStepsAndDependentVmsSeconds;
+                input.DelayBeforePowerOnStepsAndDependentVmsSeconds = this.DelayBeforePowerOnStepsAndDependentVmsSeconds;
             }
             var ValidationResults = input.Validate();
             // A null result and an empty result both mean the object is accepted.

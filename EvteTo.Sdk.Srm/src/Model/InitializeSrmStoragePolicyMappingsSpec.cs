@@ -59,11 +59,11 @@ namespace EvteTo.Sdk.Srm.Model
             {
                 // An empty string passes binding only if PowerShell allows it; any further checks
                 // are left to Validate.
-                input.MappingSourceObject = (string)this.MappingSourceObject;
+                input.MappingSourceObject = this.MappingSourceObject;
             }
             if (this._MappingTargetObjectSpecified)
             {
-                input.MappingTargetObject = (string)this.MappingTargetObject;
+                input.MappingTargetObject = this.MappingTargetObject;
             }
             // Validation errors are reported one by one before the terminating throw below.
             var ValidationResults = input.Validate();

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Srm.Model
             var input = new StringDrData();
             if (this._ValueSpecified)
             {
-                input.Value = (string)this.Value;
+                input.Value = this.Value;
             }
             var ValidationResults = input.Validate();
             if (ValidationResults != null && ValidationResults.Any())

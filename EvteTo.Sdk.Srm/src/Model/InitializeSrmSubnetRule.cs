@@ -98,21 +98,21 @@ namespace EvteTo.Sdk.Srm.Model
             var input = new SubnetRule();
             if (this._NameSpecified)
             {
-                input.Name = (string)this.Name;
+                input.Name = this.Name;
             }
             if (this._RemoteSubnetSpecified)
             {
-                input.RemoteSubnet = (string)this.RemoteSubnet;
+                input.RemoteSubnet = this.RemoteSubnet;
             }
             if (this._LocalSubnetSpecified)
             {
-                input.LocalSubnet = (string)this.LocalSubnet;
+                input.LocalSubnet = this.LocalSubnet;
             }
             if (this._RemoteIpSettingsSpecified)
             {
                 // The same object instance is assigned, not rebuilt, so later changes to it are
                 // visible in the rule.
-                input.RemoteIpSettings = (RemoteIpSetting)this.RemoteIpSettings;
+                input.RemoteIpSettings = this.RemoteIpSettings;
             }
             // Whether subnets or settings are required together is decided by Validate, not by
             // parameter binding.

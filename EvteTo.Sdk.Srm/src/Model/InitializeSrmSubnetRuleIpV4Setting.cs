@@ -58,11 +58,11 @@ namespace EvteTo.Sdk.Srm.Model
             // model.
             if (this._DefaultGatewaySpecified)
             {
-                input.DefaultGateway = (string)this.DefaultGateway;
+                input.DefaultGateway = this.DefaultGateway;
             }
             if (this._AlternateGatewaySpecified)
             {
-                input.AlternateGateway = (string)this.AlternateGateway;
+                input.AlternateGateway = this.AlternateGateway;
             }
             // Collects all validation failures first so each can be reported before terminating.
             var ValidationResults = input.Validate();

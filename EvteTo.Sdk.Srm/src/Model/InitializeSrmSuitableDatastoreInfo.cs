@@ -57,12 +57,12 @@ namespace EvteTo.Sdk.Srm.Model
             var input = new SuitableDatastoreInfo();
             if (this._DatastoreIdSpecified)
             {
-                input.DatastoreId = (string)this.DatastoreId;
+                input.DatastoreId = this.DatastoreId;
             }
             if (this._PlaceholderDatastoreSpecified)
             {
                 // Nullable cast keeps an unbound flag null instead of defaulting to false.
-                input.PlaceholderDatastore = (bool?)this.PlaceholderDatastore;
+                input.PlaceholderDatastore = this.PlaceholderDatastore;
             }
             // Validation runs even with the mandatory id present, since its content is not checked
             // at binding.

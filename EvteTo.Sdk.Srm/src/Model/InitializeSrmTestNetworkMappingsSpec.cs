@@ -57,11 +57,11 @@ namespace EvteTo.Sdk.Srm.Model
             // Copy order does not matter; each field is independent until Validate runs.
             if (this._TargetNetworkSpecified)
             {
-                input.TargetNetwork = (string)this.TargetNetwork;
+                input.TargetNetwork = this.TargetNetwork;
             }
             if (this._TestNetworkSpecified)
             {
-                input.TestNetwork = (string)this.TestNetwork;
+                input.TestNetwork = this.TestNetwork;
             }
             // Both results must be empty before the mapping is written to the pipeline.
             var ValidationResults = input.Validate();

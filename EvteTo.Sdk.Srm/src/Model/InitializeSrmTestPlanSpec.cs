@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Srm.Model
             {
                 // Left null when unbound so the model default applies instead of an explicit
                 // false.
-                input.SyncData = (bool?)this.SyncData;
+                input.SyncData = this.SyncData;
             }
             var ValidationResults = input.Validate();
             if (ValidationResults != null && ValidationResults.Any())

@@ -57,11 +57,11 @@ namespace EvteTo.Sdk.Srm.Model
             if (this._HhSpecified)
             {
                 // Nullable cast keeps an unbound hour null; an explicit 0 is kept as 0.
-                input.Hh = (uint?)this.Hh;
+                input.Hh = this.Hh;
             }
             if (this._MmSpecified)
             {
-                input.Mm = (uint?)this.Mm;
+                input.Mm = this.Mm;
             }
             // Any range limits on Hh and Mm are enforced by Validate, not by the uint parameter
             // type.

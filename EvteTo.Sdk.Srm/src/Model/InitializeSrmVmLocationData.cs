@@ -137,31 +137,31 @@ namespace EvteTo.Sdk.Srm.Model
             // site or VM name here.
             if (this._NameSpecified)
             {
-                input.Name = (string)this.Name;
+                input.Name = this.Name;
             }
             if (this._ProtectedSiteSpecified)
             {
-                input.ProtectedSite = (string)this.ProtectedSite;
+                input.ProtectedSite = this.ProtectedSite;
             }
             if (this._ProductionVmPathSpecified)
             {
                 // Explicit null bound for a path is still copied, because the flag records
                 // binding, not a non-null value.
-                input.ProductionVmPath = (FriendlyDatastorePathData)this.ProductionVmPath;
+                input.ProductionVmPath = this.ProductionVmPath;
             }
             if (this._RecoverySiteSpecified)
             {
-                input.RecoverySite = (string)this.RecoverySite;
+                input.RecoverySite = this.RecoverySite;
             }
             if (this._PlaceholderVmPathSpecified)
             {
                 // Placeholder path and placeholder VM are separate parameters; any rule linking
                 // them lives in Validate.
-                input.PlaceholderVmPath = (FriendlyDatastorePathData)this.PlaceholderVmPath;
+                input.PlaceholderVmPath = this.PlaceholderVmPath;
             }
             if (this._PlaceholderVmSpecified)
             {
-                input.PlaceholderVm = (string)this.PlaceholderVm;
+                input.PlaceholderVm = this.PlaceholderVm;
             }
             // Validation sees the object exactly as assembled, including fields left unset.
             var ValidationResults = input.Validate();
