@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public string Type
         {
-            get => (string) this._Type;
+            get => this._Type;
             set {
                 this._Type = value;
                 this._TypeSpecified = true;
@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public string Value
         {
-            get => (string) this._Value;
+            get => this._Value;
             set {
                 this._Value = value;
                 this._ValueSpecified = true;
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public string Description
         {
-            get => (string) this._Description;
+            get => this._Description;
             set {
                 this._Description = value;
                 this._DescriptionSpecified = true;
@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public EvteTo.Bindings.Vcf.CloudBuilder.Model.Classification.SourceEnum Source
         {
-            get => (EvteTo.Bindings.Vcf.CloudBuilder.Model.Classification.SourceEnum) this._Source;
+            get => this._Source;
             set {
                 this._Source = value;
                 this._SourceSpecified = true;
@@ -76,17 +76,17 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
             if (this._TypeSpecified)
             {
-                vAPIModel.Type = (string) Type;
+                vAPIModel.Type = Type;
             }
 
             if (this._ValueSpecified)
             {
-                vAPIModel.Value = (string) Value;
+                vAPIModel.Value = Value;
             }
 
             if (this._DescriptionSpecified)
             {
-                vAPIModel.Description = (string) Description;
+                vAPIModel.Description = Description;
             }
 
             if (this._SourceSpecified)

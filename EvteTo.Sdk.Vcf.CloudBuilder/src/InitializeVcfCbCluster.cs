@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public string Id
         {
-            get => (string) this._Id;
+            get => this._Id;
             set {
                 this._Id = value;
                 this._IdSpecified = true;
@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainReference Domain
         {
-            get => (EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainReference) this._Domain;
+            get => this._Domain;
             set {
                 this._Domain = value;
                 this._DomainSpecified = true;
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public string Name
         {
-            get => (string) this._Name;
+            get => this._Name;
             set {
                 this._Name = value;
                 this._NameSpecified = true;
@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public string Status
         {
-            get => (string) this._Status;
+            get => this._Status;
             set {
                 this._Status = value;
                 this._StatusSpecified = true;
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public EvteTo.Bindings.Vcf.CloudBuilder.Model.HciMeshData HciMeshData
         {
-            get => (EvteTo.Bindings.Vcf.CloudBuilder.Model.HciMeshData) this._HciMeshData;
+            get => this._HciMeshData;
             set {
                 this._HciMeshData = value;
                 this._HciMeshDataSpecified = true;
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public string PrimaryDatastoreName
         {
-            get => (string) this._PrimaryDatastoreName;
+            get => this._PrimaryDatastoreName;
             set {
                 this._PrimaryDatastoreName = value;
                 this._PrimaryDatastoreNameSpecified = true;
@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public string PrimaryDatastoreType
         {
-            get => (string) this._PrimaryDatastoreType;
+            get => this._PrimaryDatastoreType;
             set {
                 this._PrimaryDatastoreType = value;
                 this._PrimaryDatastoreTypeSpecified = true;
@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public List<EvteTo.Bindings.Vcf.CloudBuilder.Model.HostReference> Hosts
         {
-            get => (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.HostReference>) this._Hosts;
+            get => this._Hosts;
             set {
                 this._Hosts = value;
                 this._HostsSpecified = true;
@@ -119,7 +119,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public bool IsStretched
         {
-            get => (bool) this._IsStretched;
+            get => this._IsStretched;
             set {
                 this._IsStretched = value;
                 this._IsStretchedSpecified = true;
@@ -131,7 +131,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public bool IsDefault
         {
-            get => (bool) this._IsDefault;
+            get => this._IsDefault;
             set {
                 this._IsDefault = value;
                 this._IsDefaultSpecified = true;
@@ -143,7 +143,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public int FailuresToTolerate
         {
-            get => (int) this._FailuresToTolerate;
+            get => this._FailuresToTolerate;
             set {
                 this._FailuresToTolerate = value;
                 this._FailuresToTolerateSpecified = true;
@@ -155,7 +155,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public List<EvteTo.Bindings.Vcf.CloudBuilder.Model.VdsSpec> VdsSpecs
         {
-            get => (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.VdsSpec>) this._VdsSpecs;
+            get => this._VdsSpecs;
             set {
                 this._VdsSpecs = value;
                 this._VdsSpecsSpecified = true;
@@ -171,7 +171,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public List<EvteTo.Bindings.Vcf.CloudBuilder.Model.Tag> Tags
         {
-            get => (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.Tag>) this._Tags;
+            get => this._Tags;
             set {
                 this._Tags = value;
                 this._TagsSpecified = true;
@@ -183,7 +183,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public bool IsImageBased
         {
-            get => (bool) this._IsImageBased;
+            get => this._IsImageBased;
             set {
                 this._IsImageBased = value;
                 this._IsImageBasedSpecified = true;
@@ -195,7 +195,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public EvteTo.Bindings.Vcf.CloudBuilder.Model.Capacity Capacity
         {
-            get => (EvteTo.Bindings.Vcf.CloudBuilder.Model.Capacity) this._Capacity;
+            get => this._Capacity;
             set {
                 this._Capacity = value;
                 this._CapacitySpecified = true;
@@ -207,7 +207,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterReference Vcenter
         {
-            get => (EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterReference) this._Vcenter;
+            get => this._Vcenter;
             set {
                 this._Vcenter = value;
                 this._VcenterSpecified = true;
@@ -219,7 +219,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public string ManagedObjectReferenceId
         {
-            get => (string) this._ManagedObjectReferenceId;
+            get => this._ManagedObjectReferenceId;
             set {
                 this._ManagedObjectReferenceId = value;
                 this._ManagedObjectReferenceIdSpecified = true;
@@ -231,7 +231,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public string VsanClusterMode
         {
-            get => (string) this._VsanClusterMode;
+            get => this._VsanClusterMode;
             set {
                 this._VsanClusterMode = value;
                 this._VsanClusterModeSpecified = true;
@@ -247,56 +247,56 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
             if (this._IdSpecified)
             {
-                vAPIModel.Id = (string) Id;
+                vAPIModel.Id = Id;
             }
 
             if (this._DomainSpecified)
             {
-                vAPIModel.Domain = (EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainReference) Domain;
+                vAPIModel.Domain = Domain;
             }
 
             if (this._NameSpecified)
             {
-                vAPIModel.Name = (string) Name;
+                vAPIModel.Name = Name;
             }
 
             if (this._StatusSpecified)
             {
-                vAPIModel.Status = (string) Status;
+                vAPIModel.Status = Status;
             }
 
             if (this._HciMeshDataSpecified)
             {
-                vAPIModel.HciMeshData = (EvteTo.Bindings.Vcf.CloudBuilder.Model.HciMeshData) HciMeshData;
+                vAPIModel.HciMeshData = HciMeshData;
             }
 
             if (this._PrimaryDatastoreNameSpecified)
             {
-                vAPIModel.PrimaryDatastoreName = (string) PrimaryDatastoreName;
+                vAPIModel.PrimaryDatastoreName = PrimaryDatastoreName;
             }
 
             if (this._PrimaryDatastoreTypeSpecified)
             {
-                vAPIModel.PrimaryDatastoreType = (string) PrimaryDatastoreType;
+                vAPIModel.PrimaryDatastoreType = PrimaryDatastoreType;
             }
 
             if (this._HostsSpecified)
             {
                 // The caller's list is assigned as is, not copied, so later changes to that list
                 // show up in the emitted model.
-                vAPIModel.Hosts = (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.HostReference>) Hosts;
+                vAPIModel.Hosts = Hosts;
             }
 
             if (this._IsStretchedSpecified)
             {
                 // The nullable cast leaves IsStretched null on the model when not bound, instead
                 // of sending false.
-                vAPIModel.IsStretched = (bool?) IsStretched;
+                vAPIModel.IsStretched = IsStretched;
             }
 
             if (this._IsDefaultSpecified)
             {
-                vAPIModel.IsDefault = (bool?) IsDefault;
+                vAPIModel.IsDefault = IsDefault;
             }
 
             if (this._FailuresToTolerateSpecified)
@@ -304,42 +304,42 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 // FailuresToTolerate is passed on unchecked here; any range rule comes from the
                 // model's Validate call. For example, an explicit 0 is sent as 0, while an omitted
                 // value stays null.
-                vAPIModel.FailuresToTolerate = (int?) FailuresToTolerate;
+                vAPIModel.FailuresToTolerate = FailuresToTolerate;
             }
 
             if (this._VdsSpecsSpecified)
             {
-                vAPIModel.VdsSpecs = (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.VdsSpec>) VdsSpecs;
+                vAPIModel.VdsSpecs = VdsSpecs;
             }
 
             if (this._TagsSpecified)
             {
-                vAPIModel.Tags = (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.Tag>) Tags;
+                vAPIModel.Tags = Tags;
             }
 
             if (this._IsImageBasedSpecified)
             {
-                vAPIModel.IsImageBased = (bool?) IsImageBased;
+                vAPIModel.IsImageBased = IsImageBased;
             }
 
             if (this._CapacitySpecified)
             {
-                vAPIModel.Capacity = (EvteTo.Bindings.Vcf.CloudBuilder.Model.Capacity) Capacity;
+                vAPIModel.Capacity = Capacity;
             }
 
             if (this._VcenterSpecified)
             {
-                vAPIModel.Vcenter = (EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterReference) Vcenter;
+                vAPIModel.Vcenter = Vcenter;
             }
 
             if (this._ManagedObjectReferenceIdSpecified)
             {
-                vAPIModel.ManagedObjectReferenceId = (string) ManagedObjectReferenceId;
+                vAPIModel.ManagedObjectReferenceId = ManagedObjectReferenceId;
             }
 
             if (this._VsanClusterModeSpecified)
             {
-                vAPIModel.VsanClusterMode = (string) VsanClusterMode;
+                vAPIModel.VsanClusterMode = VsanClusterMode;
             }
 
             // Perform validation and write error on failure

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = true)]
         public List<EvteTo.Bindings.Vcf.CloudBuilder.Model.HostReference> Hosts
         {
-            get => (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.HostReference>) this._Hosts;
+            get => this._Hosts;
             set {
                 this._Hosts = value;
                 this._HostsSpecified = true;
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public bool Force
         {
-            get => (bool) this._Force;
+            get => this._Force;
             set {
                 this._Force = value;
                 this._ForceSpecified = true;
@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public bool ForceByPassingSafeMinSize
         {
-            get => (bool) this._ForceByPassingSafeMinSize;
+            get => this._ForceByPassingSafeMinSize;
             set {
                 this._ForceByPassingSafeMinSize = value;
                 this._ForceByPassingSafeMinSizeSpecified = true;
@@ -64,19 +64,19 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
             if (this._HostsSpecified)
             {
-                vAPIModel.Hosts = (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.HostReference>) Hosts;
+                vAPIModel.Hosts = Hosts;
             }
 
             if (this._ForceSpecified)
             {
                 // The nullable cast keeps Force null on the model when not bound, so an omitted
                 // flag is not sent as false.
-                vAPIModel.Force = (bool?) Force;
+                vAPIModel.Force = Force;
             }
 
             if (this._ForceByPassingSafeMinSizeSpecified)
             {
-                vAPIModel.ForceByPassingSafeMinSize = (bool?) ForceByPassingSafeMinSize;
+                vAPIModel.ForceByPassingSafeMinSize = ForceByPassingSafeMinSize;
             }
 
             // Perform validation and write error on failure

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = true)]
         public string DomainId
         {
-            get => (string) this._DomainId;
+            get => this._DomainId;
             set {
                 this._DomainId = value;
                 this._DomainIdSpecified = true;
@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = true)]
         public EvteTo.Bindings.Vcf.CloudBuilder.Model.ComputeSpec ComputeSpec
         {
-            get => (EvteTo.Bindings.Vcf.CloudBuilder.Model.ComputeSpec) this._ComputeSpec;
+            get => this._ComputeSpec;
             set {
                 this._ComputeSpec = value;
                 this._ComputeSpecSpecified = true;
@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public bool DeployWithoutLicenseKeys
         {
-            get => (bool) this._DeployWithoutLicenseKeys;
+            get => this._DeployWithoutLicenseKeys;
             set {
                 this._DeployWithoutLicenseKeys = value;
                 this._DeployWithoutLicenseKeysSpecified = true;
@@ -63,19 +63,19 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
             if (this._DomainIdSpecified)
             {
-                vAPIModel.DomainId = (string) DomainId;
+                vAPIModel.DomainId = DomainId;
             }
 
             if (this._ComputeSpecSpecified)
             {
                 // The ComputeSpec object is passed by reference, not copied; its own contents are
                 // checked only as far as the model's Validate goes.
-                vAPIModel.ComputeSpec = (EvteTo.Bindings.Vcf.CloudBuilder.Model.ComputeSpec) ComputeSpec;
+                vAPIModel.ComputeSpec = ComputeSpec;
             }
 
             if (this._DeployWithoutLicenseKeysSpecified)
             {
-                vAPIModel.DeployWithoutLicenseKeys = (bool?) DeployWithoutLicenseKeys;
+                vAPIModel.DeployWithoutLicenseKeys = DeployWithoutLicenseKeys;
             }
 
             // Perform validation and write error on failure

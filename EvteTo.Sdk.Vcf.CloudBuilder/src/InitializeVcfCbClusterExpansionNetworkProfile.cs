@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = true)]
         public string Name
         {
-            get => (string) this._Name;
+            get => this._Name;
             set {
                 this._Name = value;
                 this._NameSpecified = true;
@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public string Description
         {
-            get => (string) this._Description;
+            get => this._Description;
             set {
                 this._Description = value;
                 this._DescriptionSpecified = true;
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = true)]
         public List<EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig> NsxtHostSwitchConfigs
         {
-            get => (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig>) this._NsxtHostSwitchConfigs;
+            get => this._NsxtHostSwitchConfigs;
             set {
                 this._NsxtHostSwitchConfigs = value;
                 this._NsxtHostSwitchConfigsSpecified = true;
@@ -65,19 +65,19 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
             if (this._NameSpecified)
             {
-                vAPIModel.Name = (string) Name;
+                vAPIModel.Name = Name;
             }
 
             if (this._DescriptionSpecified)
             {
-                vAPIModel.Description = (string) Description;
+                vAPIModel.Description = Description;
             }
 
             if (this._NsxtHostSwitchConfigsSpecified)
             {
                 // The caller's list is stored by reference, so changing it afterwards also changes
                 // the emitted profile.
-                vAPIModel.NsxtHostSwitchConfigs = (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig>) NsxtHostSwitchConfigs;
+                vAPIModel.NsxtHostSwitchConfigs = NsxtHostSwitchConfigs;
             }
 
             // Perform validation and write error on failure

@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = true, ValueFromPipeline=true)]
         public EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterExpansionNsxSpec NsxClusterSpec
         {
-            get => (EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterExpansionNsxSpec) this._NsxClusterSpec;
+            get => this._NsxClusterSpec;
             set {
                 this._NsxClusterSpec = value;
                 this._NsxClusterSpecSpecified = true;
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = true)]
         public List<EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterExpansionNetworkProfile> NetworkProfiles
         {
-            get => (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterExpansionNetworkProfile>) this._NetworkProfiles;
+            get => this._NetworkProfiles;
             set {
                 this._NetworkProfiles = value;
                 this._NetworkProfilesSpecified = true;
@@ -54,12 +54,12 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             // replaces the value.
             if (this._NsxClusterSpecSpecified)
             {
-                vAPIModel.NsxClusterSpec = (EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterExpansionNsxSpec) NsxClusterSpec;
+                vAPIModel.NsxClusterSpec = NsxClusterSpec;
             }
 
             if (this._NetworkProfilesSpecified)
             {
-                vAPIModel.NetworkProfiles = (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterExpansionNetworkProfile>) NetworkProfiles;
+                vAPIModel.NetworkProfiles = NetworkProfiles;
             }
 
             // Perform validation and write error on failure

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = false)]
         public List<EvteTo.Bindings.Vcf.CloudBuilder.Model.IpAddressPoolSpec> IpAddressPoolsSpec
         {
-            get => (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.IpAddressPoolSpec>) this._IpAddressPoolsSpec;
+            get => this._IpAddressPoolsSpec;
             set {
                 this._IpAddressPoolsSpec = value;
                 this._IpAddressPoolsSpecSpecified = true;
@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         [Parameter(Mandatory = true)]
         public List<EvteTo.Bindings.Vcf.CloudBuilder.Model.UplinkProfile> UplinkProfiles
         {
-            get => (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.UplinkProfile>) this._UplinkProfiles;
+            get => this._UplinkProfiles;
             set {
                 this._UplinkProfiles = value;
                 this._UplinkProfilesSpecified = true;
@@ -50,12 +50,12 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             // model rather than becoming an empty list.
             if (this._IpAddressPoolsSpecSpecified)
             {
-                vAPIModel.IpAddressPoolsSpec = (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.IpAddressPoolSpec>) IpAddressPoolsSpec;
+                vAPIModel.IpAddressPoolsSpec = IpAddressPoolsSpec;
             }
 
             if (this._UplinkProfilesSpecified)
             {
-                vAPIModel.UplinkProfiles = (List<EvteTo.Bindings.Vcf.CloudBuilder.Model.UplinkProfile>) UplinkProfiles;
+                vAPIModel.UplinkProfiles = UplinkProfiles;
             }
 
             // Perform validation and write error on failure

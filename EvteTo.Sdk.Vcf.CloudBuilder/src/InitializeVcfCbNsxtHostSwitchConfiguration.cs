@@ -47,21 +47,21 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             // object has.
             if (_VdsNameSpecified)
             {
-                NsxtHostSwitchConfigurationResult.VdsName = (string)VdsName;
+                NsxtHostSwitchConfigurationResult.VdsName = VdsName;
             }
             if (_UplinkProfileNameSpecified)
             {
-                NsxtHostSwitchConfigurationResult.UplinkProfileName = (string)UplinkProfileName;
+                NsxtHostSwitchConfigurationResult.UplinkProfileName = UplinkProfileName;
             }
             if (_IpAddressPoolNameSpecified)
             {
-                NsxtHostSwitchConfigurationResult.IpAddressPoolName = (string)IpAddressPoolName;
+                NsxtHostSwitchConfigurationResult.IpAddressPoolName = IpAddressPoolName;
             }
             if (_VdsUplinkToNsxUplinkSpecified)
             {
                 // The list reference is assigned as given, so the result and the caller share the
                 // same list instance.
-                NsxtHostSwitchConfigurationResult.VdsUplinkToNsxUplink = (System.Collections.Generic.List<EvteTo.Bindings.Vcf.CloudBuilder.Model.VdsUplinkToNsxUplinkConfiguration>)VdsUplinkToNsxUplink;
+                NsxtHostSwitchConfigurationResult.VdsUplinkToNsxUplink = VdsUplinkToNsxUplink;
             }
             // Validation runs after every copy, so it sees the complete object.
             var result = NsxtHostSwitchConfigurationResult.Validate();

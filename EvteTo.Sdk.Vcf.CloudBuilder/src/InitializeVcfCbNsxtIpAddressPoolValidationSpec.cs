@@ -38,11 +38,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             // the same pattern as the optional parameters.
             if (_IpAddressPoolSpecSpecified)
             {
-                NsxtIpAddressPoolValidationSpecResult.IpAddressPoolSpec = (EvteTo.Bindings.Vcf.CloudBuilder.Model.IpAddressPoolSpec)IpAddressPoolSpec;
+                NsxtIpAddressPoolValidationSpecResult.IpAddressPoolSpec = IpAddressPoolSpec;
             }
             if (_NsxtClusterIdSpecified)
             {
-                NsxtIpAddressPoolValidationSpecResult.NsxtClusterId = (string)NsxtClusterId;
+                NsxtIpAddressPoolValidationSpecResult.NsxtClusterId = NsxtClusterId;
             }
             var result = NsxtIpAddressPoolValidationSpecResult.Validate();
             if (result != null && result.Any())

@@ -51,23 +51,23 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             // the object's default.
             if (_IdSpecified)
             {
-                NsxtManagerClusterResult.Id = (string)Id;
+                NsxtManagerClusterResult.Id = Id;
             }
             if (_NameSpecified)
             {
-                NsxtManagerClusterResult.Name = (string)Name;
+                NsxtManagerClusterResult.Name = Name;
             }
             if (_UpgradeStatusSpecified)
             {
-                NsxtManagerClusterResult.UpgradeStatus = (string)UpgradeStatus;
+                NsxtManagerClusterResult.UpgradeStatus = UpgradeStatus;
             }
             if (_ResourceHealthSpecified)
             {
-                NsxtManagerClusterResult.ResourceHealth = (string)ResourceHealth;
+                NsxtManagerClusterResult.ResourceHealth = ResourceHealth;
             }
             if (_VersionSpecified)
             {
-                NsxtManagerClusterResult.Version = (string)Version;
+                NsxtManagerClusterResult.Version = Version;
             }
             // Validation sees only the fields that were copied in together with the defaults of
             // the rest.

@@ -34,11 +34,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             // default.
             if (_HostnameSpecified)
             {
-                NsxtManagerSpecResult.Hostname = (string)Hostname;
+                NsxtManagerSpecResult.Hostname = Hostname;
             }
             if (_IpSpecified)
             {
-                NsxtManagerSpecResult.Ip = (string)Ip;
+                NsxtManagerSpecResult.Ip = Ip;
             }
             // Validation runs after both fields are set so it sees the complete spec.
             var result = NsxtManagerSpecResult.Validate();

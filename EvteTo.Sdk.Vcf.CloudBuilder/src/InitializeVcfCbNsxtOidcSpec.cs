@@ -35,13 +35,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
             if (_EntityInventoryIdSpecified)
             {
-                NsxtOidcSpecResult.EntityInventoryId = (string)EntityInventoryId;
+                NsxtOidcSpecResult.EntityInventoryId = EntityInventoryId;
             }
             // Always true after binding because the parameter is mandatory; the check keeps the
             // shared copy pattern.
             if (_OidcTypeSpecified)
             {
-                NsxtOidcSpecResult.OidcType = (EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtOidcSpec.OidcTypeEnum)OidcType;
+                NsxtOidcSpecResult.OidcType = OidcType;
             }
             var result = NsxtOidcSpecResult.Validate();
             if (result != null && result.Any())

@@ -58,29 +58,29 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             // list are seen through the result.
             if (_NsxtHostClustersSpecified)
             {
-                NsxtResourcesResult.NsxtHostClusters = (System.Collections.Generic.List<EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtHostCluster>)NsxtHostClusters;
+                NsxtResourcesResult.NsxtHostClusters = NsxtHostClusters;
             }
             if (_NsxtEdgeClustersSpecified)
             {
-                NsxtResourcesResult.NsxtEdgeClusters = (System.Collections.Generic.List<EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtEdgeCluster>)NsxtEdgeClusters;
+                NsxtResourcesResult.NsxtEdgeClusters = NsxtEdgeClusters;
             }
             // The nested objects are assigned by reference, so the result holds the same instances
             // the caller passed.
             if (_NsxtManagerClusterSpecified)
             {
-                NsxtResourcesResult.NsxtManagerCluster = (EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtManagerCluster)NsxtManagerCluster;
+                NsxtResourcesResult.NsxtManagerCluster = NsxtManagerCluster;
             }
             if (_NsxtUpgradeCoordinatorSpecified)
             {
-                NsxtResourcesResult.NsxtUpgradeCoordinator = (EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtUpgradeCoordinator)NsxtUpgradeCoordinator;
+                NsxtResourcesResult.NsxtUpgradeCoordinator = NsxtUpgradeCoordinator;
             }
             if (_BundleIdSpecified)
             {
-                NsxtResourcesResult.BundleId = (string)BundleId;
+                NsxtResourcesResult.BundleId = BundleId;
             }
             if (_DomainIdSpecified)
             {
-                NsxtResourcesResult.DomainId = (string)DomainId;
+                NsxtResourcesResult.DomainId = DomainId;
             }
             // Validation runs after every copy, so checks on the nested objects or on combinations
             // of fields see the final state.

@@ -38,11 +38,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 // The list reference is assigned as given, so the result and the caller share the
                 // same list.
-                NsxtSwitchConfigResult.TransportZones = (System.Collections.Generic.List<EvteTo.Bindings.Vcf.CloudBuilder.Model.TransportZone>)TransportZones;
+                NsxtSwitchConfigResult.TransportZones = TransportZones;
             }
             if (_HostSwitchOperationalModeSpecified)
             {
-                NsxtSwitchConfigResult.HostSwitchOperationalMode = (string)HostSwitchOperationalMode;
+                NsxtSwitchConfigResult.HostSwitchOperationalMode = HostSwitchOperationalMode;
             }
             var result = NsxtSwitchConfigResult.Validate();
             if (result != null && result.Any())
