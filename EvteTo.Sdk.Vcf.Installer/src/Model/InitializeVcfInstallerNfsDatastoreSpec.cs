@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Cmdlet that builds one NfsDatastoreSpec per pipeline record, copies only the parameters the
     /// caller actually bound, then validates the result before emitting it.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerNfsDatastoreSpec", ConfirmImpact = (ConfirmImpact)ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerNfsDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(NfsDatastoreSpec) })]
     public class InitializeVcfInstallerNfsDatastoreSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Cmdlet that builds an NsxtManagerSpec from an optional Hostname and emits it only if the
     /// model's own validation passes.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerNsxtManagerSpec", ConfirmImpact = (ConfirmImpact)ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerNsxtManagerSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(NsxtManagerSpec) })]
     public class InitializeVcfInstallerNsxtManagerSpec : PSCmdlet
     {

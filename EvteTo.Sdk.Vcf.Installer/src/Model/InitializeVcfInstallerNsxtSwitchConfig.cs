@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Cmdlet that builds an NsxtSwitchConfig from transport zones, host switch mode and IP
     /// assignment type, all optional and all checked by the model's Validate.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerNsxtSwitchConfig", ConfirmImpact = (ConfirmImpact)ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerNsxtSwitchConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(NsxtSwitchConfig) })]
     public class InitializeVcfInstallerNsxtSwitchConfig : PSCmdlet
     {

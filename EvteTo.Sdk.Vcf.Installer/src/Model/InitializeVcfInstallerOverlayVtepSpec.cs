@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Cmdlet that builds an OverlayVtepSpec from an optional VtepType string and emits it only
     /// when validation reports no failures.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerOverlayVtepSpec", ConfirmImpact = (ConfirmImpact)ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerOverlayVtepSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(OverlayVtepSpec) })]
     public class InitializeVcfInstallerOverlayVtepSpec : PSCmdlet
     {

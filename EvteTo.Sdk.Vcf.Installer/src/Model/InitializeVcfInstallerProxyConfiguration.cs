@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Cmdlet that builds a ProxyConfiguration; each field is copied only when bound, so the
     /// model's defaults survive for omitted ones.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerProxyConfiguration", ConfirmImpact = (ConfirmImpact)ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerProxyConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ProxyConfiguration) })]
     public class InitializeVcfInstallerProxyConfiguration : PSCmdlet
     {

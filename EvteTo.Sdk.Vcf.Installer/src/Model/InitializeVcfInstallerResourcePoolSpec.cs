@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Cmdlet that builds a ResourcePoolSpec with optional CPU and memory reservation, limit and
     /// share settings, validated as a whole before output.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerResourcePoolSpec", ConfirmImpact = (ConfirmImpact)ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerResourcePoolSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ResourcePoolSpec) })]
     public class InitializeVcfInstallerResourcePoolSpec : PSCmdlet
     {

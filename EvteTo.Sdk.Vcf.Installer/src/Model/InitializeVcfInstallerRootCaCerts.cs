@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Cmdlet that builds a RootCaCerts entry from an alias and a certificate chain and emits it
     /// only when validation passes.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerRootCaCerts", ConfirmImpact = (ConfirmImpact)ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerRootCaCerts", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(RootCaCerts) })]
     public class InitializeVcfInstallerRootCaCerts : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Cmdlet that builds a SaltSpec from optional Version and Size strings and emits it only when
     /// validation passes.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerSaltSpec", ConfirmImpact = (ConfirmImpact)ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerSaltSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(SaltSpec) })]
     public class InitializeVcfInstallerSaltSpec : PSCmdlet
     {

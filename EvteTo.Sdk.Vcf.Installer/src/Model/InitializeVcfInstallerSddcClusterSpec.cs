@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Cmdlet that builds an SddcClusterSpec naming the datacenter, cluster and EVC mode and
     /// carrying the cluster's resource pools.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerSddcClusterSpec", ConfirmImpact = (ConfirmImpact)ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute("Initialize", "VcfInstallerSddcClusterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(SddcClusterSpec) })]
     public class InitializeVcfInstallerSddcClusterSpec : PSCmdlet
     {
