@@ -173,7 +173,7 @@ namespace EvteTo.Sdk.Vcf.Ops {
             // reuses whatever token that context holds.
             if (_vcfOAuthSecurityContext != null) {
                 // Session secret is already populated by SSO
-                InternalConnection.SetSessionSecret(((OAuth2SecurityContext) _vcfOAuthSecurityContext).GetOAuth2BearerToken().AccessToken);
+                InternalConnection.SetSessionSecret(_vcfOAuthSecurityContext.GetOAuth2BearerToken().AccessToken);
             } else {
 
                 // The relative path resolves against the invoker's base address, not the
@@ -239,7 +239,7 @@ namespace EvteTo.Sdk.Vcf.Ops {
         /// </summary>
         private string GetConnectionVersion() {
 
-            var versionsInfoApi = new VersionsInfoApi((EvteTo.Binding.OpenApi.Client.IHttpApiAccessor) this.InternalConnection);
+            var versionsInfoApi = new VersionsInfoApi(this.InternalConnection);
             try {
                 var releaseName = versionsInfoApi.GetCurrentVersionOfServer().ReleaseName;
                 return releaseName;

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override AuthApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new AuthApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new AuthApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(AuthApi api)

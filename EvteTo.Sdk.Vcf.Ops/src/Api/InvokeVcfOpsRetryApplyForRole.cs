@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 		{
 			// Both client interfaces come from the same object; a client lacking one arrives as
 			// null for that role.
-			return new global::EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+			return new global::EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client, client, configuration, null);
 		}
 		/// <summary>
 		/// Invoke API call

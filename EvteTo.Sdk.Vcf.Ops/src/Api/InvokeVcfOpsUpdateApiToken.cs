@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 		/// </summary>
 		protected override global::EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
 		{
-			return new global::EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+			return new global::EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client, client, configuration, null);
 		}
 		/// <summary>
 		/// Invoke API call

@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new AuthApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new AuthApi(client, client, configuration, null);
         }
 
         /// <summary>

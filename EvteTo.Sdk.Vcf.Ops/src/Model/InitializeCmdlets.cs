@@ -856,7 +856,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
             // The cast makes the call bind to Validate as declared on CloudAccountIntegration.
             // Dropping the cast could select a different member if VCFDomainVcenter declares its
             // own Validate.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = ((EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration)wrappedObject).Validate();
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = wrappedObject.Validate();
             if (result != null && System.Linq.Enumerable.Any<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult>(result)) {
                 foreach (EvteTo.Binding.OpenApi.Model.Validation.IValidationResult validationResult in result) {
                     this.WriteError(new System.Management.Automation.ErrorRecord(new System.ArgumentException( validationResult.ErrorMessage), "", System.Management.Automation.ErrorCategory.InvalidArgument, validationResult));
@@ -1020,42 +1020,42 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
             // property resolved is the base-class member even if VCFIntegration declares a
             // same-named one.
             if (this._CertificatesSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration)wrappedObject).Certificates = this.Certificates;
+                wrappedObject.Certificates = this.Certificates;
             }
             // The nullable wrapping keeps an unbound CollectorGroupId from being sent as
             // Guid.Empty.
             if (this._CollectorGroupIdSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration)wrappedObject).CollectorGroupId = new System.Nullable<System.Guid>(this.CollectorGroupId);
+                wrappedObject.CollectorGroupId = new System.Nullable<System.Guid>(this.CollectorGroupId);
             }
             if (this._CollectorIdSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration)wrappedObject).CollectorId = this.CollectorId;
+                wrappedObject.CollectorId = this.CollectorId;
             }
             // Same nullable handling as CollectorGroupId. The value is only set when the caller
             // supplied it.
             if (this._CredentialInstanceIdSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration)wrappedObject).CredentialInstanceId = new System.Nullable<System.Guid>(this.CredentialInstanceId);
+                wrappedObject.CredentialInstanceId = new System.Nullable<System.Guid>(this.CredentialInstanceId);
             }
             if (this._DescriptionSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration)wrappedObject).Description = this.Description;
+                wrappedObject.Description = this.Description;
             }
             // An Id is only placed on the object when explicitly bound. Otherwise the model's Id
             // is never assigned.
             if (this._IdSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration)wrappedObject).Id = new System.Nullable<System.Guid>(this.Id);
+                wrappedObject.Id = new System.Nullable<System.Guid>(this.Id);
             }
             // Name is an optional parameter here, so an unbound Name is left unset, and whether
             // that is accepted depends on Validate.
             if (this._NameSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration)wrappedObject).Name = this.Name;
+                wrappedObject.Name = this.Name;
             }
             // The ResourceIdentifiers list is assigned as bound, with no filtering of duplicate or
             // empty entries at this point.
             if (this._ResourceIdentifiersSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration)wrappedObject).ResourceIdentifiers = this.ResourceIdentifiers;
+                wrappedObject.ResourceIdentifiers = this.ResourceIdentifiers;
             }
             // Validation is also called through the CloudAccountIntegration cast, matching how the
             // properties were assigned.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = ((EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration)wrappedObject).Validate();
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = wrappedObject.Validate();
             if (result != null && System.Linq.Enumerable.Any<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult>(result)) {
                 foreach (EvteTo.Binding.OpenApi.Model.Validation.IValidationResult validationResult in result) {
                     this.WriteError(new System.Management.Automation.ErrorRecord(new System.ArgumentException( validationResult.ErrorMessage), "", System.Management.Automation.ErrorCategory.InvalidArgument, validationResult));

@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             if(_CodeSpecified) {
                 // The cast to int? happens only when the parameter was bound. Passing -Code 0
                 // therefore sets 0 on the model, while leaving it out keeps the model's Code null.
-                _inst_pQO1r4.Code = (int?)(Code);
+                _inst_pQO1r4.Code = Code;
             }
             if(_DetailsSpecified) {
                 _inst_pQO1r4.Details = Details;

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             if(_CodeSpecified) {
                 // An explicit 0 is copied as 0, while an omitted Code leaves the model's nullable
                 // Code null.
-                _inst_cTW1dP.Code = (int?)(Code);
+                _inst_cTW1dP.Code = Code;
             }
             if(_MessageSpecified) {
                 _inst_cTW1dP.Message = Message;

@@ -296,21 +296,21 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // sets AccessTokenTtl to 0, while leaving out -ApiTokenTtl keeps ApiTokenTtl null on
             // the model.
             if(_AccessTokenTtlSpecified) {
-                _inst_cz2G4L.AccessTokenTtl = (int?)(AccessTokenTtl);
+                _inst_cz2G4L.AccessTokenTtl = AccessTokenTtl;
             }
             if(_ApiClientIdSpecified) {
                 _inst_cz2G4L.ApiClientId = ApiClientId;
             }
             if(_ApiTokenTtlSpecified) {
-                _inst_cz2G4L.ApiTokenTtl = (int?)(ApiTokenTtl);
+                _inst_cz2G4L.ApiTokenTtl = ApiTokenTtl;
             }
             if(_CreationDateSpecified) {
                 // Each date is cast to long? with no unit conversion, so it goes to the model
                 // exactly as the caller passed it.
-                _inst_cz2G4L.CreationDate = (long?)(CreationDate);
+                _inst_cz2G4L.CreationDate = CreationDate;
             }
             if(_ExpirationDateSpecified) {
-                _inst_cz2G4L.ExpirationDate = (long?)(ExpirationDate);
+                _inst_cz2G4L.ExpirationDate = ExpirationDate;
             }
             if(_IdSpecified) {
                 // Guid.Empty passed on purpose is kept, because the flag and not the value decides
@@ -318,7 +318,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
                 _inst_cz2G4L.Id = (System.Guid?)(Id);
             }
             if(_LastUsedDateSpecified) {
-                _inst_cz2G4L.LastUsedDate = (long?)(LastUsedDate);
+                _inst_cz2G4L.LastUsedDate = LastUsedDate;
             }
             if(_OidcIssuerUrlSpecified) {
                 _inst_cz2G4L.OidcIssuerUrl = OidcIssuerUrl;

@@ -160,13 +160,13 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             if(_CreatedSpecified) {
                 // The longs and the Guid are lifted to their nullable forms. Omitted values stay
                 // null on the model, not 0 or an empty Guid.
-                _inst_rKFBV2.Created = (long?)(Created);
+                _inst_rKFBV2.Created = Created;
             }
             if(_IdSpecified) {
                 _inst_rKFBV2.Id = (System.Guid?)(Id);
             }
             if(_LastModifiedSpecified) {
-                _inst_rKFBV2.LastModified = (long?)(LastModified);
+                _inst_rKFBV2.LastModified = LastModified;
             }
             if(_LinksSpecified) {
                 // The list parameters are assigned by reference, and an empty list still counts as

@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             #region Populate Object
             #endregion
             // The cast picks the Validate declared on PolicySettingsElement for this object.
-            IEnumerable<IValidationResult> errors = ((EvteTo.Bindings.Vcf.Ops.Model.PolicySettingsElement)instance).Validate();
+            IEnumerable<IValidationResult> errors = instance.Validate();
             if (errors != null && errors.Any())
             {
                 foreach (IValidationResult error in errors)

@@ -34,11 +34,11 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // Type is set through the Condition base type, so the value lands on the base member.
             if (_TypeSpecified)
             {
-                ((Bindings.Vcf.Ops.Model.Condition)_mObject).Type = Type;
+                _mObject.Type = Type;
             }
             // Validation also runs through the Condition base type, so only the checks reachable
             // there apply.
-            var _results = ((Bindings.Vcf.Ops.Model.Condition)_mObject).Validate();
+            var _results = _mObject.Validate();
             if (_results != null && _results.Any()) {
                 foreach (var _result in _results) {
                     WriteError(new ErrorRecord(new ArgumentException(_result.ErrorMessage), "", ErrorCategory.InvalidArgument, _result));

@@ -34,11 +34,11 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // Type is assigned through the Condition base type, as in the other condition command.
             if (_TypeSpecified)
             {
-                ((Bindings.Vcf.Ops.Model.Condition)_mObject).Type = Type;
+                _mObject.Type = Type;
             }
             // Validation goes through Condition, so only the checks reachable from the base type
             // apply.
-            var _results = ((Bindings.Vcf.Ops.Model.Condition)_mObject).Validate();
+            var _results = _mObject.Validate();
             if (_results != null && _results.Any()) {
                 foreach (var _result in _results) {
                     WriteError(new ErrorRecord(new ArgumentException(_result.ErrorMessage), "", ErrorCategory.InvalidArgument, _result));

@@ -69,12 +69,12 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // an unset Type is left untouched for Validate to judge.
             if (this._TypeSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FormattingTemplate)outType).Type = (System.String) this.Type;
+                outType.Type = this.Type;
             }
 
             // Validation runs on the base FormattingTemplate view of the object, so only rules
             // that Validate applies through that type are checked here.
-            var results = ((EvteTo.Bindings.Vcf.Ops.Model.FormattingTemplate)outType).Validate();
+            var results = outType.Validate();
             if (results != null && results.Any())
             {
                 foreach (var result in results)

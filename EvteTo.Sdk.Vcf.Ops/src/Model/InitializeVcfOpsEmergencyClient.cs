@@ -237,65 +237,65 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
 
             if (this._AccessTokenSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient)outType).AccessToken = (System.String) this.AccessToken;
+                outType.AccessToken = this.AccessToken;
             }
 
             // The Int64 is widened to a nullable here; leaving the flag unset keeps the model
             // property null, so an omitted date is not sent as epoch zero.
             if (this._AccessTokenExpirationDateSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient)outType).AccessTokenExpirationDate = (System.Nullable<System.Int64>) this.AccessTokenExpirationDate;
+                outType.AccessTokenExpirationDate = this.AccessTokenExpirationDate;
             }
 
             // An enum parameter always holds some member even when not supplied, so the flag check
             // keeps the model's status null unless the user named one.
             if (this._AccessTokenStatusSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient)outType).AccessTokenStatus = (System.Nullable<EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient.AccessTokenStatusEnum>) this.AccessTokenStatus;
+                outType.AccessTokenStatus = (System.Nullable<EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient.AccessTokenStatusEnum>) this.AccessTokenStatus;
             }
 
             // AccessTokenTtl is mandatory, so PowerShell binds it before ProcessRecord and this
             // branch is always taken when the cmdlet runs normally.
             if (this._AccessTokenTtlSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient)outType).AccessTokenTtl = (System.Int32) this.AccessTokenTtl;
+                outType.AccessTokenTtl = this.AccessTokenTtl;
             }
 
             if (this._ClientDescriptionSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient)outType).ClientDescription = (System.String) this.ClientDescription;
+                outType.ClientDescription = this.ClientDescription;
             }
 
             if (this._ClientIdSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient)outType).ClientId = (System.String) this.ClientId;
+                outType.ClientId = this.ClientId;
             }
 
             if (this._ClientNameSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient)outType).ClientName = (System.String) this.ClientName;
+                outType.ClientName = this.ClientName;
             }
 
             if (this._OidcIssuerUrlSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient)outType).OidcIssuerUrl = (System.String) this.OidcIssuerUrl;
+                outType.OidcIssuerUrl = this.OidcIssuerUrl;
             }
 
             // The list is assigned by reference, so later changes to the caller's list are also
             // seen through the returned object.
             if (this._RolesSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient)outType).Roles = (System.Collections.Generic.List<EvteTo.Bindings.Vcf.Ops.Model.VcfRoleAssignment>) this.Roles;
+                outType.Roles = this.Roles;
             }
 
             if (this._TokenEndpointUrlSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient)outType).TokenEndpointUrl = (System.String) this.TokenEndpointUrl;
+                outType.TokenEndpointUrl = this.TokenEndpointUrl;
             }
 
             // Validate sees only the fields copied above, so a missing mandatory value or a bad
             // one surfaces here as an error record.
-            var results = ((EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient)outType).Validate();
+            var results = outType.Validate();
             if (results != null && results.Any())
             {
                 foreach (var result in results)

@@ -298,80 +298,80 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // rather than zero.
             if (this._CancelTimeUTCSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).CancelTimeUTC = (System.Nullable<System.Int64>) this.CancelTimeUTC;
+                outType.CancelTimeUTC = this.CancelTimeUTC;
             }
 
             if (this._DiagnosticSubTypeSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).DiagnosticSubType = (System.Nullable<EvteTo.Bindings.Vcf.Ops.Model.Event.DiagnosticSubTypeEnum>) this.DiagnosticSubType;
+                outType.DiagnosticSubType = (System.Nullable<EvteTo.Bindings.Vcf.Ops.Model.Event.DiagnosticSubTypeEnum>) this.DiagnosticSubType;
             }
 
             // EventType is mandatory and non-nullable on the model, so it is cast directly while
             // the optional enums are wrapped in Nullable.
             if (this._EventTypeSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).EventType = (EvteTo.Bindings.Vcf.Ops.Model.Event.EventTypeEnum) this.EventType;
+                outType.EventType = this.EventType;
             }
 
             if (this._HtTypeSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).HtType = (System.Nullable<EvteTo.Bindings.Vcf.Ops.Model.Event.HtTypeEnum>) this.HtType;
+                outType.HtType = (System.Nullable<EvteTo.Bindings.Vcf.Ops.Model.Event.HtTypeEnum>) this.HtType;
             }
 
             if (this._KeySpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).Key = (System.String) this.Key;
+                outType.Key = this.Key;
             }
 
             // A Boolean parameter set to false still sets its flag, so an explicit false reaches
             // the model as false rather than being dropped as unset.
             if (this._KeyIndicatorSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).KeyIndicator = (System.Nullable<System.Boolean>) this.KeyIndicator;
+                outType.KeyIndicator = this.KeyIndicator;
             }
 
             if (this._ManagedExternallySpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).ManagedExternally = (System.Nullable<System.Boolean>) this.ManagedExternally;
+                outType.ManagedExternally = this.ManagedExternally;
             }
 
             if (this._MessageSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).Message = (System.String) this.Message;
+                outType.Message = this.Message;
             }
 
             if (this._NotificationSubTypeSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).NotificationSubType = (System.Nullable<EvteTo.Bindings.Vcf.Ops.Model.Event.NotificationSubTypeEnum>) this.NotificationSubType;
+                outType.NotificationSubType = (System.Nullable<EvteTo.Bindings.Vcf.Ops.Model.Event.NotificationSubTypeEnum>) this.NotificationSubType;
             }
 
             // ResourceId is mandatory; an explicit empty Guid would still be copied, because only
             // the flag is checked and not the value.
             if (this._ResourceIdSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).ResourceId = (System.Guid) this.ResourceId;
+                outType.ResourceId = this.ResourceId;
             }
 
             if (this._SeveritySpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).Severity = (System.Nullable<EvteTo.Bindings.Vcf.Ops.Model.Event.SeverityEnum>) this.Severity;
+                outType.Severity = (System.Nullable<EvteTo.Bindings.Vcf.Ops.Model.Event.SeverityEnum>) this.Severity;
             }
 
             if (this._StartTimeUTCSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).StartTimeUTC = (System.Nullable<System.Int64>) this.StartTimeUTC;
+                outType.StartTimeUTC = this.StartTimeUTC;
             }
 
             // An explicit 0.0 is copied like any other value, since only the flag decides whether
             // Value is set.
             if (this._ValueSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).Value = (System.Nullable<System.Double>) this.Value;
+                outType.Value = this.Value;
             }
 
             // Any rule broken by the copied fields shows up here before the event can be passed on
             // to the batch commands.
-            var results = ((EvteTo.Bindings.Vcf.Ops.Model.Event)outType).Validate();
+            var results = outType.Validate();
             if (results != null && results.Any())
             {
                 foreach (var result in results)

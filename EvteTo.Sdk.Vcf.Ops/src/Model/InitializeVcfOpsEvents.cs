@@ -68,10 +68,10 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // change after this command returns.
             if (this._EventSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Events)outType).Event = (System.Collections.Generic.List<EvteTo.Bindings.Vcf.Ops.Model.Event>) this.Event;
+                outType.Event = this.Event;
             }
 
-            var results = ((EvteTo.Bindings.Vcf.Ops.Model.Events)outType).Validate();
+            var results = outType.Validate();
             if (results != null && results.Any())
             {
                 foreach (var result in results)

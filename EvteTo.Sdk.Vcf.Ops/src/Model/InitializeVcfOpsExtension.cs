@@ -67,10 +67,10 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // model.
             if (this._AnyObjectsSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Extension)outType).AnyObjects = (System.Collections.Generic.List<System.Object>) this.AnyObjects;
+                outType.AnyObjects = this.AnyObjects;
             }
 
-            var results = ((EvteTo.Bindings.Vcf.Ops.Model.Extension)outType).Validate();
+            var results = outType.Validate();
             if (results != null && results.Any())
             {
                 foreach (var result in results)

@@ -65,12 +65,12 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
 
             if (this._TypeSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.Condition)outType).Type = (System.String) this.Type;
+                outType.Type = this.Type;
             }
 
             // Only the rules that Validate checks through Condition are applied to the fault
             // condition before it is output.
-            var results = ((EvteTo.Bindings.Vcf.Ops.Model.Condition)outType).Validate();
+            var results = outType.Validate();
             if (results != null && results.Any())
             {
                 foreach (var result in results)

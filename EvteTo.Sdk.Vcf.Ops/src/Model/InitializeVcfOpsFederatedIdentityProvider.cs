@@ -266,73 +266,73 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // reference, so the caller's instances are shared with the returned object.
             if (this._CertificateChainSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).CertificateChain = (System.Collections.Generic.List<System.String>) this.CertificateChain;
+                outType.CertificateChain = this.CertificateChain;
             }
 
             // CreatedAt and UpdatedAt become nullable on the model, so omitting them leaves them
             // null and not zero.
             if (this._CreatedAtSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).CreatedAt = (System.Nullable<System.Int64>) this.CreatedAt;
+                outType.CreatedAt = this.CreatedAt;
             }
 
             if (this._DirectoriesSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).Directories = (System.Collections.Generic.List<EvteTo.Bindings.Vcf.Ops.Model.IdpDirectory>) this.Directories;
+                outType.Directories = this.Directories;
             }
 
             // Id is optional and nullable on the model, while SsoRealmId below is mandatory and
             // assigned as a plain Guid.
             if (this._IdSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).Id = (System.Nullable<System.Guid>) this.Id;
+                outType.Id = (System.Nullable<System.Guid>) this.Id;
             }
 
             if (this._IdpConfigSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).IdpConfig = (EvteTo.Bindings.Vcf.Ops.Model.IdpConfig) this.IdpConfig;
+                outType.IdpConfig = this.IdpConfig;
             }
 
             // The protocol and type enums are set independently; any check that they fit together
             // is left to Validate.
             if (this._IdpProtocolSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).IdpProtocol = (EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider.IdpProtocolEnum) this.IdpProtocol;
+                outType.IdpProtocol = this.IdpProtocol;
             }
 
             if (this._IdpTypeSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).IdpType = (EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider.IdpTypeEnum) this.IdpType;
+                outType.IdpType = this.IdpType;
             }
 
             if (this._NameSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).Name = (System.String) this.Name;
+                outType.Name = this.Name;
             }
 
             if (this._ProvisionTypeSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).ProvisionType = (EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider.ProvisionTypeEnum) this.ProvisionType;
+                outType.ProvisionType = this.ProvisionType;
             }
 
             if (this._ProvisioningConfigSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).ProvisioningConfig = (EvteTo.Bindings.Vcf.Ops.Model.ProvisioningConfig) this.ProvisioningConfig;
+                outType.ProvisioningConfig = this.ProvisioningConfig;
             }
 
             if (this._SsoRealmIdSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).SsoRealmId = (System.Guid) this.SsoRealmId;
+                outType.SsoRealmId = this.SsoRealmId;
             }
 
             if (this._UpdatedAtSpecified)
             {
-                ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).UpdatedAt = (System.Nullable<System.Int64>) this.UpdatedAt;
+                outType.UpdatedAt = this.UpdatedAt;
             }
 
             // Validation covers the nested IdpConfig and ProvisioningConfig only as far as the
             // model's Validate reaches into them.
-            var results = ((EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider)outType).Validate();
+            var results = outType.Validate();
             if (results != null && results.Any())
             {
                 foreach (var result in results)

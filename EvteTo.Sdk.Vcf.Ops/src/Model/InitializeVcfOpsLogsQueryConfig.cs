@@ -238,42 +238,42 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // keep the model's defaults.
             if (_DateRangeSpecified)
             {
-                output.DateRange = (EvtetoBindingsVcfOps.Model.LogsQueryDateRange)(DateRange);
+                output.DateRange = DateRange;
             }
 
             if (_DescriptionSpecified)
             {
-                output.Description = (System.String)(Description);
+                output.Description = Description;
             }
 
             if (_IdSpecified)
             {
-                output.Id = (System.Guid)(Id);
+                output.Id = Id;
             }
 
             if (_LastModifiedTimeSpecified)
             {
-                output.LastModifiedTime = (System.Int64)(LastModifiedTime);
+                output.LastModifiedTime = LastModifiedTime;
             }
 
             if (_ModifiedBySpecified)
             {
-                output.ModifiedBy = (System.String)(ModifiedBy);
+                output.ModifiedBy = ModifiedBy;
             }
 
             if (_NameSpecified)
             {
-                output.Name = (System.String)(Name);
+                output.Name = Name;
             }
 
             if (_QueryFiltersSpecified)
             {
-                output.QueryFilters = (EvtetoBindingsVcfOps.Model.LogQueryFilters)(QueryFilters);
+                output.QueryFilters = QueryFilters;
             }
 
             if (_QueryTextSpecified)
             {
-                output.QueryText = (List<System.String>)(QueryText);
+                output.QueryText = QueryText;
             }
 
             // Validating model validation on 'LogsQueryConfig' before emitting

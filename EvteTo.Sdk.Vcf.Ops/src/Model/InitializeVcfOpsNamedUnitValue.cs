@@ -261,18 +261,18 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Vcf.Ops => EvteTo.Bindings.Vcf.Ops.Model.NetworkRate");
             EvteToOps.NetworkRate p = new EvteToOps.NetworkRate();            if (_ChargePeriodSpecified)
             {
-                ((EvteToOps.BasicRate)p).ChargePeriod = this.ChargePeriod;
+                p.ChargePeriod = this.ChargePeriod;
             }            if (_RateSpecified)
             {
-                ((EvteToOps.BasicRate)p).Rate = this.Rate;
+                p.Rate = this.Rate;
             }            if (_TypeSpecified)
             {
-                ((EvteToOps.BasicRate)p).Type = this.Type;
+                p.Type = this.Type;
             }
             // The Validate result is taken from the object viewed as its BasicRate base, so only
             // the rules known to the base type run here; any rules added by NetworkRate itself are
             // not consulted.
-            IEnumerable<IValidationResult> results = ((EvteToOps.BasicRate)p).Validate();
+            IEnumerable<IValidationResult> results = p.Validate();
             if (results != null && results.Any())
             {
                 foreach (var result in results)

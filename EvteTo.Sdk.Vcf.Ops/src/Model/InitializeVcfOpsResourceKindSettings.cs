@@ -41,14 +41,14 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
             // The assignments go through PolicySettingsElement, so the members set and validated
             // here are the ones declared on that type.
             if (_InheritedSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.PolicySettingsElement)newObject).Inherited = this.Inherited;
+                newObject.Inherited = this.Inherited;
             }
             if (_PolicyIdSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.PolicySettingsElement)newObject).PolicyId = this.PolicyId;
+                newObject.PolicyId = this.PolicyId;
             }
             // Only the PolicySettingsElement Validate is called on the object; on failure every
             // message is written as an error before the throw.
-            var validationResults = ((EvteTo.Bindings.Vcf.Ops.Model.PolicySettingsElement)newObject).Validate();
+            var validationResults = newObject.Validate();
             if (validationResults != null && validationResults.Any()) {
                 foreach (var validationResult in validationResults) {
                     this.WriteError(new ErrorRecord(new ArgumentException(validationResult.ErrorMessage), "", ErrorCategory.InvalidArgument, validationResult));

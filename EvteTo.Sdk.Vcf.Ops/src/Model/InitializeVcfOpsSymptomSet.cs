@@ -43,12 +43,12 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // Type is assigned through BaseSymptomSet so that it reaches the base member;
             // SymptomSet may declare its own Type that hides it.
             if (this._TypeSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.BaseSymptomSet)paramAsObject).Type = this.Type;
+                paramAsObject.Type = this.Type;
             }
 
             // Validation is also called through the base type, so it is the BaseSymptomSet rules
             // that run.
-            var validationResults = ((EvteTo.Bindings.Vcf.Ops.Model.BaseSymptomSet)paramAsObject).Validate();
+            var validationResults = paramAsObject.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach(var result in validationResults) {

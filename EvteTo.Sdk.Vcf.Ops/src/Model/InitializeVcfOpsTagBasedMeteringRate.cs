@@ -80,18 +80,18 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // Assignments go through BasicRate so they reach the base members, which the derived
             // type may hide.
             if (this._ChargePeriodSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.BasicRate)paramAsObject).ChargePeriod = this.ChargePeriod;
+                paramAsObject.ChargePeriod = this.ChargePeriod;
             }
             if (this._RateSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.BasicRate)paramAsObject).Rate = this.Rate;
+                paramAsObject.Rate = this.Rate;
             }
             if (this._TypeSpecified) {
-                ((EvteTo.Bindings.Vcf.Ops.Model.BasicRate)paramAsObject).Type = this.Type;
+                paramAsObject.Type = this.Type;
             }
 
             // BasicRate's validation is the one invoked, so any rules specific to the derived type
             // are not run here.
-            var validationResults = ((EvteTo.Bindings.Vcf.Ops.Model.BasicRate)paramAsObject).Validate();
+            var validationResults = paramAsObject.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach(var result in validationResults) {

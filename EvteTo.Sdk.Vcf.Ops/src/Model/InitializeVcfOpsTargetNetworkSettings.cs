@@ -60,14 +60,14 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
             // Copy only the parameters the caller gave; anything not given keeps the value the
             // model's constructor chose.
             if (_InheritedSpecified) {
-                ((TypesModel.PolicySettingsElement)output).Inherited=Inherited;
+                output.Inherited=Inherited;
             }
             if (_PolicyIdSpecified) {
-                ((TypesModel.PolicySettingsElement)output).PolicyId=PolicyId;
+                output.PolicyId=PolicyId;
             }
             // Validation runs through the PolicySettingsElement view, the same one used to set the
             // fields above.
-            IEnumerable<IValidationResult> errors = ((TypesModel.PolicySettingsElement)output).Validate();
+            IEnumerable<IValidationResult> errors = output.Validate();
             if (errors != null && errors.Any()) {
                 foreach(IValidationResult result in errors) {
                     WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));

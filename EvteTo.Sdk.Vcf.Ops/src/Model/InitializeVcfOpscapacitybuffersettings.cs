@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             var result = new Bindings.Vcf.Ops.Model.CapacityBufferSettings();
             // The cast makes Validate bind to the PolicySettingsElement member rather than any
             // same-named member the derived type declares.
-            var validationResults = ((Bindings.Vcf.Ops.Model.PolicySettingsElement)result).Validate();
+            var validationResults = result.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var validationResult in validationResults)

@@ -56,10 +56,10 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // The casts make the assignments and Validate bind to the PolicySettingsElement
             // members, not to same-named members of the derived type.
             if (_InheritedSpecified)
-                ((Bindings.Vcf.Ops.Model.PolicySettingsElement)result).Inherited = Inherited; 
+                result.Inherited = Inherited; 
             if (_PolicyIdSpecified)
-                ((Bindings.Vcf.Ops.Model.PolicySettingsElement)result).PolicyId = PolicyId; 
-            var validationResults = ((Bindings.Vcf.Ops.Model.PolicySettingsElement)result).Validate();
+                result.PolicyId = PolicyId; 
+            var validationResults = result.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var validationResult in validationResults)

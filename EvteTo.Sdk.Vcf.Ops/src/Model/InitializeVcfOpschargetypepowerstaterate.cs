@@ -67,14 +67,14 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // Casting to BasicRate binds each assignment to the base members, even if the derived
             // type declares members with the same names.
             if (_ChargePeriodSpecified)
-                ((Bindings.Vcf.Ops.Model.BasicRate)result).ChargePeriod = ChargePeriod; 
+                result.ChargePeriod = ChargePeriod; 
             if (_RateSpecified)
-                ((Bindings.Vcf.Ops.Model.BasicRate)result).Rate = Rate; 
+                result.Rate = Rate; 
             if (_TypeSpecified)
-                ((Bindings.Vcf.Ops.Model.BasicRate)result).Type = Type; 
+                result.Type = Type; 
             // Only the BasicRate Validate is called, so checks that exist only on the derived type
             // are not run here.
-            var validationResults = ((Bindings.Vcf.Ops.Model.BasicRate)result).Validate();
+            var validationResults = result.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var validationResult in validationResults)

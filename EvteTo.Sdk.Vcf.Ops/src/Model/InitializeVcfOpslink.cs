@@ -137,22 +137,22 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             var output = new EvtetoBindingsVcfOps.Model.Link();
             if (_DescriptionSpecified)
             {
-                output.Description = (System.String)(Description);
+                output.Description = Description;
             }
 
             if (_HrefSpecified)
             {
-                output.Href = (System.String)(Href);
+                output.Href = Href;
             }
 
             if (_NameSpecified)
             {
-                output.Name = (System.String)(Name);
+                output.Name = Name;
             }
 
             if (_RelSpecified)
             {
-                output.Rel = (EvtetoBindingsVcfOps.Model.Link.RelEnum)(Rel);
+                output.Rel = Rel;
             }
 
             // Validating model validation on 'Link' before emitting

@@ -54,11 +54,11 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // Only Type is set here, and it is assigned through the Condition view of the object.
             if (_TypeSpecified)
             {
-                ((EvtetoBindingsVcfOps.Model.Condition)output).Type = (System.String)(Type);
+                output.Type = Type;
             }
 
             // Validating model validation on 'LogCondition' before emitting
-            if (((EvtetoBindingsVcfOps.Model.Condition)output).Validate() is var validationResults && validationResults != null && validationResults.Any()) {
+            if (output.Validate() is var validationResults && validationResults != null && validationResults.Any()) {
                 foreach (var result in validationResults) {
                     this.WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));
                 }

@@ -112,19 +112,19 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // Only bound parameters are copied, so unbound ones keep the model's defaults.
             if (_MaxLogSizeSpecified)
             {
-                output.MaxLogSize = (System.Int32)(MaxLogSize);
+                output.MaxLogSize = MaxLogSize;
             }
 
             if (_RootLoggerLevelSpecified)
             {
-                output.RootLoggerLevel = (EvtetoBindingsVcfOps.Model.LogConfiguration.RootLoggerLevelEnum)(RootLoggerLevel);
+                output.RootLoggerLevel = RootLoggerLevel;
             }
 
             if (_SettingsSpecified)
             {
                 // The caller's list instance is assigned directly, so later changes to it by the
                 // caller show up in the emitted object.
-                output.Settings = (List<EvtetoBindingsVcfOps.Model.LogSettings>)(Settings);
+                output.Settings = Settings;
             }
 
             // Validating model validation on 'LogConfiguration' before emitting

@@ -249,43 +249,43 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // the rest.
             if (_ClusterSpecified)
             {
-                output.Cluster = (System.String)(Cluster);
+                output.Cluster = Cluster;
             }
 
             if (_EnabledSpecified)
             {
-                output.Enabled = (System.Boolean)(Enabled);
+                output.Enabled = Enabled;
             }
 
             if (_EntitiesSpecified)
             {
-                output.Entities = (List<EvtetoBindingsVcfOps.Model.LogForwardingConfiguration.EntitiesEnum>)(Entities);
+                output.Entities = Entities;
             }
 
             if (_HostSpecified)
             {
                 // The model's Host property takes its value from the VarHost parameter.
-                output.Host = (System.String)(VarHost);
+                output.Host = VarHost;
             }
 
             if (_PortSpecified)
             {
-                output.Port = (System.Int32)(Port);
+                output.Port = Port;
             }
 
             if (_ProtocolSpecified)
             {
-                output.Protocol = (EvtetoBindingsVcfOps.Model.LogForwardingConfiguration.ProtocolEnum)(Protocol);
+                output.Protocol = Protocol;
             }
 
             if (_SslCertPathSpecified)
             {
-                output.SslCertPath = (System.String)(SslCertPath);
+                output.SslCertPath = SslCertPath;
             }
 
             if (_UseSSLSpecified)
             {
-                output.UseSSL = (System.Boolean)(UseSSL);
+                output.UseSSL = UseSSL;
             }
 
             // Validating model validation on 'LogForwardingConfiguration' before emitting

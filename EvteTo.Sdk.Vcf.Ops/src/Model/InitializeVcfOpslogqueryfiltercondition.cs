@@ -113,19 +113,19 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // operator to how many values are given.
             if (_ConditionFieldSpecified)
             {
-                output.ConditionField = (System.String)(ConditionField);
+                output.ConditionField = ConditionField;
             }
 
             if (_ConditionValuesSpecified)
             {
                 // The list is assigned by reference, so the emitted condition shares the caller's
                 // list instance.
-                output.ConditionValues = (List<System.String>)(ConditionValues);
+                output.ConditionValues = ConditionValues;
             }
 
             if (_QueryFilterConditionOperatorTypeSpecified)
             {
-                output.QueryFilterConditionOperatorType = (EvtetoBindingsVcfOps.Model.QueryFilterConditionOperatorType)(QueryFilterConditionOperatorType);
+                output.QueryFilterConditionOperatorType = QueryFilterConditionOperatorType;
             }
 
             // Validating model validation on 'LogQueryFilterCondition' before emitting

@@ -111,17 +111,17 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // model's defaults.
             if (_LogQueryFilterConditionsSpecified)
             {
-                output.LogQueryFilterConditions = (List<EvtetoBindingsVcfOps.Model.LogQueryFilterCondition>)(LogQueryFilterConditions);
+                output.LogQueryFilterConditions = LogQueryFilterConditions;
             }
 
             if (_LogQueryFiltersOperatorSpecified)
             {
-                output.LogQueryFiltersOperator = (EvtetoBindingsVcfOps.Model.LogQueryFiltersOperator)(LogQueryFiltersOperator);
+                output.LogQueryFiltersOperator = LogQueryFiltersOperator;
             }
 
             if (_PartitionsSpecified)
             {
-                output.Partitions = (List<System.String>)(Partitions);
+                output.Partitions = Partitions;
             }
 
             // Validating model validation on 'LogQueryFilters' before emitting

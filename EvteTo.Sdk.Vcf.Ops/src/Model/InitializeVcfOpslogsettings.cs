@@ -82,12 +82,12 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             {
                 // Level is an enum value; the flag still guards it the same way as the other
                 // properties.
-                output.Level = (EvtetoBindingsVcfOps.Model.LogSettings.LevelEnum)(Level);
+                output.Level = Level;
             }
 
             if (_NameSpecified)
             {
-                output.Name = (System.String)(Name);
+                output.Name = Name;
             }
 
             // Validating model validation on 'LogSettings' before emitting

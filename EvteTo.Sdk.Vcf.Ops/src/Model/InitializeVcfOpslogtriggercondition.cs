@@ -195,27 +195,27 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
             // FunctionType.
             if (_FieldSpecified)
             {
-                output.Field = (System.String)(Field);
+                output.Field = Field;
             }
 
             if (_FunctionTypeSpecified)
             {
-                output.FunctionType = (EvtetoBindingsVcfOps.Model.FunctionType)(FunctionType);
+                output.FunctionType = FunctionType;
             }
 
             if (_GroupBySpecified)
             {
-                output.GroupBy = (List<System.String>)(GroupBy);
+                output.GroupBy = GroupBy;
             }
 
             if (_OperatorTypeSpecified)
             {
-                output.OperatorType = (EvtetoBindingsVcfOps.Model.OperatorType)(OperatorType);
+                output.OperatorType = OperatorType;
             }
 
             if (_TimeIntervalSpecified)
             {
-                output.TimeInterval = (System.Int32)(TimeInterval);
+                output.TimeInterval = TimeInterval;
             }
 
             if (_ValueSpecified)
