@@ -52,7 +52,7 @@ public class InvokeVcfGetClusterDatastores : OpenApiInvokeCmdlet2<ClustersApi>
     {
         // Both literals are constants, so this always evaluates to true and the High confirmation
         // prompt is never shown for this read-only GET.
-        get { return string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase) || (bool)false; }
+        get { return string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase) || false; }
     }
 
     /// <summary>
@@ -136,7 +136,7 @@ public class InvokeVcfGetClusterImageCompliance : OpenApiInvokeCmdlet2<ClustersA
     {
         // The comparison is between two constants and is always true, so no confirmation prompt
         // appears.
-        get { return string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase) || (bool)false; }
+        get { return string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase) || false; }
     }
 
     /// <summary>
@@ -214,7 +214,7 @@ public class InvokeVcfGetClusterNetworkConfiguration : OpenApiInvokeCmdlet2<Clus
         // This operation is a POST, yet "post" and "POST" still compare equal ignoring case, so
         // this is always true. Running it sends the criterion body without the High confirmation
         // prompt.
-        get { return string.Equals("post", "POST", StringComparison.OrdinalIgnoreCase) || (bool)false; }
+        get { return string.Equals("post", "POST", StringComparison.OrdinalIgnoreCase) || false; }
     }
 
     /// <summary>
@@ -283,7 +283,7 @@ public class InvokeVcfGetClusterNetworkConfigurationCriteria : OpenApiInvokeCmdl
     protected override bool SuppressShouldProcess
     {
         // Both sides are constants, so this is always true and the prompt is suppressed.
-        get { return string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase) || (bool)false; }
+        get { return string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase) || false; }
     }
 
     /// <summary>
@@ -358,7 +358,7 @@ public class InvokeVcfGetClusterNetworkConfigurationQueryResponse : OpenApiInvok
     protected override bool SuppressShouldProcess
     {
         // This always evaluates to true, so the High confirmation prompt is never shown.
-        get { return string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase) || (bool)false; }
+        get { return string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase) || false; }
     }
 
     /// <summary>
