@@ -109,8 +109,8 @@ namespace EvteTo.Sdk.vSphere.Api {
             // client. Each cast throws InvalidCastException if the client does not implement that
             // interface, so ApiClient must implement both.
             return new VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApi(
-                (ISynchronousClient)client,
-                (IAsynchronousClient)client,
+                client,
+                client,
                 configuration, null);
         }
                 

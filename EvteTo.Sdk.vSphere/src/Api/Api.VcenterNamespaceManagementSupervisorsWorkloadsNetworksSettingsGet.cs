@@ -96,8 +96,8 @@ namespace EvteTo.Sdk.vSphere.Api {
             // One client object serves as both the synchronous and the asynchronous client. Each
             // cast throws InvalidCastException unless the client implements that interface.
             return new VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApi(
-                (ISynchronousClient)client,
-                (IAsynchronousClient)client,
+                client,
+                client,
                 configuration, null);
         }
                 

@@ -107,8 +107,8 @@ namespace EvteTo.Sdk.vSphere.Api {
             // client. Each cast throws InvalidCastException if ApiClient does not implement that
             // interface.
             return new VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApi(
-                (ISynchronousClient)client,
-                (IAsynchronousClient)client,
+                client,
+                client,
                 configuration, null);
         }
                 

@@ -97,8 +97,8 @@ namespace EvteTo.Sdk.vSphere.Api {
             // One client object is used as both the synchronous and the asynchronous client. Each
             // cast throws InvalidCastException unless ApiClient implements that interface.
             return new VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApi(
-                (ISynchronousClient)client,
-                (IAsynchronousClient)client,
+                client,
+                client,
                 configuration, null);
         }
                 

@@ -108,8 +108,8 @@ namespace EvteTo.Sdk.vSphere.Api {
             // client. Each cast throws InvalidCastException if the client does not implement that
             // interface.
             return new VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApi(
-                (ISynchronousClient)client,
-                (IAsynchronousClient)client,
+                client,
+                client,
                 configuration, null);
         }
                 

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override IEnumerable CallApiProxy(ContentSubscribedLibraryApi api)
         {
-            api.ContentSubscribedLibraryEvict((string)this.LibraryId);
+            api.ContentSubscribedLibraryEvict(this.LibraryId);
             yield break;
         }
 
@@ -127,7 +127,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override IEnumerable CallApiProxy(ContentSubscribedLibraryApi api)
         {
-            api.ContentSubscribedLibraryForceDelete((string)this.LibraryId);
+            api.ContentSubscribedLibraryForceDelete(this.LibraryId);
             yield break;
         }
 
@@ -184,7 +184,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override IEnumerable CallApiProxy(ContentSubscribedLibraryApi api)
         {
-            var results_ = api.ContentSubscribedLibraryGet((string)this.LibraryId);
+            var results_ = api.ContentSubscribedLibraryGet(this.LibraryId);
             yield return results_;
         }
 
@@ -296,7 +296,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override IEnumerable CallApiProxy(ContentSubscribedLibraryApi api)
         {
-            var results_ = api.ContentSubscribedLibraryProbe((EvteTo.Bindings.vSphere.Model.ContentSubscribedLibraryProbeRequest)this.ContentSubscribedLibraryProbeRequest);
+            var results_ = api.ContentSubscribedLibraryProbe(this.ContentSubscribedLibraryProbeRequest);
             yield return results_;
         }
 
@@ -352,7 +352,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override IEnumerable CallApiProxy(ContentSubscribedLibraryApi api)
         {
-            api.ContentSubscribedLibrarySync((string)this.LibraryId);
+            api.ContentSubscribedLibrarySync(this.LibraryId);
             yield break;
         }
 

@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client object is cast to both its synchronous and asynchronous interfaces,
             // so it must implement both or the cast throws.
-            return new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsRepositorySoftwareDraftsApi api)
@@ -94,7 +94,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EsxSettingsRepositorySoftwareDraftsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsRepositorySoftwareDraftsApi api)

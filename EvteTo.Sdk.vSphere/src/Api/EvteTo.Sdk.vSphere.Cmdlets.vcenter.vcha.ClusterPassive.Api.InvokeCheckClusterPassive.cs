@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // it must implement both interfaces or the casts throw InvalidCastException.
         protected override VcenterVchaClusterPassiveApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterVchaClusterPassiveApi((ISynchronousClient)client,(IAsynchronousClient)client, configuration, null);
+            return new VcenterVchaClusterPassiveApi(client,client, configuration, null);
         }
 
         // An iterator method: the call runs only when the base class enumerates the result, and it

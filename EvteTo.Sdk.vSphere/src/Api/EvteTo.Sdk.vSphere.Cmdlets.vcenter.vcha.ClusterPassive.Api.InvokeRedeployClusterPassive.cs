@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // Both casts expect the one client to serve synchronous and asynchronous calls.
         protected override VcenterVchaClusterPassiveApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterVchaClusterPassiveApi((ISynchronousClient)client,(IAsynchronousClient)client, configuration, null);
+            return new VcenterVchaClusterPassiveApi(client,client, configuration, null);
         }
 
         // Yields a single value per spec, the string returned when the redeploy task is started;

@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // The client must implement both client interfaces for these casts to succeed.
         protected override VcenterVchaClusterWitnessApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterVchaClusterWitnessApi((ISynchronousClient)client,(IAsynchronousClient)client, configuration, null);
+            return new VcenterVchaClusterWitnessApi(client,client, configuration, null);
         }
 
         // Deferred until the base class enumerates; one check result for each spec piped in.

@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterVchaClusterWitnessApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterVchaClusterWitnessApi((ISynchronousClient)client,(IAsynchronousClient)client, configuration, null);
+            return new VcenterVchaClusterWitnessApi(client,client, configuration, null);
         }
 
         // Returns the string from starting the redeploy task without waiting for it to finish, one

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterVchaOperationsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterVchaOperationsApi((ISynchronousClient)client,(IAsynchronousClient)client, configuration, null);
+            return new VcenterVchaOperationsApi(client,client, configuration, null);
         }
 
         // Takes no inputs, so one operations info object is produced per invocation.

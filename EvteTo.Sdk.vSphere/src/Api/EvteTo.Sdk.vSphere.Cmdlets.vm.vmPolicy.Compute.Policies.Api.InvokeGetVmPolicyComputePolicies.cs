@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterVmComputePoliciesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterVmComputePoliciesApi((ISynchronousClient)client,(IAsynchronousClient)client, configuration, null);
+            return new VcenterVmComputePoliciesApi(client,client, configuration, null);
         }
 
         // Both Vm and Policy are mandatory and are passed in this order; only Vm comes from the

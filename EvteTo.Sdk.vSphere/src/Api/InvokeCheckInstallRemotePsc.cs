@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The last constructor argument is passed as null on purpose; the client and
             // configuration alone set up the proxy.
-            return new VcenterDeploymentInstallRemotePscApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new VcenterDeploymentInstallRemotePscApi(client, client, configuration, null);
         }
 
         /// <summary>

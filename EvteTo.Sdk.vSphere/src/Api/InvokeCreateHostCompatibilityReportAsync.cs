@@ -46,8 +46,8 @@ namespace EvteTo.Sdk.vSphere.Api
     protected override EsxHclHostsCompatibilityReportApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
       return new EsxHclHostsCompatibilityReportApi(
-        (ISynchronousClient)client, 
-        (IAsynchronousClient)client, 
+        client, 
+        client, 
         configuration, null);
     }
 

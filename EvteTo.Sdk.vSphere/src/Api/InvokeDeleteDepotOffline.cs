@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override Bindings.EsxSettingsDepotsOfflineApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new Bindings.EsxSettingsDepotsOfflineApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new Bindings.EsxSettingsDepotsOfflineApi(client, client, configuration, null);
         }
 
         /// <summary>

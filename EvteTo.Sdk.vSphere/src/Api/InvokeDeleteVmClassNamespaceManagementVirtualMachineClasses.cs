@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementVirtualMachineClassesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementVirtualMachineClassesApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementVirtualMachineClassesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -34,8 +34,8 @@ namespace EvteTo.Sdk.vSphere.Api
     {
       // Both casts are applied to the same client, which must implement both interfaces.
       return new EsxHclCompatibilityDataApi(
-        (ISynchronousClient)client, 
-        (IAsynchronousClient)client, 
+        client, 
+        client, 
         configuration, null);
     }
 

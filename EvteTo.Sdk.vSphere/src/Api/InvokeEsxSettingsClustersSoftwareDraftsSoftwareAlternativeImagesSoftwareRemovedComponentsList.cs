@@ -66,8 +66,8 @@ namespace EvteTo.Sdk.vSphere.Api {
             // Both casts throw InvalidCastException unless the client implements the synchronous
             // and asynchronous interfaces. The last argument is passed as null.
             return new EvteTo.Bindings.vSphere.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsApi(
-                (EvteTo.Binding.OpenApi.Client.ISynchronousClient) client,
-                (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client,
+                client,
+                client,
                 configuration,
                 null
             );

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
             var asynchronousClient = (IAsynchronousClient)client;
             // The exception factory is passed explicitly as null, so the proxy gets none from this
             // cmdlet.
-            return new EsxSettingsClustersVmsLifecycleHooksApi((ISynchronousClient)client, asynchronousClient, configuration, (ExceptionFactory)null);
+            return new EsxSettingsClustersVmsLifecycleHooksApi(client, asynchronousClient, configuration, null);
         }
         /// <summary>
         /// Call the API method.

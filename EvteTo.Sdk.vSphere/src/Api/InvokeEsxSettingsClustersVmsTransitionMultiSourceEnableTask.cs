@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The single ApiClient instance is cast to both the synchronous and the asynchronous
             // client interfaces, so it must implement both or the cast throws
             // InvalidCastException.
-            return new EsxSettingsClustersVmsTransitionApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new EsxSettingsClustersVmsTransitionApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client object serves as both the synchronous and the asynchronous client,
             // so it must implement both interfaces.
-            return new EsxSettingsClustersVmsTransitionApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new EsxSettingsClustersVmsTransitionApi(client, client, configuration, null);
         }
 
         /// <summary>

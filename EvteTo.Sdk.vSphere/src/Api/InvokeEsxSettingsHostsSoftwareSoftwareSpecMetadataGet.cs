@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client is passed as both the synchronous and the asynchronous client. An
             // "as" cast that fails yields null for that argument rather than an exception here.
-            return new EvteTo.Bindings.vSphere.Api.EsxSettingsHostsSoftwareSoftwareSpecMetadataApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.EsxSettingsHostsSoftwareSoftwareSpecMetadataApi(client, client, configuration, null);
         }
 
         /// <summary>

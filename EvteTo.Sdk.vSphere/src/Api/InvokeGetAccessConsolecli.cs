@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The single client object is cast to both the synchronous and the asynchronous client
             // interfaces the proxy needs.
-            var apiProxy = new EvteTo.Bindings.vSphere.Api.ApplianceAccessConsolecliApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            var apiProxy = new EvteTo.Bindings.vSphere.Api.ApplianceAccessConsolecliApi(client, client, configuration, null);
             return apiProxy;
         }
 

@@ -63,8 +63,8 @@ namespace EvteTo.Sdk.vSphere.Api {
             // Both casts throw InvalidCastException unless the client implements the synchronous
             // and asynchronous interfaces.
             return new EvteTo.Bindings.vSphere.Api.EsxSettingsClustersSoftwareDraftsSoftwareBaseImageApi(
-                (EvteTo.Binding.OpenApi.Client.ISynchronousClient) client,
-                (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client,
+                client,
+                client,
                 configuration,
                 null
             );

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The single client object must implement both the synchronous and the asynchronous
             // client interfaces for these casts to succeed.
-            return new EsxSettingsDefaultsClustersPoliciesApplyEffectiveApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new EsxSettingsDefaultsClustersPoliciesApplyEffectiveApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -37,8 +37,8 @@ namespace EvteTo.Sdk.vSphere.Api
       // One client object serves as both the synchronous and asynchronous client, so it must
       // implement both interfaces or the casts throw.
       return new EsxHclCompatibilityDataApi(
-        (ISynchronousClient)client, 
-        (IAsynchronousClient)client, 
+        client, 
+        client, 
         configuration, null);
     }
 

@@ -37,8 +37,8 @@ namespace EvteTo.Sdk.vSphere.Api
     {
       // The same client is cast to both interfaces, so it must implement both.
       return new EsxHclHostsCompatibilityReportApi(
-        (ISynchronousClient)client, 
-        (IAsynchronousClient)client, 
+        client, 
+        client, 
         configuration, null);
     }
 

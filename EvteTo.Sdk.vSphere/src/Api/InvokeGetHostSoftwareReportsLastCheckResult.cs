@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The same client object is offered as both the synchronous and the asynchronous
             // client. Each "as" cast gives null instead of throwing when the client lacks that
             // interface.
-            return new EvteTo.Bindings.vSphere.Api.EsxSettingsHostsSoftwareReportsLastCheckResultApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.EsxSettingsHostsSoftwareReportsLastCheckResultApi(client, client, configuration, null);
         }
 
         /// <summary>

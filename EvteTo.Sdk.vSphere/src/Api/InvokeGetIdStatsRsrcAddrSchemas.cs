@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The one client object serves as both the synchronous and asynchronous client, so its
             // type must implement both interfaces or these casts throw.
-            return new EvteTo.Bindings.vSphere.Api.VstatsResourceAddressSchemasApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VstatsResourceAddressSchemasApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VstatsResourceAddressSchemasApi api)

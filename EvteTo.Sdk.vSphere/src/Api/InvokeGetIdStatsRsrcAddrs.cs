@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The client must implement both ISynchronousClient and IAsynchronousClient, or these
             // casts fail at runtime.
-            return new EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi api)

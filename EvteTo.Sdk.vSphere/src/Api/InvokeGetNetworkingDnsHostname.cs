@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override ApplianceNetworkingDnsHostnameApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ApplianceNetworkingDnsHostnameApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new ApplianceNetworkingDnsHostnameApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -39,8 +39,8 @@ namespace EvteTo.Sdk.vSphere.Api
     {
       // The client must implement both interfaces or these casts throw.
       return new EsxHclReportsApi(
-        (ISynchronousClient)client, 
-        (IAsynchronousClient)client, 
+        client, 
+        client, 
         configuration, null);
     }
 

@@ -39,8 +39,8 @@ namespace EvteTo.Sdk.vSphere.Api
       // The client must implement both the synchronous and asynchronous interfaces for these casts
       // to succeed.
       return new EsxHclHostsCompatibilityReleasesApi(
-        (ISynchronousClient)client, 
-        (IAsynchronousClient)client, 
+        client, 
+        client, 
         configuration, null);
     }
 

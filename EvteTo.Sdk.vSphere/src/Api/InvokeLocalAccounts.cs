@@ -68,10 +68,10 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// proxy
         /// </returns>
         protected override EvteTo.Bindings.vSphere.Api.ApplianceLocalAccountsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.vSphere.Api.ApplianceLocalAccountsApi(
-        (ISynchronousClient)client,
-        (IAsynchronousClient)client,
+        client,
+        client,
         configuration,
-        (ExceptionFactory)null);
+        null);
         /// <summary>
         /// Calls the API proxy to invoke the request corresponding to this
         /// cmdlet
@@ -145,10 +145,10 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// proxy
         /// </returns>
         protected override EvteTo.Bindings.vSphere.Api.ApplianceLocalAccountsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.vSphere.Api.ApplianceLocalAccountsApi(
-        (ISynchronousClient)client,
-        (IAsynchronousClient)client,
+        client,
+        client,
         configuration,
-        (ExceptionFactory)null);
+        null);
         /// <summary>
         /// Calls the API proxy to invoke the request corresponding to this
         /// cmdlet
@@ -221,10 +221,10 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// proxy
         /// </returns>
         protected override EvteTo.Bindings.vSphere.Api.ApplianceLocalAccountsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.vSphere.Api.ApplianceLocalAccountsApi(
-        (ISynchronousClient)client,
-        (IAsynchronousClient)client,
+        client,
+        client,
         configuration,
-        (ExceptionFactory)null);
+        null);
         /// <summary>
         /// Calls the API proxy to invoke the request corresponding to this
         /// cmdlet

@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override ApplianceNetworkingDnsDomainsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ApplianceNetworkingDnsDomainsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+            return new ApplianceNetworkingDnsDomainsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareClustersApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient) client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client, configuration, exceptionFactory: null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareClustersApi(client, client, configuration, exceptionFactory: null);
         }
 
         /// <summary>

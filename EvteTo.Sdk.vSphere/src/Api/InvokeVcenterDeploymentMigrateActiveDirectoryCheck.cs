@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // With the "as" casts, a client that does not implement an interface passes null for
             // that proxy argument.
-            return new VcenterDeploymentMigrateActiveDirectoryApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new VcenterDeploymentMigrateActiveDirectoryApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override VcenterDeploymentMigrateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterDeploymentMigrateApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+            return new VcenterDeploymentMigrateApi(client, client, configuration, null);
         }
 
         /// <summary>

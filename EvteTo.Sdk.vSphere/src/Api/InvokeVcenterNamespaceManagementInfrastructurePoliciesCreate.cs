@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client object is cast to both the synchronous and asynchronous interfaces,
             // so it has to implement both or the cast throws.
-            return new VcenterNamespaceManagementInfrastructurePoliciesApi((Binding.OpenApi.Client.ISynchronousClient)client, (Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new VcenterNamespaceManagementInfrastructurePoliciesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementInfrastructurePoliciesApi api)

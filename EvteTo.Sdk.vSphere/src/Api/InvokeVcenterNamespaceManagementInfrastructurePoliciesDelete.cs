@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterNamespaceManagementInfrastructurePoliciesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // Both casts need the client to implement the synchronous and asynchronous interfaces.
-            return new VcenterNamespaceManagementInfrastructurePoliciesApi((Binding.OpenApi.Client.ISynchronousClient)client, (Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new VcenterNamespaceManagementInfrastructurePoliciesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementInfrastructurePoliciesApi api)

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The client is cast to both the synchronous and asynchronous interfaces; both casts
             // must succeed.
-            return new VcenterNamespaceManagementInfrastructurePoliciesApi((Binding.OpenApi.Client.ISynchronousClient)client, (Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new VcenterNamespaceManagementInfrastructurePoliciesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementInfrastructurePoliciesApi api)

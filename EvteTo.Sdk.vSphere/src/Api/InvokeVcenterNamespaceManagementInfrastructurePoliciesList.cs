@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The client has to implement both the synchronous and asynchronous interfaces for
             // these casts to succeed.
-            return new VcenterNamespaceManagementInfrastructurePoliciesApi((Binding.OpenApi.Client.ISynchronousClient)client, (Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new VcenterNamespaceManagementInfrastructurePoliciesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementInfrastructurePoliciesApi api)

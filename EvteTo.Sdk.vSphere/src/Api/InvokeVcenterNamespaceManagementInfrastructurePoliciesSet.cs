@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client object is passed as both the synchronous and asynchronous client, so
             // it must implement both.
-            return new VcenterNamespaceManagementInfrastructurePoliciesApi((Binding.OpenApi.Client.ISynchronousClient)client, (Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new VcenterNamespaceManagementInfrastructurePoliciesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementInfrastructurePoliciesApi api)

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // This uses the content-library API class, not the policies API; the client must
             // implement both interfaces.
-            return new VcenterNamespaceManagementLifecycleContentLibrariesApi((Binding.OpenApi.Client.ISynchronousClient)client, (Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new VcenterNamespaceManagementLifecycleContentLibrariesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementLifecycleContentLibrariesApi api)

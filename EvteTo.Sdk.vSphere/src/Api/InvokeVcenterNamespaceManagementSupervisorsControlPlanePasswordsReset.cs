@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // Both interface casts use "as", so a client that implements only one of
             // ISynchronousClient or IAsynchronousClient passes null for the other. The proxy is
             // rebuilt on each call from the client and configuration the base class supplies.
-            return new VcenterNamespaceManagementSupervisorsControlPlanePasswordsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new VcenterNamespaceManagementSupervisorsControlPlanePasswordsApi(client, client, configuration, null);
 
         }
 

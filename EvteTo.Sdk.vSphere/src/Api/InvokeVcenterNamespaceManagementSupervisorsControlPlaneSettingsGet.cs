@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // Both interface casts use "as", so a client missing either interface passes null for
             // it. A new proxy is built for each call from the client and configuration the base
             // class supplies.
-            return new VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi(client, client, configuration, null);
 
         }
 

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // Both interface casts use "as", so a client lacking either interface passes null in
             // that slot. The proxy is created for each call from the client and configuration the
             // base class supplies.
-            return new VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi(client, client, configuration, null);
 
         }
 

@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // Both interface casts use "as", so a client implementing only one of them passes null
             // for the other. A fresh proxy is made on each call from the client and configuration
             // the base class supplies.
-            return new VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApi(client, client, configuration, null);
 
         }
 

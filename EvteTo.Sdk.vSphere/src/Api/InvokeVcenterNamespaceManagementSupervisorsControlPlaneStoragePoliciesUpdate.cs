@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // Both interface casts use "as", so a client without either interface passes null in
             // its place. A new proxy is built per call from the client and configuration supplied
             // by the base class.
-            return new VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApi(client, client, configuration, null);
 
         }
 

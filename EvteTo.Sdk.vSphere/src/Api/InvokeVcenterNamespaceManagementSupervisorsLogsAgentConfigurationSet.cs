@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client is cast to both the synchronous and asynchronous interfaces, so it
             // has to implement both or the cast throws.
-            return new VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+            return new VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi api)

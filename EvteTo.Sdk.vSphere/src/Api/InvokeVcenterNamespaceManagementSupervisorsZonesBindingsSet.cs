@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsZonesBindingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsZonesBindingsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsZonesBindingsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -76,8 +76,8 @@ public class InvokeGetCidStatsCounters : BaseOpenApiVSphereInvokeCmdlet<VstatsCo
      // if it implements only one of those interfaces, the "as" cast leaves the other argument
      // null.
      return new VstatsCountersApi(
-      client as ISynchronousClient,
-      client as IAsynchronousClient,
+      client,
+      client,
       configuration,
       null
      );
@@ -178,8 +178,8 @@ public class InvokeListStatsCounters : BaseOpenApiVSphereInvokeCmdlet<VstatsCoun
      // Both client roles come from one instance; a failed "as" cast yields null rather than
      // throwing.
      return new VstatsCountersApi(
-      client as ISynchronousClient,
-      client as IAsynchronousClient,
+      client,
+      client,
       configuration,
       null
      );
@@ -291,8 +291,8 @@ public class InvokeGetStatsData : BaseOpenApiVSphereInvokeCmdlet<VstatsDataApi>
      // Both client roles come from one instance; a failed "as" cast yields null rather than
      // throwing.
      return new VstatsDataApi(
-      client as ISynchronousClient,
-      client as IAsynchronousClient,
+      client,
+      client,
       configuration,
       null
      );
@@ -376,8 +376,8 @@ public class InvokeListStatsMetrics : BaseOpenApiVSphereInvokeCmdlet<VstatsMetri
      // Both client roles come from one instance; a failed "as" cast yields null rather than
      // throwing.
      return new VstatsMetricsApi(
-      client as ISynchronousClient,
-      client as IAsynchronousClient,
+      client,
+      client,
       configuration,
       null
      );
@@ -466,8 +466,8 @@ public class InvokeListStatsProviders : BaseOpenApiVSphereInvokeCmdlet<VstatsPro
      // Both client roles come from one instance; a failed "as" cast yields null rather than
      // throwing.
      return new VstatsProvidersApi(
-      client as ISynchronousClient,
-      client as IAsynchronousClient,
+      client,
+      client,
       configuration,
       null
      );

@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The explicit cast to ISynchronousClient throws InvalidCastException at run time if
             // the client passed in does not implement that interface. The same client object is
             // also passed as the second argument.
-            return new Operation((ISynchronousClient)client, client,
+            return new Operation(client, client,
                                           configuration, null);
         }
 
@@ -202,7 +202,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The proxy is built from the same client object, cast to ISynchronousClient. If the
             // client does not implement that interface, the cast throws.
-            return new Operation((ISynchronousClient)client, client,
+            return new Operation(client, client,
                                           configuration, null);
         }
 
@@ -329,7 +329,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same explicit cast applies here as in the other proxies. It fails at run time if
             // the client does not implement ISynchronousClient.
-            return new Operation((ISynchronousClient)client, client,
+            return new Operation(client, client,
                                           configuration, null);
         }
 
@@ -447,7 +447,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // This command constructs its own proxy type, because the thumbprint call lives on a
             // different API class from the install commands. The explicit cast of the client still
             // applies.
-            return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallInitialConfigRemotePscThumbprintApi((ISynchronousClient)client, client,
+            return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallInitialConfigRemotePscThumbprintApi(client, client,
                                           configuration, null);
         }
 
@@ -561,7 +561,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The proxy type here is the replicated-node API class. Casting the client to
             // ISynchronousClient throws if the interface is absent.
-            return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscReplicatedApi((ISynchronousClient)client, client,
+            return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscReplicatedApi(client, client,
                                           configuration, null);
         }
 
@@ -675,7 +675,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The proxy type is the standalone API class, and it is built with the same explicit
             // client cast as the other commands.
-            return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscStandaloneApi((ISynchronousClient)client, client,
+            return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscStandaloneApi(client, client,
                                           configuration, null);
         }
 

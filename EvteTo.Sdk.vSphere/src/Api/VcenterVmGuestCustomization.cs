@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The client must implement both the synchronous and asynchronous interfaces, or these
             // casts throw InvalidCastException.
-            return new EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)(client), (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)(client), configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi api) {
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         }
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)(client), (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)(client), configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi api) {
@@ -124,7 +124,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         }
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)(client), (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)(client), configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi api) {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>Intializing model of com.evteto.vcenter.content.Library.model</summary>
     [Cmdlet("Initialize", "LibraryFindSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof( EvteTo.Bindings.vSphere.Model.ContentLibraryFindSpec) )]
-    [Alias((string)"Initialize-ContentLibraryFindSpec")]
+    [Alias("Initialize-ContentLibraryFindSpec")]
     public class InitializeContentLibraryFindSpec : PSCmdlet
     {
         /// <summary>

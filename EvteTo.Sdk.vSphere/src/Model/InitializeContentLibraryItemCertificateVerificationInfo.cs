@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>Intializing model of com.evteto.vcenter.content.Librariesitem.Certificateverification.model</summary>
     [Cmdlet("Initialize", "LibraryItemCertificateVerificationInfo", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof( EvteTo.Bindings.vSphere.Model.ContentLibraryItemCertificateVerificationInfo) )]
-    [Alias((string)"Initialize-ContentLibraryItemCertificateVerificationInfo")]
+    [Alias("Initialize-ContentLibraryItemCertificateVerificationInfo")]
     public class InitializeContentLibraryItemCertificateVerificationInfo : PSCmdlet
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>Intializing model of com.evteto.vcenter.content.Library.Item.model</summary>
     [Cmdlet("Initialize", "LibraryItemDestinationSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof( EvteTo.Bindings.vSphere.Model.ContentLibraryItemDestinationSpec) )]
-    [Alias((string)"Initialize-ContentLibraryItemDestinationSpec")]
+    [Alias("Initialize-ContentLibraryItemDestinationSpec")]
     public class InitializeContentLibraryItemDestinationSpec : PSCmdlet
     {
         /// <summary>

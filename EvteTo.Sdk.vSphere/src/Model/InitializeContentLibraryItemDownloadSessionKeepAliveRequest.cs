@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>Intializing model of com.evteto.vcenter.content.Librariesitem.Downloadsession.keepalive.model</summary>
     [Cmdlet("Initialize", "LibraryItemDownloadSessionKeepAliveRequestBody", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof( EvteTo.Bindings.vSphere.Model.ContentLibraryItemDownloadSessionKeepAliveRequest) )]
-    [Alias((string)"Initialize-ContentLibraryItemDownloadSessionKeepAliveRequest")]
+    [Alias("Initialize-ContentLibraryItemDownloadSessionKeepAliveRequest")]
     public class InitializeContentLibraryItemDownloadSessionKeepAliveRequest : PSCmdlet
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>Intializing model of com.evteto.vcenter.content.Library.Item.Downloadsession.model</summary>
     [Cmdlet("Initialize", "LibraryItemDownloadSessionModel", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof( EvteTo.Bindings.vSphere.Model.ContentLibraryItemDownloadSessionModel) )]
-    [Alias((string)"Initialize-ContentLibraryItemDownloadSessionModel")]
+    [Alias("Initialize-ContentLibraryItemDownloadSessionModel")]
     public class InitializeContentLibraryItemDownloadSessionModel : PSCmdlet
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>Intializing model of com.evteto.vcenter.content.Librariesitem.Downloadsession.File.prepare.model</summary>
     [Cmdlet("Initialize", "LibraryItemDownloadsessionFilePrepareRequestBody", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof( EvteTo.Bindings.vSphere.Model.ContentLibraryItemDownloadsessionFilePrepareRequest) )]
-    [Alias((string)"Initialize-ContentLibraryItemDownloadsessionFilePrepareRequest")]
+    [Alias("Initialize-ContentLibraryItemDownloadsessionFilePrepareRequest")]
     public class InitializeContentLibraryItemDownloadsessionFilePrepareRequest : PSCmdlet
     {
         /// <summary>

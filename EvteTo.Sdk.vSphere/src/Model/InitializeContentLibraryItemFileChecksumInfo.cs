@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>Intializing model of com.evteto.vcenter.content.Library.Item.File.model</summary>
     [Cmdlet("Initialize", "LibraryItemFileChecksumInfo", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof( EvteTo.Bindings.vSphere.Model.ContentLibraryItemFileChecksumInfo) )]
-    [Alias((string)"Initialize-ContentLibraryItemFileChecksumInfo")]
+    [Alias("Initialize-ContentLibraryItemFileChecksumInfo")]
     public class InitializeContentLibraryItemFileChecksumInfo : PSCmdlet
     {
         /// <summary>

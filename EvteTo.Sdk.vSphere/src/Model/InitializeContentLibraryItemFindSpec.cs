@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>Intializing model of com.evteto.vcenter.content.Library.Item.model</summary>
     [Cmdlet("Initialize", "LibraryItemFindSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof( EvteTo.Bindings.vSphere.Model.ContentLibraryItemFindSpec) )]
-    [Alias((string)"Initialize-ContentLibraryItemFindSpec")]
+    [Alias("Initialize-ContentLibraryItemFindSpec")]
     public class InitializeContentLibraryItemFindSpec : PSCmdlet
     {
         /// <summary>

@@ -172,7 +172,7 @@ namespace EvteTo.Sdk.vSphere.Model
                 {
                     // Each failure becomes its own non-terminating error, with the validation
                     // result as the target object, so the caller sees every problem.
-                    this.WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, (object)result));
+                    this.WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));
                 }
                 // Throwing after the errors are written stops the cmdlet, so an invalid object is
                 // never written to the pipeline.

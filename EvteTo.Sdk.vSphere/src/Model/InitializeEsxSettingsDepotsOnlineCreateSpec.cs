@@ -119,7 +119,7 @@ namespace EvteTo.Sdk.vSphere.Model
             {
                 foreach (var result in validationResults)
                 {
-                    this.WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, (object)result));
+                    this.WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));
                 }
                 // The thrown exception has no message. The details are carried only by the error
                 // records written before it.

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.vSphere.Model
             {
                 foreach (var result in validationResults)
                 {
-                    this.WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, (object)result));
+                    this.WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));
                 }
                 throw new ArgumentException();
             }

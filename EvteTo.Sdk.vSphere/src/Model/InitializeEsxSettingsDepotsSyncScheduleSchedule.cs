@@ -161,7 +161,7 @@ namespace EvteTo.Sdk.vSphere.Model
             {
                 foreach (var result in validationResults)
                 {
-                    this.WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, (object)result));
+                    this.WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));
                 }
                 // Throwing here keeps an invalid schedule out of the pipeline.
                 throw new ArgumentException();

@@ -149,7 +149,7 @@ namespace EvteTo.Sdk.vSphere.Model {
             // The model field is nullable. Leaving it unassigned means absent, whereas assigning 0
             // would send an explicit zero key size.
             if (_keySizeSpecified) {
-                helper.KeySize = (long?)KeySize;
+                helper.KeySize = KeySize;
             }
             if (_emailAddressSpecified) {
                 helper.EmailAddress = EmailAddress;

@@ -269,7 +269,7 @@ namespace EvteTo.Sdk.vSphere.Model
             {
                 // The cast converts to the spec's nullable type. The value is always non-null here
                 // because it comes from a plain bool.
-                _result.AllowCredentialsExchange = (bool?)AllowCredentialsExchange;
+                _result.AllowCredentialsExchange = AllowCredentialsExchange;
             }
             
             if (_ExtraClaimsSpecified)
@@ -281,7 +281,7 @@ namespace EvteTo.Sdk.vSphere.Model
             {
                 // Same as above: an explicit true or false is passed through, and an omitted value
                 // leaves the spec's field unset.
-                _result.EnableKubernetesJWTAuthentication = (bool?)EnableKubernetesJWTAuthentication;
+                _result.EnableKubernetesJWTAuthentication = EnableKubernetesJWTAuthentication;
             }
             
             if (_IssuerURLSpecified)

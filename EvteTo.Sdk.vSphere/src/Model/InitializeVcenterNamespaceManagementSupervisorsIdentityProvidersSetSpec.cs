@@ -229,7 +229,7 @@ namespace EvteTo.Sdk.vSphere.Model
             {
                 // The bool is cast to nullable. Leaving it out keeps the spec's field unset, which
                 // is not the same as false.
-                _result.AllowCredentialsExchange = (bool?)AllowCredentialsExchange;
+                _result.AllowCredentialsExchange = AllowCredentialsExchange;
             }
             
             if (_UsernameClaimSpecified)
@@ -260,7 +260,7 @@ namespace EvteTo.Sdk.vSphere.Model
             if (_EnableKubernetesJWTAuthenticationSpecified)
             {
                 // An explicit value is copied. An omitted one stays unset on the spec.
-                _result.EnableKubernetesJWTAuthentication = (bool?)EnableKubernetesJWTAuthentication;
+                _result.EnableKubernetesJWTAuthentication = EnableKubernetesJWTAuthentication;
             }
             
             if (_ExtraClaimsSpecified)

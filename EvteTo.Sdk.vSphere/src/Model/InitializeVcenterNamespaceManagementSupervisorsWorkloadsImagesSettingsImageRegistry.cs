@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.vSphere.Model
             {
                 // The cast into the nullable member marks the port as present; an unset member
                 // stays null.
-                createdValue.Port = (System.Nullable<long>)this.Port;
+                createdValue.Port = this.Port;
             }
             if(_HostnameSpecified)
             {

@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.vSphere.Model
             // setting out of the update.
             if(_NamespaceApiFairnessEnabledSpecified)
             {
-                createdValue.NamespaceApiFairnessEnabled = (System.Nullable<bool>)this.NamespaceApiFairnessEnabled;
+                createdValue.NamespaceApiFairnessEnabled = this.NamespaceApiFairnessEnabled;
             }
             if(_CertificateDnsNamesToAddListSpecified)
             {

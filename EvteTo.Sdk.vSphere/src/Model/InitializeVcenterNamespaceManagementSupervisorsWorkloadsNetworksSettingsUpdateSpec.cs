@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.vSphere.Model
             // does not change the setting.
             if(_ClientIPPreservationEnabledSpecified)
             {
-                createdValue.ClientIPPreservationEnabled = (System.Nullable<bool>)this.ClientIPPreservationEnabled;
+                createdValue.ClientIPPreservationEnabled = this.ClientIPPreservationEnabled;
             }
             var validationResults = createdValue.Validate();
             

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.vSphere.Model
             // and is left out.
             if(_FileVolumesEnabledSpecified)
             {
-                createdValue.FileVolumesEnabled = (System.Nullable<bool>)this.FileVolumesEnabled;
+                createdValue.FileVolumesEnabled = this.FileVolumesEnabled;
             }
             var validationResults = createdValue.Validate();
             

@@ -108,21 +108,21 @@ namespace EvteTo.Sdk.vSphere.Model {
                 // The casts target VcenterComputePoliciesCreateSpec, the base that declares the
                 // shared policy fields for create specs.
                 if (_CapabilitySpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).Capability = Capability;
+                    __output.Capability = Capability;
                 }
                 if (_NameSpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).Name = Name;
+                    __output.Name = Name;
                 }
                 if (_DescriptionSpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).Description = Description;
+                    __output.Description = Description;
                 }
                 if (_ManagedBySpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).ManagedBy = ManagedBy;
+                    __output.ManagedBy = ManagedBy;
                 }
             }
             // The spec is validated as a VcenterComputePoliciesCreateSpec, so the checks applied
             // are whatever that type's Validate runs.
-            IEnumerable<IValidationResult> __validationResult = ((VcenterComputePoliciesCreateSpec)__output).Validate();
+            IEnumerable<IValidationResult> __validationResult = __output.Validate();
             // The result is checked for null before Any() is called on it.
             if (__validationResult != null && __validationResult.Any()) {
                 foreach (var __res in __validationResult) {

@@ -89,20 +89,20 @@ namespace EvteTo.Sdk.vSphere.Model {
                 }
                 // The cast reaches the Capability member declared on the create-spec base.
                 if (_CapabilitySpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).Capability = Capability;
+                    __output.Capability = Capability;
                 }
                 if (_NameSpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).Name = Name;
+                    __output.Name = Name;
                 }
                 if (_DescriptionSpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).Description = Description;
+                    __output.Description = Description;
                 }
                 if (_ManagedBySpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).ManagedBy = ManagedBy;
+                    __output.ManagedBy = ManagedBy;
                 }
             }
             // The check runs on the fully populated spec.
-            IEnumerable<IValidationResult> __validationResult = ((VcenterComputePoliciesCreateSpec)__output).Validate();
+            IEnumerable<IValidationResult> __validationResult = __output.Validate();
             if (__validationResult != null && __validationResult.Any()) {
                 foreach (var __res in __validationResult) {
                     // One error record per problem, each keeping its result object for inspection.

@@ -107,22 +107,22 @@ namespace EvteTo.Sdk.vSphere.Model {
                 }
                 // The casts reach the shared fields declared on VcenterComputePoliciesInfo.
                 if (_CapabilitySpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Capability = Capability;
+                    __output.Capability = Capability;
                 }
                 if (_NameSpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Name = Name;
+                    __output.Name = Name;
                 }
                 if (_DescriptionSpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Description = Description;
+                    __output.Description = Description;
                 }
                 // ManagedBy is a value type, so its flag is the only record that it was supplied.
                 if (_ManagedBySpecified) {
-                    ((VcenterComputePoliciesInfo)__output).ManagedBy = ManagedBy;
+                    __output.ManagedBy = ManagedBy;
                 }
             }
             // The subtype's own fields, VmTag and NumberOfHosts, are set before this call, so the
             // check sees the complete object.
-            IEnumerable<IValidationResult> __validationResult = ((VcenterComputePoliciesInfo)__output).Validate();
+            IEnumerable<IValidationResult> __validationResult = __output.Validate();
             // No validation results means success, and a null result counts the same as an empty
             // one.
             if (__validationResult != null && __validationResult.Any()) {

@@ -89,20 +89,20 @@ namespace EvteTo.Sdk.vSphere.Model {
                 }
                 // The casts set the shared fields through VcenterComputePoliciesCreateSpec.
                 if (_CapabilitySpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).Capability = Capability;
+                    __output.Capability = Capability;
                 }
                 if (_NameSpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).Name = Name;
+                    __output.Name = Name;
                 }
                 if (_DescriptionSpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).Description = Description;
+                    __output.Description = Description;
                 }
                 if (_ManagedBySpecified) {
-                    ((VcenterComputePoliciesCreateSpec)__output).ManagedBy = ManagedBy;
+                    __output.ManagedBy = ManagedBy;
                 }
             }
             // Validation goes through the create-spec base type.
-            IEnumerable<IValidationResult> __validationResult = ((VcenterComputePoliciesCreateSpec)__output).Validate();
+            IEnumerable<IValidationResult> __validationResult = __output.Validate();
             if (__validationResult != null && __validationResult.Any()) {
                 // Writing one error per result means several problems come back from a single
                 // call.

@@ -89,20 +89,20 @@ namespace EvteTo.Sdk.vSphere.Model {
                 }
                 // The shared fields are set through the VcenterComputePoliciesInfo base.
                 if (_CapabilitySpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Capability = Capability;
+                    __output.Capability = Capability;
                 }
                 if (_NameSpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Name = Name;
+                    __output.Name = Name;
                 }
                 if (_DescriptionSpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Description = Description;
+                    __output.Description = Description;
                 }
                 if (_ManagedBySpecified) {
-                    ((VcenterComputePoliciesInfo)__output).ManagedBy = ManagedBy;
+                    __output.ManagedBy = ManagedBy;
                 }
             }
             // Validation runs once, after every field is set.
-            IEnumerable<IValidationResult> __validationResult = ((VcenterComputePoliciesInfo)__output).Validate();
+            IEnumerable<IValidationResult> __validationResult = __output.Validate();
             if (__validationResult != null && __validationResult.Any()) {
                 foreach (var __res in __validationResult) {
                     // Each validation result is reported as its own InvalidArgument error.

@@ -87,22 +87,22 @@ namespace EvteTo.Sdk.vSphere.Model {
                     __output.VmTag = VmTag;
                 }
                 if (_CapabilitySpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Capability = Capability;
+                    __output.Capability = Capability;
                 }
                 if (_NameSpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Name = Name;
+                    __output.Name = Name;
                 }
                 if (_DescriptionSpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Description = Description;
+                    __output.Description = Description;
                 }
                 // ManagedBy is copied only when its flag is set, because its default value cannot
                 // be told apart from an explicit one.
                 if (_ManagedBySpecified) {
-                    ((VcenterComputePoliciesInfo)__output).ManagedBy = ManagedBy;
+                    __output.ManagedBy = ManagedBy;
                 }
             }
             // The validation outcome decides whether the object is written or the command fails.
-            IEnumerable<IValidationResult> __validationResult = ((VcenterComputePoliciesInfo)__output).Validate();
+            IEnumerable<IValidationResult> __validationResult = __output.Validate();
             if (__validationResult != null && __validationResult.Any()) {
                 foreach (var __res in __validationResult) {
                     // All problems are reported as non-terminating errors first.

@@ -90,23 +90,23 @@ namespace EvteTo.Sdk.vSphere.Model {
                 // The cast reaches the Capability member declared on VcenterComputePoliciesInfo,
                 // where the shared policy fields live.
                 if (_CapabilitySpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Capability = Capability;
+                    __output.Capability = Capability;
                 }
                 if (_NameSpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Name = Name;
+                    __output.Name = Name;
                 }
                 if (_DescriptionSpecified) {
-                    ((VcenterComputePoliciesInfo)__output).Description = Description;
+                    __output.Description = Description;
                 }
                 // ManagedBy is a value type, so without its flag an omitted value and a bound
                 // default value would look the same.
                 if (_ManagedBySpecified) {
-                    ((VcenterComputePoliciesInfo)__output).ManagedBy = ManagedBy;
+                    __output.ManagedBy = ManagedBy;
                 }
             }
             // Validation goes through the VcenterComputePoliciesInfo view, so whatever that
             // Validate covers applies here, after all fields are filled in.
-            IEnumerable<IValidationResult> __validationResult = ((VcenterComputePoliciesInfo)__output).Validate();
+            IEnumerable<IValidationResult> __validationResult = __output.Validate();
             // A null result and an empty result both count as valid.
             if (__validationResult != null && __validationResult.Any()) {
                 foreach (var __res in __validationResult) {
