@@ -271,7 +271,7 @@ namespace EvteTo.Vcf.SddcManager.Api
         /// <returns>A <code>System.DateTime</code> object</returns>
         public static DateTime? ToDateTimeOrNull(string vcfTimestamp)
         {
-            return vcfTimestamp == null ? (DateTime?) null : ToDateTime(vcfTimestamp);
+            return vcfTimestamp == null ? null : ToDateTime(vcfTimestamp);
         }
 
         /// <summary>
