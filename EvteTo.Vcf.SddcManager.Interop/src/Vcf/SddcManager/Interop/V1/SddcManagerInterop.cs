@@ -18,7 +18,7 @@ namespace EvteTo.Vcf.SddcManager.Interop.V1
         {
             // The cast succeeds only if the loaded implementation also implements
             // CoreComponentServiceInterop; otherwise it throws InvalidCastException.
-            return ((CoreComponentServiceInterop<ClientInterop>) ServiceFactory.CoreComponentService).ClientManager.GetClientByConnectionId(connectionId);
+            return ServiceFactory.CoreComponentService.ClientManager.GetClientByConnectionId(connectionId);
         }
     }
 
