@@ -86,7 +86,7 @@ namespace EvteTo.Vcf.Sso.Impl.V1
                StringSplitOptions.RemoveEmptyEntries),
             ValidUntil = response.ExpiresIn.HasValue
                ? issuedDate.AddSeconds(response.ExpiresIn.Value)
-               : (DateTime?)null
+               : null
          };
       }
 
