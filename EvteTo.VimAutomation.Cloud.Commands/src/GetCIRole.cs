@@ -193,11 +193,11 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                foreach (var mo in moList)
                {
                   // Entries that are neither Org nor CIUser are dropped silently.
-                  if ((object)mo is Org)
+                  if (mo is Org)
                   {
                      _organization.Add((object)mo as Org);
                   }
-                  else if ((object)mo is CIUser)
+                  else if (mo is CIUser)
                   {
                      _user.Add((object)mo as CIUser);
                   }

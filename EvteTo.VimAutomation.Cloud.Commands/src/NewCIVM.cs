@@ -113,10 +113,10 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                      ErrorCategory.InvalidArgument,
                      Strings.Cloud_NewCIVM_TryValidateParameterList_OnProcessRecord_PraramsFromDifferentServer,
                      VimExceptionSeverity.Error,
-                     (object)null,
-                     (Exception)null,
-                     (string)null,
-                     (string)null);
+                     null,
+                     null,
+                     null,
+                     null);
                }
             }
 

@@ -116,7 +116,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                       ErrorCategory.InvalidArgument,
                       Strings.Core_NewOrgVdc_TryValidateParameterList_OnBeginProcessing_StorageAllocationGB,
                       VimExceptionSeverity.Error,
-                      (object)null, (System.Exception)null, (string)null, (string)null);
+                      null, null, null, null);
                }
 
                if (MemoryAllocationGB <= 0)
@@ -126,7 +126,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                       ErrorCategory.InvalidArgument,
                       Strings.Core_NewOrgVdc_TryValidateParameterList_OnBeginProcessing_MemoryAllocationGB,
                       VimExceptionSeverity.Error,
-                      (object)null, (System.Exception)null, (string)null, (string)null);
+                      null, null, null, null);
                }
 
                // Written as a negated greater-than so that NaN, which fails every comparison, is
@@ -138,7 +138,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                       ErrorCategory.InvalidArgument,
                       Strings.Core_NewOrgVdc_TryValidateParameterList_OnBeginProcessing_CpuAllocationGHz,
                       VimExceptionSeverity.Error,
-                      (object)null, (System.Exception)null, (string)null, (string)null);
+                      null, null, null, null);
                }
                break;
             case PayAsYouGoParamSet:
@@ -149,7 +149,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                       ErrorCategory.InvalidArgument,
                       Strings.Core_NewOrgVdc_TryValidateParameterList_OnBeginProcessing_VMCpuCoreMHz,
                       VimExceptionSeverity.Error,
-                      (object)null, (System.Exception)null, (string)null, (string)null);
+                      null, null, null, null);
                }
 
                // For pay-as-you-go, leaving storage out is allowed and passes null on; only a
@@ -161,7 +161,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                       ErrorCategory.InvalidArgument,
                       Strings.Core_NewOrgVdc_TryValidateParameterList_OnBeginProcessing_StorageAllocationGB,
                       VimExceptionSeverity.Error,
-                      (object)null, (System.Exception)null, (string)null, (string)null);
+                      null, null, null, null);
                }
                break;
          }

@@ -147,7 +147,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Util
       {
          foreach (CIObjectInterop item in objects)
          {
-            if (item != null && DistinguishedName.GetConnectionDn(((VIObjectCore)item).Uid) != client.ConnectionId)
+            if (item != null && DistinguishedName.GetConnectionDn(item.Uid) != client.ConnectionId)
             {
                throw new InvalidArgument(
                   "Cloud_CIBaseCmdlet_AssertSameClient_DifferentServers",
