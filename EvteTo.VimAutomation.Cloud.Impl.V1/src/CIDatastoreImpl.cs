@@ -71,16 +71,16 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          _fileSystem = datastore.DatastoreFsType;
          // A null megabyte value stays null rather than turning into zero gigabytes.
          _capacityGB = datastore.TotalCapacityMb.HasValue ?
-             (decimal?)UnitConverter.ConvertMBToGB(Convert.ToDecimal(datastore.TotalCapacityMb)) :
+             UnitConverter.ConvertMBToGB(Convert.ToDecimal(datastore.TotalCapacityMb)) :
              null;
          _provisionedSpaceGB = datastore.ProvisionedSpaceMb.HasValue ? 
-             (decimal?)UnitConverter.ConvertMBToGB(Convert.ToDecimal(datastore.ProvisionedSpaceMb)) :
+             UnitConverter.ConvertMBToGB(Convert.ToDecimal(datastore.ProvisionedSpaceMb)) :
              null;
          _usedSpaceGB = datastore.UsedCapacityMb.HasValue ?
-             (decimal?)UnitConverter.ConvertMBToGB(Convert.ToDecimal(datastore.UsedCapacityMb)) :
+             UnitConverter.ConvertMBToGB(Convert.ToDecimal(datastore.UsedCapacityMb)) :
              null;
          _requestedStorageGB = datastore.RequestedStorageMb.HasValue ?
-            (decimal?)UnitConverter.ConvertMBToGB(Convert.ToDecimal(datastore.RequestedStorageMb)) :
+            UnitConverter.ConvertMBToGB(Convert.ToDecimal(datastore.RequestedStorageMb)) :
             null;
          _enabled = datastore.Enabled;
 

@@ -119,8 +119,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       public static void GetLeaseInformation(VApp view, out TimeSpan? runtimeLease, out TimeSpan? storageLease)
       {
          LeaseSettingsSection lease = view.Section == null ? null : view.Section.OfType<LeaseSettingsSection>().FirstOrDefault();
-         runtimeLease = lease != null && lease.DeploymentLeaseInSeconds > 0 ? TimeSpan.FromSeconds(lease.DeploymentLeaseInSeconds.Value) : (TimeSpan?)null;
-         storageLease = lease != null && lease.StorageLeaseInSeconds > 0 ? TimeSpan.FromSeconds(lease.StorageLeaseInSeconds.Value) : (TimeSpan?)null;
+         runtimeLease = lease != null && lease.DeploymentLeaseInSeconds > 0 ? TimeSpan.FromSeconds(lease.DeploymentLeaseInSeconds.Value) : null;
+         storageLease = lease != null && lease.StorageLeaseInSeconds > 0 ? TimeSpan.FromSeconds(lease.StorageLeaseInSeconds.Value) : null;
       }
 
       public bool? Enabled

@@ -75,7 +75,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          get
          {
             LeaseSettingsSection lease = View.Section == null ? null : View.Section.OfType<LeaseSettingsSection>().FirstOrDefault();
-            return lease != null && lease.StorageLeaseInSeconds > 0 ? TimeSpan.FromSeconds(lease.StorageLeaseInSeconds.Value) : (TimeSpan?)null;
+            return lease != null && lease.StorageLeaseInSeconds > 0 ? TimeSpan.FromSeconds(lease.StorageLeaseInSeconds.Value) : null;
          }
       }
 

@@ -315,7 +315,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
                 // For a port-group pool, each port group is mapped to its parent distributed
                 // switch. Port groups that share a switch give that switch more than once. The
                 // cast assumes each item is a VDPortgroup.
-                returnList = CommonUtil.ConvertAll(CIClient.VIObjectInteropService.GetVDPortgroup(networkPoolPortGroups.PortGroupRefs), i => ((Vds.Types.V1.VDPortgroup)i).VDSwitch as Vds.Interop.V1.VDSwitchInterop);
+                returnList = CommonUtil.ConvertAll(CIClient.VIObjectInteropService.GetVDPortgroup(networkPoolPortGroups.PortGroupRefs), i => i.VDSwitch as Vds.Interop.V1.VDSwitchInterop);
             }
             else if (ExtensionData is VxlanPool)
             {

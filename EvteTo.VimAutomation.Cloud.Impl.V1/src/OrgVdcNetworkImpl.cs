@@ -271,11 +271,11 @@ internal class OrgVdcNetworkImpl : CIObjectImpl, Interop.OrgVdcNetworkInterop
       IEnumerable<VirtualPortGroupBase> portGroup;
       // The extension data is cast to VCloudExtensible; with no vCloud extension present, an empty
       // list is returned instead of querying the platform.
-      if (((VCloudExtensible)_extensionData).VCloudExtension != null)
+      if (_extensionData.VCloudExtension != null)
       {
          // The extension is resolved to references in the underlying platform through the
          // connectivity view client, and those references are then turned into port groups.
-         IList<VmwVci> vimObjectRef = VCloudExtensionUtil.GetVimObjectRef(((VCloudExtensible)_extensionData).VCloudExtension, CIClient.ConnectivityService.ViewClient);
+         IList<VmwVci> vimObjectRef = VCloudExtensionUtil.GetVimObjectRef(_extensionData.VCloudExtension, CIClient.ConnectivityService.ViewClient);
          portGroup = CIClient.VIObjectInteropService.GetVirtualPortGroup(vimObjectRef);
       }
       else
@@ -294,9 +294,9 @@ internal class OrgVdcNetworkImpl : CIObjectImpl, Interop.OrgVdcNetworkInterop
       // distributed port groups.
       Initialize();
       IEnumerable<EvteTo.VimAutomation.Vds.Interop.V1.VDPortgroupInterop> vdPortgroup;
-      if (((VCloudExtensible)_extensionData).VCloudExtension != null)
+      if (_extensionData.VCloudExtension != null)
       {
-         IList<VmwVci> vimObjectRef = VCloudExtensionUtil.GetVimObjectRef(((VCloudExtensible)_extensionData).VCloudExtension, CIClient.ConnectivityService.ViewClient);
+         IList<VmwVci> vimObjectRef = VCloudExtensionUtil.GetVimObjectRef(_extensionData.VCloudExtension, CIClient.ConnectivityService.ViewClient);
          vdPortgroup = CIClient.VIObjectInteropService.GetVDPortgroup(vimObjectRef);
       }
       else

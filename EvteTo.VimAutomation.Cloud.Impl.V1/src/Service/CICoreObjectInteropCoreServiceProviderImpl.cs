@@ -473,7 +473,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          client.OrganizationVdcService
             .GetOrganizationVdc(
                null,
-               new List<OrgInterop> { ((CIVApp)vapp).Org.ConvertToVersion<OrgInterop>() },
+               new List<OrgInterop> { vapp.Org.ConvertToVersion<OrgInterop>() },
                null)
             .ToArray();
 
@@ -499,7 +499,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          // to.
          if (client.ConnectivityService.IsSysAdmin())
          {
-            org = ((CIVAppNetwork)vAppNetwork).VApp.Org.ConvertToVersion<OrgInterop>();
+            org = vAppNetwork.VApp.Org.ConvertToVersion<OrgInterop>();
          }
          else
          {

@@ -502,7 +502,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // Admin views still need their query record for name, owner and counts. Without
                 // that record, the catalog is treated as not found.
-                QueryResultAdminCatalogRecord matchingRecord = (QueryResultAdminCatalogRecord)Client.QueryService.GetHrefRecordByView<QueryResultAdminCatalogRecord>(catalog.Id, catalog.Name, CatalogImpl.ApiTypeInfo.IdTypeName);
+                QueryResultAdminCatalogRecord matchingRecord = Client.QueryService.GetHrefRecordByView<QueryResultAdminCatalogRecord>(catalog.Id, catalog.Name, CatalogImpl.ApiTypeInfo.IdTypeName);
                 if (matchingRecord == null)
                 {
                     throw new CIEntityNotFoundException(catalog.Id);
@@ -514,7 +514,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // Org-user views still need their query record for name, owner and counts. Without
                 // that record, the catalog is treated as not found.
-                QueryResultCatalogRecord matchingRecord = (QueryResultCatalogRecord)Client.QueryService.GetHrefRecordByView<QueryResultCatalogRecord>(catalog.Id, catalog.Name, CatalogImpl.ApiTypeInfo.IdTypeName);
+                QueryResultCatalogRecord matchingRecord = Client.QueryService.GetHrefRecordByView<QueryResultCatalogRecord>(catalog.Id, catalog.Name, CatalogImpl.ApiTypeInfo.IdTypeName);
                 if (matchingRecord == null)
                 {
                     throw new CIEntityNotFoundException(catalog.Id);

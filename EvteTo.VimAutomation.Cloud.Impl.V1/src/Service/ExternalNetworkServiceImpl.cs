@@ -81,7 +81,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
         public VMWExternalNetwork GetVmwExtensionData(string href, string type)
         {
-            return (VMWExternalNetwork) Client.ConnectivityService.ViewClient.GetView<VMWExternalNetwork>(href);
+            return Client.ConnectivityService.ViewClient.GetView<VMWExternalNetwork>(href);
         }
 
         internal IPRangeList GetExternalNetworkStaticIPPool(VMWExternalNetwork externalNetwork)

@@ -65,7 +65,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       /// <remarks>Detailed error processing.</remarks>
       internal IEnumerable<CINetworkAdapterInterop> GetNetworkAdapter(CIVMInterop vm, bool? isPrimaryFilter = null)
       {
-         var vmView = new Views.Vm(((CIObject)vm).Href, Client.ConnectivityService.ViewClient);
+         var vmView = new Views.Vm(vm.Href, Client.ConnectivityService.ViewClient);
          Views.NetworkConnectionSection networkConnectionSection = vmView.GetNetworkConnectionSection();
 
          // A VM with no network adapters yields nothing, so the caller gets an empty sequence

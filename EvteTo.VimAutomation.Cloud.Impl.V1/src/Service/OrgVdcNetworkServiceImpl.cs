@@ -527,7 +527,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // Wait for the server task to finish such that all the data for the new node is fully committed.
                 CoreServiceFactory.CoreService.TaskService.WaitForTask(new TaskInterop[] { serverSideTask },
-                    (waitedTask, result, writeResultToScreen) => { ((ClientSideTaskImpl)(task as ClientSideTaskImpl)).SetPercentComplete(serverSideTask.PercentComplete); serverSideTask = waitedTask; });
+                    (waitedTask, result, writeResultToScreen) => { (task as ClientSideTaskImpl).SetPercentComplete(serverSideTask.PercentComplete); serverSideTask = waitedTask; });
 
                 // A failed server task is reported through the error service. If that returns
                 // without throwing, the network is still looked up by id below.

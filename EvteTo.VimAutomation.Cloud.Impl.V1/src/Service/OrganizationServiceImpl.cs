@@ -194,13 +194,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 record.StoredVMQuota,
                 org.Href,
                 org.Type,
-                (CIClient)Client,
+                Client,
                 org);
         }
 
         private OrgImpl CreateUserOrganizationObject(Org org)
         {
-            return new OrgImpl(org.Id, org.Name, org.FullName, org.Description, org.Href, org.Type, (CIClient)Client, org);
+            return new OrgImpl(org.Id, org.Name, org.FullName, org.Description, org.Href, org.Type, Client, org);
         }
 
         internal OrgImpl GetOrganization(string orgId, string name)
@@ -209,7 +209,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // users are checked through the links on the entity.
             if (IsSysAdmin)
             {
-                return new AdminOrgImpl(orgId, name, (CIClient)Client);
+                return new AdminOrgImpl(orgId, name, Client);
             }
 
             VimAutomation.Cloud.Views.Entity entity = null;
@@ -234,14 +234,14 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // found.
             if (LinkUtil.GetLinkByType((Link[])entity.Link, "application/vnd.evteto.admin.organization+xml") != null)
             {
-                return new AdminOrgImpl(orgId, name, (CIClient)Client);
+                return new AdminOrgImpl(orgId, name, Client);
             }
 
             if (LinkUtil.GetLinkByType((Link[])entity.Link, "application/vnd.evteto.vcloud.org+xml") == null)
             {
                 throw new EvteTo.VimAutomation.Cloud.Types.V1.Exceptions.CIEntityNotFoundException(orgId);
             }
-            return new OrgImpl(orgId, name, (CIClient)Client);
+            return new OrgImpl(orgId, name, Client);
         }
 
         public OrgInterop GetConnectedOrganization()

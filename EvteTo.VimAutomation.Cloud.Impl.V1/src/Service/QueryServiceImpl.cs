@@ -724,7 +724,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          // This throws if the runtime type has no string Name property, so every record type
          // queried by name must expose one.
-         return (string)((object)record).GetType().GetProperty("Name", typeof(string)).GetValue(record, null);
+         return (string)record.GetType().GetProperty("Name", typeof(string)).GetValue(record, null);
       }
       #endregion
 

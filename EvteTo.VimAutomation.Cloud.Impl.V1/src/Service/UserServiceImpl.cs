@@ -237,7 +237,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                                  user.NameInSource,
                                  user.IsExternal ?? default(bool),
                                  user.IsGroupRole ?? default(bool),
-                                 (Org)Client.OrganizationService.GetLazyOrganization(userRecord.Org),
+                                 Client.OrganizationService.GetLazyOrganization(userRecord.Org),
                                  user);
          roleHref = user.Role?.Href;
       }
@@ -400,7 +400,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                                  user.NameInSource,
                                  user.IsExternal ?? false,
                                  user.IsGroupRole ?? false,
-                                 (Org)Client.OrganizationService.GetLazyOrganization(organizationId),
+                                 Client.OrganizationService.GetLazyOrganization(organizationId),
                                  user);
          roleHref = (user.Role != null) ? user.Role.Href : null;
       }
@@ -638,7 +638,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                                        user.NameInSource,
                                        user.IsExternal ?? default(bool),
                                        user.IsGroupRole ?? default(bool),
-                                       (Org)Client.OrganizationService.GetLazyOrganization(record.Org),
+                                       Client.OrganizationService.GetLazyOrganization(record.Org),
                                        user);
             }
             else
@@ -673,7 +673,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                                        user.NameInSource,
                                        user.IsExternal ?? default(bool),
                                        user.IsGroupRole ?? default(bool),
-                                       (Org)Client.OrganizationService.GetLazyOrganization(Client.ConnectivityService.ConnectedOrgId),
+                                       Client.OrganizationService.GetLazyOrganization(Client.ConnectivityService.ConnectedOrgId),
                                        user);
             }
          }
@@ -741,13 +741,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          // Builds a user from the id, name and organization alone, with no query. Further data is
          // left to CIUserImpl.
-         return new CIUserImpl(id, name, parentOrganization, (CIClient)Client);
+         return new CIUserImpl(id, name, parentOrganization, Client);
       }
 
       public CIUserImpl GetLazyUserByName(string name, Org parentOrganization)
       {
          // The id is null here, so only the name and organization identify this user.
-         return new CIUserImpl(null, name, parentOrganization, (CIClient)Client);
+         return new CIUserImpl(null, name, parentOrganization, Client);
       }
 
       #endregion

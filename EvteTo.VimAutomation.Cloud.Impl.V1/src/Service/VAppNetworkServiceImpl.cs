@@ -184,7 +184,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 try
                 {
                     networkList = GetVAppNetwork(
-                            (string)null,
+                            null,
                             nameFilter,
                             connectionType,
                             null).ToList();

@@ -659,7 +659,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         {
             ControlAccessParams accessParams = viewObject.GetControlAccess();
             return accessParams == null ? null
-                : (bool?)(accessParams.IsSharedToEveryone || accessParams.AccessSettings?.AccessSetting?.Length > 0);
+                : accessParams.IsSharedToEveryone || accessParams.AccessSettings?.AccessSetting?.Length > 0;
         }
 
         /// <summary>
@@ -1654,7 +1654,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                         InstanceID = new CimString(string.Format("{0}", 100 + i)),
                     };
 
-                    ((OvfRASD)hardwarePolicyNIC).Connection[0].AnyAttr = new XmlAttributeCollection()
+                    hardwarePolicyNIC.Connection[0].AnyAttr = new XmlAttributeCollection()
                     {
                         {
                             "vmw", "ipAddressingMode",
@@ -1669,7 +1669,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     // PrimaryNetworkConnectionIndex 0 below.
                     if (i == 0)
                     {
-                        ((OvfRASD)hardwarePolicyNIC).Connection[0].AnyAttr.Add(
+                        hardwarePolicyNIC.Connection[0].AnyAttr.Add(
                             "vmw", "primaryNetworkConnection",
                             "http://www.evteto.com/vcloud/v1.5", "true");
                     }

@@ -190,7 +190,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                record.CreationDate ?? DateTime.MinValue,
                storageRequestedGB,
                parentCatalog,
-               new CIUserImpl(null, record.OwnerName, (Types.V1.Org)org, Client),
+               new CIUserImpl(null, record.OwnerName, org, Client),
                orgVdc);
 
             yield return template;
@@ -473,7 +473,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          CoreServiceFactory.CoreService.TaskService.WaitForTask(new TaskInterop[] { task }, (waitedTask, taskResult, writeResultToScreen) =>
          {
 
-            (serverSideTaskView as Resource).UpdateViewData();
+            serverSideTaskView.UpdateViewData();
             (clientSideTask as ClientSideTaskImpl).SetPercentComplete(serverSideTaskView.Progress.Value * 0.9F);
 
            if (checkStopping.Invoke())
@@ -482,7 +482,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
            }
         });
 
-         (serverSideTaskView as Resource).UpdateViewData();
+         serverSideTaskView.UpdateViewData();
          // A failed URL import removes the partial template before the error is thrown.
          if (serverSideTaskView.Error != null)
          {
@@ -1358,8 +1358,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // example, with a total of 1000, a 250-byte file gets weight 0.225, and a file that
             // follows 500 bytes already done starts at 0.45. If every size is unknown the total is
             // 0 and these become NaN or infinity in float arithmetic.
-            var progressWeigth = 0.9f * ((float)((double)(file.Size ?? 0) / (double)totalUploadSize));
-            var progressDelegate = GetProgressDelegate(0.9f * ((float)((double)totalUploadedSize / (double)totalUploadSize)), progressWeigth, progress);
+            var progressWeigth = 0.9f * ((float)((file.Size ?? 0) / (double)totalUploadSize));
+            var progressDelegate = GetProgressDelegate(0.9f * ((float)(totalUploadedSize / (double)totalUploadSize)), progressWeigth, progress);
 
             this.UploadStream(
                file.Name,
@@ -1479,7 +1479,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          // Report the start point.
          if (size > 0)
          {
-            var uploadStartPoint = (float)((double)offset / (double)size);
+            var uploadStartPoint = (float)(offset / (double)size);
 
             reportProgress(uploadStartPoint);
          }

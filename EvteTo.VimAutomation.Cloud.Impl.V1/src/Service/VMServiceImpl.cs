@@ -444,7 +444,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 {
                     // The interop organization is cast to Org, so it must be that concrete type or
                     // the cast throws.
-                    CIVMInterop result = this.CreateCloudVM(record, (Org)organization);
+                    CIVMInterop result = this.CreateCloudVM(record, organization);
                     yield return result;
                 }
             }

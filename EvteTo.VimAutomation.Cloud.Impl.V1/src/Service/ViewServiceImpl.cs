@@ -103,13 +103,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                {
                   if (Client.ConnectivityService.ViewCloudServer is VCloud)
                   {
-                     ((Resource)Client.ConnectivityService.ViewCloudServer).UpdateViewData();
+                     Client.ConnectivityService.ViewCloudServer.UpdateViewData();
                   }
                   resultObj = Client.ConnectivityService.ViewCloudServer;
                }
                else
                {
-                  resultObj = Client.ConnectivityService.ViewClient.GetView(((CIObject)(CIObjectInterop)ciobj).Href);
+                  resultObj = Client.ConnectivityService.ViewClient.GetView(((CIObjectInterop)ciobj).Href);
                }
             }
             catch (Exception ex)

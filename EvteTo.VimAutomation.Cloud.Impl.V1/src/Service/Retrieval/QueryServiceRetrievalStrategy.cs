@@ -106,7 +106,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval
         public FullRetrievalStrategy<TRecord, TView> ToFullRetrievalStrategy()
         {
             return new FullRetrievalStrategyWrapper<TRecord, TView>(
-                (RecordsRetrievalStrategy<TRecord, TView>)this, _client);
+                this, _client);
         }
 
         public bool IsFullRetrievalStrategy => false;

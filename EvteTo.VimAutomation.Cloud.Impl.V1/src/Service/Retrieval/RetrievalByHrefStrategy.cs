@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval
         private readonly System.Predicate<TView> _viewFilter;
 
         public RetrievalByHrefStrategy(IEnumerable<string> hrefs, CIClientImpl client)
-            : this(hrefs, (Predicate<TView>)null, client)
+            : this(hrefs, null, client)
         {
 
         }
@@ -68,7 +68,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval
         public FullRetrievalStrategy<TRecord, TView> ToFullRetrievalStrategy()
         {
             return new FullRetrievalStrategyWrapper<TRecord, TView>(
-                (ViewRetrievalStrategy<TRecord, TView>)this, _client);
+                this, _client);
         }
 
         public bool IsFullRetrievalStrategy => false;
