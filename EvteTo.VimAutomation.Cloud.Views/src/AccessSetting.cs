@@ -54,7 +54,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             AccessSettingType retVal = new AccessSettingType();
-            ((AccessSettingType)(retVal)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            retVal.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             retVal.AccessLevel = this.AccessLevel;
             if ((this.Item != null)) {
                 retVal.Item = ((VCloudExtensibleType)(this.Item.GetSchemaObject()));
@@ -62,9 +62,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // A null VCloudExtension array stays null in the output. An empty array gives an empty
             // array, so the two cases stay distinct.
             if ((this.VCloudExtension != null)) {
-                ((AccessSettingType)(retVal)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                retVal.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((AccessSettingType)(retVal)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    retVal.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return retVal;

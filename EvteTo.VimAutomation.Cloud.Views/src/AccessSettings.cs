@@ -46,7 +46,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             AccessSettingsType retVal = new AccessSettingsType();
-            ((AccessSettingsType)(retVal)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            retVal.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             if ((this.AccessSetting != null)) {
                 retVal.AccessSetting = new AccessSettingType[this.AccessSetting.Length];
                 for (int i = 0; (i < this.AccessSetting.Length); i = (i + 1)) {
@@ -56,9 +56,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // Extensions are copied one by one through their own GetSchemaObject, so every element
             // must be non-null.
             if ((this.VCloudExtension != null)) {
-                ((AccessSettingsType)(retVal)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                retVal.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((AccessSettingsType)(retVal)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    retVal.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return retVal;

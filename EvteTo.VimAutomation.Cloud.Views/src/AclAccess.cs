@@ -77,16 +77,16 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             AclAccessType retVal = new AclAccessType();
-            ((AclAccessType)(retVal)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            retVal.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             retVal.Access = this.Access;
             if ((this.Entity != null)) {
                 retVal.Entity = ((ReferenceType)(this.Entity.GetSchemaObject()));
             }
             // A null extension array stays null in the output, and an empty array stays empty.
             if ((this.VCloudExtension != null)) {
-                ((AclAccessType)(retVal)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                retVal.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((AclAccessType)(retVal)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    retVal.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return retVal;

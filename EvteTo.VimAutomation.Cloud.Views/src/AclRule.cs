@@ -107,19 +107,19 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             AclRuleType retVal = new AclRuleType();
-            ((IdentifiableResourceType)(retVal)).operationKey = this.OperationKey;
-            ((EntityType)(retVal)).name = this.Name;
-            ((IdentifiableResourceType)(retVal)).id = this.Id;
-            ((ResourceType)(retVal)).href = this.Href;
-            ((ResourceType)(retVal)).type = this.Type;
-            ((AclRuleType)(retVal)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
-            ((EntityType)(retVal)).Description = this.Description;
+            retVal.operationKey = this.OperationKey;
+            retVal.name = this.Name;
+            retVal.id = this.Id;
+            retVal.href = this.Href;
+            retVal.type = this.Type;
+            retVal.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            retVal.Description = this.Description;
             // Links are converted one by one, so a null element in Link throws. A null array
             // leaves the output without links.
             if ((this.Link != null)) {
-                ((ResourceType)(retVal)).Link = new LinkType[this.Link.Length];
+                retVal.Link = new LinkType[this.Link.Length];
                 for (int i = 0; (i < this.Link.Length); i = (i + 1)) {
-                    ((ResourceType)(retVal)).Link[i] = ((LinkType)(this.Link[i].GetSchemaObject()));
+                    retVal.Link[i] = ((LinkType)(this.Link[i].GetSchemaObject()));
                 }
             }
             // Each access part is optional. Only the non-null parts are written.
@@ -133,12 +133,12 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 retVal.ServiceResourceAccess = ((AclAccessType)(this.ServiceResourceAccess.GetSchemaObject()));
             }
             if ((this.Tasks != null)) {
-                ((EntityType)(retVal)).Tasks = ((TasksInProgressType)(this.Tasks.GetSchemaObject()));
+                retVal.Tasks = ((TasksInProgressType)(this.Tasks.GetSchemaObject()));
             }
             if ((this.VCloudExtension != null)) {
-                ((AclRuleType)(retVal)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                retVal.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((AclRuleType)(retVal)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    retVal.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return retVal;

@@ -57,7 +57,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             AclRulesType retVal = new AclRulesType();
-            ((AclRulesType)(retVal)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            retVal.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             if ((this.AclRule != null)) {
                 retVal.AclRule = new AclRuleType[this.AclRule.Length];
                 for (int i = 0; (i < this.AclRule.Length); i = (i + 1)) {
@@ -66,9 +66,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             }
             // Extensions are emitted only when the array is non-null.
             if ((this.VCloudExtension != null)) {
-                ((AclRulesType)(retVal)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                retVal.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((AclRulesType)(retVal)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    retVal.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return retVal;

@@ -165,22 +165,22 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             AdminApiDefinitionType retVal = new AdminApiDefinitionType();
-            ((IdentifiableResourceType)(retVal)).operationKey = this.OperationKey;
-            ((EntityType)(retVal)).name = this.Name;
-            ((IdentifiableResourceType)(retVal)).id = this.Id;
-            ((ResourceType)(retVal)).href = this.Href;
-            ((ResourceType)(retVal)).type = this.Type;
-            ((AdminApiDefinitionType)(retVal)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            retVal.operationKey = this.OperationKey;
+            retVal.name = this.Name;
+            retVal.id = this.Id;
+            retVal.href = this.Href;
+            retVal.type = this.Type;
+            retVal.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             retVal.ApiVendor = this.ApiVendor;
-            ((EntityType)(retVal)).Description = this.Description;
+            retVal.Description = this.Description;
             retVal.EntryPoint = this.EntryPoint;
             if ((this.Files != null)) {
                 retVal.Files = ((AdminFileDescriptorsType)(this.Files.GetSchemaObject()));
             }
             if ((this.Link != null)) {
-                ((ResourceType)(retVal)).Link = new LinkType[this.Link.Length];
+                retVal.Link = new LinkType[this.Link.Length];
                 for (int i = 0; (i < this.Link.Length); i = (i + 1)) {
-                    ((ResourceType)(retVal)).Link[i] = ((LinkType)(this.Link[i].GetSchemaObject()));
+                    retVal.Link[i] = ((LinkType)(this.Link[i].GetSchemaObject()));
                 }
             }
             retVal.Namespace = this.Namespace;
@@ -190,12 +190,12 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 retVal.SupportedApiVersions = ((VersionsType1)(this.SupportedApiVersions.GetSchemaObject()));
             }
             if ((this.Tasks != null)) {
-                ((EntityType)(retVal)).Tasks = ((TasksInProgressType)(this.Tasks.GetSchemaObject()));
+                retVal.Tasks = ((TasksInProgressType)(this.Tasks.GetSchemaObject()));
             }
             if ((this.VCloudExtension != null)) {
-                ((AdminApiDefinitionType)(retVal)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                retVal.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((AdminApiDefinitionType)(retVal)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    retVal.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return retVal;
@@ -233,7 +233,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // depends on Href being set.
             string href = CommonUtils.ComposeOperationHref(this.Client.RestClient.BaseAddress.AbsoluteUri, this.Href, "/admin/extension/service/apidefinition/{id}/files");
             try {
-                retVal = this.Client.RestClient.Post<AdminFileDescriptorType>(href, ((object)(body)));
+                retVal = this.Client.RestClient.Post<AdminFileDescriptorType>(href, body);
             }
             catch (Exception exc) {
                 throw ExceptionUtil.ConvertException(exc, this.Client);

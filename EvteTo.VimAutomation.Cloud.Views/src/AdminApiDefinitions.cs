@@ -61,7 +61,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             AdminApiDefinitionsType retVal = new AdminApiDefinitionsType();
-            ((AdminApiDefinitionsType)(retVal)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            retVal.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             if ((this.ApiDefinition != null)) {
                 retVal.ApiDefinition = new AdminApiDefinitionType[this.ApiDefinition.Length];
                 for (int i = 0; (i < this.ApiDefinition.Length); i = (i + 1)) {
@@ -71,9 +71,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // Extensions follow the same rule: they are copied only when the array is non-null,
             // and each element must be set.
             if ((this.VCloudExtension != null)) {
-                ((AdminApiDefinitionsType)(retVal)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                retVal.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((AdminApiDefinitionsType)(retVal)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    retVal.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return retVal;

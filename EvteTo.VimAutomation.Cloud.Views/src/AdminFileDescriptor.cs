@@ -78,11 +78,11 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             AdminFileDescriptorType retVal = new AdminFileDescriptorType();
-            ((IdentifiableResourceType)(retVal)).operationKey = this.OperationKey;
-            ((IdentifiableResourceType)(retVal)).id = this.Id;
-            ((ResourceType)(retVal)).href = this.Href;
-            ((ResourceType)(retVal)).type = this.Type;
-            ((AdminFileDescriptorType)(retVal)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            retVal.operationKey = this.OperationKey;
+            retVal.id = this.Id;
+            retVal.href = this.Href;
+            retVal.type = this.Type;
+            retVal.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             retVal.Description = this.Description;
             // File is optional and is written only when set. Description is written even when
             // null.
@@ -90,15 +90,15 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 retVal.File = ((ReferenceType)(this.File.GetSchemaObject()));
             }
             if ((this.Link != null)) {
-                ((ResourceType)(retVal)).Link = new LinkType[this.Link.Length];
+                retVal.Link = new LinkType[this.Link.Length];
                 for (int i = 0; (i < this.Link.Length); i = (i + 1)) {
-                    ((ResourceType)(retVal)).Link[i] = ((LinkType)(this.Link[i].GetSchemaObject()));
+                    retVal.Link[i] = ((LinkType)(this.Link[i].GetSchemaObject()));
                 }
             }
             if ((this.VCloudExtension != null)) {
-                ((AdminFileDescriptorType)(retVal)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                retVal.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((AdminFileDescriptorType)(retVal)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    retVal.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return retVal;

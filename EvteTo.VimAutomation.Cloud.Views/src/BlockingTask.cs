@@ -64,52 +64,52 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // an object already returned.
             EvteTo.VimAutomation.Cloud.Schema.BlockingTaskType schemaData = new EvteTo.VimAutomation.Cloud.Schema.BlockingTaskType();
 
-                        ((EvteTo.VimAutomation.Cloud.Schema.IdentifiableResourceType)schemaData).operationKey = this.OperationKey;
-                        ((EvteTo.VimAutomation.Cloud.Schema.TaskRequestBaseType)schemaData).timeoutAction = this.TimeoutAction;
-                        ((EvteTo.VimAutomation.Cloud.Schema.TaskRequestBaseType)schemaData).timeoutDate = this.TimeoutDate;
-                        ((EvteTo.VimAutomation.Cloud.Schema.EntityType)schemaData).name = this.Name;
-                        ((EvteTo.VimAutomation.Cloud.Schema.TaskRequestBaseType)schemaData).createdTime = this.CreatedTime;
-                        ((EvteTo.VimAutomation.Cloud.Schema.IdentifiableResourceType)schemaData).id = this.Id;
-                                                ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).href = this.Href;
-                                                ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).type = this.Type;
+                        schemaData.operationKey = this.OperationKey;
+                        schemaData.timeoutAction = this.TimeoutAction;
+                        schemaData.timeoutDate = this.TimeoutDate;
+                        schemaData.name = this.Name;
+                        schemaData.createdTime = this.CreatedTime;
+                        schemaData.id = this.Id;
+                                                schemaData.href = this.Href;
+                                                schemaData.type = this.Type;
                         schemaData.status = this.Status;
-                        ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
-                        ((EvteTo.VimAutomation.Cloud.Schema.EntityType)schemaData).Description = this.Description;
+                        schemaData.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+                        schemaData.Description = this.Description;
 
             // A null Link array stays null in the schema object rather than becoming empty, so the
             // element is omitted instead of sent empty. An element that is itself null would throw
             // NullReferenceException.
             if (this.Link != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];
+                schemaData.Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];
                 for (int i=0; i<this.Link.Length; i++) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).Link[i] = (EvteTo.VimAutomation.Cloud.Schema.LinkType)this.Link[i].GetSchemaObject();
+                    schemaData.Link[i] = (EvteTo.VimAutomation.Cloud.Schema.LinkType)this.Link[i].GetSchemaObject();
                 }
             }
 
             // Nested references are only converted when present; a null leaves the schema field at
             // its default.
             if (this.Organization != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.TaskRequestBaseType)schemaData).Organization = (EvteTo.VimAutomation.Cloud.Schema.ReferenceType)this.Organization.GetSchemaObject();
+                schemaData.Organization = (EvteTo.VimAutomation.Cloud.Schema.ReferenceType)this.Organization.GetSchemaObject();
             }
 
             if (this.TaskOwner != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.TaskRequestBaseType)schemaData).TaskOwner = (EvteTo.VimAutomation.Cloud.Schema.ReferenceType)this.TaskOwner.GetSchemaObject();
+                schemaData.TaskOwner = (EvteTo.VimAutomation.Cloud.Schema.ReferenceType)this.TaskOwner.GetSchemaObject();
             }
 
             if (this.Tasks != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.EntityType)schemaData).Tasks = (EvteTo.VimAutomation.Cloud.Schema.TasksInProgressType)this.Tasks.GetSchemaObject();
+                schemaData.Tasks = (EvteTo.VimAutomation.Cloud.Schema.TasksInProgressType)this.Tasks.GetSchemaObject();
             }
 
             if (this.User != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.TaskRequestBaseType)schemaData).User = (EvteTo.VimAutomation.Cloud.Schema.ReferenceType)this.User.GetSchemaObject();
+                schemaData.User = (EvteTo.VimAutomation.Cloud.Schema.ReferenceType)this.User.GetSchemaObject();
             }
 
             // Same null rule as Link: extensions are copied element by element, and a null entry
             // would throw.
             if (this.VCloudExtension != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaData.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i=0; i<this.VCloudExtension.Length; i++) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).VCloudExtension[i] = (EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+                    schemaData.VCloudExtension[i] = (EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
                 }
             }
                         

@@ -63,23 +63,23 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // copied here reaches the server.
             EvteTo.VimAutomation.Cloud.Schema.BlockingTaskOperationParamsType schemaData = new EvteTo.VimAutomation.Cloud.Schema.BlockingTaskOperationParamsType();
 
-                        ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).href = this.Href;
-                        ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).type = this.Type;
-                        ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+                        schemaData.href = this.Href;
+                        schemaData.type = this.Type;
+                        schemaData.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
             // Null Link stays null and is omitted; a null element inside the array would throw.
             if (this.Link != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];
+                schemaData.Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];
                 for (int i=0; i<this.Link.Length; i++) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).Link[i] = (EvteTo.VimAutomation.Cloud.Schema.LinkType)this.Link[i].GetSchemaObject();
+                    schemaData.Link[i] = (EvteTo.VimAutomation.Cloud.Schema.LinkType)this.Link[i].GetSchemaObject();
                 }
             }
                         // A null message is passed through unchanged, since the text is optional.
                         schemaData.Message = this.Message;
 
             if (this.VCloudExtension != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaData.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i=0; i<this.VCloudExtension.Length; i++) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).VCloudExtension[i] = (EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+                    schemaData.VCloudExtension[i] = (EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
                 }
             }
                         

@@ -91,18 +91,18 @@ namespace EvteTo.VimAutomation.Cloud.Views {
     internal override object GetSchemaObject() {
             EvteTo.VimAutomation.Cloud.Schema.BlockingTaskSettingsType schemaData = new EvteTo.VimAutomation.Cloud.Schema.BlockingTaskSettingsType();
 
-                        ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).href = this.Href;
-                        ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).type = this.Type;
-                        ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+                        schemaData.href = this.Href;
+                        schemaData.type = this.Type;
+                        schemaData.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
 
             // A null operations list is left out of the body rather than sent empty.
             if (this.BlockingTaskOperations != null) {
                 schemaData.BlockingTaskOperations = (EvteTo.VimAutomation.Cloud.Schema.TaskOperationListType)this.BlockingTaskOperations.GetSchemaObject();
             }
             if (this.Link != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];
+                schemaData.Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];
                 for (int i=0; i<this.Link.Length; i++) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).Link[i] = (EvteTo.VimAutomation.Cloud.Schema.LinkType)this.Link[i].GetSchemaObject();
+                    schemaData.Link[i] = (EvteTo.VimAutomation.Cloud.Schema.LinkType)this.Link[i].GetSchemaObject();
                 }
             }
                         // TimeoutAction and TimeoutInMilliseconds are always written; a
@@ -111,9 +111,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                         schemaData.TimeoutInMilliseconds = this.TimeoutInMilliseconds;
 
             if (this.VCloudExtension != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaData.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i=0; i<this.VCloudExtension.Length; i++) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).VCloudExtension[i] = (EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+                    schemaData.VCloudExtension[i] = (EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
                 }
             }
                         

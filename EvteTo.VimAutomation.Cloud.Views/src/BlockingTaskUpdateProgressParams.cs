@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// The schema object is passed to the base as its parent type, which is valid because the
         /// update-progress type derives from the operation params type.
         /// </summary>
-        internal BlockingTaskUpdateProgressParams(EvteTo.VimAutomation.Cloud.Schema.BlockingTaskUpdateProgressParamsType schemaObject, CloudClient client) : base((EvteTo.VimAutomation.Cloud.Schema.BlockingTaskOperationParamsType)schemaObject, client) {
+        internal BlockingTaskUpdateProgressParams(EvteTo.VimAutomation.Cloud.Schema.BlockingTaskUpdateProgressParamsType schemaObject, CloudClient client) : base(schemaObject, client) {
             PopulateFromSchemaObject(schemaObject, client);
         }
 
@@ -67,13 +67,13 @@ namespace EvteTo.VimAutomation.Cloud.Views {
     internal override object GetSchemaObject() {
             EvteTo.VimAutomation.Cloud.Schema.BlockingTaskUpdateProgressParamsType schemaData = new EvteTo.VimAutomation.Cloud.Schema.BlockingTaskUpdateProgressParamsType();
 
-                        ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).href = this.Href;
-                        ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).type = this.Type;
-                        ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+                        schemaData.href = this.Href;
+                        schemaData.type = this.Type;
+                        schemaData.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
             if (this.Link != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];
+                schemaData.Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];
                 for (int i=0; i<this.Link.Length; i++) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).Link[i] = (EvteTo.VimAutomation.Cloud.Schema.LinkType)this.Link[i].GetSchemaObject();
+                    schemaData.Link[i] = (EvteTo.VimAutomation.Cloud.Schema.LinkType)this.Link[i].GetSchemaObject();
                 }
             }
                         schemaData.Message = this.Message;
@@ -87,9 +87,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             }
 
             if (this.VCloudExtension != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaData.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i=0; i<this.VCloudExtension.Length; i++) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).VCloudExtension[i] = (EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+                    schemaData.VCloudExtension[i] = (EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
                 }
             }
                         

@@ -88,9 +88,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
     internal override object GetSchemaObject() {
             EvteTo.VimAutomation.Cloud.Schema.BootOptionsType schemaData = new EvteTo.VimAutomation.Cloud.Schema.BootOptionsType();
 
-                        ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).href = this.Href;
-                        ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).type = this.Type;
-                        ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+                        schemaData.href = this.Href;
+                        schemaData.type = this.Type;
+                        schemaData.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
             // HasValue drives the Specified flag, so null omits the element and BootDelay 0 is
             // sent as an explicit 0.
             if(this.BootDelay.HasValue) {
@@ -107,16 +107,16 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 schemaData.EnterBIOSSetupSpecified = false;
             }
             if (this.Link != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];
+                schemaData.Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];
                 for (int i=0; i<this.Link.Length; i++) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaData).Link[i] = (EvteTo.VimAutomation.Cloud.Schema.LinkType)this.Link[i].GetSchemaObject();
+                    schemaData.Link[i] = (EvteTo.VimAutomation.Cloud.Schema.LinkType)this.Link[i].GetSchemaObject();
                 }
             }
 
             if (this.VCloudExtension != null) {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaData.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i=0; i<this.VCloudExtension.Length; i++) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaData).VCloudExtension[i] = (EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+                    schemaData.VCloudExtension[i] = (EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
                 }
             }
                         

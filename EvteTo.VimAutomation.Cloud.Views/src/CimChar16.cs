@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
    {
       // Converter
       internal CimChar16(EvteTo.VimAutomation.Cloud.Schema.cimChar16 schemaObject, CloudClient client)
-         : base((EvteTo.VimAutomation.Cloud.Schema.cimString)schemaObject, client)
+         : base(schemaObject, client)
       {
          // The base constructor has already populated the inherited members; this call fills the
          // CimChar16-specific value and raises the update hook once more.
@@ -26,7 +26,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          VCloudClient.Schema.cimChar16 view = (VCloudClient.Schema.cimChar16) schemaObjectData;
          // Read through the cimString cast so the value comes from the base schema member, not a
          // member hidden on the derived type.
-         this.Value = ((VCloudClient.Schema.cimString) view).Value;
+         this.Value = view.Value;
          AfterUpdateFromServer();
       }
 

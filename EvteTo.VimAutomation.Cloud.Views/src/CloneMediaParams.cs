@@ -80,9 +80,9 @@ namespace EvteTo.VimAutomation.Cloud.Views
       internal override object GetSchemaObject()
       {
          VCloudClient.Schema.CloneMediaParamsType schemaObject = new VCloudClient.Schema.CloneMediaParamsType();
-         ((VCloudClient.Schema.ParamsType) schemaObject).name = this.Name;
-         ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).AnyAttr = (XmlAttribute[]) this.AnyAttr;
-         ((VCloudClient.Schema.ParamsType) schemaObject).Description = this.Description;
+         schemaObject.name = this.Name;
+         schemaObject.AnyAttr = (XmlAttribute[]) this.AnyAttr;
+         schemaObject.Description = this.Description;
          // The Specified flag controls whether the XML serializer emits the element; leaving it
          // false omits IsSourceDelete entirely instead of sending false.
          if (this.IsSourceDelete.HasValue)
@@ -102,10 +102,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // Each extension is converted in order; a null entry inside the array would throw.
          if (this.VCloudExtension != null)
          {
-            ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
             for (int i=0; i< this.VCloudExtension.Length; i++)
             {
-               ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
+               schemaObject.VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
             }
          }
          // Storage profile is only sent when set, keeping requests valid for servers before 5.1.

@@ -40,82 +40,82 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // instead of sending false.
          if (this.PowerOn.HasValue)
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).powerOn = this.PowerOn.Value;
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).powerOnSpecified = true;
+            schemaObject.powerOn = this.PowerOn.Value;
+            schemaObject.powerOnSpecified = true;
          }
          else
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).powerOnSpecified = false;
+            schemaObject.powerOnSpecified = false;
          }
-         ((VCloudClient.Schema.ParamsType) schemaObject).name = this.Name;
+         schemaObject.name = this.Name;
          if (this.LinkedClone.HasValue)
          {
-            ((VCloudClient.Schema.InstantiateVAppParamsType) schemaObject).linkedClone = this.LinkedClone.Value;
-            ((VCloudClient.Schema.InstantiateVAppParamsType) schemaObject).linkedCloneSpecified = true;
+            schemaObject.linkedClone = this.LinkedClone.Value;
+            schemaObject.linkedCloneSpecified = true;
          }
          else
          {
-            ((VCloudClient.Schema.InstantiateVAppParamsType) schemaObject).linkedCloneSpecified = false;
+            schemaObject.linkedCloneSpecified = false;
          }
          if (this.Deploy.HasValue)
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).deploy = this.Deploy.Value;
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).deploySpecified = true;
+            schemaObject.deploy = this.Deploy.Value;
+            schemaObject.deploySpecified = true;
          }
          else
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).deploySpecified = false;
+            schemaObject.deploySpecified = false;
          }
-         ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).AnyAttr = (XmlAttribute[]) this.AnyAttr;
-         ((VCloudClient.Schema.ParamsType) schemaObject).Description = this.Description;
+         schemaObject.AnyAttr = (XmlAttribute[]) this.AnyAttr;
+         schemaObject.Description = this.Description;
          // Optional nested objects are converted only when present so absent elements are not
          // serialized.
          if (this.InstantiationParams != null)
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).InstantiationParams = (VCloudClient.Schema.InstantiationParamsType) this.InstantiationParams.GetSchemaObject();
+            schemaObject.InstantiationParams = (VCloudClient.Schema.InstantiationParamsType) this.InstantiationParams.GetSchemaObject();
          }
          if (this.IsSourceDelete.HasValue)
          {
-            ((VCloudClient.Schema.InstantiateVAppParamsType) schemaObject).IsSourceDelete = this.IsSourceDelete.Value;
-            ((VCloudClient.Schema.InstantiateVAppParamsType) schemaObject).IsSourceDeleteSpecified = true;
+            schemaObject.IsSourceDelete = this.IsSourceDelete.Value;
+            schemaObject.IsSourceDeleteSpecified = true;
          }
          else
          {
-            ((VCloudClient.Schema.InstantiateVAppParamsType) schemaObject).IsSourceDeleteSpecified = false;
+            schemaObject.IsSourceDeleteSpecified = false;
          }
          if (this.Source != null)
          {
-            ((VCloudClient.Schema.InstantiateVAppParamsType) schemaObject).Source = (VCloudClient.Schema.ReferenceType) this.Source.GetSchemaObject();
+            schemaObject.Source = (VCloudClient.Schema.ReferenceType) this.Source.GetSchemaObject();
          }
          // Array conversion keeps the original order and length; a null element in the array would
          // throw.
          if (this.SourcedItem != null)
          {
-            ((VCloudClient.Schema.InstantiateVAppParamsType) schemaObject).SourcedItem = new VCloudClient.Schema.SourcedCompositionItemParamType[this.SourcedItem.Length];
+            schemaObject.SourcedItem = new VCloudClient.Schema.SourcedCompositionItemParamType[this.SourcedItem.Length];
             for (int i=0; i< this.SourcedItem.Length; i++)
             {
-               ((VCloudClient.Schema.InstantiateVAppParamsType) schemaObject).SourcedItem[i] = (VCloudClient.Schema.SourcedCompositionItemParamType) this.SourcedItem[i].GetSchemaObject();
+               schemaObject.SourcedItem[i] = (VCloudClient.Schema.SourcedCompositionItemParamType) this.SourcedItem[i].GetSchemaObject();
             }
          }
          if (this.SourcedVmInstantiationParams != null)
          {
-            ((VCloudClient.Schema.InstantiateVAppParamsType) schemaObject).SourcedVmInstantiationParams = new VCloudClient.Schema.SourcedVmInstantiationParamsType[this.SourcedVmInstantiationParams.Length];
+            schemaObject.SourcedVmInstantiationParams = new VCloudClient.Schema.SourcedVmInstantiationParamsType[this.SourcedVmInstantiationParams.Length];
             for (int i=0; i< this.SourcedVmInstantiationParams.Length; i++)
             {
-               ((VCloudClient.Schema.InstantiateVAppParamsType) schemaObject).SourcedVmInstantiationParams[i] = (VCloudClient.Schema.SourcedVmInstantiationParamsType) this.SourcedVmInstantiationParams[i].GetSchemaObject();
+               schemaObject.SourcedVmInstantiationParams[i] = (VCloudClient.Schema.SourcedVmInstantiationParamsType) this.SourcedVmInstantiationParams[i].GetSchemaObject();
             }
          }
          // Parent reference is optional and omitted when null.
          if (this.VAppParent != null)
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).VAppParent = (VCloudClient.Schema.ReferenceType) this.VAppParent.GetSchemaObject();
+            schemaObject.VAppParent = (VCloudClient.Schema.ReferenceType) this.VAppParent.GetSchemaObject();
          }
          if (this.VCloudExtension != null)
          {
-            ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
             for (int i=0; i< this.VCloudExtension.Length; i++)
             {
-               ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
+               schemaObject.VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
             }
          }
          // The result is the schema form ready for serialization as a request body.

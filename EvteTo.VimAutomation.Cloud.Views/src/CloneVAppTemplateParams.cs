@@ -82,9 +82,9 @@ namespace EvteTo.VimAutomation.Cloud.Views
       internal override object GetSchemaObject()
       {
          VCloudClient.Schema.CloneVAppTemplateParamsType schemaObject = new VCloudClient.Schema.CloneVAppTemplateParamsType();
-         ((VCloudClient.Schema.ParamsType) schemaObject).name = this.Name;
-         ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).AnyAttr = (XmlAttribute[]) this.AnyAttr;
-         ((VCloudClient.Schema.ParamsType) schemaObject).Description = this.Description;
+         schemaObject.name = this.Name;
+         schemaObject.AnyAttr = (XmlAttribute[]) this.AnyAttr;
+         schemaObject.Description = this.Description;
          // Setting Specified to false keeps the serializer from emitting a default false.
          if (this.IsSourceDelete.HasValue)
          {
@@ -103,10 +103,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // Extensions are converted element by element in their original order.
          if (this.VCloudExtension != null)
          {
-            ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
             for (int i=0; i< this.VCloudExtension.Length; i++)
             {
-               ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
+               schemaObject.VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
             }
          }
          // Sent only when set so requests to pre-5.1 servers stay schema-valid.

@@ -85,7 +85,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       internal override object GetSchemaObject()
       {
          VCloudClient.Schema.ComplianceResultType schemaObject = new VCloudClient.Schema.ComplianceResultType();
-         ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).AnyAttr = (XmlAttribute[]) this.AnyAttr;
+         schemaObject.AnyAttr = (XmlAttribute[]) this.AnyAttr;
          // Without the flag the serializer would drop the time even when a value is set, or send
          // DateTime.MinValue if the flag were forced true.
          if (this.ComplianceCheckTime.HasValue)
@@ -102,10 +102,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // Each extension is converted individually; the array length is preserved.
          if (this.VCloudExtension != null)
          {
-            ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
             for (int i=0; i< this.VCloudExtension.Length; i++)
             {
-               ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
+               schemaObject.VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
             }
          }
          return schemaObject;

@@ -119,14 +119,14 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // as false.
          if (this.PowerOn.HasValue)
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).powerOn = this.PowerOn.Value;
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).powerOnSpecified = true;
+            schemaObject.powerOn = this.PowerOn.Value;
+            schemaObject.powerOnSpecified = true;
          }
          else
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).powerOnSpecified = false;
+            schemaObject.powerOnSpecified = false;
          }
-         ((VCloudClient.Schema.ParamsType) schemaObject).name = this.Name;
+         schemaObject.name = this.Name;
          if (this.LinkedClone.HasValue)
          {
             schemaObject.linkedClone = this.LinkedClone.Value;
@@ -138,14 +138,14 @@ namespace EvteTo.VimAutomation.Cloud.Views
          }
          if (this.Deploy.HasValue)
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).deploy = this.Deploy.Value;
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).deploySpecified = true;
+            schemaObject.deploy = this.Deploy.Value;
+            schemaObject.deploySpecified = true;
          }
          else
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).deploySpecified = false;
+            schemaObject.deploySpecified = false;
          }
-         ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).AnyAttr = (XmlAttribute[]) this.AnyAttr;
+         schemaObject.AnyAttr = (XmlAttribute[]) this.AnyAttr;
          // Sending AllEULAsAccepted as false differs from omitting it; only a set value is sent.
          if (this.AllEULAsAccepted.HasValue)
          {
@@ -166,11 +166,11 @@ namespace EvteTo.VimAutomation.Cloud.Views
                schemaObject.CreateItem[i] = (VCloudClient.Schema.VmType) this.CreateItem[i].GetSchemaObject();
             }
          }
-         ((VCloudClient.Schema.ParamsType) schemaObject).Description = this.Description;
+         schemaObject.Description = this.Description;
          // Instantiation settings are optional and omitted when null.
          if (this.InstantiationParams != null)
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).InstantiationParams = (VCloudClient.Schema.InstantiationParamsType) this.InstantiationParams.GetSchemaObject();
+            schemaObject.InstantiationParams = (VCloudClient.Schema.InstantiationParamsType) this.InstantiationParams.GetSchemaObject();
          }
          // Each sourced item is converted in place, keeping indexes aligned with the view array.
          if (this.SourcedItem != null)
@@ -184,14 +184,14 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // Parent reference is omitted when null.
          if (this.VAppParent != null)
          {
-            ((VCloudClient.Schema.VAppCreationParamsType) schemaObject).VAppParent = (VCloudClient.Schema.ReferenceType) this.VAppParent.GetSchemaObject();
+            schemaObject.VAppParent = (VCloudClient.Schema.ReferenceType) this.VAppParent.GetSchemaObject();
          }
          if (this.VCloudExtension != null)
          {
-            ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
             for (int i=0; i< this.VCloudExtension.Length; i++)
             {
-               ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
+               schemaObject.VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
             }
          }
          // The returned object is new on every call.

@@ -63,7 +63,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       internal override object GetSchemaObject()
       {
          VCloudClient.Schema.ComputeCapacityType schemaObject = new VCloudClient.Schema.ComputeCapacityType();
-         ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).AnyAttr = (XmlAttribute[]) this.AnyAttr;
+         schemaObject.AnyAttr = (XmlAttribute[]) this.AnyAttr;
          // Skipping null keeps the serializer from writing an empty Cpu element.
          if (this.Cpu != null)
          {
@@ -77,10 +77,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // Extensions are converted one by one; a null entry would throw.
          if (this.VCloudExtension != null)
          {
-            ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudClient.Schema.VCloudExtensionType[this.VCloudExtension.Length];
             for (int i=0; i< this.VCloudExtension.Length; i++)
             {
-               ((VCloudClient.Schema.VCloudExtensibleType) schemaObject).VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
+               schemaObject.VCloudExtension[i] = (VCloudClient.Schema.VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
             }
          }
          return schemaObject;

@@ -101,16 +101,16 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             EvteTo.VimAutomation.Cloud.Schema.ControlAccessParamsType schemaObject = new EvteTo.VimAutomation.Cloud.Schema.ControlAccessParamsType();
-            ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             if ((this.AccessSettings != null)) {
                 schemaObject.AccessSettings = ((EvteTo.VimAutomation.Cloud.Schema.AccessSettingsType)(this.AccessSettings.GetSchemaObject()));
             }
             schemaObject.EveryoneAccessLevel = this.EveryoneAccessLevel;
             schemaObject.IsSharedToEveryone = this.IsSharedToEveryone;
             if ((this.VCloudExtension != null)) {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return schemaObject;

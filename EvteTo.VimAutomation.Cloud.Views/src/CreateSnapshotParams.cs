@@ -35,11 +35,11 @@ public class CreateSnapshotParams : Params  {
       // false keeps its previous value, which is null on a new instance.
       if (schemaObject.memorySpecified)
       {
-        this._memory = (bool)schemaObject.memory;
+        this._memory = schemaObject.memory;
     }
       if (schemaObject.quiesceSpecified)
       {
-        this._quiesce = (bool)schemaObject.quiesce;
+        this._quiesce = schemaObject.quiesce;
     }
 
      // Runs only after every field has been copied, so any follow-up work sees the full state of
@@ -72,7 +72,7 @@ public class CreateSnapshotParams : Params  {
       // A null Memory clears the Specified flag, so the element is left out of the serialized
       // request instead of being sent as false.
       if (this.Memory.HasValue) {
-      schemaObject.memory = (bool) this.Memory.Value;
+      schemaObject.memory = this.Memory.Value;
       schemaObject.memorySpecified = true;
       }
       else {
@@ -80,7 +80,7 @@ public class CreateSnapshotParams : Params  {
       }
       schemaObject.name = this.Name;
       if (this.Quiesce.HasValue) {
-      schemaObject.quiesce = (bool) this.Quiesce.Value;
+      schemaObject.quiesce = this.Quiesce.Value;
       schemaObject.quiesceSpecified = true;
       }
       else {

@@ -114,11 +114,11 @@ public class CreateVdcParams : Params  {
       // false, the field keeps its previous value instead of being reset to null.
       if (schemaObject.IsEnabledSpecified)
       {
-        this._isEnabled = (bool)schemaObject.IsEnabled;
+        this._isEnabled = schemaObject.IsEnabled;
     }
       if (schemaObject.VmQuotaSpecified)
       {
-        this._vmQuota = (int)schemaObject.VmQuota;
+        this._vmQuota = schemaObject.VmQuota;
     }
      this._maxComputePolicy = ConvertFromSchemaObject<Reference>(schemaObject.MaxComputePolicy, client);
       // A missing storage-profile array leaves the field unchanged, so a refresh that omits it
@@ -136,24 +136,24 @@ public class CreateVdcParams : Params  {
     }
       if (schemaObject.ResourceGuaranteedMemorySpecified)
       {
-        this._resourceGuaranteedMemory = (double)schemaObject.ResourceGuaranteedMemory;
+        this._resourceGuaranteedMemory = schemaObject.ResourceGuaranteedMemory;
     }
      this._networkPoolReference = ConvertFromSchemaObject<Reference>(schemaObject.NetworkPoolReference, client);
       if (schemaObject.VCpuInMhzSpecified)
       {
-        this._vCpuInMhz = (long)schemaObject.VCpuInMhz;
+        this._vCpuInMhz = schemaObject.VCpuInMhz;
     }
      // IncludeMemoryOverhead, OverCommitAllowed and IsElastic have no Specified flag here and are
      // always overwritten, so a missing element leaves each of them at the schema object's value.
-     this._includeMemoryOverhead = (bool)schemaObject.IncludeMemoryOverhead;
-     this._overCommitAllowed = (bool)schemaObject.OverCommitAllowed;
+     this._includeMemoryOverhead = schemaObject.IncludeMemoryOverhead;
+     this._overCommitAllowed = schemaObject.OverCommitAllowed;
       if (schemaObject.ResourceGuaranteedCpuSpecified)
       {
-        this._resourceGuaranteedCpu = (double)schemaObject.ResourceGuaranteedCpu;
+        this._resourceGuaranteedCpu = schemaObject.ResourceGuaranteedCpu;
     }
       if (schemaObject.VmDiscoveryEnabledSpecified)
       {
-        this._vmDiscoveryEnabled = (bool)schemaObject.VmDiscoveryEnabled;
+        this._vmDiscoveryEnabled = schemaObject.VmDiscoveryEnabled;
     }
       // Resource pool references follow the same rule as storage profiles: null keeps the old
       // array, and otherwise every element is converted.
@@ -168,24 +168,24 @@ public class CreateVdcParams : Params  {
     }
       if (schemaObject.NicQuotaSpecified)
       {
-        this._nicQuota = (int)schemaObject.NicQuota;
+        this._nicQuota = schemaObject.NicQuota;
     }
       if (schemaObject.NetworkQuotaSpecified)
       {
-        this._networkQuota = (int)schemaObject.NetworkQuota;
+        this._networkQuota = schemaObject.NetworkQuota;
     }
       if (schemaObject.UsesFastProvisioningSpecified)
       {
-        this._usesFastProvisioning = (bool)schemaObject.UsesFastProvisioning;
+        this._usesFastProvisioning = schemaObject.UsesFastProvisioning;
     }
      // AllocationModel is copied as given, so a null from the schema clears any value set earlier.
      this._allocationModel = schemaObject.AllocationModel;
-     this._isElastic = (bool)schemaObject.IsElastic;
+     this._isElastic = schemaObject.IsElastic;
      this._providerVdcReference = ConvertFromSchemaObject<Reference>(schemaObject.ProviderVdcReference, client);
      this._defaultComputePolicy = ConvertFromSchemaObject<Reference>(schemaObject.DefaultComputePolicy, client);
       if (schemaObject.IsThinProvisionSpecified)
       {
-        this._isThinProvision = (bool)schemaObject.IsThinProvision;
+        this._isThinProvision = schemaObject.IsThinProvision;
     }
 
      // Called once after all fields are assigned, so its work sees the complete object.
@@ -368,14 +368,14 @@ public class CreateVdcParams : Params  {
       // Each nullable value writes the value and sets its Specified flag; null only clears the
       // flag, and the value property is left at its default.
       if (this.IsEnabled.HasValue) {
-      schemaObject.IsEnabled = (bool) this.IsEnabled.Value;
+      schemaObject.IsEnabled = this.IsEnabled.Value;
       schemaObject.IsEnabledSpecified = true;
       }
       else {
          schemaObject.IsEnabledSpecified = false;
       }
       if (this.IsThinProvision.HasValue) {
-      schemaObject.IsThinProvision = (bool) this.IsThinProvision.Value;
+      schemaObject.IsThinProvision = this.IsThinProvision.Value;
       schemaObject.IsThinProvisionSpecified = true;
       }
       else {
@@ -388,14 +388,14 @@ public class CreateVdcParams : Params  {
       schemaObject.NetworkPoolReference = (EvteTo.VimAutomation.Cloud.Schema.ReferenceType)this.NetworkPoolReference.GetSchemaObject();
       }
       if (this.NetworkQuota.HasValue) {
-      schemaObject.NetworkQuota = (int) this.NetworkQuota.Value;
+      schemaObject.NetworkQuota = this.NetworkQuota.Value;
       schemaObject.NetworkQuotaSpecified = true;
       }
       else {
          schemaObject.NetworkQuotaSpecified = false;
       }
       if (this.NicQuota.HasValue) {
-      schemaObject.NicQuota = (int) this.NicQuota.Value;
+      schemaObject.NicQuota = this.NicQuota.Value;
       schemaObject.NicQuotaSpecified = true;
       }
       else {
@@ -428,7 +428,7 @@ public class CreateVdcParams : Params  {
       }
       }
       if (this.UsesFastProvisioning.HasValue) {
-      schemaObject.UsesFastProvisioning = (bool) this.UsesFastProvisioning.Value;
+      schemaObject.UsesFastProvisioning = this.UsesFastProvisioning.Value;
       schemaObject.UsesFastProvisioningSpecified = true;
       }
       else {
@@ -443,7 +443,7 @@ public class CreateVdcParams : Params  {
       }
       }
       if (this.VCpuInMhz.HasValue) {
-      schemaObject.VCpuInMhz = (long) this.VCpuInMhz.Value;
+      schemaObject.VCpuInMhz = this.VCpuInMhz.Value;
       schemaObject.VCpuInMhzSpecified = true;
       }
       else {
@@ -458,7 +458,7 @@ public class CreateVdcParams : Params  {
       }
       }
       if (this.VmDiscoveryEnabled.HasValue) {
-      schemaObject.VmDiscoveryEnabled = (bool) this.VmDiscoveryEnabled.Value;
+      schemaObject.VmDiscoveryEnabled = this.VmDiscoveryEnabled.Value;
       schemaObject.VmDiscoveryEnabledSpecified = true;
       }
       else {
@@ -466,7 +466,7 @@ public class CreateVdcParams : Params  {
       }
       // A VmQuota of zero is still sent, because only HasValue decides whether it is included.
       if (this.VmQuota.HasValue) {
-      schemaObject.VmQuota = (int) this.VmQuota.Value;
+      schemaObject.VmQuota = this.VmQuota.Value;
       schemaObject.VmQuotaSpecified = true;
       }
       else {

@@ -33,7 +33,7 @@ public class CreateVmParams : Params  {
       // value, which is null on a new object.
       if (schemaObject.powerOnSpecified)
       {
-        this._powerOn = (bool)schemaObject.powerOn;
+        this._powerOn = schemaObject.powerOn;
     }
      // A null Media or CreateVm is passed to ConvertFromSchemaObject as well; no null check is
      // made here.
@@ -69,7 +69,7 @@ public class CreateVmParams : Params  {
       // A null PowerOn clears powerOnSpecified, so the attribute is omitted rather than sent as
       // false.
       if (this.PowerOn.HasValue) {
-      schemaObject.powerOn = (bool) this.PowerOn.Value;
+      schemaObject.powerOn = this.PowerOn.Value;
       schemaObject.powerOnSpecified = true;
       }
       else {

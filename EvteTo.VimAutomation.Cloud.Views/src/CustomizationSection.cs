@@ -155,12 +155,12 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.goldMaster = this.GoldMaster;
             schemaObject.href = this.Href;
             schemaObject.type = this.Type;
-            ((EvteTo.VimAutomation.Cloud.Schema.Section_Type)(schemaObject)).required = this.Required;
-            ((EvteTo.VimAutomation.Cloud.Schema.Section_Type)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.required = this.Required;
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             schemaObject.Any = this.Any;
             schemaObject.CustomizeOnInstantiate = this.CustomizeOnInstantiate;
             if ((this.Info != null)) {
-                ((EvteTo.VimAutomation.Cloud.Schema.Section_Type)(schemaObject)).Info = ((EvteTo.VimAutomation.Cloud.Schema.Msg_Type)(this.Info.GetSchemaObject()));
+                schemaObject.Info = ((EvteTo.VimAutomation.Cloud.Schema.Msg_Type)(this.Info.GetSchemaObject()));
             }
             if ((this.Link != null)) {
                 schemaObject.Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];

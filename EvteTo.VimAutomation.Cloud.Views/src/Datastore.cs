@@ -386,7 +386,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.id = this.Id;
             schemaObject.href = this.Href;
             schemaObject.type = this.Type;
-            ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             if (this.Busy.HasValue) {
                 schemaObject.Busy = this.Busy.Value;
                 schemaObject.BusySpecified = true;
@@ -494,9 +494,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 schemaObject.VAAIForFpEnabledSpecified = false;
             }
             if ((this.VCloudExtension != null)) {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             schemaObject.VcDisplayName = this.VcDisplayName;

@@ -135,7 +135,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // exception family for every call.
             throw ExceptionUtil.ConvertException(ex, this.Client);
          }
-         this.PopulateFromSchemaObject((EvteTo.VimAutomation.Cloud.Schema.AdminVdcStorageProfileType)schemaObject, this.Client);
+         this.PopulateFromSchemaObject(schemaObject, this.Client);
       }
       protected internal override String GetRetrievalMetaUri()
       {
@@ -495,7 +495,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          {
             throw ExceptionUtil.ConvertException(ex, this.Client);
          }
-         this.PopulateFromSchemaObject((EvteTo.VimAutomation.Cloud.Schema.AllocatedIpAddressesType)schemaObject, this.Client);
+         this.PopulateFromSchemaObject(schemaObject, this.Client);
       }
    }
 

@@ -202,7 +202,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // A fresh schema object is built on every call, so changes made to it never flow back
          // into this view.
          CatalogItemType retObj = new CatalogItemType();
-         ((IdentifiableResourceType)retObj).operationKey = OperationKey;
+         retObj.operationKey = OperationKey;
          // With System.Xml serialization, an element of value type is written only when its
          // matching Specified flag is true. A null Size therefore leaves the element out of the
          // XML instead of sending 0.
@@ -215,11 +215,11 @@ namespace EvteTo.VimAutomation.Cloud.Views
          {
             retObj.sizeSpecified = false;
          }
-         ((EntityType)retObj).name = this.Name;
-         ((IdentifiableResourceType)retObj).id = this.Id;
-         ((ResourceType)retObj).href = this.Href;
-         ((ResourceType)retObj).type = this.Type;
-         ((VCloudExtensibleType)retObj).AnyAttr = (XmlAttribute[])this.AnyAttr;
+         retObj.name = this.Name;
+         retObj.id = this.Id;
+         retObj.href = this.Href;
+         retObj.type = this.Type;
+         retObj.AnyAttr = (XmlAttribute[])this.AnyAttr;
          // A null DateCreated clears the Specified flag, so the XML carries no date rather than
          // DateTime.MinValue.
          if (this.DateCreated != null)
@@ -231,7 +231,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          {
             retObj.DateCreatedSpecified = false;
          }
-         ((EntityType)retObj).Description = this.Description;
+         retObj.Description = this.Description;
          // When Entity is null, the schema Entity stays at its default and nothing is converted.
          // This avoids calling GetSchemaObject on a null reference.
          if (this.Entity != null)
@@ -242,10 +242,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // inside the array would throw on its GetSchemaObject call.
          if (this.Link != null)
          {
-            ((ResourceType)retObj).Link = new LinkType[this.Link.Length];
+            retObj.Link = new LinkType[this.Link.Length];
             for (int i = 0; i < this.Link.Length; i++)
             {
-               ((ResourceType)retObj).Link[i] = (LinkType)this.Link[i].GetSchemaObject();
+               retObj.Link[i] = (LinkType)this.Link[i].GetSchemaObject();
             }
          }
          // Property is converted only when it is set. It is marked removed in API 30.0, so on
@@ -260,14 +260,14 @@ namespace EvteTo.VimAutomation.Cloud.Views
          }
          if (this.Tasks != null)
          {
-            ((EntityType)retObj).Tasks = (TasksInProgressType)this.Tasks.GetSchemaObject();
+            retObj.Tasks = (TasksInProgressType)this.Tasks.GetSchemaObject();
          }
          if (this.VCloudExtension != null)
          {
-            ((VCloudExtensibleType)retObj).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            retObj.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-               ((VCloudExtensibleType)retObj).VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+               retObj.VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
             }
          }
          // VersionNumber is sent only when it has a value, which matches how it is read back in
@@ -540,7 +540,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       internal override object GetSchemaObject()
       {
          CatalogItemsType retObj = new CatalogItemsType();
-         ((VCloudExtensibleType)retObj).AnyAttr = (XmlAttribute[])this.AnyAttr;
+         retObj.AnyAttr = (XmlAttribute[])this.AnyAttr;
          // Only a non-null list is emitted. An empty array yields an empty schema array rather
          // than leaving the element out.
          if (this.CatalogItem != null)
@@ -553,10 +553,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
          }
          if (this.VCloudExtension != null)
          {
-            ((VCloudExtensibleType)retObj).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            retObj.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-               ((VCloudExtensibleType)retObj).VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+               retObj.VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
             }
          }
          return retObj;
@@ -741,15 +741,15 @@ namespace EvteTo.VimAutomation.Cloud.Views
       internal override object GetSchemaObject()
       {
          CatalogSettingsType retObj = new CatalogSettingsType();
-         ((ResourceType)retObj).href = this.Href;
-         ((ResourceType)retObj).type = this.Type;
-         ((VCloudExtensibleType)retObj).AnyAttr = (XmlAttribute[])this.AnyAttr;
+         retObj.href = this.Href;
+         retObj.type = this.Type;
+         retObj.AnyAttr = (XmlAttribute[])this.AnyAttr;
          if (this.Link != null)
          {
-            ((ResourceType)retObj).Link = new LinkType[this.Link.Length];
+            retObj.Link = new LinkType[this.Link.Length];
             for (int i = 0; i < this.Link.Length; i++)
             {
-               ((ResourceType)retObj).Link[i] = (LinkType)this.Link[i].GetSchemaObject();
+               retObj.Link[i] = (LinkType)this.Link[i].GetSchemaObject();
             }
          }
          // Each nullable setting sets its own Specified flag, so null values are left out of the
@@ -792,10 +792,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
          }
          if (this.VCloudExtension != null)
          {
-            ((VCloudExtensibleType)retObj).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            retObj.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-               ((VCloudExtensibleType)retObj).VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+               retObj.VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
             }
          }
          // The flag is always written, so saving an object that was never loaded sends false and
@@ -934,7 +934,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       internal override object GetSchemaObject()
       {
          CatalogsListType retObj = new CatalogsListType();
-         ((VCloudExtensibleType)retObj).AnyAttr = (XmlAttribute[])this.AnyAttr;
+         retObj.AnyAttr = (XmlAttribute[])this.AnyAttr;
          // References are converted one by one. A null element in the array would throw when its
          // GetSchemaObject is called.
          if (this.CatalogReference != null)
@@ -947,10 +947,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
          }
          if (this.VCloudExtension != null)
          {
-            ((VCloudExtensibleType)retObj).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            retObj.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-               ((VCloudExtensibleType)retObj).VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+               retObj.VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
             }
          }
          return retObj;
@@ -1046,13 +1046,13 @@ namespace EvteTo.VimAutomation.Cloud.Views
       internal override object GetSchemaObject()
       {
          CatalogStorageProfilesType retObj = new CatalogStorageProfilesType();
-         ((VCloudExtensibleType)retObj).AnyAttr = (XmlAttribute[])this.AnyAttr;
+         retObj.AnyAttr = (XmlAttribute[])this.AnyAttr;
          if (this.VCloudExtension != null)
          {
-            ((VCloudExtensibleType)retObj).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            retObj.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-               ((VCloudExtensibleType)retObj).VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+               retObj.VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
             }
          }
          // Storage profiles are emitted only when the array is set. An empty array still produces
@@ -1130,20 +1130,20 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // serialized.
          if (this.FileSize != null)
          {
-            ((FileUploadParamsType)retObj).fileSize = this.FileSize.Value;
-            ((FileUploadParamsType)retObj).fileSizeSpecified = true;
+            retObj.fileSize = this.FileSize.Value;
+            retObj.fileSizeSpecified = true;
          }
          else
          {
-            ((FileUploadParamsType)retObj).fileSizeSpecified = false;
+            retObj.fileSizeSpecified = false;
          }
-         ((VCloudExtensibleType)retObj).AnyAttr = (XmlAttribute[])this.AnyAttr;
+         retObj.AnyAttr = (XmlAttribute[])this.AnyAttr;
          if (this.VCloudExtension != null)
          {
-            ((VCloudExtensibleType)retObj).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            retObj.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-               ((VCloudExtensibleType)retObj).VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+               retObj.VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
             }
          }
          return retObj;
@@ -1206,20 +1206,20 @@ namespace EvteTo.VimAutomation.Cloud.Views
       internal override object GetSchemaObject()
       {
          CertificateUploadSocketType retObj = new CertificateUploadSocketType();
-         ((FileUploadSocketType)retObj).uploadLocation = this.UploadLocation;
-         ((VCloudExtensibleType)retObj).AnyAttr = (XmlAttribute[])this.AnyAttr;
+         retObj.uploadLocation = this.UploadLocation;
+         retObj.AnyAttr = (XmlAttribute[])this.AnyAttr;
          // The Task is converted only when it is present. Otherwise the schema Task stays at its
          // default.
          if (this.Task != null)
          {
-            ((FileUploadSocketType)retObj).Task = (TaskType)this.Task.GetSchemaObject();
+            retObj.Task = (TaskType)this.Task.GetSchemaObject();
          }
          if (this.VCloudExtension != null)
          {
-            ((VCloudExtensibleType)retObj).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            retObj.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-               ((VCloudExtensibleType)retObj).VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
+               retObj.VCloudExtension[i] = (VCloudExtensionType)this.VCloudExtension[i].GetSchemaObject();
             }
          }
          return retObj;

@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private Reference _nsxTManagerRef;
         
         internal GenevePool(EvteTo.VimAutomation.Cloud.Schema.GenevePoolType schemaObject, CloudClient client) : 
-                base(((EvteTo.VimAutomation.Cloud.Schema.VMWNetworkPoolType)(schemaObject)), client)
+                base(schemaObject, client)
         {
             // The base constructor fills only the base-type fields, so this call adds the
             // pool-specific fields after it has run.
@@ -183,7 +183,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private string _nameInSource;
         
         internal Group(EvteTo.VimAutomation.Cloud.Schema.GroupType schemaObject, CloudClient client) : 
-                base(((EvteTo.VimAutomation.Cloud.Schema.EntityType)(schemaObject)), client)
+                base(schemaObject, client)
         {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
@@ -381,7 +381,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private Reference[] _groupReference;
         
         internal GroupsList(EvteTo.VimAutomation.Cloud.Schema.GroupsListType schemaObject, CloudClient client) : 
-                base(((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)), client)
+                base(schemaObject, client)
         {
             // After the base constructor, this fills the reference list from the schema object.
             this.PopulateFromSchemaObject(schemaObject, client);
@@ -501,7 +501,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private string _adminPassword;
         
         internal GuestCustomizationSection(EvteTo.VimAutomation.Cloud.Schema.GuestCustomizationSectionType schemaObject, CloudClient client) : 
-                base(((EvteTo.VimAutomation.Cloud.Schema.Section_Type)(schemaObject)), client)
+                base(schemaObject, client)
         {
             // Customization fields are filled after the base section fields have been set by the
             // base constructor.
@@ -1056,7 +1056,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private Ranges _unitNumberRanges;
         
         internal HardDiskAdapter(EvteTo.VimAutomation.Cloud.Schema.HardDiskAdapterType schemaObject, CloudClient client) : 
-                base(((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)), client)
+                base(schemaObject, client)
         {
             this.PopulateFromSchemaObject(schemaObject, client);
         }

@@ -110,7 +110,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int i = 0; i < this.Link.Length; i++)
             {
                schemaObject.Link[i] = (LinkType)
-                  ((SchemaConvertable)this.Link[i]).GetSchemaObject();
+                  this.Link[i].GetSchemaObject();
             }
          }
          // This follows the same rule as Link. Null means no VCloudExtension elements, and each
@@ -122,7 +122,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
                schemaObject.VCloudExtension[i] = (VCloudExtensionType)
-                  ((SchemaConvertable)this.VCloudExtension[i]).GetSchemaObject();
+                  this.VCloudExtension[i].GetSchemaObject();
             }
          }
          return schemaObject;
@@ -218,7 +218,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int i = 0; i < this.Link.Length; i++)
             {
                schemaObject.Link[i] = (LinkType)
-                  ((SchemaConvertable)this.Link[i]).GetSchemaObject();
+                  this.Link[i].GetSchemaObject();
             }
          }
          if (this.VCloudExtension != null)
@@ -228,7 +228,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
                schemaObject.VCloudExtension[i] = (VCloudExtensionType)
-                  ((SchemaConvertable)this.VCloudExtension[i]).GetSchemaObject();
+                  this.VCloudExtension[i].GetSchemaObject();
             }
          }
          return schemaObject;
@@ -312,7 +312,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int i = 0; i < this.Link.Length; i++)
             {
                schemaObject.Link[i] = (LinkType)
-                  ((SchemaConvertable)this.Link[i]).GetSchemaObject();
+                  this.Link[i].GetSchemaObject();
             }
          }
          if (this.VCloudExtension != null)
@@ -322,7 +322,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
                schemaObject.VCloudExtension[i] = (VCloudExtensionType)
-                  ((SchemaConvertable)this.VCloudExtension[i]).GetSchemaObject();
+                  this.VCloudExtension[i].GetSchemaObject();
             }
          }
          return schemaObject;
@@ -427,14 +427,14 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
                schemaObject.VCloudExtension[i] = (VCloudExtensionType)
-                  ((SchemaConvertable)this.VCloudExtension[i]).GetSchemaObject();
+                  this.VCloudExtension[i].GetSchemaObject();
             }
          }
          // A null VdcStorageProfile leaves the element out of the outgoing disk.
          if (this.VdcStorageProfile != null)
          {
             schemaObject.VdcStorageProfile = (ReferenceType)
-               ((SchemaConvertable)this.VdcStorageProfile).GetSchemaObject();
+               this.VdcStorageProfile.GetSchemaObject();
          }
          return schemaObject;
       }
@@ -575,7 +575,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          if (this.Catalog != null)
          {
             schemaObject.Catalog = (ReferenceType)
-               ((SchemaConvertable)this.Catalog).GetSchemaObject();
+               this.Catalog.GetSchemaObject();
          }
          schemaObject.DatastoreMoRef = this.DatastoreMoRef;
          schemaObject.Description = this.Description;
@@ -587,18 +587,18 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
                schemaObject.VCloudExtension[i] = (VCloudExtensionType)
-                  ((SchemaConvertable)this.VCloudExtension[i]).GetSchemaObject();
+                  this.VCloudExtension[i].GetSchemaObject();
             }
          }
          if (this.Vdc != null)
          {
             schemaObject.Vdc = (ReferenceType)
-               ((SchemaConvertable)this.Vdc).GetSchemaObject();
+               this.Vdc.GetSchemaObject();
          }
          if (this.VdcStorageProfile != null)
          {
             schemaObject.VdcStorageProfile = (ReferenceType)
-               ((SchemaConvertable)this.VdcStorageProfile).GetSchemaObject();
+               this.VdcStorageProfile.GetSchemaObject();
          }
          return schemaObject;
       }
@@ -770,7 +770,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int i = 0; i < this.ImportedDisk.Length; i++)
             {
                schemaObject.ImportedDisk[i] = (ImportedDiskType)
-                  ((SchemaConvertable)this.ImportedDisk[i]).GetSchemaObject();
+                  this.ImportedDisk[i].GetSchemaObject();
             }
          }
          // InstantiationParams and VAppParent come from the base class and are sent only when
@@ -778,12 +778,12 @@ namespace EvteTo.VimAutomation.Cloud.Views
          if (this.InstantiationParams != null)
          {
             schemaObject.InstantiationParams = (InstantiationParamsType)
-               ((SchemaConvertable)this.InstantiationParams).GetSchemaObject();
+               this.InstantiationParams.GetSchemaObject();
          }
          if (this.VAppParent != null)
          {
             schemaObject.VAppParent = (ReferenceType)
-               ((SchemaConvertable)this.VAppParent).GetSchemaObject();
+               this.VAppParent.GetSchemaObject();
          }
          schemaObject.VAppScopedLocalId = this.VAppScopedLocalId;
          if (this.VCloudExtension != null)
@@ -793,18 +793,18 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
                schemaObject.VCloudExtension[i] = (VCloudExtensionType)
-                  ((SchemaConvertable)this.VCloudExtension[i]).GetSchemaObject();
+                  this.VCloudExtension[i].GetSchemaObject();
             }
          }
          if (this.Vdc != null)
          {
             schemaObject.Vdc = (ReferenceType)
-               ((SchemaConvertable)this.Vdc).GetSchemaObject();
+               this.Vdc.GetSchemaObject();
          }
          if (this.VdcStorageProfile != null)
          {
             schemaObject.VdcStorageProfile = (ReferenceType)
-               ((SchemaConvertable)this.VdcStorageProfile).GetSchemaObject();
+               this.VdcStorageProfile.GetSchemaObject();
          }
          schemaObject.VmMoRef = this.VmMoRef;
          schemaObject.VmName = this.VmName;
@@ -950,7 +950,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          if (this.Catalog != null)
          {
             schemaObject.Catalog = (ReferenceType)
-               ((SchemaConvertable)this.Catalog).GetSchemaObject();
+               this.Catalog.GetSchemaObject();
          }
          schemaObject.ComputerName = this.ComputerName;
          schemaObject.Description = this.Description;
@@ -962,18 +962,18 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
                schemaObject.VCloudExtension[i] = (VCloudExtensionType)
-                  ((SchemaConvertable)this.VCloudExtension[i]).GetSchemaObject();
+                  this.VCloudExtension[i].GetSchemaObject();
             }
          }
          if (this.Vdc != null)
          {
             schemaObject.Vdc = (ReferenceType)
-               ((SchemaConvertable)this.Vdc).GetSchemaObject();
+               this.Vdc.GetSchemaObject();
          }
          if (this.VdcStorageProfile != null)
          {
             schemaObject.VdcStorageProfile = (ReferenceType)
-               ((SchemaConvertable)this.VdcStorageProfile).GetSchemaObject();
+               this.VdcStorageProfile.GetSchemaObject();
          }
          schemaObject.VmMoRef = this.VmMoRef;
          schemaObject.VmName = this.VmName;

@@ -566,7 +566,7 @@ public class QueryResultVMWProviderVdcRecord : EvteTo.VimAutomation.Cloud.Views.
         schemaObject.vcName = this.VcName;
         // AnyAttr passes unknown attributes through so they are not lost on a read-modify-write
         // cycle.
-        schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+        schemaObject.AnyAttr = this.AnyAttr;
         if ((this.IsEnabled.HasValue == true)) {
             schemaObject.isEnabled = this.IsEnabled.Value;
             schemaObject.isEnabledSpecified = true;

@@ -227,28 +227,28 @@ namespace EvteTo.VimAutomation.Cloud.Views
             FencePoolType schemaObject = new FencePoolType();
 
             // Populating the properties of the object when the property is not null
-            ((IdentifiableResourceType)schemaObject).operationKey = this.OperationKey;
-            ((EntityType)schemaObject).name = this.Name;
-            ((IdentifiableResourceType)schemaObject).id = this.Id;
-            ((ResourceType)schemaObject).href = this.Href;
-            ((ResourceType)schemaObject).type = this.Type;
+            schemaObject.operationKey = this.OperationKey;
+            schemaObject.name = this.Name;
+            schemaObject.id = this.Id;
+            schemaObject.href = this.Href;
+            schemaObject.type = this.Type;
 
             // simple type
             if (this.Status.HasValue)
             {
-                ((ResourceEntityType)schemaObject).status = this.Status.Value;
-                ((ResourceEntityType)schemaObject).statusSpecified = true;
+                schemaObject.status = this.Status.Value;
+                schemaObject.statusSpecified = true;
             }
             else
             {
-                ((ResourceEntityType)schemaObject).statusSpecified = false;
+                schemaObject.statusSpecified = false;
             }
 
             // simple type
-            ((VCloudExtensibleType)schemaObject).AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
 
             // simple type
-            ((EntityType)schemaObject).Description = this.Description;
+            schemaObject.Description = this.Description;
 
 
             //simple type
@@ -257,18 +257,18 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // Complex Type 
             if (this.Files != null)
             {
-                ((ResourceEntityType)schemaObject).Files = ((FilesListType)this.Files.GetSchemaObject());
+                schemaObject.Files = ((FilesListType)this.Files.GetSchemaObject());
             }
 
             // Create array of schema object from array of EvteTo.VimAutomation.Cloud.Views.Link
             if (this.Link != null)
             {
-                ((ResourceType)schemaObject).Link = new LinkType[this.Link.Length];
+                schemaObject.Link = new LinkType[this.Link.Length];
                 // The output array has the same length and order as the view's links, with each
                 // one converted by its own GetSchemaObject.
                 for (int index = 0; index < this.Link.Length; index++)
                 {
-                    ((ResourceType)schemaObject).Link[index] = ((LinkType)this.Link[index].GetSchemaObject());
+                    schemaObject.Link[index] = ((LinkType)this.Link[index].GetSchemaObject());
                 }
             }
 
@@ -300,7 +300,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // Complex Type 
             if (this.Tasks != null)
             {
-                ((EntityType)schemaObject).Tasks = ((TasksInProgressType)this.Tasks.GetSchemaObject());
+                schemaObject.Tasks = ((TasksInProgressType)this.Tasks.GetSchemaObject());
             }
 
             // simple type
@@ -317,10 +317,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // Create array of schema object from array of EvteTo.VimAutomation.Cloud.Views.VCloudExtensionType
             if (this.VCloudExtension != null)
             {
-                ((VCloudExtensibleType)schemaObject).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int index = 0; index < this.VCloudExtension.Length; index++)
                 {
-                    ((VCloudExtensibleType)schemaObject).VCloudExtension[index] = ((VCloudExtensionType)this.VCloudExtension[index].GetSchemaObject());
+                    schemaObject.VCloudExtension[index] = ((VCloudExtensionType)this.VCloudExtension[index].GetSchemaObject());
                 }
             }
 

@@ -99,7 +99,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       /// fills the rule fields as well.
       /// </summary>
       internal FirewallRule(EvteTo.VimAutomation.Cloud.Schema.FirewallRuleType schemaObject, CloudClient client)
-         : base((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType) schemaObject, client)
+         : base(schemaObject, client)
       {
          this.PopulateFromSchemaObject(schemaObject, client);
       }

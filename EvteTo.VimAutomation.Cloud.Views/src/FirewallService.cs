@@ -29,7 +29,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       /// fields.
       /// </summary>
       internal FirewallService(EvteTo.VimAutomation.Cloud.Schema.FirewallServiceType schemaObject, CloudClient client)
-         : base((EvteTo.VimAutomation.Cloud.Schema.NetworkServiceType) schemaObject, client)
+         : base(schemaObject, client)
       {
          this.PopulateFromSchemaObject(schemaObject, client);
       }

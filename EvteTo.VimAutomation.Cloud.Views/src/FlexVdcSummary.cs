@@ -44,7 +44,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       /// The base fills the extensible part. This call then fills the summary fields.
       /// </summary>
       internal FlexVdcSummary(EvteTo.VimAutomation.Cloud.Schema.FlexVdcSummaryType schemaObject, CloudClient client)
-         : base((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType) schemaObject, client)
+         : base(schemaObject, client)
       {
          this.PopulateFromSchemaObject(schemaObject, client);
       }

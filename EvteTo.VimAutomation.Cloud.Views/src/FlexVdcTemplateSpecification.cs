@@ -21,7 +21,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       /// AfterUpdateFromServer step.
       /// </summary>
       internal FlexVdcTemplateSpecification(EvteTo.VimAutomation.Cloud.Schema.FlexVdcTemplateSpecificationType schemaObject, CloudClient client)
-         : base((EvteTo.VimAutomation.Cloud.Schema.VdcTemplateSpecificationType) schemaObject, client)
+         : base(schemaObject, client)
       {
          this.PopulateFromSchemaObject(schemaObject, client);
       }

@@ -295,7 +295,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // Builds a fresh schema object on each call, so changing the result never changes this
             // view.
             EvteTo.VimAutomation.Cloud.Schema.GatewayConfigurationType schemaObject = new EvteTo.VimAutomation.Cloud.Schema.GatewayConfigurationType();
-            ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             
             // A null nullable is written as Specified = false, so the element is left out of the
             // request instead of being sent as false.
@@ -390,10 +390,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // element must be non-null, or GetSchemaObject throws.
             if ((this.VCloudExtension != null))
             {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i=0; (i < this.VCloudExtension.Length); i = (i + 1))
                 {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             

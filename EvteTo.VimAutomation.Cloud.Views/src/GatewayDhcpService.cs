@@ -70,18 +70,18 @@ namespace EvteTo.VimAutomation.Cloud.Views
         internal override object GetSchemaObject()
         {
             EvteTo.VimAutomation.Cloud.Schema.GatewayDhcpServiceType schemaObject = new EvteTo.VimAutomation.Cloud.Schema.GatewayDhcpServiceType();
-            ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             
             // IsEnabled belongs to the NetworkServiceType base. It is set through a cast and
             // follows the same Specified rule as the other nullable options.
             if ((this.IsEnabled != null))
             {
-                ((EvteTo.VimAutomation.Cloud.Schema.NetworkServiceType)(schemaObject)).IsEnabled = this.IsEnabled.Value;
-                ((EvteTo.VimAutomation.Cloud.Schema.NetworkServiceType)(schemaObject)).IsEnabledSpecified = true;
+                schemaObject.IsEnabled = this.IsEnabled.Value;
+                schemaObject.IsEnabledSpecified = true;
             }
             else
             {
-                ((EvteTo.VimAutomation.Cloud.Schema.NetworkServiceType)(schemaObject)).IsEnabledSpecified = false;
+                schemaObject.IsEnabledSpecified = false;
             }
             
             // A null Pool leaves the schema Pool null. An element that is null inside the array
@@ -97,10 +97,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
             
             if ((this.VCloudExtension != null))
             {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i=0; (i < this.VCloudExtension.Length); i = (i + 1))
                 {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             

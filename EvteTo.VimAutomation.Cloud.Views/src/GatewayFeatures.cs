@@ -65,7 +65,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         internal override object GetSchemaObject()
         {
             EvteTo.VimAutomation.Cloud.Schema.GatewayFeaturesType schemaObject = new EvteTo.VimAutomation.Cloud.Schema.GatewayFeaturesType();
-            ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             
             // Each service writes its own schema type through a virtual call. The array element
             // type is NetworkServiceType, so subclasses keep their own data.
@@ -80,10 +80,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
             
             if ((this.VCloudExtension != null))
             {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i=0; (i < this.VCloudExtension.Length); i = (i + 1))
                 {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             

@@ -298,7 +298,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // Builds a new GatewayInterfaceType on each call. Every nullable option sets its
             // Specified flag explicitly.
             EvteTo.VimAutomation.Cloud.Schema.GatewayInterfaceType schemaObject = new EvteTo.VimAutomation.Cloud.Schema.GatewayInterfaceType();
-            ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             
             // ApplyRateLimit is written on its own, separate from InRateLimit and OutRateLimit.
             // Each of the three is included or left out independently.
@@ -389,10 +389,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
             
             if ((this.VCloudExtension != null))
             {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i=0; (i < this.VCloudExtension.Length); i = (i + 1))
                 {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             

@@ -82,7 +82,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         internal override object GetSchemaObject()
         {
             EvteTo.VimAutomation.Cloud.Schema.GatewayIpsecVpnEndpointType schemaObject = new EvteTo.VimAutomation.Cloud.Schema.GatewayIpsecVpnEndpointType();
-            ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             
             // A null Network leaves the schema reference unset, so the element is left out.
             if ((this.Network != null))
@@ -95,10 +95,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
             
             if ((this.VCloudExtension != null))
             {
-                ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i=0; (i < this.VCloudExtension.Length); i = (i + 1))
                 {
-                    ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             

@@ -340,7 +340,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             }
             // The attribute array is assigned by reference, not copied. Changes to the array
             // through either object are seen by the other.
-            wrappedObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            wrappedObject.AnyAttr = this.AnyAttr;
             if ((this.IsCrossHostEnabled != null)) {
                 wrappedObject.isCrossHostEnabled = System.Convert.ToBoolean(this.IsCrossHostEnabled.Value);
                 wrappedObject.isCrossHostEnabledSpecified = true;
@@ -729,7 +729,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 wrappedObject.lastSuccessfulSyncSpecified = false;
             }
             // The attribute array is shared by reference with this wrapper.
-            wrappedObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            wrappedObject.AnyAttr = this.AnyAttr;
             wrappedObject.catalogName = System.Convert.ToString(this.CatalogName);
             wrappedObject.storageProfileName = System.Convert.ToString(this.StorageProfileName);
             wrappedObject.vdc = System.Convert.ToString(this.Vdc);
@@ -943,7 +943,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             }
             wrappedObject.type = System.Convert.ToString(this.Type);
             // The attribute array is passed by reference, not copied.
-            wrappedObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            wrappedObject.AnyAttr = this.AnyAttr;
             // Each link is converted in order. Null elements would throw NullReferenceException.
             if ((this.Link != null)) {
                 wrappedObject.Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];
@@ -1132,7 +1132,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             }
             wrappedObject.type = System.Convert.ToString(this.Type);
             // The attribute array is shared with this wrapper by reference.
-            wrappedObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            wrappedObject.AnyAttr = this.AnyAttr;
             wrappedObject.ipScopeId = System.Convert.ToString(this.IpScopeId);
             wrappedObject.netmask = System.Convert.ToString(this.Netmask);
             wrappedObject.dnsSuffix = System.Convert.ToString(this.DnsSuffix);

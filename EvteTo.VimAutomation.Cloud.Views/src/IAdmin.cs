@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
   [AddedIn("This type have been added in version 35.0 of the API.", "35.0")]
   public class VMWFlexVdcTemplateSpecification : VMWVdcTemplateSpecification
   {
-    internal VMWFlexVdcTemplateSpecification(VMWFlexVdcTemplateSpecificationType schemaObject, CloudClient client) : base((VMWVdcTemplateSpecificationType)schemaObject, client) 
+    internal VMWFlexVdcTemplateSpecification(VMWFlexVdcTemplateSpecificationType schemaObject, CloudClient client) : base(schemaObject, client) 
     {
       PopulateFromSchemaObject(schemaObject, client);
     }
@@ -30,16 +30,16 @@ namespace EvteTo.VimAutomation.Cloud.Views
     internal override object GetSchemaObject()
     {
         var schemaObject = new VMWFlexVdcTemplateSpecificationType();
-        ((VMWVdcTemplateSpecificationType)(schemaObject)).FastProvisioningEnabled = this.FastProvisioningEnabled;
+        schemaObject.FastProvisioningEnabled = this.FastProvisioningEnabled;
         if (this.Item != null)
         {
-            ((VMWVdcTemplateSpecificationType)(schemaObject)).Item = (VCloudExtensibleType)(this.Item.GetSchemaObject());
+            schemaObject.Item = (VCloudExtensibleType)(this.Item.GetSchemaObject());
         }
         if (this.NetworkProfileConfiguration != null)
         {
-            ((VMWVdcTemplateSpecificationType)(schemaObject)).NetworkProfileConfiguration = (VdcTemplateNetworkProfileType)(this.NetworkProfileConfiguration.GetSchemaObject());
+            schemaObject.NetworkProfileConfiguration = (VdcTemplateNetworkProfileType)(this.NetworkProfileConfiguration.GetSchemaObject());
         }
-        ((VMWVdcTemplateSpecificationType)(schemaObject)).ThinProvision = this.ThinProvision;
+        schemaObject.ThinProvision = this.ThinProvision;
         return schemaObject;
     }
   }
@@ -53,7 +53,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
     [AddedIn("This field have been added in version 27.0 of the API.", "27.0")]
     private VMWHostReferences _hosts;
 
-    internal VMWHostGroup(VMWHostGroupType schemaObject, CloudClient client) : base((EntityType)schemaObject, client) 
+    internal VMWHostGroup(VMWHostGroupType schemaObject, CloudClient client) : base(schemaObject, client) 
     {
       PopulateFromSchemaObject(schemaObject, client);
     }
@@ -96,35 +96,35 @@ namespace EvteTo.VimAutomation.Cloud.Views
     internal override object GetSchemaObject()
     {
         var schemaObject = new VMWHostGroupType();
-        ((IdentifiableResourceType)(schemaObject)).operationKey = this.OperationKey;
-        ((EntityType)(schemaObject)).name = this.Name;
-        ((IdentifiableResourceType)(schemaObject)).id = this.Id;
-        ((ResourceType)(schemaObject)).href = this.Href;
-        ((ResourceType)(schemaObject)).type = this.Type;
-        ((VCloudExtensibleType)(schemaObject)).AnyAttr = (XmlAttribute[])(this.AnyAttr);
-        ((EntityType)(schemaObject)).Description = this.Description;
+        schemaObject.operationKey = this.OperationKey;
+        schemaObject.name = this.Name;
+        schemaObject.id = this.Id;
+        schemaObject.href = this.Href;
+        schemaObject.type = this.Type;
+        schemaObject.AnyAttr = (XmlAttribute[])(this.AnyAttr);
+        schemaObject.Description = this.Description;
         if (this.Hosts != null)
         {
             schemaObject.Hosts = (VMWHostReferencesType)(this.Hosts.GetSchemaObject());
         }
         if (this.Link != null)
         {
-            ((ResourceType)(schemaObject)).Link = new LinkType[this.Link.Length];
+            schemaObject.Link = new LinkType[this.Link.Length];
             for (int i = 0; i < this.Link.Length; i++)
             {
-                ((ResourceType)(schemaObject)).Link[i] = (LinkType)(this.Link[i].GetSchemaObject());
+                schemaObject.Link[i] = (LinkType)(this.Link[i].GetSchemaObject());
             }
         }
         if (this.Tasks != null)
         {
-            ((EntityType)(schemaObject)).Tasks = (TasksInProgressType)(this.Tasks.GetSchemaObject());
+            schemaObject.Tasks = (TasksInProgressType)(this.Tasks.GetSchemaObject());
         }
         if (this.VCloudExtension != null)
         {
-            ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-                ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = (VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject());
+                schemaObject.VCloudExtension[i] = (VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject());
             }
         }
         return schemaObject;
@@ -157,7 +157,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
     [AddedIn("This field have been added in version 27.0 of the API.", "27.0")]
     private VMWHostGroup[] _hostGroup;
 
-    internal VMWHostGroups(VMWHostGroupsType schemaObject, CloudClient client) : base((ResourceType)schemaObject, client) 
+    internal VMWHostGroups(VMWHostGroupsType schemaObject, CloudClient client) : base(schemaObject, client) 
     {
       PopulateFromSchemaObject(schemaObject, client);
     }
@@ -207,9 +207,9 @@ namespace EvteTo.VimAutomation.Cloud.Views
     internal override object GetSchemaObject()
     {
         var schemaObject = new VMWHostGroupsType();
-        ((ResourceType)(schemaObject)).href = this.Href;
-        ((ResourceType)(schemaObject)).type = this.Type;
-        ((VCloudExtensibleType)(schemaObject)).AnyAttr = (XmlAttribute[])(this.AnyAttr);
+        schemaObject.href = this.Href;
+        schemaObject.type = this.Type;
+        schemaObject.AnyAttr = (XmlAttribute[])(this.AnyAttr);
         if (this.HostGroup != null)
         {
             schemaObject.HostGroup = new VMWHostGroupType[this.HostGroup.Length];
@@ -220,18 +220,18 @@ namespace EvteTo.VimAutomation.Cloud.Views
         }
         if (this.Link != null)
         {
-            ((ResourceType)(schemaObject)).Link = new LinkType[this.Link.Length];
+            schemaObject.Link = new LinkType[this.Link.Length];
             for (int i = 0; i < this.Link.Length; i++)
             {
-                ((ResourceType)(schemaObject)).Link[i] = (LinkType)(this.Link[i].GetSchemaObject());
+                schemaObject.Link[i] = (LinkType)(this.Link[i].GetSchemaObject());
             }
         }
         if (this.VCloudExtension != null)
         {
-            ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-                ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = (VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject());
+                schemaObject.VCloudExtension[i] = (VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject());
             }
         }
         return schemaObject;
@@ -262,7 +262,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
   {
     private Reference[] _hostReference;
 
-    internal VMWHostReferences(VMWHostReferencesType schemaObject, CloudClient client) : base((ResourceType)schemaObject, client) 
+    internal VMWHostReferences(VMWHostReferencesType schemaObject, CloudClient client) : base(schemaObject, client) 
     {
       PopulateFromSchemaObject(schemaObject, client);
     }
@@ -311,9 +311,9 @@ namespace EvteTo.VimAutomation.Cloud.Views
     internal override object GetSchemaObject()
     {
         var schemaObject = new VMWHostReferencesType();
-        ((ResourceType)(schemaObject)).href = this.Href;
-        ((ResourceType)(schemaObject)).type = this.Type;
-        ((VCloudExtensibleType)(schemaObject)).AnyAttr = (XmlAttribute[])(this.AnyAttr);
+        schemaObject.href = this.Href;
+        schemaObject.type = this.Type;
+        schemaObject.AnyAttr = (XmlAttribute[])(this.AnyAttr);
         if (this.HostReference != null)
         {
             schemaObject.HostReference = new ReferenceType[this.HostReference.Length];
@@ -324,18 +324,18 @@ namespace EvteTo.VimAutomation.Cloud.Views
         }
         if (this.Link != null)
         {
-            ((ResourceType)(schemaObject)).Link = new LinkType[this.Link.Length];
+            schemaObject.Link = new LinkType[this.Link.Length];
             for (int i = 0; i < this.Link.Length; i++)
             {
-                ((ResourceType)(schemaObject)).Link[i] = (LinkType)(this.Link[i].GetSchemaObject());
+                schemaObject.Link[i] = (LinkType)(this.Link[i].GetSchemaObject());
             }
         }
         if (this.VCloudExtension != null)
         {
-            ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-                ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = (VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject());
+                schemaObject.VCloudExtension[i] = (VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject());
             }
         }
         return schemaObject;
@@ -363,7 +363,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
   {
     private Reference[] _externalNetworkReference;
 
-    internal VMWExternalNetworkReferences(VMWExternalNetworkReferencesType schemaObject, CloudClient client) : base((ResourceType)schemaObject, client) 
+    internal VMWExternalNetworkReferences(VMWExternalNetworkReferencesType schemaObject, CloudClient client) : base(schemaObject, client) 
     {
       PopulateFromSchemaObject(schemaObject, client);
     }
@@ -412,9 +412,9 @@ namespace EvteTo.VimAutomation.Cloud.Views
     internal override object GetSchemaObject()
     {
         var schemaObject = new VMWExternalNetworkReferencesType();
-        ((ResourceType)(schemaObject)).href = this.Href;
-        ((ResourceType)(schemaObject)).type = this.Type;
-        ((VCloudExtensibleType)(schemaObject)).AnyAttr = (XmlAttribute[])(this.AnyAttr);
+        schemaObject.href = this.Href;
+        schemaObject.type = this.Type;
+        schemaObject.AnyAttr = (XmlAttribute[])(this.AnyAttr);
         if (this.ExternalNetworkReference != null)
         {
             schemaObject.ExternalNetworkReference = new ReferenceType[this.ExternalNetworkReference.Length];
@@ -425,18 +425,18 @@ namespace EvteTo.VimAutomation.Cloud.Views
         }
         if (this.Link != null)
         {
-            ((ResourceType)(schemaObject)).Link = new LinkType[this.Link.Length];
+            schemaObject.Link = new LinkType[this.Link.Length];
             for (int i = 0; i < this.Link.Length; i++)
             {
-                ((ResourceType)(schemaObject)).Link[i] = (LinkType)(this.Link[i].GetSchemaObject());
+                schemaObject.Link[i] = (LinkType)(this.Link[i].GetSchemaObject());
             }
         }
         if (this.VCloudExtension != null)
         {
-            ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-                ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = (VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject());
+                schemaObject.VCloudExtension[i] = (VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject());
             }
         }
         return schemaObject;
@@ -466,7 +466,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       private VimObjectRef1[] _vimPortGroupRefs;
       private VimObjectRef1 _vimPortGroupRef;
 
-      internal VMWExternalNetwork(VMWExternalNetworkType schemaObject, CloudClient client) : base((NetworkType)schemaObject, client) 
+      internal VMWExternalNetwork(VMWExternalNetworkType schemaObject, CloudClient client) : base(schemaObject, client) 
       { 
         PopulateFromSchemaObject(schemaObject, client);
       }
@@ -531,35 +531,35 @@ namespace EvteTo.VimAutomation.Cloud.Views
       internal override object GetSchemaObject()
       {
          var schemaObject = new VMWExternalNetworkType();
-         ((IdentifiableResourceType)(schemaObject)).operationKey = this.OperationKey;
-         ((EntityType)(schemaObject)).name = this.Name;
-         ((IdentifiableResourceType)(schemaObject)).id = this.Id;
-         ((ResourceType)(schemaObject)).href = this.Href;
-         ((ResourceType)(schemaObject)).type = this.Type;
-         ((VCloudExtensibleType)(schemaObject)).AnyAttr = (XmlAttribute[])(this.AnyAttr);
+         schemaObject.operationKey = this.OperationKey;
+         schemaObject.name = this.Name;
+         schemaObject.id = this.Id;
+         schemaObject.href = this.Href;
+         schemaObject.type = this.Type;
+         schemaObject.AnyAttr = (XmlAttribute[])(this.AnyAttr);
          if (this.Configuration != null)
          {
-            ((NetworkType)(schemaObject)).Configuration = (NetworkConfigurationType)(this.Configuration.GetSchemaObject());
+            schemaObject.Configuration = (NetworkConfigurationType)(this.Configuration.GetSchemaObject());
          }
-         ((EntityType)(schemaObject)).Description = this.Description;
+         schemaObject.Description = this.Description;
          if (this.Link != null)
          {
-            ((ResourceType)(schemaObject)).Link = new LinkType[this.Link.Length];
+            schemaObject.Link = new LinkType[this.Link.Length];
             for (int i = 0; i < this.Link.Length; i++)
             {
-               ((ResourceType)(schemaObject)).Link[i] = (LinkType)(this.Link[i].GetSchemaObject());
+               schemaObject.Link[i] = (LinkType)(this.Link[i].GetSchemaObject());
             }
          }
          if (this.Tasks != null)
          {
-            ((EntityType)(schemaObject)).Tasks = (TasksInProgressType)(this.Tasks.GetSchemaObject());
+            schemaObject.Tasks = (TasksInProgressType)(this.Tasks.GetSchemaObject());
          }
          if (this.VCloudExtension != null)
          {
-            ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int i = 0; i < this.VCloudExtension.Length; i++)
             {
-               ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = (VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject());
+               schemaObject.VCloudExtension[i] = (VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject());
             }
          }
          if (this.VimPortGroupRef != null)
@@ -638,7 +638,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          VMWExternalNetworkType retObj;
          try
          {
-            retObj = this.Client.RestClient.Put<VMWExternalNetworkType>(this.GetHref(), (object)schemaObject);
+            retObj = this.Client.RestClient.Put<VMWExternalNetworkType>(this.GetHref(), schemaObject);
          }
          catch (Exception e)
          {

@@ -22,7 +22,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private System.Nullable<int> _shares;
 
         internal IopsResource (IopsResourceType schemaObject, CloudClient client) 
-            : base ((VCloudExtensibleType)schemaObject, client)
+            : base (schemaObject, client)
         {
             PopulateFromSchemaObject( schemaObject, client );
         }

@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private string[] _ipAddress;
         
         internal IpAddresses (IpAddressesType schemaObject, CloudClient client) 
-            : base ((VCloudExtensibleType)schemaObject, client)
+            : base (schemaObject, client)
         {
             PopulateFromSchemaObject( schemaObject, client );
         }

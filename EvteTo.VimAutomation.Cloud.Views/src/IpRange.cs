@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private string _startAddress;
         
         internal IpRange (IpRangeType schemaObject, CloudClient client) 
-            : base ((VCloudExtensibleType)schemaObject, client)
+            : base (schemaObject, client)
         {
             PopulateFromSchemaObject( schemaObject, client );
         }

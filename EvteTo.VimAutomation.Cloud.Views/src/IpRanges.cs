@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private IpRange[] _ipRange;
         
         internal IpRanges (IpRangesType schemaObject, CloudClient client) 
-            : base ((VCloudExtensibleType)schemaObject, client)
+            : base (schemaObject, client)
         {
             PopulateFromSchemaObject( schemaObject, client );
         }

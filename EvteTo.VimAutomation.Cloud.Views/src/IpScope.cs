@@ -36,7 +36,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private SubAllocations _subAllocations;
         
         internal IpScope (IpScopeType schemaObject, CloudClient client) 
-            : base ((VCloudExtensibleType)schemaObject, client)
+            : base (schemaObject, client)
         {
             PopulateFromSchemaObject( schemaObject, client );
         }

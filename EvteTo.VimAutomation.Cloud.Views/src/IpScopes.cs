@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private IpScope[] _ipScope;
         
         internal IpScopes (IpScopesType schemaObject, CloudClient client) 
-            : base ((VCloudExtensibleType)schemaObject, client)
+            : base (schemaObject, client)
         {
             PopulateFromSchemaObject( schemaObject, client );
         }

@@ -8,7 +8,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
     public class IpsecVpnLocalPeer : IpsecVpnManagedPeer
     {
         internal IpsecVpnLocalPeer (IpsecVpnLocalPeerType schemaObject, CloudClient client) 
-            : base ((IpsecVpnManagedPeerType)schemaObject, client)
+            : base (schemaObject, client)
         {
             PopulateFromSchemaObject( schemaObject, client );
         }

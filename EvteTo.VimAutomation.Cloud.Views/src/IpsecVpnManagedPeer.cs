@@ -15,7 +15,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private string _name;
         
         internal IpsecVpnManagedPeer (IpsecVpnManagedPeerType schemaObject, CloudClient client) 
-            : base ((IpsecVpnPeerType)schemaObject, client)
+            : base (schemaObject, client)
         {
             PopulateFromSchemaObject( schemaObject, client );
         }

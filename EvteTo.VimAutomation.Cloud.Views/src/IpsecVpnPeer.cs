@@ -8,7 +8,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
     public abstract class IpsecVpnPeer : VCloudExtensible
     {
         internal IpsecVpnPeer (IpsecVpnPeerType schemaObject, CloudClient client) 
-            : base ((VCloudExtensibleType)schemaObject, client)
+            : base (schemaObject, client)
         {
             PopulateFromSchemaObject( schemaObject, client );
         }

@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private string _vcdUrl;
         
         internal IpsecVpnRemotePeer (IpsecVpnRemotePeerType schemaObject, CloudClient client) 
-            : base ((IpsecVpnManagedPeerType)schemaObject, client)
+            : base (schemaObject, client)
         {
             PopulateFromSchemaObject( schemaObject, client );
         }

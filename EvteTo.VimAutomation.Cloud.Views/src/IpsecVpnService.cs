@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private string _externalIpAddress;
         
         internal IpsecVpnService (IpsecVpnServiceType schemaObject, CloudClient client) 
-            : base ((NetworkServiceType)schemaObject, client)
+            : base (schemaObject, client)
         {
             PopulateFromSchemaObject( schemaObject, client );
         }

@@ -23,7 +23,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
         
         internal IpsecVpnSubnet(IpsecVpnSubnetType schemaObject, CloudClient client) : 
-                base(((VCloudExtensibleType)(schemaObject)), client) {
+                base(schemaObject, client) {
             // The base constructor already copies the shared extensible data, so this call only
             // has to add the subnet's own fields.
             this.PopulateFromSchemaObject(schemaObject, client);
@@ -81,16 +81,16 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             IpsecVpnSubnetType schemaObject = new IpsecVpnSubnetType();
-            ((VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             schemaObject.Gateway = this.Gateway;
             schemaObject.Name = this.Name;
             schemaObject.Netmask = this.Netmask;
             // A null extension array stays null in the output rather than becoming an empty array.
             // This keeps "no extensions" distinct from "zero extensions".
             if ((this.VCloudExtension != null)) {
-                ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return schemaObject;

@@ -14,7 +14,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
         
         internal IpsecVpnThirdPartyPeer(IpsecVpnThirdPartyPeerType schemaObject, CloudClient client) : 
-                base(((IpsecVpnUnmanagedPeerType)(schemaObject)), client) {
+                base(schemaObject, client) {
             // Both this constructor and the base constructor call the virtual
             // PopulateFromSchemaObject. Because the method is virtual, the override runs both
             // times and the fields are copied twice, which is harmless because the assignments are
@@ -48,12 +48,12 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             IpsecVpnThirdPartyPeerType schemaObject = new IpsecVpnThirdPartyPeerType();
-            ((VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             schemaObject.PeerId = this.PeerId;
             if ((this.VCloudExtension != null)) {
-                ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return schemaObject;

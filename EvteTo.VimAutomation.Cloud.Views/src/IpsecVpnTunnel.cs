@@ -53,7 +53,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
         
         internal IpsecVpnTunnel(IpsecVpnTunnelType schemaObject, CloudClient client) : 
-                base(((VCloudExtensibleType)(schemaObject)), client) {
+                base(schemaObject, client) {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
         
@@ -200,7 +200,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             IpsecVpnTunnelType schemaObject = new IpsecVpnTunnelType();
-            ((VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             schemaObject.Description = this.Description;
             schemaObject.EncryptionProtocol = this.EncryptionProtocol;
             schemaObject.ErrorDetails = this.ErrorDetails;
@@ -224,9 +224,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.PeerNetworkMask = this.PeerNetworkMask;
             schemaObject.SharedSecret = this.SharedSecret;
             if ((this.VCloudExtension != null)) {
-                ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return schemaObject;

@@ -11,7 +11,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
         
         internal IpsecVpnUnmanagedPeer(IpsecVpnUnmanagedPeerType schemaObject, CloudClient client) : 
-                base(((IpsecVpnPeerType)(schemaObject)), client) {
+                base(schemaObject, client) {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
         

@@ -22,7 +22,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
         
         internal KerberosSettings(KerberosSettingsType schemaObject, CloudClient client) : 
-                base(((ResourceType)(schemaObject)), client) {
+                base(schemaObject, client) {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
         
@@ -89,13 +89,13 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             } else {
                 schemaObject.allowLowerCaseRealmsSpecified = false;
             }
-            ((ResourceType)(schemaObject)).href = this.Href;
-            ((ResourceType)(schemaObject)).type = this.Type;
-            ((VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.href = this.Href;
+            schemaObject.type = this.Type;
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             if ((this.Link != null)) {
-                ((ResourceType)(schemaObject)).Link = new LinkType[this.Link.Length];
+                schemaObject.Link = new LinkType[this.Link.Length];
                 for (int i = 0; (i < this.Link.Length); i = (i + 1)) {
-                    ((ResourceType)(schemaObject)).Link[i] = ((LinkType)(this.Link[i].GetSchemaObject()));
+                    schemaObject.Link[i] = ((LinkType)(this.Link[i].GetSchemaObject()));
                 }
             }
             // Each realm is converted on its own. For example, two Realm views produce a
@@ -107,9 +107,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 }
             }
             if ((this.VCloudExtension != null)) {
-                ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return schemaObject;

@@ -15,7 +15,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
         
         internal KeystoreUpdateParams(KeystoreUpdateParamsType schemaObject, CloudClient client) : 
-                base(((FileUploadParamsType)(schemaObject)), client) {
+                base(schemaObject, client) {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
         
@@ -52,11 +52,11 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             } else {
                 schemaObject.fileSizeSpecified = false;
             }
-            ((VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             if ((this.VCloudExtension != null)) {
-                ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return schemaObject;

@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
         
         internal KeystoreUploadSocket(KeystoreUploadSocketType schemaObject, CloudClient client) : 
-                base(((FileUploadSocketType)(schemaObject)), client) {
+                base(schemaObject, client) {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
         
@@ -31,16 +31,16 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             KeystoreUploadSocketType schemaObject = new KeystoreUploadSocketType();
-            ((FileUploadSocketType)(schemaObject)).uploadLocation = this.UploadLocation;
-            ((VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.uploadLocation = this.UploadLocation;
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             // A null task is left unset in the schema object.
             if ((this.Task != null)) {
-                ((FileUploadSocketType)(schemaObject)).Task = ((TaskType)(this.Task.GetSchemaObject()));
+                schemaObject.Task = ((TaskType)(this.Task.GetSchemaObject()));
             }
             if ((this.VCloudExtension != null)) {
-                ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return schemaObject;

@@ -32,7 +32,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
         
         internal LBPoolHealthCheck(LBPoolHealthCheckType schemaObject, CloudClient client) : 
-                base(((VCloudExtensibleType)(schemaObject)), client) {
+                base(schemaObject, client) {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
         
@@ -121,7 +121,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal override object GetSchemaObject() {
             LBPoolHealthCheckType schemaObject = new LBPoolHealthCheckType();
-            ((VCloudExtensibleType)(schemaObject)).AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
             schemaObject.HealthThreshold = this.HealthThreshold;
             schemaObject.Interval = this.Interval;
             schemaObject.Mode = this.Mode;
@@ -129,9 +129,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.UnhealthThreshold = this.UnhealthThreshold;
             schemaObject.Uri = this.Uri;
             if ((this.VCloudExtension != null)) {
-                ((VCloudExtensibleType)(schemaObject)).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
-                    ((VCloudExtensibleType)(schemaObject)).VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
+                    schemaObject.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             return schemaObject;

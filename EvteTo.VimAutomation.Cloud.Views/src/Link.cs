@@ -12,7 +12,7 @@ public class Link  : Reference
    
   /// <see cref="EvteTo.VimAutomation.Cloud.Schema.LinkType"/>
    internal Link(EvteTo.VimAutomation.Cloud.Schema.LinkType schemaObject, CloudClient
-      client) : base((EvteTo.VimAutomation.Cloud.Schema.ReferenceType)schemaObject, client)
+      client) : base(schemaObject, client)
    {
       // Fills rel and model after the base Reference fields are set.
       PopulateFromSchemaObject(schemaObject, client);

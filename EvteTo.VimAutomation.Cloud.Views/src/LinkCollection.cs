@@ -35,7 +35,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
       /// <summary>
       /// Creates a new empty <see cref="LinkCollection"/>
       /// </summary>
-      public LinkCollection() : this((Link[])null) {
+      public LinkCollection() : this(null) {
       }
 
       #endregion

@@ -13,7 +13,7 @@ public class LoadBalancerPool  : VCloudExtensible
    
   /// <see cref="EvteTo.VimAutomation.Cloud.Schema.LoadBalancerPoolType"/>
    internal LoadBalancerPool(EvteTo.VimAutomation.Cloud.Schema.LoadBalancerPoolType schemaObject, CloudClient
-      client) : base((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaObject, client)
+      client) : base(schemaObject, client)
    {
       // Fills ports, members and status right after the extensible base fields are set.
       PopulateFromSchemaObject(schemaObject, client);

@@ -13,7 +13,7 @@ public class LoadBalancerService  : NetworkService
    
   /// <see cref="EvteTo.VimAutomation.Cloud.Schema.LoadBalancerServiceType"/>
    internal LoadBalancerService(EvteTo.VimAutomation.Cloud.Schema.LoadBalancerServiceType schemaObject, CloudClient
-      client) : base((EvteTo.VimAutomation.Cloud.Schema.NetworkServiceType)schemaObject, client)
+      client) : base(schemaObject, client)
    {
       // Fills pools and virtual servers after the inherited network service fields are set.
       PopulateFromSchemaObject(schemaObject, client);

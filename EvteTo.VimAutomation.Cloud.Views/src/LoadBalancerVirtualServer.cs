@@ -14,7 +14,7 @@ public class LoadBalancerVirtualServer  : VCloudExtensible
    
   /// <see cref="EvteTo.VimAutomation.Cloud.Schema.LoadBalancerVirtualServerType"/>
    internal LoadBalancerVirtualServer(EvteTo.VimAutomation.Cloud.Schema.LoadBalancerVirtualServerType schemaObject,
-       CloudClient client) : base((EvteTo.VimAutomation.Cloud.Schema.VCloudExtensibleType)schemaObject, client)
+       CloudClient client) : base(schemaObject, client)
    {
       // Fills every virtual server field right away from the schema object.
       PopulateFromSchemaObject(schemaObject, client);

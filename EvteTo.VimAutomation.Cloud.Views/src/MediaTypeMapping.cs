@@ -36,7 +36,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
 
          // The arrays are kept by reference, so later changes to the schema object's arrays show
          // up here too.
-         _anyAttr = (XmlAttribute[])schemaObject.AnyAttr;
+         _anyAttr = schemaObject.AnyAttr;
 
          _schemaLocation = schemaObject.SchemaLocation;
 
@@ -115,7 +115,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
 
          // Each field is copied directly, with null staying null; the arrays are shared, not
          // cloned.
-         schemaObject.AnyAttr = (XmlAttribute[])AnyAttr;
+         schemaObject.AnyAttr = AnyAttr;
          schemaObject.Any = Any;
          schemaObject.ComplexTypeName = ComplexTypeName;
          schemaObject.MediaType = MediaType;

@@ -40,22 +40,22 @@ namespace EvteTo.VimAutomation.Cloud.Views
             this._sourcedItem = new SourcedCompositionItemParam[schemaObject.SourcedItem.Length];
             for (int index = 0; index < schemaObject.SourcedItem.Length; index++)
             {
-               this._sourcedItem[index] = (SourcedCompositionItemParam)SchemaConvertable.ConvertFromSchemaObject<SourcedCompositionItemParam>(schemaObject.SourcedItem[index], client);
+               this._sourcedItem[index] = SchemaConvertable.ConvertFromSchemaObject<SourcedCompositionItemParam>(schemaObject.SourcedItem[index], client);
             }
          }
          // Items is typed loosely on the schema record, so it is cast to object[] before each
          // element is converted to an OvfEnvelopeSection.
          if( schemaObject.Items != null)
          {
-            this._section = new OvfEnvelopeSection[((object[])schemaObject.Items).Length];
-            for (int index = 0; index < ((object[])schemaObject.Items).Length; index++)
+            this._section = new OvfEnvelopeSection[schemaObject.Items.Length];
+            for (int index = 0; index < schemaObject.Items.Length; index++)
             {
-               this._section[index] = (OvfEnvelopeSection)SchemaConvertable.ConvertFromSchemaObject<OvfEnvelopeSection>(((object[])schemaObject.Items)[index], client);
+               this._section[index] = SchemaConvertable.ConvertFromSchemaObject<OvfEnvelopeSection>(schemaObject.Items[index], client);
             }
          }
          // Source is converted even when it is absent from the record; the result is whatever the
          // converter returns for that input.
-         this._source = (Reference)SchemaConvertable.ConvertFromSchemaObject<Reference>(schemaObject.Source, client);
+         this._source = SchemaConvertable.ConvertFromSchemaObject<Reference>(schemaObject.Source, client);
          this.AfterUpdateFromServer();
       }
       
@@ -117,7 +117,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // Section_Type or the cast throws.
             schemaObject.Items = new Section_Type[Section.Length];
             for (int index = 0; index < Section.Length; ++index)
-               ((object[])schemaObject.Items)[index] = (Section_Type)Section[index].GetSchemaObject();
+               schemaObject.Items[index] = (Section_Type)Section[index].GetSchemaObject();
          }
          if (Source != null)
          {

@@ -48,8 +48,8 @@ namespace EvteTo.VimAutomation.Cloud.Views
          this._fullName = schemaObject.FullName;
          // Roles and groups are nested schema records and are converted into view objects; the
          // plain string fields are copied directly.
-         this._idpRecommendedRoles = (IdpRecommendedRoles)SchemaConvertable.ConvertFromSchemaObject<IdpRecommendedRoles>(schemaObject.IdpRecommendedRoles, client);
-         this._idpGroups = (IdpGroups)SchemaConvertable.ConvertFromSchemaObject<IdpGroups>(schemaObject.IdpGroups, client);
+         this._idpRecommendedRoles = SchemaConvertable.ConvertFromSchemaObject<IdpRecommendedRoles>(schemaObject.IdpRecommendedRoles, client);
+         this._idpGroups = SchemaConvertable.ConvertFromSchemaObject<IdpGroups>(schemaObject.IdpGroups, client);
          this._memberProviderType = schemaObject.MemberProviderType;
          this.AfterUpdateFromServer();
       }

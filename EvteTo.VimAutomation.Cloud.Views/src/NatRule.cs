@@ -39,7 +39,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          NatRuleType schemaObject = (NatRuleType)schemaObjectData;
          // The rule body is converted through the generic VCloudExtensible converter; its concrete
          // type depends on the converter.
-         this._item = (VCloudExtensible)SchemaConvertable.ConvertFromSchemaObject<VCloudExtensible>(schemaObject.Item, client);
+         this._item = SchemaConvertable.ConvertFromSchemaObject<VCloudExtensible>(schemaObject.Item, client);
          this._description = schemaObject.Description;
          // The value is read only when its Specified flag is set; otherwise the field keeps its
          // prior value, which is null on a new object.

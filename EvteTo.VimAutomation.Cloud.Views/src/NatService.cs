@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             this._natRule = new NatRule[schemaObject.NatRule.Length];
             for (int index = 0; index < schemaObject.NatRule.Length; index++)
             {
-               this._natRule[index] = (NatRule)SchemaConvertable.ConvertFromSchemaObject<NatRule>(schemaObject.NatRule[index], client);
+               this._natRule[index] = SchemaConvertable.ConvertFromSchemaObject<NatRule>(schemaObject.NatRule[index], client);
             }
          }
          this._natType = schemaObject.NatType;

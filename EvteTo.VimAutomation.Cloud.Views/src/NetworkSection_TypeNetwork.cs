@@ -67,7 +67,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
 
             Name = newConversion.name;
             // The attributes array is shared with the schema object rather than copied.
-            AnyAttr = (System.Xml.XmlAttribute[])newConversion.AnyAttr;
+            AnyAttr = newConversion.AnyAttr;
 
             // Description
             Description = ConvertFromSchemaObject<OvfMsg>(newConversion.Description, client);
@@ -86,7 +86,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             var convertedValue = new EvteTo.VimAutomation.Cloud.Schema.NetworkSection_TypeNetwork();
 
             convertedValue.name = Name;
-            convertedValue.AnyAttr = (System.Xml.XmlAttribute[])AnyAttr;
+            convertedValue.AnyAttr = AnyAttr;
 
             // A null description is left out of the request instead of being sent empty.
             if (Description != null)

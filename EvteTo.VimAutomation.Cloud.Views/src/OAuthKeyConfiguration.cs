@@ -189,7 +189,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // example, a value of 2030-01-01 produces the element with Specified set to true.
          if (this.ExpirationDate.HasValue)
          {
-            schemaObject.ExpirationDate = ((System.Nullable<System.DateTime>)(this.ExpirationDate)).Value;
+            schemaObject.ExpirationDate = this.ExpirationDate.Value;
             schemaObject.ExpirationDateSpecified = true;
          }
          else

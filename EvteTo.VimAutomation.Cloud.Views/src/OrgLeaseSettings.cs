@@ -191,7 +191,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          {
             // Any transport or server error is converted into the client's own exception type
             // before it reaches the caller.
-            schemaObject = (OrgLeaseSettingsType)Client.RestClient.Get<OrgLeaseSettingsType>(GetHref());
+            schemaObject = Client.RestClient.Get<OrgLeaseSettingsType>(GetHref());
          }
          catch (Exception ex)
          {
@@ -213,7 +213,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          OrgLeaseSettingsType responseSchemaObject;
          try
          {
-            responseSchemaObject = (OrgLeaseSettingsType)Client.RestClient.Put<OrgLeaseSettingsType>(GetHref(), requestSchemaObject);
+            responseSchemaObject = Client.RestClient.Put<OrgLeaseSettingsType>(GetHref(), requestSchemaObject);
          }
          catch (Exception ex)
          {
@@ -235,7 +235,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          string opUri = CommonUtils.ComposeOperationHref(tempVar, Href, "/admin/org/{id}/settings/vAppLeaseSettings/action/expireVAppsRuntimeLease");
          try
          {
-            responseSchemaObject = (TaskType)Client.RestClient.Post<TaskType>(opUri, operationParams);
+            responseSchemaObject = Client.RestClient.Post<TaskType>(opUri, operationParams);
          }
          catch (Exception ex)
          {
@@ -262,7 +262,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          string opUri = CommonUtils.ComposeOperationHref(tempVar, Href, "/admin/org/{id}/settings/vAppLeaseSettings/action/expireVAppsStorageLease");
          try
          {
-            responseSchemaObject = (TaskType)Client.RestClient.Post<TaskType>(opUri, operationParams);
+            responseSchemaObject = Client.RestClient.Post<TaskType>(opUri, operationParams);
          }
          catch (Exception ex)
          {

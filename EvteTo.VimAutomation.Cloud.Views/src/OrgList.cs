@@ -34,7 +34,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             {
                // Each schema reference is converted into a Reference view that is tied to the same
                // client.
-               _org[i] = (Reference)SchemaConvertable.ConvertFromSchemaObject<Reference>(schemaObject.Org[i], client);
+               _org[i] = SchemaConvertable.ConvertFromSchemaObject<Reference>(schemaObject.Org[i], client);
             }
          }
          AfterUpdateFromServer();
@@ -105,7 +105,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          OrgListType schemaObject;
          try
          {
-            schemaObject = (OrgListType)Client.RestClient.Get<OrgListType>(GetHref());
+            schemaObject = Client.RestClient.Get<OrgListType>(GetHref());
          }
          catch (Exception ex)
          {

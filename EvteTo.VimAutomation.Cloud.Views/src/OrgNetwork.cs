@@ -27,8 +27,8 @@ namespace EvteTo.VimAutomation.Cloud.Views
          OrgNetworkType schemaObject = (OrgNetworkType)schemaObjectData;
          // Converted even when the source element is null. Unlike the lease settings, a refresh
          // can overwrite these two fields.
-         _allowedExternalIpAddresses = (IpAddresses)SchemaConvertable.ConvertFromSchemaObject<IpAddresses>(schemaObject.AllowedExternalIpAddresses, client);
-         _networkPool = (Reference)SchemaConvertable.ConvertFromSchemaObject<Reference>(schemaObject.NetworkPool, client);
+         _allowedExternalIpAddresses = SchemaConvertable.ConvertFromSchemaObject<IpAddresses>(schemaObject.AllowedExternalIpAddresses, client);
+         _networkPool = SchemaConvertable.ConvertFromSchemaObject<Reference>(schemaObject.NetworkPool, client);
          AfterUpdateFromServer();
       }
       public OrgNetwork(string href, CloudClient client)
@@ -113,7 +113,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          OrgNetworkType updatedSchemaObject;
          try
          {
-            updatedSchemaObject = (OrgNetworkType)Client.RestClient.Get<OrgNetworkType>(GetHref());
+            updatedSchemaObject = Client.RestClient.Get<OrgNetworkType>(GetHref());
          }
          catch (Exception ex)
          {
@@ -137,7 +137,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          TaskType updatedSchemaObject;
          try
          {
-            updatedSchemaObject = (TaskType)Client.RestClient.Delete<TaskType>(Href);
+            updatedSchemaObject = Client.RestClient.Delete<TaskType>(Href);
          }
          catch (Exception ex)
          {

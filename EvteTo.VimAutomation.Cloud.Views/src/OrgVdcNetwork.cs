@@ -209,7 +209,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             this.BeforeUpdateServerData(schemaObject);
             EvteTo.VimAutomation.Cloud.Schema.TaskType schemaResult;
             try {
-                schemaResult = this.Client.RestClient.Put<EvteTo.VimAutomation.Cloud.Schema.TaskType>(this.GetHref(), ((object)(schemaObject)));
+                schemaResult = this.Client.RestClient.Put<EvteTo.VimAutomation.Cloud.Schema.TaskType>(this.GetHref(), schemaObject);
             }
             catch (System.Exception ex) {
                 // Any failure from the REST call is rethrown in the client's own exception form

@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             {
                // Each element is converted one by one through SchemaConvertable; the order of the
                // array is kept.
-               this._organizationReference[index] = (OrganizationReference)SchemaConvertable.ConvertFromSchemaObject<OrganizationReference>(data.OrganizationReference[index], client);
+               this._organizationReference[index] = SchemaConvertable.ConvertFromSchemaObject<OrganizationReference>(data.OrganizationReference[index], client);
             }
          }
          this.AfterUpdateFromServer();

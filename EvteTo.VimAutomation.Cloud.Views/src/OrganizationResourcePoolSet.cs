@@ -35,7 +35,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (int index = 0; index < data.ResourcePoolVimObjectRef.Length; index++)
             {
                // Each element becomes its own VimObjectRef1 wrapper, bound to the same client.
-               this._resourcePoolVimObjectRef[index] = (VimObjectRef1)SchemaConvertable.ConvertFromSchemaObject<VimObjectRef1>(data.ResourcePoolVimObjectRef[index], client);
+               this._resourcePoolVimObjectRef[index] = SchemaConvertable.ConvertFromSchemaObject<VimObjectRef1>(data.ResourcePoolVimObjectRef[index], client);
             }
          }
          this.AfterUpdateFromServer();

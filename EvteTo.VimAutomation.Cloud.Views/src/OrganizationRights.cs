@@ -36,7 +36,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             this._rightReference = new Reference[data.RightReference.Length];
             for (int index = 0; index < data.RightReference.Length; index++)
             {
-               this._rightReference[index] = (Reference)SchemaConvertable.ConvertFromSchemaObject<Reference>(data.RightReference[index], client);
+               this._rightReference[index] = SchemaConvertable.ConvertFromSchemaObject<Reference>(data.RightReference[index], client);
             }
          }
          this.AfterUpdateFromServer();

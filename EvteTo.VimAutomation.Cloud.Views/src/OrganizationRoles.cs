@@ -36,7 +36,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             this._roleReference = new Reference[data.RoleReference.Length];
             for (int index = 0; index < data.RoleReference.Length; index++)
             {
-               this._roleReference[index] = (Reference)SchemaConvertable.ConvertFromSchemaObject<Reference>(data.RoleReference[index], client);
+               this._roleReference[index] = SchemaConvertable.ConvertFromSchemaObject<Reference>(data.RoleReference[index], client);
             }
          }
          this.AfterUpdateFromServer();

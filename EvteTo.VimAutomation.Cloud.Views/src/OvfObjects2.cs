@@ -781,13 +781,13 @@ namespace EvteTo.VimAutomation.Cloud.Views
         EvteTo.VimAutomation.Cloud.Schema.VirtualSystemCollection_Type schemaObject = (EvteTo.VimAutomation.Cloud.Schema.VirtualSystemCollection_Type)schemaObjectData;
 
         // The cast to the base Content_Type is used to reach its Items array.
-        if (((Content_Type)schemaObject).Items != null)
+        if (schemaObject.Items != null)
         {
-         _content= new OvfContent[((Content_Type)schemaObject).Items.Length]; 
-         for (int i=0; i < ((Content_Type)schemaObject).Items.Length; i++) 
+         _content= new OvfContent[schemaObject.Items.Length]; 
+         for (int i=0; i < schemaObject.Items.Length; i++) 
          { 
            // Each entry becomes whatever OvfContent view matches its schema type.
-           _content[i] = ConvertFromSchemaObject<OvfContent>(((Content_Type)schemaObject).Items[i], client);  
+           _content[i] = ConvertFromSchemaObject<OvfContent>(schemaObject.Items[i], client);  
          }
         }
         AfterUpdateFromServer();

@@ -15,7 +15,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         /// call then fills the qualifier and value.
         /// </summary>
         internal QualifierUInt32(EvteTo.VimAutomation.Cloud.Schema.qualifierUInt32 schemaObject, CloudClient client):
-            base((EvteTo.VimAutomation.Cloud.Schema.cimUnsignedInt)schemaObject, client)
+            base(schemaObject, client)
         {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
@@ -27,7 +27,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             this._qualifier = schemaObject.qualifier;
             // The value is read through the base schema type, so this view keeps its own copy of
             // it in Value.
-            Value = ((EvteTo.VimAutomation.Cloud.Schema.cimUnsignedInt)schemaObject).Value;
+            Value = schemaObject.Value;
             AfterUpdateFromServer();
         }
 

@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
     public class QueryList : Container
     {
         internal QueryList(EvteTo.VimAutomation.Cloud.Schema.QueryListType schemaObject, CloudClient client):
-            base((EvteTo.VimAutomation.Cloud.Schema.ContainerType)schemaObject, client)
+            base(schemaObject, client)
         {
             this.PopulateFromSchemaObject(schemaObject, client);
         }

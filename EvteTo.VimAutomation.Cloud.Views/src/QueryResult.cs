@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private string _pageSize;
         private string _page;
         internal QueryResult(EvteTo.VimAutomation.Cloud.Schema.QueryResultType schemaObject, CloudClient client):
-            base((EvteTo.VimAutomation.Cloud.Schema.ResourceType)schemaObject, client)
+            base(schemaObject, client)
         {
             this.PopulateFromSchemaObject(schemaObject, client);
         }

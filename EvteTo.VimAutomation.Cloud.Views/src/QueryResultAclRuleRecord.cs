@@ -33,7 +33,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         /// schema object.
         /// </summary>
         internal QueryResultAclRuleRecord(EvteTo.VimAutomation.Cloud.Schema.QueryResultAclRuleRecordType schemaObject, CloudClient client):
-            base((EvteTo.VimAutomation.Cloud.Schema.QueryResultRecordType)schemaObject, client)
+            base(schemaObject, client)
         {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
@@ -168,7 +168,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             schemaObject.principalAccess = this.PrincipalAccess;
             schemaObject.orgAccess = this.OrgAccess;
             schemaObject.type = this.Type;
-            schemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             schemaObject.principal = this.Principal;
             schemaObject.resourceClassAction = this.ResourceClassAction;
             schemaObject.name = this.Name;

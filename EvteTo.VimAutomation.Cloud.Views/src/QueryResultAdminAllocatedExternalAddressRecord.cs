@@ -20,7 +20,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         [AddedIn("This field have been added in version 1.5 of the API.", "1.5")]
         private string _org;
         internal QueryResultAdminAllocatedExternalAddressRecord(EvteTo.VimAutomation.Cloud.Schema.QueryResultAdminAllocatedExternalAddressRecordType schemaObject, CloudClient client):
-            base((EvteTo.VimAutomation.Cloud.Schema.QueryResultRecordType)schemaObject, client)
+            base(schemaObject, client)
         {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
@@ -92,7 +92,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             schemaObject.linkedNetwork = this.LinkedNetwork;
             schemaObject.type = this.Type;
             schemaObject.network = this.Network;
-            schemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             // A null Link array stays null in the output; otherwise each link is rebuilt in the
             // same order.
             if ((this.Link != null)) {

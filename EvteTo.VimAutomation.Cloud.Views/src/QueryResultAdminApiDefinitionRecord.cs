@@ -31,7 +31,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         [AddedIn("This field have been added in version 5.1 of the API.", "5.1")]
         private string _serviceVendor;
         internal QueryResultAdminApiDefinitionRecord(EvteTo.VimAutomation.Cloud.Schema.QueryResultAdminApiDefinitionRecordType schemaObject, CloudClient client):
-            base((EvteTo.VimAutomation.Cloud.Schema.QueryResultRecordType)schemaObject, client)
+            base(schemaObject, client)
         {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
@@ -158,7 +158,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             schemaObject.serviceName = this.ServiceName;
             schemaObject.type = this.Type;
             schemaObject.serviceVendor = this.ServiceVendor;
-            schemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             // Links and metadata are rebuilt as new schema objects; null inputs stay null.
             if ((this.Link != null)) {
                 schemaObject.Link = new EvteTo.VimAutomation.Cloud.Schema.LinkType[this.Link.Length];

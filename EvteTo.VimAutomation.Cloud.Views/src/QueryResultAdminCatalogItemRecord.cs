@@ -48,7 +48,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         [AddedIn("This field have been added in version 1.5 of the API.", "1.5")]
         private string _name;
         internal QueryResultAdminCatalogItemRecord(EvteTo.VimAutomation.Cloud.Schema.QueryResultAdminCatalogItemRecordType schemaObject, CloudClient client):
-            base((EvteTo.VimAutomation.Cloud.Schema.QueryResultRecordType)schemaObject, client)
+            base(schemaObject, client)
         {
             this.PopulateFromSchemaObject(schemaObject, client);
         }
@@ -279,7 +279,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 schemaObject.creationDateSpecified = false;
             }
             schemaObject.type = this.Type;
-            schemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             schemaObject.catalogName = this.CatalogName;
             schemaObject.vdc = this.Vdc;
             schemaObject.ownerName = this.OwnerName;

@@ -324,7 +324,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          record.type = Type;
          // Inherited identity and extra attributes are copied so the record keeps its identity
          // across the round trip.
-         record.AnyAttr = (System.Xml.XmlAttribute[])AnyAttr;
+         record.AnyAttr = AnyAttr;
          // Each link is converted on its own, so the schema array has the same length and order as
          // Link. A null Link array leaves the schema Link unset, while an empty array yields an
          // empty one.

@@ -89,7 +89,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          record.id = Id;
          record.href = Href;
          record.type = Type;
-         record.AnyAttr = (System.Xml.XmlAttribute[])AnyAttr;
+         record.AnyAttr = AnyAttr;
          // The link array keeps the same length and order; a null Link leaves the schema field
          // unset.
          if (this.Link != null) {

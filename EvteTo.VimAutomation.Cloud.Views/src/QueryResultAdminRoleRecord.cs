@@ -87,7 +87,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          record.id = Id;
          record.href = Href;
          record.type = Type;
-         record.AnyAttr = (System.Xml.XmlAttribute[])AnyAttr;
+         record.AnyAttr = AnyAttr;
          // Links are converted one by one in order; a null Link array leaves the schema field
          // unset.
          if (this.Link != null) {

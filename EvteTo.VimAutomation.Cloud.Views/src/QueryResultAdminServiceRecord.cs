@@ -135,7 +135,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          record.id = Id;
          record.href = Href;
          record.type = Type;
-         record.AnyAttr = (System.Xml.XmlAttribute[])AnyAttr;
+         record.AnyAttr = AnyAttr;
          // Links keep their order and count; null Link or Metadata leaves the matching schema
          // field unset.
          if (this.Link != null) {

@@ -376,7 +376,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             newSchemaObject.type = this.Type;
             // The cast does not copy the attributes; the new record refers to the same array as
             // this view.
-            newSchemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            newSchemaObject.AnyAttr = this.AnyAttr;
             if (this.IsDeleted.HasValue) { newSchemaObject.isDeleted = this.IsDeleted.Value; newSchemaObject.isDeletedSpecified = true; } else { newSchemaObject.isDeletedSpecified = false; }
             newSchemaObject.primaryVMCatalog = this.PrimaryVMCatalog;
             newSchemaObject.primaryVAppName = this.PrimaryVAppName;

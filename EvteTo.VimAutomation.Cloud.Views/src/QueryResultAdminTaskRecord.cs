@@ -490,7 +490,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             newSchemaObject.type = this.Type;
             newSchemaObject.objectType = this.ObjectType;
             // The attribute array is shared with the view, not copied.
-            newSchemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            newSchemaObject.AnyAttr = this.AnyAttr;
             if (this.CurrentStepStartDate.HasValue) { newSchemaObject.currentStepStartDate = this.CurrentStepStartDate.Value; newSchemaObject.currentStepStartDateSpecified = true; } else { newSchemaObject.currentStepStartDateSpecified = false; }
             newSchemaObject.ownerName = this.OwnerName;
             newSchemaObject.name = this.Name;

@@ -327,7 +327,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             newSchemaObject.fullName = this.FullName;
             newSchemaObject.type = this.Type;
             // The same array instance is handed to the schema record; it is not copied.
-            newSchemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            newSchemaObject.AnyAttr = this.AnyAttr;
             if (this.IsEnabled.HasValue) { newSchemaObject.isEnabled = this.IsEnabled.Value; newSchemaObject.isEnabledSpecified = true; } else { newSchemaObject.isEnabledSpecified = false; }
             newSchemaObject.name = this.Name;
             newSchemaObject.identityProviderType = this.IdentityProviderType;

@@ -96,7 +96,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal QueryResultAdminVMRecord(EvteTo.VimAutomation.Cloud.Schema.QueryResultAdminVMRecordType schemaObject,CloudClient client):
                     base(schemaObject,client) {
-            PopulateFromSchemaObject((Object)schemaObject, client);
+            PopulateFromSchemaObject(schemaObject, client);
         }
 
         /// <summary>
@@ -123,43 +123,43 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // not clear it.
             if (schemaObject.isVAppTemplateSpecified)
             {
-                this._isVAppTemplate = ((bool)(schemaObject.isVAppTemplate));
+                this._isVAppTemplate = schemaObject.isVAppTemplate;
             }
             if (schemaObject.isDeletedSpecified)
             {
-                this._isDeleted = ((bool)(schemaObject.isDeleted));
+                this._isDeleted = schemaObject.isDeleted;
             }
             this._guestOs = schemaObject.guestOs;
             this._detectedGuestOs = schemaObject.detectedGuestOs;
             if (schemaObject.numberOfCpusSpecified)
             {
-                this._numberOfCpus = ((int)(schemaObject.numberOfCpus));
+                this._numberOfCpus = schemaObject.numberOfCpus;
             }
             if (schemaObject.memoryMBSpecified)
             {
-                this._memoryMB = ((int)(schemaObject.memoryMB));
+                this._memoryMB = schemaObject.memoryMB;
             }
             this._networkName = schemaObject.networkName;
             if (schemaObject.isDeployedSpecified)
             {
-                this._isDeployed = ((bool)(schemaObject.isDeployed));
+                this._isDeployed = schemaObject.isDeployed;
             }
             if (schemaObject.isPublishedSpecified)
             {
-                this._isPublished = ((bool)(schemaObject.isPublished));
+                this._isPublished = schemaObject.isPublished;
             }
             this._catalogName = schemaObject.catalogName;
             if (schemaObject.isVdcEnabledSpecified)
             {
-                this._isVdcEnabled = ((bool)(schemaObject.isVdcEnabled));
+                this._isVdcEnabled = schemaObject.isVdcEnabled;
             }
             if (schemaObject.hardwareVersionSpecified)
             {
-                this._hardwareVersion = ((int)(schemaObject.hardwareVersion));
+                this._hardwareVersion = schemaObject.hardwareVersion;
             }
             if (schemaObject.vmToolsVersionSpecified)
             {
-                this._vmToolsVersion = ((int)(schemaObject.vmToolsVersion));
+                this._vmToolsVersion = schemaObject.vmToolsVersion;
             }
             this._datastoreName = schemaObject.datastoreName;
             this._vc = schemaObject.vc;
@@ -169,33 +169,33 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             this._gcStatus = schemaObject.gcStatus;
             if (schemaObject.isAutoNatureSpecified)
             {
-                this._isAutoNature = ((bool)(schemaObject.isAutoNature));
+                this._isAutoNature = schemaObject.isAutoNature;
             }
             if (schemaObject.isComputePolicyCompliantSpecified)
             {
-                this._isComputePolicyCompliant = ((bool)(schemaObject.isComputePolicyCompliant));
+                this._isComputePolicyCompliant = schemaObject.isComputePolicyCompliant;
             }
             this._vmSizingPolicyId = schemaObject.vmSizingPolicyId;
             this._vmPlacementPolicyId = schemaObject.vmPlacementPolicyId;
             this._ipAddress = schemaObject.ipAddress;
             if (schemaObject.encryptedSpecified)
             {
-                this._encrypted = ((bool)(schemaObject.encrypted));
+                this._encrypted = schemaObject.encrypted;
             }
             // DateCreated follows the same rule; an absent element leaves it null and not
             // DateTime.MinValue.
             if (schemaObject.dateCreatedSpecified)
             {
-                this._dateCreated = ((DateTime)(schemaObject.dateCreated));
+                this._dateCreated = schemaObject.dateCreated;
             }
             if (schemaObject.isExpiredSpecified)
             {
-                this._isExpired = ((bool)(schemaObject.isExpired));
+                this._isExpired = schemaObject.isExpired;
             }
             this._vmNameInVc = schemaObject.vmNameInVc;
             if (schemaObject.hasVgpuPolicySpecified)
             {
-                this._hasVgpuPolicy = ((bool)(schemaObject.hasVgpuPolicy));
+                this._hasVgpuPolicy = schemaObject.hasVgpuPolicy;
             }
             this.AfterUpdateFromServer();
         }
@@ -746,7 +746,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
             // The attribute array is assigned by reference, so the schema object and this record
             // share the same array.
-            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = this.AnyAttr;
 
             schemaObject.catalogName = this.CatalogName;
 

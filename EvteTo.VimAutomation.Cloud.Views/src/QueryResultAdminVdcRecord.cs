@@ -1210,7 +1210,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          }
          // Unknown XML attributes received from the server are passed back as the same array
          // reference, not a copy.
-         schemaObject.AnyAttr = ((System.Xml.XmlAttribute[] )(this.AnyAttr));
+         schemaObject.AnyAttr = this.AnyAttr;
          if (this.NumberOfDeployedUnmanagedVApps.HasValue)
          {
             schemaObject.numberOfDeployedUnmanagedVApps = this.NumberOfDeployedUnmanagedVApps.Value;

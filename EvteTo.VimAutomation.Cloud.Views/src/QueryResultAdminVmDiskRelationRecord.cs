@@ -122,7 +122,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          schemaObject.id = this.Id;
          schemaObject.href = this.Href;
          schemaObject.type = this.Type;
-         schemaObject.AnyAttr = ((System.Xml.XmlAttribute[] )(this.AnyAttr));
+         schemaObject.AnyAttr = this.AnyAttr;
          // A null Link array stays null. A null element inside the array throws while it is being
          // converted.
          if ((this.Link != null))

@@ -23,7 +23,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal QueryResultAllocatedExternalAddressRecord(EvteTo.VimAutomation.Cloud.Schema.QueryResultAllocatedExternalAddressRecordType schemaObject,CloudClient client):
                     base(schemaObject,client) {
-            PopulateFromSchemaObject((Object)schemaObject, client);
+            PopulateFromSchemaObject(schemaObject, client);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.network = this.Network;
 
 
-            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = this.AnyAttr;
 
 
 

@@ -31,7 +31,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// </summary>
         internal QueryResultApiDefinitionRecord(EvteTo.VimAutomation.Cloud.Schema.QueryResultApiDefinitionRecordType schemaObject,CloudClient client):
                     base(schemaObject,client) {
-            PopulateFromSchemaObject((Object)schemaObject, client);
+            PopulateFromSchemaObject(schemaObject, client);
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
 
             // AnyAttr is passed on by reference and not copied.
-            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = this.AnyAttr;
 
 
 

@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
         internal QueryResultApiFilterRecord(EvteTo.VimAutomation.Cloud.Schema.QueryResultApiFilterRecordType schemaObject,CloudClient client):
                     base(schemaObject,client) {
-            PopulateFromSchemaObject((Object)schemaObject, client);
+            PopulateFromSchemaObject(schemaObject, client);
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.type = this.Type;
 
 
-            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = this.AnyAttr;
 
 
 

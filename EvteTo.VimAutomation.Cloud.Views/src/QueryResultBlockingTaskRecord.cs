@@ -252,7 +252,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             value.type = this.Type;
             // Extra attributes from the server are passed through as they are, so the reply can be
             // written back without losing them.
-            value.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            value.AnyAttr = this.AnyAttr;
             value.task = this.Task;
             value.ownerName = this.OwnerName;
             if (this.ExpirationTime.HasValue) {

@@ -288,7 +288,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             value.type = this.Type;
             // Unknown attributes received earlier are passed through, so rewriting the record
             // keeps them.
-            value.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            value.AnyAttr = this.AnyAttr;
             value.catalogName = this.CatalogName;
             value.vdc = this.Vdc;
             value.ownerName = this.OwnerName;

@@ -308,7 +308,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 value.numberOfVAppTemplatesSpecified = false;
             }
             // Extra attributes pass through as they are.
-            value.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            value.AnyAttr = this.AnyAttr;
             value.ownerName = this.OwnerName;
             value.name = this.Name;
             value.id = this.Id;

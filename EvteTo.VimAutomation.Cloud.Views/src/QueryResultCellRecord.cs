@@ -168,7 +168,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             value.type = this.Type;
             value.version = this.Version;
             // Unknown attributes are passed through.
-            value.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            value.AnyAttr = this.AnyAttr;
             // Links are converted one by one into a new array. A null array stays null.
             if ((this.Link != null)) {
                 value.Link = new LinkType[this.Link.Length];

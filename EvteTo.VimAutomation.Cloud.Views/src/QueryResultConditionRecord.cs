@@ -172,7 +172,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             schemaObject.@object = this.Object;
             // The AnyAttr array is assigned as is, so the schema object and this record refer to
             // the same array.
-            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = this.AnyAttr;
             // A null Link leaves the schema Link null, while an empty array gives an empty array;
             // each link is converted on its own through its GetSchemaObject.
             if ((this.Link != null))

@@ -324,7 +324,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             // The AnyAttr array is passed by reference, not copied, so later changes to it show
             // through in both objects.
-            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = this.AnyAttr;
             schemaObject.providerVdc = this.ProviderVdc;
             if (this.IsDeleted.HasValue)
             {

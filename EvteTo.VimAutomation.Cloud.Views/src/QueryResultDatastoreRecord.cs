@@ -367,7 +367,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 schemaObject.datastoreClusterSpecified = false;
             }
             // The AnyAttr array is shared with this record, not copied.
-            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = this.AnyAttr;
             if (this.IsDeleted.HasValue)
             {
                 schemaObject.isDeleted = this.IsDeleted.Value;

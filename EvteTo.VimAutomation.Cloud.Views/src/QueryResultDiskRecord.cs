@@ -76,7 +76,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       /// fills the base fields a second time before it fills the disk fields.
       /// </summary>
       internal QueryResultDiskRecord(QueryResultDiskRecordType schemaObject, CloudClient client):
-         base((QueryResultRecordType)schemaObject, client)
+         base(schemaObject, client)
       {
          // A virtual call from the constructor. A subclass override runs before that subclass's
          // own constructor body.
@@ -540,7 +540,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          {
             retObj.sizeMbSpecified = false;
          }
-         ((QueryResultRecordType)retObj).type = this.Type;
+         retObj.type = this.Type;
          retObj.uuid = this.Uuid;
          retObj.storageProfileName = this.StorageProfileName;
          retObj.ownerName = this.OwnerName;
@@ -572,8 +572,8 @@ namespace EvteTo.VimAutomation.Cloud.Views
          {
             retObj.iopsLimitSpecified = false;
          }
-         ((QueryResultRecordType)retObj).id = this.Id;
-         ((QueryResultRecordType)retObj).href = this.Href;
+         retObj.id = this.Id;
+         retObj.href = this.Href;
          retObj.busType = this.BusType;
          if (this.AttachedVmCount != null)
          {
@@ -604,7 +604,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          {
             retObj.iopsReservationSpecified = false;
          }
-         ((QueryResultRecordType)retObj).AnyAttr = (XmlAttribute[])this.AnyAttr;
+         retObj.AnyAttr = this.AnyAttr;
          retObj.task = this.Task;
          if (this.Encrypted != null)
          {
@@ -634,18 +634,18 @@ namespace EvteTo.VimAutomation.Cloud.Views
       // converted on its own, so one null entry throws.
       if (this.Link != null)
       {
-         ((QueryResultRecordType)retObj).Link = new LinkType[this.Link.Length];
+         retObj.Link = new LinkType[this.Link.Length];
          // The output array has the same length and order as Link.
          for(int i=0; i<this.Link.Length; i++)
          {
-              ((QueryResultRecordType)retObj).Link[i] = (LinkType)this.Link[i].GetSchemaObject();
+              retObj.Link[i] = (LinkType)this.Link[i].GetSchemaObject();
          }
       }
 
       // Metadata is converted only when present; otherwise the output keeps its default.
       if (this.Metadata != null)
       {
-         ((QueryResultRecordType)retObj).Metadata = (MetadataType)this.Metadata.GetSchemaObject();
+         retObj.Metadata = (MetadataType)this.Metadata.GetSchemaObject();
       }
 
          return retObj;

@@ -25,7 +25,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       private Nullable<bool> _isVCEnabled;
 
       internal QueryResultDvSwitchRecord(QueryResultDvSwitchRecordType schemaObject, CloudClient client):
-         base((QueryResultRecordType)schemaObject, client)
+         base(schemaObject, client)
       {
          this.PopulateFromSchemaObject(schemaObject, client);
       }
@@ -143,26 +143,26 @@ namespace EvteTo.VimAutomation.Cloud.Views
          retObj.moref = this.Moref;
          retObj.name = this.Name;
          retObj.vcName = this.VcName;
-         ((QueryResultRecordType)retObj).id = this.Id;
-         ((QueryResultRecordType)retObj).href = this.Href;
-         ((QueryResultRecordType)retObj).type = this.Type;
+         retObj.id = this.Id;
+         retObj.href = this.Href;
+         retObj.type = this.Type;
          retObj.vc = this.Vc;
-         ((QueryResultRecordType)retObj).AnyAttr = (XmlAttribute[])this.AnyAttr;
+         retObj.AnyAttr = this.AnyAttr;
 
       // A null Link stays null on the output. Each element is converted by its own
       // GetSchemaObject, and the order is kept.
       if (this.Link != null)
       {
-         ((QueryResultRecordType)retObj).Link = new LinkType[this.Link.Length];
+         retObj.Link = new LinkType[this.Link.Length];
          for(int i=0; i<this.Link.Length; i++)
          {
-              ((QueryResultRecordType)retObj).Link[i] = (LinkType)this.Link[i].GetSchemaObject();
+              retObj.Link[i] = (LinkType)this.Link[i].GetSchemaObject();
          }
       }
 
       if (this.Metadata != null)
       {
-         ((QueryResultRecordType)retObj).Metadata = (MetadataType)this.Metadata.GetSchemaObject();
+         retObj.Metadata = (MetadataType)this.Metadata.GetSchemaObject();
       }
 
          return retObj;

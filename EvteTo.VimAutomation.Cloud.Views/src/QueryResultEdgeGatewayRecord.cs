@@ -53,7 +53,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       /// object, so the base values are set twice with the same data.
       /// </summary>
       internal QueryResultEdgeGatewayRecord(QueryResultEdgeGatewayRecordType schemaObject, CloudClient client):
-         base((QueryResultRecordType)schemaObject, client)
+         base(schemaObject, client)
       {
          this.PopulateFromSchemaObject(schemaObject, client);
       }
@@ -387,9 +387,9 @@ namespace EvteTo.VimAutomation.Cloud.Views
          {
             retObj.distributedRoutingEnabledSpecified = false;
          }
-         ((QueryResultRecordType)retObj).type = this.Type;
+         retObj.type = this.Type;
          retObj.egressPointId = this.EgressPointId;
-         ((QueryResultRecordType)retObj).AnyAttr = (XmlAttribute[])this.AnyAttr;
+         retObj.AnyAttr = this.AnyAttr;
          retObj.vdc = this.Vdc;
          if (this.NumberOfExtNetworks != null)
          {
@@ -412,8 +412,8 @@ namespace EvteTo.VimAutomation.Cloud.Views
          retObj.name = this.Name;
          retObj.edgeGatewayType = this.EdgeGatewayType;
          retObj.vdcGroupId = this.VdcGroupId;
-         ((QueryResultRecordType)retObj).id = this.Id;
-         ((QueryResultRecordType)retObj).href = this.Href;
+         retObj.id = this.Id;
+         retObj.href = this.Href;
          retObj.vdcGroupName = this.VdcGroupName;
          retObj.gatewayStatus = this.GatewayStatus;
 
@@ -421,17 +421,17 @@ namespace EvteTo.VimAutomation.Cloud.Views
       // null element throws.
       if (this.Link != null)
       {
-         ((QueryResultRecordType)retObj).Link = new LinkType[this.Link.Length];
+         retObj.Link = new LinkType[this.Link.Length];
          for(int i=0; i<this.Link.Length; i++)
          {
-              ((QueryResultRecordType)retObj).Link[i] = (LinkType)this.Link[i].GetSchemaObject();
+              retObj.Link[i] = (LinkType)this.Link[i].GetSchemaObject();
          }
       }
 
       // Metadata is converted only when present. A null Metadata leaves the output field unset.
       if (this.Metadata != null)
       {
-         ((QueryResultRecordType)retObj).Metadata = (MetadataType)this.Metadata.GetSchemaObject();
+         retObj.Metadata = (MetadataType)this.Metadata.GetSchemaObject();
       }
 
          return retObj;

@@ -285,7 +285,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                                     eventType = this.EventType,
                                     userName = this.UserName,
                                     type = this.Type,
-                                    AnyAttr = (XmlAttribute[])this.AnyAttr
+                                    AnyAttr = this.AnyAttr
                                 };
             // The Specified flag must follow HasValue. If the flag were left false, a set
             // timestamp would be dropped; if it were set to true without a value,

@@ -143,7 +143,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                                     type = this.Type,
                                     value = this.Value,
                                     key = this.Key,
-                                    AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr
+                                    AnyAttr = this.AnyAttr
                                 };
             // A null Link is left null. Otherwise every view link is converted one by one into a
             // schema LinkType, in the same order.

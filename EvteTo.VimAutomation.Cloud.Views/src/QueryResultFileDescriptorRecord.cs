@@ -259,7 +259,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                                     apiDefinition = this.ApiDefinition,
                                     serviceName = this.ServiceName,
                                     type = this.Type,
-                                    AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr,
+                                    AnyAttr = this.AnyAttr,
                                     apiNamespace = this.ApiNamespace,
                                     service = this.Service,
                                     name = this.Name,

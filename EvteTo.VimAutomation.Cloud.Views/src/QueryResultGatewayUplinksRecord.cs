@@ -139,7 +139,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                                     category = this.Category,
                                     type = this.Type,
                                     gatewayId = this.GatewayId,
-                                    AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr
+                                    AnyAttr = this.AnyAttr
                                 };
             // A null Link stays null. Otherwise each view link is converted, keeping the same
             // order and count.

@@ -170,7 +170,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             schemaObj.href = this.Href;
             schemaObj.type = this.Type;
             // A null AnyAttr casts to null; any other non-array type throws InvalidCastException.
-            schemaObj.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            schemaObj.AnyAttr = this.AnyAttr;
             // A null Link stays null. Otherwise each view link is converted to a schema LinkType,
             // keeping the same order.
             if (this.Link != null)

@@ -85,7 +85,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             schemaObject.type = this.Type;
             schemaObject.version = this.Version;
             schemaObject.url = this.Url;
-            schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             // A null Link array stays null on the schema object instead of becoming an empty
             // array; each link is converted on its own, so a null entry would throw.
             if (this.Link != null)

@@ -122,7 +122,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             schemaObject.type = this.Type;
             schemaObject.orgId = this.OrgId;
             schemaObject.status = this.Status;
-            schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             // Links are converted element by element into a fresh array of the same length, so a
             // record with no links produces a schema object with a null Link.
             if (this.Link != null)

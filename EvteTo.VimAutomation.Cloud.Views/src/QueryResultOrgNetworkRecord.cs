@@ -225,7 +225,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                   schemaObject.isIpScopeInheritedSpecified = false;
             }
             schemaObject.type = this.Type;
-            schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             schemaObject.networkPoolName = this.NetworkPoolName;
             schemaObject.ipScopeId = this.IpScopeId;
             schemaObject.netmask = this.Netmask;

@@ -260,7 +260,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
              {
                   schemaObject.canPublishExternallySpecified = false;
             }
-            schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             if (this.IsReadOnly.HasValue)
             {
                   schemaObject.isReadOnly = this.IsReadOnly.Value;

@@ -567,7 +567,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.type = this.Type;
             // The attribute array is shared by reference, not copied, so edits to it affect both
             // objects.
-            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = this.AnyAttr;
             if (this.DiskIopsPerGbMax.HasValue) {
                 schemaObject.diskIopsPerGbMax = this.DiskIopsPerGbMax.Value;
                 schemaObject.diskIopsPerGbMaxSpecified = true;

@@ -123,7 +123,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.href = this.Href;
             schemaObject.type = this.Type;
             // The attribute array is shared by reference with this record.
-            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = this.AnyAttr;
             // Links are converted one by one only when the array is not null; an empty array gives
             // an empty array.
             if ((this.Link != null)) {

@@ -278,7 +278,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.vc = this.Vc;
             schemaObject.network = this.Network;
             // The attribute array is shared by reference, not copied.
-            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = this.AnyAttr;
             // A null scope type clears its flag, so the element is left out rather than written as
             // 0.
             if (this.ScopeType.HasValue) {

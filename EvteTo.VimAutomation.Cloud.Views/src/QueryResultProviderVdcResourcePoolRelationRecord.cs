@@ -259,7 +259,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          else schemaObject.numberOfVMsSpecified = false;
          // The array is reused as it is, not copied, so changing the attributes afterwards also
          // changes this output.
-         schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+         schemaObject.AnyAttr = this.AnyAttr;
          schemaObject.providerVdc = this.ProviderVdc;
          
          if (MemoryReservationAllocationMB != null)

@@ -317,7 +317,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          else schemaObject.storageTotalMBSpecified = false;
          schemaObject.type = this.Type;
          schemaObject.vc = this.Vc;
-         schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+         schemaObject.AnyAttr = this.AnyAttr;
          schemaObject.storageProfileMoref = this.StorageProfileMoref;
          schemaObject.providerVdc = this.ProviderVdc;
          

@@ -52,7 +52,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          _href = m.href;
          _id = m.id;
          _type = m.type;
-         _anyAttr = (XmlAttribute[])m.AnyAttr;
+         _anyAttr = m.AnyAttr;
          // The Metadata conversion runs even when m.Metadata is null. The result then depends on
          // ConvertFromSchemaObject.
          _metadata = ConvertFromSchemaObject<Metadata>(m.Metadata, client);

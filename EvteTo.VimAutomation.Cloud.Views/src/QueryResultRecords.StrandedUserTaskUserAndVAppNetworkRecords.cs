@@ -169,7 +169,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.type = this.Type;
             // The array cast is a reference conversion and copies nothing, so the schema object
             // and this record share the same attribute array.
-            schemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             // A null Link stays null on the schema object. An empty array gives an empty array. A
             // null element inside the array throws when its GetSchemaObject is called.
             if (this.Link != null) {
@@ -505,7 +505,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.type = this.Type;
             schemaObject.objectType = this.ObjectType;
             // The array cast shares the attribute array with this record; it does not copy it.
-            schemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
 
             if (this.CurrentStepStartDate.HasValue) {
                 schemaObject.currentStepStartDate = CurrentStepStartDate.Value;
@@ -816,7 +816,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.fullName = this.FullName;
             schemaObject.type = this.Type;
             // The array cast shares the array with this record; it does not copy it.
-            schemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
 
             if (this.IsLocked.HasValue) {
                 schemaObject.isLocked = IsLocked.Value;
@@ -1087,7 +1087,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 schemaObject.isIpScopeInheritedSpecified = false;
             schemaObject.type = this.Type;
             // The array cast shares the attribute array with this record; it does not copy it.
-            schemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             schemaObject.ipScopeId = this.IpScopeId;
             schemaObject.netmask = this.Netmask;
             schemaObject.dnsSuffix = this.DnsSuffix;

@@ -121,7 +121,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          schemaObject.httpMethod = this.HttpMethod;
          schemaObject.type = this.Type;
          schemaObject.resourceClass = this.ResourceClass;
-         schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+         schemaObject.AnyAttr = this.AnyAttr;
 
          // A null Link collection leaves the schema Link null. Each element goes through its own
          // conversion.

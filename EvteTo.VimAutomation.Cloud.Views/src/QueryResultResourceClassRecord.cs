@@ -185,7 +185,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          ret.type = this.Type;
          // The extra XML attributes are cast back to an array, not copied, so both objects share
          // the same attributes.
-         ret.AnyAttr = (global::System.Xml.XmlAttribute[])this.AnyAttr;
+         ret.AnyAttr = this.AnyAttr;
          // A null link list stays null on the result instead of becoming an empty array; each link
          // is turned back into its own response object.
          if (this.Link != null)

@@ -314,7 +314,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          ret.type = this.Type;
          ret.vc = this.Vc;
          // The extra attributes array is shared with this record, not copied.
-         ret.AnyAttr = (global::System.Xml.XmlAttribute[])this.AnyAttr;
+         ret.AnyAttr = this.AnyAttr;
          ret.providerVdc = this.ProviderVdc;
          if (IsDeleted.HasValue)
          {

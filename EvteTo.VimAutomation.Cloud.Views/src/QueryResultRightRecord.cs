@@ -102,7 +102,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          ret.category = this.Category;
          ret.type = this.Type;
          // The extra attributes array is shared with this record, not copied.
-         ret.AnyAttr = (global::System.Xml.XmlAttribute[])this.AnyAttr;
+         ret.AnyAttr = this.AnyAttr;
          // A null link list stays null; each link is converted to its own response object.
          if (this.Link != null)
          {

@@ -101,7 +101,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             m.id = this.Id;
             m.href = this.Href;
             m.type = this.Type;
-            m.AnyAttr = (System.Xml.XmlAttribute[])AnyAttr;
+            m.AnyAttr = AnyAttr;
             // A null Link stays null on the schema object instead of becoming an empty array. Each
             // link is converted through its own GetSchemaObject, keeping the same order and
             // length.

@@ -118,7 +118,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             m.externalObjectId = this.ExternalObjectId;
             m.type = this.Type;
             m.resourceClass = this.ResourceClass;
-            m.AnyAttr = (System.Xml.XmlAttribute[])AnyAttr;
+            m.AnyAttr = AnyAttr;
             // Links are converted one by one and keep their order. When Link is null the schema
             // Link is left null, and Metadata is only converted when present.
             if (this.Link != null) {

@@ -139,7 +139,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             m.type = this.Type;
             m.restEndpoint = this.RestEndpoint;
             m.status = this.Status;
-            m.AnyAttr = (System.Xml.XmlAttribute[])AnyAttr;
+            m.AnyAttr = AnyAttr;
             // A null Link stays null in the output rather than becoming an empty array. Otherwise
             // each link is converted in order, so the output array has the same length.
             if (this.Link != null) {

@@ -98,7 +98,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             m.href = this.Href;
             m.type = this.Type;
             m.restApiEndpoint = this.RestApiEndpoint;
-            m.AnyAttr = (System.Xml.XmlAttribute[])AnyAttr;
+            m.AnyAttr = AnyAttr;
             // Link conversion keeps order and length, and a null Link stays null. Metadata is
             // converted only when it is present.
             if (this.Link != null) {

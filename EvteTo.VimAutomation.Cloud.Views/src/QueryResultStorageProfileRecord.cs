@@ -274,7 +274,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // The order of assignments here does not matter, since every field is set
             // independently on a new object.
             m.type = this.Type;
-            m.AnyAttr = (System.Xml.XmlAttribute[])AnyAttr;
+            m.AnyAttr = AnyAttr;
             if (this.TotalMb.HasValue) {
                 m.totalMb = this.TotalMb.Value ;
                 m.totalMbSpecified = true;

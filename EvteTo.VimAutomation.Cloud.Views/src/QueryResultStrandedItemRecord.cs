@@ -217,7 +217,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             else {
                 m.numberOfPurgeAttemptsSpecified = false;
             }
-            m.AnyAttr = (System.Xml.XmlAttribute[])AnyAttr;
+            m.AnyAttr = AnyAttr;
             // Links keep their order and count, and a null Link stays null. Metadata is converted
             // only when present.
             if (this.Link != null) {

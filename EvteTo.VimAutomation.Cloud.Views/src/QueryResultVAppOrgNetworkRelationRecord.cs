@@ -181,7 +181,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             schemaObj.status = Status;
             // The extra attributes array goes over by reference, not as a copy, so both objects
             // share it.
-            schemaObj.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObj.AnyAttr = this.AnyAttr;
             // A null Link stays null in the result. An empty array becomes an empty array, so the
             // two cases stay different.
             if ((this.Link != null)) {

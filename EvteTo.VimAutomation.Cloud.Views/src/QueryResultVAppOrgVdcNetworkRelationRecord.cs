@@ -183,7 +183,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             schemaObj.status = Status;
             // This shares the same attributes array instead of copying it, so a change through one
             // object shows in the other.
-            schemaObj.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObj.AnyAttr = this.AnyAttr;
             // A null Link stays null and an empty one stays empty. Each link becomes its own
             // schema object, in the same order.
             if ((this.Link != null)) {

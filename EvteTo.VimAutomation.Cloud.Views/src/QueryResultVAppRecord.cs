@@ -422,7 +422,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 schemaObj.isInMaintenanceModeSpecified = false;
             }
             // This shares the extra attributes array with the view, not a copy.
-            schemaObj.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObj.AnyAttr = this.AnyAttr;
             if ((this.NumberOfCpus != null)) {
                 schemaObj.numberOfCpus = ((int)(this.NumberOfCpus));
                 schemaObj.numberOfCpusSpecified = true;

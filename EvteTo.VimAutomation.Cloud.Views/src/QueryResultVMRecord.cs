@@ -863,7 +863,7 @@ if (this.IsInMaintenanceMode.HasValue)
          }
 // The cast assumes the base AnyAttr holds an XmlAttribute array or null. Any other runtime type
 // throws InvalidCastException.
-schemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+schemaObject.AnyAttr = this.AnyAttr;
 schemaObject.catalogName = this.CatalogName;
 if (this.Encrypted.HasValue)
          {

@@ -238,7 +238,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             schemaObject.type = this.Type;
             // Throws if AnyAttr holds anything other than an XmlAttribute array. A null value
             // passes through as null.
-            schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             schemaObject.netmask = Netmask;
             schemaObject.dnsSuffix = this.DnsSuffix;
             schemaObject.name = this.Name;
@@ -732,7 +732,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
 
             // Throws if AnyAttr is not an XmlAttribute array. Null passes through.
-            schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             schemaObject.vdc = this.Vdc;
 
             if (this.IsEnabled.HasValue)
@@ -1128,7 +1128,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
 
             // Throws if AnyAttr is not an XmlAttribute array. Null is kept as null.
-            schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
             schemaObject.catalogName = this.CatalogName;
             schemaObject.storageProfileName = this.StorageProfileName;
             schemaObject.vdc = this.Vdc;

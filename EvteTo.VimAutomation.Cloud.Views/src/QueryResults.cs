@@ -394,7 +394,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             // The cast succeeds for null as well as for an XmlAttribute array. The array reference
             // is assigned, not copied element by element.
-            m.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            m.AnyAttr = this.AnyAttr;
             m.catalogName = CatalogName;
             m.storageProfileName = StorageProfileName;
             m.vdc = this.Vdc;
@@ -1102,7 +1102,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             m.url = Url;
             // The assignment passes the same XmlAttribute array reference, or null, and does not
             // copy it.
-            m.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            m.AnyAttr = this.AnyAttr;
             m.listenerState = ListenerState;
             if (DiskSizeMb.HasValue) {
                 m.diskSizeMb = DiskSizeMb.Value;

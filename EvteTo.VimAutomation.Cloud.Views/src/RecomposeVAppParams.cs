@@ -50,7 +50,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             {
                // Each reference is converted on its own with the same client, so every resulting
                // Reference can fetch its target later.
-               _deleteItem[i] = (Reference)SchemaConvertable.ConvertFromSchemaObject<Reference>( schemaObj.DeleteItem[ i], client);
+               _deleteItem[i] = SchemaConvertable.ConvertFromSchemaObject<Reference>( schemaObj.DeleteItem[ i], client);
             }
          }
          // ReconfigureItem is marked as added in API 5.7, and against older servers it is null and
@@ -60,7 +60,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             _reconfigureItem = new Vm[ schemaObj.ReconfigureItem.Length];
             for ( int i=0; i < schemaObj.ReconfigureItem.Length; i++)
             {
-               _reconfigureItem[i] = (Vm)SchemaConvertable.ConvertFromSchemaObject<Vm>( schemaObj.ReconfigureItem[ i], client);
+               _reconfigureItem[i] = SchemaConvertable.ConvertFromSchemaObject<Vm>( schemaObj.ReconfigureItem[ i], client);
             }
          }
          

@@ -44,7 +44,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             _reference = new Reference[ schemaObj.Reference.Length];
             for ( int i=0; i < schemaObj.Reference.Length; i++)
             {
-               _reference[i] = (Reference)SchemaConvertable.ConvertFromSchemaObject<Reference>( schemaObj.Reference[ i], client);
+               _reference[i] = SchemaConvertable.ConvertFromSchemaObject<Reference>( schemaObj.Reference[ i], client);
             }
          }
          

@@ -56,7 +56,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             {
                // Each map entry is converted with the client so that nested references inside the
                // entry can resolve later.
-               _ovfToVdcNetworkMap[i] = (OvfToVdcNetworkMapTypeEntry)SchemaConvertable.ConvertFromSchemaObject<OvfToVdcNetworkMapTypeEntry>( schemaObj.OvfToVdcNetworkMap[ i], client);
+               _ovfToVdcNetworkMap[i] = SchemaConvertable.ConvertFromSchemaObject<OvfToVdcNetworkMapTypeEntry>( schemaObj.OvfToVdcNetworkMap[ i], client);
             }
          }
          if( schemaObj.VsToVmxMap != null)
@@ -64,7 +64,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             _vsToVmxMap = new VsToVmxMapTypeEntry[ schemaObj.VsToVmxMap.Length];
             for ( int i=0; i < schemaObj.VsToVmxMap.Length; i++)
             {
-               _vsToVmxMap[i] = (VsToVmxMapTypeEntry)SchemaConvertable.ConvertFromSchemaObject<VsToVmxMapTypeEntry>( schemaObj.VsToVmxMap[ i], client);
+               _vsToVmxMap[i] = SchemaConvertable.ConvertFromSchemaObject<VsToVmxMapTypeEntry>( schemaObj.VsToVmxMap[ i], client);
             }
          }
          if( schemaObj.ExternalNatIpMap != null)
@@ -72,7 +72,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             _externalNatIpMap = new ExternalNatIpMapTypeEntry[ schemaObj.ExternalNatIpMap.Length];
             for ( int i=0; i < schemaObj.ExternalNatIpMap.Length; i++)
             {
-               _externalNatIpMap[i] = (ExternalNatIpMapTypeEntry)SchemaConvertable.ConvertFromSchemaObject<ExternalNatIpMapTypeEntry>( schemaObj.ExternalNatIpMap[ i], client);
+               _externalNatIpMap[i] = SchemaConvertable.ConvertFromSchemaObject<ExternalNatIpMapTypeEntry>( schemaObj.ExternalNatIpMap[ i], client);
             }
          }
          // The OVF payload is copied as a string reference without parsing or checks, so null
@@ -83,7 +83,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             _nicIpMap = new NicIpMapTypeEntry[ schemaObj.NicIpMap.Length];
             for ( int i=0; i < schemaObj.NicIpMap.Length; i++)
             {
-               _nicIpMap[i] = (NicIpMapTypeEntry)SchemaConvertable.ConvertFromSchemaObject<NicIpMapTypeEntry>( schemaObj.NicIpMap[ i], client);
+               _nicIpMap[i] = SchemaConvertable.ConvertFromSchemaObject<NicIpMapTypeEntry>( schemaObj.NicIpMap[ i], client);
             }
          }
          

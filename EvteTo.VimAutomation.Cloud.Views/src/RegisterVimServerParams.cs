@@ -42,8 +42,8 @@ namespace EvteTo.VimAutomation.Cloud.Views
          RegisterVimServerParamsType schemaObj = (RegisterVimServerParamsType)schemaObjectData;
          // Both children are converted unconditionally, so how a missing ShieldManager or
          // VimServer is handled depends on ConvertFromSchemaObject.
-         _shieldManager = (ShieldManager)  ConvertFromSchemaObject<ShieldManager>( schemaObj.ShieldManager, client);
-         _vimServer = (VimServer)  ConvertFromSchemaObject<VimServer>( schemaObj.VimServer, client);
+         _shieldManager = ConvertFromSchemaObject<ShieldManager>( schemaObj.ShieldManager, client);
+         _vimServer = ConvertFromSchemaObject<VimServer>( schemaObj.VimServer, client);
          
          
          // Call perform initialization logic when an instance is created from server.

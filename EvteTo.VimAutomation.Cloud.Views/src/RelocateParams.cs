@@ -44,7 +44,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          RelocateParamsType schemaObj = (RelocateParamsType)schemaObjectData;
          // The datastore is reconverted on every fill, so a refresh replaces any locally assigned
          // Reference.
-         _datastore = (Reference)  ConvertFromSchemaObject<Reference>( schemaObj.Datastore, client);
+         _datastore = ConvertFromSchemaObject<Reference>( schemaObj.Datastore, client);
          
          
          // Call perform initialization logic when an instance is created from server.

@@ -40,7 +40,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // Status is copied only when the schema marks it as present, so an absent status stays
             // null instead of reading as zero.
             if (schemaObject.statusSpecified) {
-                this._status = (Int32)schemaObject.status;
+                this._status = schemaObject.status;
             }
 
             // Files is always overwritten, so a missing file list from the server clears any

@@ -38,7 +38,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
 
             // Status is taken only when marked present; otherwise any earlier value is kept.
             if (schemaObject.statusSpecified) {
-                this._status = (Int32)schemaObject.status;
+                this._status = schemaObject.status;
             }
 
             this.AfterUpdateFromServer();

@@ -184,7 +184,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          try {
             // Any failure from the REST call is rethrown through ExceptionUtil so callers get the
             // client's own exception types instead of raw transport errors.
-            response = Client.RestClient.Put<SchemaTypes.TaskOperationListType>(GetHref(), (object)request);
+            response = Client.RestClient.Put<SchemaTypes.TaskOperationListType>(GetHref(), request);
          } catch (Exception ex) {
             throw ExceptionUtil.ConvertException(ex, Client);
          }

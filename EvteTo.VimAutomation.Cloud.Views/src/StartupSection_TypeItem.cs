@@ -65,7 +65,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
 			this._stopAction = schemaData.stopAction;
 			// Keeps the array reference that the schema object holds, so the view and the schema
 			// object share the same array.
-			this._anyAttr = (XmlAttribute[])schemaData.AnyAttr;
+			this._anyAttr = schemaData.AnyAttr;
 			this.AfterUpdateFromServer();
 		}
 		#endregion
@@ -204,7 +204,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
 			schemaObjectData.startDelay = this.StartDelay;
 			schemaObjectData.waitingForGuest = this.WaitingForGuest;
 			schemaObjectData.id = this.Id;
-			schemaObjectData.AnyAttr = (XmlAttribute[])this.AnyAttr;
+			schemaObjectData.AnyAttr = this.AnyAttr;
 			schemaObjectData.order = this.Order;
 			return schemaObjectData;
 		}

@@ -28,7 +28,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         internal override void PopulateFromSchemaObject(Object schemaObjectData, CloudClient client) {
             base.PopulateFromSchemaObject(schemaObjectData, client);
             SupportedVersionsType schemaObject = ((SupportedVersionsType)(schemaObjectData));
-            this._anyAttr = ((System.Xml.XmlAttribute[])(schemaObject.AnyAttr));
+            this._anyAttr = schemaObject.AnyAttr;
             // A null version list keeps the earlier array instead of clearing it.
             if ((schemaObject.VersionInfo != null)) {
                 this._versionInfo = new VersionInfo[schemaObject.VersionInfo.Length];
@@ -106,7 +106,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         /// </summary>
         internal override object GetSchemaObject() {
             SupportedVersionsType schemaObject = new SupportedVersionsType();
-            schemaObject.AnyAttr = ((System.Xml.XmlAttribute[])(this.AnyAttr));
+            schemaObject.AnyAttr = this.AnyAttr;
             if ((this.AlphaVersion != null)) {
                 schemaObject.AlphaVersion = ((VersionInfoType)(this.AlphaVersion.GetSchemaObject()));
             }

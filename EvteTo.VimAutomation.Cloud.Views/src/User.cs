@@ -288,7 +288,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // Arrays are converted element by element; a null element would throw
             // NullReferenceException here.
             if ((this.Link != null)) {
-                schemaObject.Link = new LinkType[((System.Int32)(this.Link.Length))];
+                schemaObject.Link = new LinkType[this.Link.Length];
                 for (System.Int32 i = 0; (i < this.Link.Length); i = (i + 1)) {
                     schemaObject.Link[i] = ((LinkType)(this.Link[i].GetSchemaObject()));
                 }
@@ -313,7 +313,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             }
             schemaObject.Telephone = this.Telephone;
             if ((this.VCloudExtension != null)) {
-                schemaObject.VCloudExtension = new VCloudExtensionType[((System.Int32)(this.VCloudExtension.Length))];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (System.Int32 i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
                     schemaObject.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }

@@ -30,7 +30,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             UserEntityRightsType schemaObject = ((UserEntityRightsType)(schemaObjectData));
             // A missing list on the wire leaves EntityRights null rather than an empty array.
             if ((schemaObject.EntityRights != null)) {
-                this._entityRights = new EntityRights[((System.Int32)(schemaObject.EntityRights.Length))];
+                this._entityRights = new EntityRights[schemaObject.EntityRights.Length];
                 for (System.Int32 i = 0; (i < schemaObject.EntityRights.Length); i = (i + 1)) {
                     this._entityRights[i] = ConvertFromSchemaObject<EntityRights>(schemaObject.EntityRights[i], client);
                 }
@@ -54,7 +54,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         internal override System.Object GetSchemaObject() {
             UserEntityRightsType schemaObject = new UserEntityRightsType();
             if ((this.EntityRights != null)) {
-                schemaObject.EntityRights = new EntityRightsType[((System.Int32)(this.EntityRights.Length))];
+                schemaObject.EntityRights = new EntityRightsType[this.EntityRights.Length];
                 for (System.Int32 i = 0; (i < this.EntityRights.Length); i = (i + 1)) {
                     schemaObject.EntityRights[i] = ((EntityRightsType)(this.EntityRights[i].GetSchemaObject()));
                 }

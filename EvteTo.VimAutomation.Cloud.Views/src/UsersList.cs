@@ -21,7 +21,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // A null list from the server leaves UserReference as it was. An empty list gives a
             // zero-length array.
             if ((schemaObject.UserReference != null)) {
-                this._userReference = new Reference[((System.Int32)(schemaObject.UserReference.Length))];
+                this._userReference = new Reference[schemaObject.UserReference.Length];
                 for (System.Int32 i = 0; (i < schemaObject.UserReference.Length); i = (i + 1)) {
                     this._userReference[i] = ConvertFromSchemaObject<Reference>(schemaObject.UserReference[i], client);
                 }
@@ -49,13 +49,13 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             UsersListType schemaObject = new UsersListType();
             schemaObject.AnyAttr = ((XmlAttribute[])(AnyAttr));
             if ((this.UserReference != null)) {
-                schemaObject.UserReference = new ReferenceType[((System.Int32)(this.UserReference.Length))];
+                schemaObject.UserReference = new ReferenceType[this.UserReference.Length];
                 for (System.Int32 i = 0; (i < this.UserReference.Length); i = (i + 1)) {
                     schemaObject.UserReference[i] = ((ReferenceType)(this.UserReference[i].GetSchemaObject()));
                 }
             }
             if ((this.VCloudExtension != null)) {
-                schemaObject.VCloudExtension = new VCloudExtensionType[((System.Int32)(this.VCloudExtension.Length))];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (System.Int32 i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
                     schemaObject.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }

@@ -155,7 +155,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 schemaObject.InMaintenanceModeSpecified = false;
             }
             if ((this.Link != null)) {
-                schemaObject.Link = new LinkType[((System.Int32)(this.Link.Length))];
+                schemaObject.Link = new LinkType[this.Link.Length];
                 for (System.Int32 i = 0; (i < this.Link.Length); i = (i + 1)) {
                     schemaObject.Link[i] = ((LinkType)(this.Link[i].GetSchemaObject()));
                 }
@@ -166,7 +166,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // Sections are sent in the schema's Items array, in the same order as held in the
             // view.
             if ((this.Section != null)) {
-                schemaObject.Items = new Section_Type[((System.Int32)(this.Section.Length))];
+                schemaObject.Items = new Section_Type[this.Section.Length];
                 for (System.Int32 i = 0; (i < this.Section.Length); i = (i + 1)) {
                     schemaObject.Items[i] = ((Section_Type)(this.Section[i].GetSchemaObject()));
                 }
@@ -178,7 +178,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 schemaObject.VAppParent = ((ReferenceType)(this.VAppParent.GetSchemaObject()));
             }
             if ((this.VCloudExtension != null)) {
-                schemaObject.VCloudExtension = new VCloudExtensionType[((System.Int32)(this.VCloudExtension.Length))];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (System.Int32 i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
                     schemaObject.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }

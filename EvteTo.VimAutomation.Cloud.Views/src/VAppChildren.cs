@@ -25,13 +25,13 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             base.PopulateFromSchemaObject(schemaObjectData, client);
             VAppChildrenType schemaObject = ((VAppChildrenType)(schemaObjectData));
             if ((schemaObject.VApp != null)) {
-                this._vApp = new VApp[((System.Int32)(schemaObject.VApp.Length))];
+                this._vApp = new VApp[schemaObject.VApp.Length];
                 for (System.Int32 i = 0; (i < schemaObject.VApp.Length); i = (i + 1)) {
                     this._vApp[i] = ConvertFromSchemaObject<VApp>(schemaObject.VApp[i], client);
                 }
             }
             if ((schemaObject.Vm != null)) {
-                this._vm = new Vm[((System.Int32)(schemaObject.Vm.Length))];
+                this._vm = new Vm[schemaObject.Vm.Length];
                 for (System.Int32 i = 0; (i < schemaObject.Vm.Length); i = (i + 1)) {
                     this._vm[i] = ConvertFromSchemaObject<Vm>(schemaObject.Vm[i], client);
                 }
@@ -70,19 +70,19 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // Nested VApps recurse into their own GetSchemaObject, so deep trees are converted
             // depth-first.
             if ((this.VApp != null)) {
-                schemaObject.VApp = new VAppType[((System.Int32)(this.VApp.Length))];
+                schemaObject.VApp = new VAppType[this.VApp.Length];
                 for (System.Int32 i = 0; (i < this.VApp.Length); i = (i + 1)) {
                     schemaObject.VApp[i] = ((VAppType)(this.VApp[i].GetSchemaObject()));
                 }
             }
             if ((this.VCloudExtension != null)) {
-                schemaObject.VCloudExtension = new VCloudExtensionType[((System.Int32)(this.VCloudExtension.Length))];
+                schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (System.Int32 i = 0; (i < this.VCloudExtension.Length); i = (i + 1)) {
                     schemaObject.VCloudExtension[i] = ((VCloudExtensionType)(this.VCloudExtension[i].GetSchemaObject()));
                 }
             }
             if ((this.Vm != null)) {
-                schemaObject.Vm = new VmType[((System.Int32)(this.Vm.Length))];
+                schemaObject.Vm = new VmType[this.Vm.Length];
                 for (System.Int32 i = 0; (i < this.Vm.Length); i = (i + 1)) {
                     schemaObject.Vm[i] = ((VmType)(this.Vm[i].GetSchemaObject()));
                 }

@@ -436,7 +436,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             try
             {
                 // The object cast makes the call use the untyped body overload.
-                resultObject = this.Client.RestClient.Put<EvteTo.VimAutomation.Cloud.Schema.TaskType>(this.GetHref(), (object)schemaObject);
+                resultObject = this.Client.RestClient.Put<EvteTo.VimAutomation.Cloud.Schema.TaskType>(this.GetHref(), schemaObject);
             }
             catch (Exception ex)
             {

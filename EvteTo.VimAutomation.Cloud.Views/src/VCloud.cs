@@ -170,7 +170,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             try {
                 // Any failure from the REST client is passed through ExceptionUtil with this
                 // client, so callers only see the converted exception type.
-                result = (EvteTo.VimAutomation.Cloud.Schema.VCloudType)Client.RestClient.Get<EvteTo.VimAutomation.Cloud.Schema.VCloudType>(href);
+                result = Client.RestClient.Get<EvteTo.VimAutomation.Cloud.Schema.VCloudType>(href);
             } catch (Exception ex) {
                 throw ExceptionUtil.ConvertException(ex, Client);
             }
@@ -197,7 +197,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             EvteTo.VimAutomation.Cloud.Schema.AdminOrgType result;
             string address = ViewUtil.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, this.Href, "/admin/orgs");
             try {
-                result = (EvteTo.VimAutomation.Cloud.Schema.AdminOrgType)Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.AdminOrgType>(address, requestObject);
+                result = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.AdminOrgType>(address, requestObject);
             } catch (Exception ex) {
                 throw ExceptionUtil.ConvertException(ex, Client);
             }
@@ -217,7 +217,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             EvteTo.VimAutomation.Cloud.Schema.RoleType result;
             string address = ViewUtil.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, this.Href, "/admin/roles");
             try {
-                result = (EvteTo.VimAutomation.Cloud.Schema.RoleType)Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.RoleType>(address, requestObject);
+                result = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.RoleType>(address, requestObject);
             } catch (Exception ex) {
                 throw ExceptionUtil.ConvertException(ex, Client);
             }

@@ -124,7 +124,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          // composed.
          string uri = CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/vmGroup/name/{groupName}/action/addVms");
          try {
-            result = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.TaskType>(uri, (object)requestSchemaObject);
+            result = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.TaskType>(uri, requestSchemaObject);
          } catch (Exception ex) {
             throw ExceptionUtil.ConvertException(ex, Client);
          }
@@ -149,7 +149,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          EvteTo.VimAutomation.Cloud.Schema.TaskType result;
          string uri = CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/vmGroup/name/{groupName}/action/addVms");
          try {
-            result = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.TaskType>(uri, (object)requestSchemaObject);
+            result = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.TaskType>(uri, requestSchemaObject);
          } catch (Exception ex) {
             throw ExceptionUtil.ConvertException(ex, Client);
          }
@@ -171,7 +171,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          // operations.
          string uri = CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/vmGroup/name/{groupName}/action/removeVms");
          try {
-            result = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.TaskType>(uri, (object)requestSchemaObject);
+            result = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.TaskType>(uri, requestSchemaObject);
          } catch (Exception ex) {
             throw ExceptionUtil.ConvertException(ex, Client);
          }
@@ -196,7 +196,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          EvteTo.VimAutomation.Cloud.Schema.TaskType result;
          string uri = CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/vmGroup/name/{groupName}/action/removeVms");
          try {
-            result = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.TaskType>(uri, (object)requestSchemaObject);
+            result = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.TaskType>(uri, requestSchemaObject);
          } catch (Exception ex) {
             throw ExceptionUtil.ConvertException(ex, Client);
          }

@@ -145,7 +145,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          BeforeUpdateServerData(objectToSend);
          EvteTo.VimAutomation.Cloud.Schema.VMWNetworkPoolType result;
          try {
-            result = Client.RestClient.Put<EvteTo.VimAutomation.Cloud.Schema.VMWNetworkPoolType>(this.GetHref(), (object)objectToSend);
+            result = Client.RestClient.Put<EvteTo.VimAutomation.Cloud.Schema.VMWNetworkPoolType>(this.GetHref(), objectToSend);
          } catch (Exception ex) {
             throw ExceptionUtil.ConvertException(ex, Client);
          }

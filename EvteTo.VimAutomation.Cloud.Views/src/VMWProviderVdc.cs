@@ -244,32 +244,32 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // Identity fields are copied without checks. The PUT targets GetHref(), not this Href
          // value.
          schemaObject.operationKey = OperationKey;
-         ((EntityType)schemaObject).name = Name;
-         ((IdentifiableResourceType)schemaObject).id = Id;
-         ((ResourceType)schemaObject).href = Href;
-         ((ResourceType)schemaObject).type = Type;
+         schemaObject.name = Name;
+         schemaObject.id = Id;
+         schemaObject.href = Href;
+         schemaObject.type = Type;
 
          // The Specified flag follows the XmlSerializer convention. When it is false, the status
          // element is left out instead of being sent as the default enum value, so an unset Status
          // never overwrites the server's value with zero.
          if (Status != null)
          {
-            ((ProviderVdcType)schemaObject).status = Status.Value;
-            ((ProviderVdcType)schemaObject).statusSpecified = true;
+            schemaObject.status = Status.Value;
+            schemaObject.statusSpecified = true;
          }
          else
          {
-            ((ProviderVdcType)schemaObject).statusSpecified = false;
+            schemaObject.statusSpecified = false;
          }
 
 
-         ((VCloudExtensibleType)schemaObject).AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
+         schemaObject.AnyAttr = (System.Xml.XmlAttribute[])this.AnyAttr;
 
          // Nested objects are converted through their own GetSchemaObject. A null property leaves
          // the element absent from the request.
          if (this.AvailableNetworks != null)
          {
-            ((ProviderVdcType)schemaObject).AvailableNetworks = (AvailableNetworksType)this.AvailableNetworks.GetSchemaObject();
+            schemaObject.AvailableNetworks = (AvailableNetworksType)this.AvailableNetworks.GetSchemaObject();
          }
 
 
@@ -284,14 +284,14 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // Null leaves Capabilities out of the outgoing object.
          if (this.Capabilities != null)
          {
-            ((ProviderVdcType)schemaObject).Capabilities = (CapabilitiesType)this.Capabilities.GetSchemaObject();
+            schemaObject.Capabilities = (CapabilitiesType)this.Capabilities.GetSchemaObject();
          }
 
 
          // Null leaves ComputeCapacity out of the outgoing object.
          if (this.ComputeCapacity != null)
          {
-            ((ProviderVdcType)schemaObject).ComputeCapacity = (RootComputeCapacityType)this.ComputeCapacity.GetSchemaObject();
+            schemaObject.ComputeCapacity = (RootComputeCapacityType)this.ComputeCapacity.GetSchemaObject();
          }
 
 
@@ -312,7 +312,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          }
 
 
-         ((EntityType)schemaObject).Description = this.Description;
+         schemaObject.Description = this.Description;
 
 
          // Copied without a null check, like ComputeProviderScope.
@@ -329,29 +329,29 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // request, so the server's enabled state is not overwritten.
          if (IsEnabled != null)
          {
-            ((ProviderVdcType)schemaObject).IsEnabled = IsEnabled.Value;
-            ((ProviderVdcType)schemaObject).IsEnabledSpecified = true;
+            schemaObject.IsEnabled = IsEnabled.Value;
+            schemaObject.IsEnabledSpecified = true;
          }
          else
          {
-            ((ProviderVdcType)schemaObject).IsEnabledSpecified = false;
+            schemaObject.IsEnabledSpecified = false;
          }
 
          // Links are copied so the request echoes the entity's link set. A null element throws
          // NullReferenceException.
          if (this.Link != null)
          {
-            ((ResourceType)schemaObject).Link = new LinkType[this.Link.Length];
+            schemaObject.Link = new LinkType[this.Link.Length];
             for (int index0 = 0; index0 < this.Link.Length; index0++)
             {
-               ((ResourceType)schemaObject).Link[index0] = (LinkType)this.Link[index0].GetSchemaObject();
+               schemaObject.Link[index0] = (LinkType)this.Link[index0].GetSchemaObject();
             }
          }
 
          // Null leaves NetworkPoolReferences out of the outgoing object.
          if (this.NetworkPoolReferences != null)
          {
-            ((ProviderVdcType)schemaObject).NetworkPoolReferences = (NetworkPoolReferencesType)this.NetworkPoolReferences.GetSchemaObject();
+            schemaObject.NetworkPoolReferences = (NetworkPoolReferencesType)this.NetworkPoolReferences.GetSchemaObject();
          }
 
 
@@ -376,21 +376,21 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // Null leaves StorageCapacity out of the outgoing object.
          if (this.StorageCapacity != null)
          {
-            ((ProviderVdcType)schemaObject).StorageCapacity = (ProviderVdcCapacityType)this.StorageCapacity.GetSchemaObject();
+            schemaObject.StorageCapacity = (ProviderVdcCapacityType)this.StorageCapacity.GetSchemaObject();
          }
 
 
          // Null leaves StorageProfiles out of the outgoing object.
          if (this.StorageProfiles != null)
          {
-            ((ProviderVdcType)schemaObject).StorageProfiles = (ProviderVdcStorageProfilesType)this.StorageProfiles.GetSchemaObject();
+            schemaObject.StorageProfiles = (ProviderVdcStorageProfilesType)this.StorageProfiles.GetSchemaObject();
          }
 
 
          // Null leaves Tasks out of the outgoing object.
          if (this.Tasks != null)
          {
-            ((EntityType)schemaObject).Tasks = (TasksInProgressType)this.Tasks.GetSchemaObject();
+            schemaObject.Tasks = (TasksInProgressType)this.Tasks.GetSchemaObject();
          }
 
 
@@ -398,17 +398,17 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // NullReferenceException.
          if (this.VCloudExtension != null)
          {
-            ((VCloudExtensibleType)schemaObject).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for (int index0 = 0; index0 < this.VCloudExtension.Length; index0++)
             {
-               ((VCloudExtensibleType)schemaObject).VCloudExtension[index0] = (VCloudExtensionType)this.VCloudExtension[index0].GetSchemaObject();
+               schemaObject.VCloudExtension[index0] = (VCloudExtensionType)this.VCloudExtension[index0].GetSchemaObject();
             }
          }
 
          // Null leaves Vdcs out of the outgoing object.
          if (this.Vdcs != null)
          {
-            ((ProviderVdcType)schemaObject).Vdcs = (VdcsType)this.Vdcs.GetSchemaObject();
+            schemaObject.Vdcs = (VdcsType)this.Vdcs.GetSchemaObject();
          }
 
 
@@ -1170,9 +1170,9 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // Each Reference is converted to its schema type. How null or empty arrays are treated
          // depends on the conversion helper.
          schemaProviderVdcMergeParams.ProviderVdcReference = CommonUtils.ConvertArrayToSchemaObject<Reference, ReferenceType>(providerVdcReference);
-         ((ResourceType)schemaProviderVdcMergeParams).type = type;
-         ((ResourceType)schemaProviderVdcMergeParams).href = href;
-         ((ResourceType)schemaProviderVdcMergeParams).Link = CommonUtils.ConvertArrayToSchemaObject<Link, LinkType>(link);
+         schemaProviderVdcMergeParams.type = type;
+         schemaProviderVdcMergeParams.href = href;
+         schemaProviderVdcMergeParams.Link = CommonUtils.ConvertArrayToSchemaObject<Link, LinkType>(link);
          // The type, href and link set just above go into the params body itself. They are
          // separate from this entity's Href, which only decides the URL.
          TaskType responseContent;
@@ -1377,8 +1377,8 @@ namespace EvteTo.VimAutomation.Cloud.Views
          schemaUpdateResourcePoolSetParams.DeleteItem = CommonUtils.ConvertArrayToSchemaObject<Reference, ReferenceType>(deleteItem);
          // Converted with the same array helper as the delete list.
          schemaUpdateResourcePoolSetParams.AddItem = CommonUtils.ConvertArrayToSchemaObject<VimObjectRef1, VimObjectRefType1>(addItem);
-         ((ParamsType)schemaUpdateResourcePoolSetParams).Description = description;
-         ((ParamsType)schemaUpdateResourcePoolSetParams).name = name;
+         schemaUpdateResourcePoolSetParams.Description = description;
+         schemaUpdateResourcePoolSetParams.name = name;
          // Description and name are set on the params body just above. They do not rename this
          // entity.
          TaskType responseContent;

@@ -29,7 +29,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
           VMWVdcTemplateSpecificationType schemaObject = ((VMWVdcTemplateSpecificationType)(schemaObjectData));
           // Item may be one of several schema kinds, so it is converted to the common base type
           // and callers must test its real type.
-          this._item = SchemaConvertable.ConvertFromSchemaObject<SchemaConvertable>(((object)(schemaObject.Item)), client);
+          this._item = SchemaConvertable.ConvertFromSchemaObject<SchemaConvertable>(schemaObject.Item, client);
           // Plain booleans have no absent state, so a missing value reads as false.
           this._thinProvision = schemaObject.ThinProvision;
           this._fastProvisioningEnabled = schemaObject.FastProvisioningEnabled;

@@ -21,7 +21,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
       private Reference[] _vdcComputePolicyReference;
 
-      internal VdcComputePolicyReferences(VdcComputePolicyReferencesType schemaObject, CloudClient client) : base((ResourceType) schemaObject, client) {
+      internal VdcComputePolicyReferences(VdcComputePolicyReferencesType schemaObject, CloudClient client) : base(schemaObject, client) {
           
          PopulateFromSchemaObject(schemaObject, client);
       }
@@ -72,15 +72,15 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
          VdcComputePolicyReferencesType schemaObject = new VdcComputePolicyReferencesType();
 
-         ((ResourceType) schemaObject).href = this.Href;
-      ((ResourceType) schemaObject).type = this.Type;
-      ((VCloudExtensibleType) schemaObject).AnyAttr = (XmlAttribute[]) AnyAttr;
+         schemaObject.href = this.Href;
+      schemaObject.type = this.Type;
+      schemaObject.AnyAttr = (XmlAttribute[]) AnyAttr;
       
          if (this.Link != null) {
 
-            ((ResourceType) schemaObject).Link = new LinkType[this.Link.Length];
+            schemaObject.Link = new LinkType[this.Link.Length];
             for(int i = 0; i < this.Link.Length; i++) {
-               ((ResourceType)schemaObject).Link[i] = (LinkType) this.Link[i].GetSchemaObject();
+               schemaObject.Link[i] = (LinkType) this.Link[i].GetSchemaObject();
             }
          }
 
@@ -88,9 +88,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
       
          if (this.VCloudExtension != null) {
 
-            ((VCloudExtensibleType) schemaObject).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for(int i = 0; i < this.VCloudExtension.Length; i++) {
-               ((VCloudExtensibleType)schemaObject).VCloudExtension[i] = (VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
+               schemaObject.VCloudExtension[i] = (VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
             }
          }
          

@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
       /// A storage profile inside a VDC. Optional wire values are held as nullable fields so "not
       /// sent" can be told apart from zero or false.
       /// </summary>
-      internal VdcStorageProfile(VdcStorageProfileType schemaObject, CloudClient client) : base((EntityType) schemaObject, client) {
+      internal VdcStorageProfile(VdcStorageProfileType schemaObject, CloudClient client) : base(schemaObject, client) {
           
          PopulateFromSchemaObject(schemaObject, client);
       }
@@ -191,14 +191,14 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
          VdcStorageProfileType schemaObject = new VdcStorageProfileType();
 
-         ((IdentifiableResourceType) schemaObject).operationKey = this.OperationKey;
-      ((EntityType) schemaObject).name = this.Name;
-      ((IdentifiableResourceType) schemaObject).id = this.Id;
-      ((ResourceType) schemaObject).href = this.Href;
-      ((ResourceType) schemaObject).type = this.Type;
-      ((VCloudExtensibleType) schemaObject).AnyAttr = (XmlAttribute[]) AnyAttr;
+         schemaObject.operationKey = this.OperationKey;
+      schemaObject.name = this.Name;
+      schemaObject.id = this.Id;
+      schemaObject.href = this.Href;
+      schemaObject.type = this.Type;
+      schemaObject.AnyAttr = (XmlAttribute[]) AnyAttr;
       schemaObject.Default = this.Default;
-      ((EntityType) schemaObject).Description = this.Description;
+      schemaObject.Description = this.Description;
       if (this.Enabled != null) {
          // The null-coalescing fallback is never reached, because the branch runs only when
          // Enabled has a value.
@@ -227,9 +227,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
       
          if (this.Link != null) {
 
-            ((ResourceType) schemaObject).Link = new LinkType[this.Link.Length];
+            schemaObject.Link = new LinkType[this.Link.Length];
             for(int i = 0; i < this.Link.Length; i++) {
-               ((ResourceType)schemaObject).Link[i] = (LinkType) this.Link[i].GetSchemaObject();
+               schemaObject.Link[i] = (LinkType) this.Link[i].GetSchemaObject();
             }
          }
 
@@ -242,16 +242,16 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             schemaObject.StorageUsedMBSpecified = false;
          }
          if (Tasks != null) {
-            ((EntityType) schemaObject).Tasks = (TasksInProgressType)this.Tasks.GetSchemaObject();
+            schemaObject.Tasks = (TasksInProgressType)this.Tasks.GetSchemaObject();
          }
       // Units is copied as is; a null string is left out by the serializer's usual handling.
       schemaObject.Units = this.Units;
       
          if (this.VCloudExtension != null) {
 
-            ((VCloudExtensibleType) schemaObject).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for(int i = 0; i < this.VCloudExtension.Length; i++) {
-               ((VCloudExtensibleType)schemaObject).VCloudExtension[i] = (VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
+               schemaObject.VCloudExtension[i] = (VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
             }
          }
          

@@ -40,7 +40,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
       [AddedIn("This field have been added in version 5.1 of the API.", "5.1")]
       private string _units;
 
-      internal VdcStorageProfileParams(VdcStorageProfileParamsType schemaObject, CloudClient client) : base((VCloudExtensibleType) schemaObject, client) {
+      internal VdcStorageProfileParams(VdcStorageProfileParamsType schemaObject, CloudClient client) : base(schemaObject, client) {
           
          PopulateFromSchemaObject(schemaObject, client);
       }
@@ -169,7 +169,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
          VdcStorageProfileParamsType schemaObject = new VdcStorageProfileParamsType();
 
-         ((VCloudExtensibleType) schemaObject).AnyAttr = (XmlAttribute[]) AnyAttr;
+         schemaObject.AnyAttr = (XmlAttribute[]) AnyAttr;
       schemaObject.Default = this.Default;
       if (this.Enabled != null) {
          schemaObject.Enabled = (this.Enabled ?? false);
@@ -196,9 +196,9 @@ namespace EvteTo.VimAutomation.Cloud.Views {
       
          if (this.VCloudExtension != null) {
 
-            ((VCloudExtensibleType) schemaObject).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for(int i = 0; i < this.VCloudExtension.Length; i++) {
-               ((VCloudExtensibleType)schemaObject).VCloudExtension[i] = (VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
+               schemaObject.VCloudExtension[i] = (VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
             }
          }
          

@@ -19,7 +19,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
       private Reference[] _vdc;
 
-      internal Vdcs(VdcsType schemaObject, CloudClient client) : base((VCloudExtensibleType) schemaObject, client) {
+      internal Vdcs(VdcsType schemaObject, CloudClient client) : base(schemaObject, client) {
           
          PopulateFromSchemaObject(schemaObject, client);
       }
@@ -63,13 +63,13 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
          VdcsType schemaObject = new VdcsType();
 
-         ((VCloudExtensibleType) schemaObject).AnyAttr = (XmlAttribute[]) AnyAttr;
+         schemaObject.AnyAttr = (XmlAttribute[]) AnyAttr;
       
          if (this.VCloudExtension != null) {
 
-            ((VCloudExtensibleType) schemaObject).VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
+            schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
             for(int i = 0; i < this.VCloudExtension.Length; i++) {
-               ((VCloudExtensibleType)schemaObject).VCloudExtension[i] = (VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
+               schemaObject.VCloudExtension[i] = (VCloudExtensionType) this.VCloudExtension[i].GetSchemaObject();
             }
          }
          

@@ -44,7 +44,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 }
             }
 
-            return (Object) schemaObject;
+            return schemaObject;
         }
     }
 

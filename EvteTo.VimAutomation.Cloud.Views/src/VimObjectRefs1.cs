@@ -39,7 +39,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 }
             }
 
-            return (Object) schemaObject;
+            return schemaObject;
         }
     }
 }

@@ -75,7 +75,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// its own fields. The populate call depends on that base state being set up first.
         /// </summary>
         internal VimServer(EvteTo.VimAutomation.Cloud.Schema.VimServerType schemaObject, CloudClient client)
-            : base((EvteTo.VimAutomation.Cloud.Schema.ServerType)schemaObject, client) {
+            : base(schemaObject, client) {
             PopulateFromSchemaObject(schemaObject, client);
         }
 
@@ -567,7 +567,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             try {
                 // The POST returns the new media object, and it is wrapped as a view bound to the
                 // same client.
-                respSchema = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.MediaType>(link, (object)reqSchema);
+                respSchema = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.MediaType>(link, reqSchema);
             }
             catch (Exception exc) {
                 throw ExceptionUtil.ConvertException(exc, Client);
@@ -588,7 +588,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             var link = CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/vimServer/{id}/importVm");
             EvteTo.VimAutomation.Cloud.Schema.VmType respSchema;
             try {
-                respSchema = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.VmType>(link, (object)reqSchema);
+                respSchema = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.VmType>(link, reqSchema);
             }
             catch (Exception exc) {
                 throw ExceptionUtil.ConvertException(exc, Client);
@@ -608,7 +608,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             var link = CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/vimServer/{id}/importVmAsVApp");
             EvteTo.VimAutomation.Cloud.Schema.VAppType respSchema;
             try {
-                respSchema = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.VAppType>(link, (object)reqSchema);
+                respSchema = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.VAppType>(link, reqSchema);
             }
             catch (Exception exc) {
                 throw ExceptionUtil.ConvertException(exc, Client);
@@ -628,7 +628,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             var link = CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/vimServer/{id}/importVmAsVAppTemplate");
             EvteTo.VimAutomation.Cloud.Schema.VAppTemplateType respSchema;
             try {
-                respSchema = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.VAppTemplateType>(link, (object)reqSchema);
+                respSchema = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.VAppTemplateType>(link, reqSchema);
             }
             catch (Exception exc) {
                 throw ExceptionUtil.ConvertException(exc, Client);
@@ -649,7 +649,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             var link = CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/vimServer/{id}/importVmIntoExistingVApp");
             EvteTo.VimAutomation.Cloud.Schema.TaskType respSchema;
             try {
-                respSchema = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.TaskType>(link, (object)reqSchema);
+                respSchema = Client.RestClient.Post<EvteTo.VimAutomation.Cloud.Schema.TaskType>(link, reqSchema);
             }
             catch (Exception exc) {
                 throw ExceptionUtil.ConvertException(exc, Client);
@@ -686,7 +686,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             try {
                 // PUT goes to this object's own href. The server answers with a task, not the
                 // updated object, so the cached fields are not refreshed here.
-                respSchema = Client.RestClient.Put<EvteTo.VimAutomation.Cloud.Schema.TaskType>(GetHref(), (object)reqSchema);
+                respSchema = Client.RestClient.Put<EvteTo.VimAutomation.Cloud.Schema.TaskType>(GetHref(), reqSchema);
             }
             catch (Exception exc) {
                 throw ExceptionUtil.ConvertException(exc, Client);

@@ -24,7 +24,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
         }
 
-        public XmlAttributeCollection() : this((XmlAttribute[])null)
+        public XmlAttributeCollection() : this(null)
         {
         }
 

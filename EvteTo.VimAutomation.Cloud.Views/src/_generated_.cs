@@ -355,7 +355,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          Schema.AmqpSettingsType result;
          try
          {
-            result = Client.RestClient.Put<Schema.AmqpSettingsType>(this.GetHref(), (object)schemaObject);
+            result = Client.RestClient.Put<Schema.AmqpSettingsType>(this.GetHref(), schemaObject);
          }
          catch (Exception ex)
          {
@@ -444,7 +444,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          String operationHref = Util.CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/settings/amqp/action/test");
          try
          {
-            result = Client.RestClient.Post<Schema.AmqpSettingsTestType>(operationHref, (object)requestObject);
+            result = Client.RestClient.Post<Schema.AmqpSettingsTestType>(operationHref, requestObject);
          }
          catch (Exception ex)
          {
@@ -465,7 +465,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          String operationHref = Util.CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/settings/amqp/action/test");
          try
          {
-            result = Client.RestClient.Post<Schema.AmqpSettingsTestType>(operationHref, (object)requestObject);
+            result = Client.RestClient.Post<Schema.AmqpSettingsTestType>(operationHref, requestObject);
          }
          catch (Exception ex)
          {
@@ -495,7 +495,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          String operationHref = Util.CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/settings/amqp/action/updateAmqpCertificate");
          try
          {
-            result = Client.RestClient.Post<Schema.CertificateUploadSocketType>(operationHref, (object)requestObject);
+            result = Client.RestClient.Post<Schema.CertificateUploadSocketType>(operationHref, requestObject);
          }
          catch (Exception ex)
          {
@@ -516,7 +516,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          String operationHref = Util.CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/settings/amqp/action/updateAmqpCertificate");
          try
          {
-            result = Client.RestClient.Post<Schema.CertificateUploadSocketType>(operationHref, (object)requestObject);
+            result = Client.RestClient.Post<Schema.CertificateUploadSocketType>(operationHref, requestObject);
          }
          catch (Exception ex)
          {
@@ -547,7 +547,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          String operationHref = Util.CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/settings/amqp/action/updateAmqpTruststore");
          try
          {
-            result = Client.RestClient.Post<Schema.TrustStoreUploadSocketType>(operationHref, (object)requestObject);
+            result = Client.RestClient.Post<Schema.TrustStoreUploadSocketType>(operationHref, requestObject);
          }
          catch (Exception ex)
          {
@@ -567,7 +567,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          String operationHref = Util.CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, Href, "/admin/extension/settings/amqp/action/updateAmqpTruststore");
          try
          {
-            result = Client.RestClient.Post<Schema.TrustStoreUploadSocketType>(operationHref, (object)requestObject);
+            result = Client.RestClient.Post<Schema.TrustStoreUploadSocketType>(operationHref, requestObject);
          }
          catch (Exception ex)
          {
