@@ -50,7 +50,7 @@ namespace EvteTo.VimAutomation.Common.Util10.Attributes
                 }
                 paths.AddRange(Resolve(engineIntrinsics, path));
             }
-            return value is string ? (object)paths.FirstOrDefault() : paths.ToArray();
+            return value is string ? paths.FirstOrDefault() : paths.ToArray();
         }
 
         private IEnumerable<string> Resolve(EngineIntrinsics engineIntrinsics, string path)
