@@ -109,7 +109,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       [Parameter(ParameterSetName = VcfOAuthSecurityContextParamSetName)]
       [Parameter(ParameterSetName = VcfApiTokenParamSetName)]
       [ValidateNotNull]
-      [ValidateRange((int)0, (int)65535)]
+      [ValidateRange(0, 65535)]
       public int Port
       {
          get { return this._port; }
@@ -736,7 +736,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                {
                   serverList = ViCoreServiceFactory.ViCoreService.ClientManager.ConnectViServer(
                      new List<string> { server },
-                     this._portSpecified ? this._port : (int?)null,
+                     this._portSpecified ? this._port : null,
                      this._protocol,
                      this.VcfApiToken != null ? CommonUtil.ConvertSecureStringToString(this.VcfApiToken) : null,
                      certificateValidator);
@@ -745,7 +745,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                {
                   serverList = ViCoreServiceFactory.ViCoreService.ClientManager.ConnectViServer(
                      new List<string> { server },
-                     this._portSpecified ? this._port : (int?) null,
+                     this._portSpecified ? this._port : null,
                      this._protocol,
                      this.VcfOAuthSecurityContext,
                      certificateValidator);
@@ -754,7 +754,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                {
                   serverList = ViCoreServiceFactory.ViCoreService.ClientManager.ConnectViServer(
                      new List<string> { server },
-                     this._portSpecified ? this._port : (int?) null,
+                     this._portSpecified ? this._port : null,
                      this._protocol,
                      username,
                      password,

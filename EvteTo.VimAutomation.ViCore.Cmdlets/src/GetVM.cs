@@ -338,7 +338,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                // The null-coalescing branch is never taken: the cast succeeds whenever
                // RelatedObject is non-null and yields null only when RelatedObject itself is null,
                // so this is just RelatedObject.
-               var relatedObjectEnumerable = RelatedObject as VmRelatedObjectBase[] ?? RelatedObject;
+               var relatedObjectEnumerable = RelatedObject ?? RelatedObject;
                foreach (var related in relatedObjectEnumerable)
                {
                   // Related objects that are not VmRelatedObject are skipped silently.
@@ -471,7 +471,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                // dropped here, to be picked up later by isVpcUseCase.
                if (moObj is VIContainer || moObj is Datastore || moObj is VirtualSwitchBase || moObj is DatastoreCluster)
                {
-                  locationListInternal.Add((Sdk.Types.V1.VIObjectCore)moObj);
+                  locationListInternal.Add(moObj);
                }
                else if (moObj is TagInterop)
                {

@@ -460,7 +460,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          }
          // The swapfile policy is passed as null when it was not given, so the shared check only
          // judges a policy the user actually chose.
-         SharedParameterHelper.TryValidateClusterVMSwapfilePolicy(_vmSwapfilePolicySpecified ? _vmSwapfilePolicy : (VMSwapfilePolicy?)null);
+         SharedParameterHelper.TryValidateClusterVMSwapfilePolicy(_vmSwapfilePolicySpecified ? _vmSwapfilePolicy : null);
          return true;
       }
       #endregion
@@ -587,15 +587,15 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                                            (VIContainerInterop)moList[0],
                                            _HAEnabled,
                                            _HAAdmissionControlEnabled,
-                                           _haFailoverLevelSpecified ? (int?)_HAFailoverLevel : null, // Mandatory only if EvteTo HA is enabled. 
+                                           _haFailoverLevelSpecified ? _HAFailoverLevel : null, // Mandatory only if EvteTo HA is enabled. 
                                            _DRSEnabled,
-                                           _drsAutomationLevelSpecified ? (DrsAutomationLevel?)_DRSAutomationLevel : null,
-                                           _haRestartPrioritySpecified ? (HARestartPriority?)_haRestartPriority : null,
-                                           _haIsolationResponseSpecified ? (HAIsolationResponse?)_haIsolationResponse : null,
-                                           _vmSwapfilePolicySpecified ? (VMSwapfilePolicy?)_vmSwapfilePolicy : null,
-                                           _vsanEnabledSpecified ? _vsanEnabled : (bool?)null,
-                                           _vsanEsaEnabledSpecified ? _vsanEsaEnabled : (bool?)null,
-                                           _vsanDiskClaimModeSpecified ? _vsanDiskClaimMode : (VsanDiskClaimMode?)null,
+                                           _drsAutomationLevelSpecified ? _DRSAutomationLevel : null,
+                                           _haRestartPrioritySpecified ? _haRestartPriority : null,
+                                           _haIsolationResponseSpecified ? _haIsolationResponse : null,
+                                           _vmSwapfilePolicySpecified ? _vmSwapfilePolicy : null,
+                                           _vsanEnabledSpecified ? _vsanEnabled : null,
+                                           _vsanEsaEnabledSpecified ? _vsanEsaEnabled : null,
+                                           _vsanDiskClaimModeSpecified ? _vsanDiskClaimMode : null,
                                            EVCMode,
                                            _cryptoMode,
                                            moList.OfType<BaseImageInterop>().FirstOrDefault(),

@@ -465,7 +465,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
                 // A null argument means the swapfile policy was not passed.
                 Util10.SharedParameterHelper.TryValidateClusterVMSwapfilePolicy(
-                    _vmSwapfilePolicySpecified ? (VMSwapfilePolicy?) _vmSwapfilePolicy : null);
+                    _vmSwapfilePolicySpecified ? _vmSwapfilePolicy : null);
             }
             else if (ParameterSetName.Equals(PARAMETER_SET_REMEDIATION))
             {
@@ -599,20 +599,20 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                                 {
                                     ClusterToUpdate = MoHelper.ConvertToVersion<ClusterInterop>(cluster),
                                     Name = Name,
-                                    HaEnabled = _haEnabledSpecified ? HAEnabled : (bool?)null,
-                                    HaAdmissionControlEnabled = _haAdmissionControlEnabledSpecified ? HAAdmissionControlEnabled : (bool?)null,
-                                    HaFailoverLevel = _haFailoverLevelSpecified ? HAFailoverLevel : (int?)null,
-                                    HaRestartPriority = _haRestartPrioritySpecified ? HARestartPriority : (Types.V1.Cluster.HARestartPriority?)null,
+                                    HaEnabled = _haEnabledSpecified ? HAEnabled : null,
+                                    HaAdmissionControlEnabled = _haAdmissionControlEnabledSpecified ? HAAdmissionControlEnabled : null,
+                                    HaFailoverLevel = _haFailoverLevelSpecified ? HAFailoverLevel : null,
+                                    HaRestartPriority = _haRestartPrioritySpecified ? HARestartPriority : null,
                                     HaIsolationResponse =
                                         _haIsolationResponseSpecified
-                                        ? (Types.V1.Cluster.HAIsolationResponse?) HAIsolationResponse
-                                        : (Types.V1.Cluster.HAIsolationResponse?) null,
-                                    VmSwapfilePolicy = _vmSwapfilePolicySpecified ? VMSwapfilePolicy : (VMSwapfilePolicy?)null,
-                                    DrsEnabled = _drsEnabledSpecified ? DrsEnabled : (bool?)null,
-                                    DrsAutomationLevel = _drsAutomationLevelSpecified ? DrsAutomationLevel : (DrsAutomationLevel?)null,
-                                    VsanEnabled = _vsanEnabledSpecified ? _vsanEnabled : (bool?)null,
-                                    VsanEsaEnabled = _vsanEsaEnabledSpecified ? _vsanEsaEnabled : (bool?)null,
-                                    DiskClaimMode = _vsanDiskClaimModeSpecified ? _vsanDiskClaimMode : (VsanDiskClaimMode?) null,
+                                        ? HAIsolationResponse
+                                        : null,
+                                    VmSwapfilePolicy = _vmSwapfilePolicySpecified ? VMSwapfilePolicy : null,
+                                    DrsEnabled = _drsEnabledSpecified ? DrsEnabled : null,
+                                    DrsAutomationLevel = _drsAutomationLevelSpecified ? DrsAutomationLevel : null,
+                                    VsanEnabled = _vsanEnabledSpecified ? _vsanEnabled : null,
+                                    VsanEsaEnabled = _vsanEsaEnabledSpecified ? _vsanEsaEnabled : null,
+                                    DiskClaimMode = _vsanDiskClaimModeSpecified ? _vsanDiskClaimMode : null,
                                     EvcModeSpecified = _evcModeSpecified,
                                     EvcMode = _evcMode,
                                     CryptoMode = _cryptoMode,

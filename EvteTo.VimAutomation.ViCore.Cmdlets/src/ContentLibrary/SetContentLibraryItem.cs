@@ -310,13 +310,13 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.ContentLibrary
                      // The nullable flag carries three states to the service: true, false, or null
                      // for "not specified".
                      taskList.Add(contentLibraryService.SetContentLibraryItem(contentLibraryItemInterop,
-                        Name, Notes, Files, ClearExistingFiles.IsPresent, ItemType, _disableOvfCertificateChecksSpecified ? _disableOvfCertificateChecks : (bool?)null));
+                        Name, Notes, Files, ClearExistingFiles.IsPresent, ItemType, _disableOvfCertificateChecksSpecified ? _disableOvfCertificateChecks : null));
                   }
                   else if (ParameterSetName.Equals(PARAMETER_SET_REMOTE_FILES))
                   {
                      taskList.Add(contentLibraryService.SetContentLibraryItem(contentLibraryItemInterop,
                         Name, Notes, Uri, FileName, SslThumbprint,
-                        ClearExistingFiles.IsPresent, ItemType, _disableOvfCertificateChecksSpecified ? _disableOvfCertificateChecks : (bool?)null));
+                        ClearExistingFiles.IsPresent, ItemType, _disableOvfCertificateChecksSpecified ? _disableOvfCertificateChecks : null));
                   }
                   else if (ParameterSetName.Equals(PARAMETER_SET_OVF_TEMPLATE))
                   {

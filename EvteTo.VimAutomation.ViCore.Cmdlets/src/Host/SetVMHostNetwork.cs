@@ -416,7 +416,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 
          foreach (VMHostNetworkInfoInterop networkInfo in moList)
          {
-            var message = string.Format(Strings.Core_SetVmHostNetwork_DoWork_ActionMessage, _opName, ((VMHostNetworkInfo)networkInfo).HostName);
+            var message = string.Format(Strings.Core_SetVmHostNetwork_DoWork_ActionMessage, _opName, networkInfo.HostName);
             var caption = Strings.Core_SetVmHostNetwork_DoWork_ActionCaption;
             // ConfirmImpact is High, so by default the user is asked for each host. A declined
             // host is skipped while the rest are still processed.
@@ -446,11 +446,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
                   _vmKernelGatewayDevice,
                   _domainName,
                   _hostName,
-                  _dnsFromDhcpSpecified ? (bool?)_dnsFromDhcp : null,
+                  _dnsFromDhcpSpecified ? _dnsFromDhcp : null,
                   dnsDhcpDevice,
                   _dnsAddress,
                   _searchDomain,
-                  _ipv6EnabledSpecified ? (bool?)_ipv6Enabled : null,
+                  _ipv6EnabledSpecified ? _ipv6Enabled : null,
                   _consoleV6Gateway,
                   _consoleV6GatewayDevice,
                   _vmKernelV6Gateway,

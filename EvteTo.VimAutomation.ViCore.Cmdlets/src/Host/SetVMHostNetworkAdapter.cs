@@ -705,24 +705,24 @@ public class SetVMHostNetworkAdapter : BaseCmdlet
                       IP,
                       SubnetMask,
                       Mac,
-                      _mtuSpecified ? (int?)Mtu : null,
+                      _mtuSpecified ? Mtu : null,
                       Dhcp.IsPresent,
-                      _vMotionEnabledSpecified ? (bool?)_vMotionEnabled : null,
-                      _ftSpecified ? (bool?)_faultToleranceLoggingEnabled : null,
-                      _ipv6ThroughDhcpSpecified ? (bool?)_ipv6ThroughDhcp : null,
-                      _automaticIPv6Specified ? (bool?)_automaticIPv6 : null,
+                      _vMotionEnabledSpecified ? _vMotionEnabled : null,
+                      _ftSpecified ? _faultToleranceLoggingEnabled : null,
+                      _ipv6ThroughDhcpSpecified ? _ipv6ThroughDhcp : null,
+                      _automaticIPv6Specified ? _automaticIPv6 : null,
                       _ipv6,
-                      _ipv6EnabledSpecified ? (bool?)_ipv6Enabled : null,
-                      _mtSpecified ? (bool?)_managementTrafficEnabled : null,
-                      _vsanTrafficSpecified ? (bool?)_vsanTraffic : null,
-                      _provisioningSpecified ? (bool?)_provisioning : null,
-                      _vSphereReplicationSpecified ? (bool?)_vSphereReplication : null,
-                      _vSphereReplicationNFCSpecified ? (bool?)_vSphereReplicationNFC : null,
-                      _vSphereBackupNFCSpecified ? (bool?)_vSphereBackupNFC : null,
-                      _vsanWitnessSpecified ? (bool?)_vsanWitness : null,
-                      _vsanStorgeClusterClientSpecified ? (bool?)_vsanStorgeClusterClient : null,
-                      _nvmeTcpSpecified ? (bool?)_nvmeTcp : null,
-                      _nvmeRdmaSpecified ? (bool?)_nvmeRdma : null);
+                      _ipv6EnabledSpecified ? _ipv6Enabled : null,
+                      _mtSpecified ? _managementTrafficEnabled : null,
+                      _vsanTrafficSpecified ? _vsanTraffic : null,
+                      _provisioningSpecified ? _provisioning : null,
+                      _vSphereReplicationSpecified ? _vSphereReplication : null,
+                      _vSphereReplicationNFCSpecified ? _vSphereReplicationNFC : null,
+                      _vSphereBackupNFCSpecified ? _vSphereBackupNFC : null,
+                      _vsanWitnessSpecified ? _vsanWitness : null,
+                      _vsanStorgeClusterClientSpecified ? _vsanStorgeClusterClient : null,
+                      _nvmeTcpSpecified ? _nvmeTcp : null,
+                      _nvmeRdmaSpecified ? _nvmeRdma : null);
                }
             }
             else if (ParameterSetName == MOVE_PARAMETER_SET)
@@ -732,7 +732,7 @@ public class SetVMHostNetworkAdapter : BaseCmdlet
                updatedNic = 
                   client.VirtualNetworkService.MoveVirtualNetworkAdapter(
                   nic as HostVirtualNicInterop,
-                  PortGroup as VirtualPortGroupBase);
+                  PortGroup);
             }
          }
          catch (Sdk.Types.V1.ErrorHandling.VimException.VimException vimException)

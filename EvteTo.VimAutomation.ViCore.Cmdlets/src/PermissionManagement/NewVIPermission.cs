@@ -212,7 +212,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
          // which throws if the list holds zero items or more than one.
          moList = new List<Sdk.Interop.V1.VIObjectCoreInterop>();
          moList.Add(MoHelper.ConvertToVersion<Sdk.Interop.V1.VIObjectCoreInterop>
-                            ((Sdk.Types.V1.VIObjectCore)_entity));
+                            (_entity));
 
          parameterName = "Entity";
          // Not scalar, so the base class resolves the entity to a client rather than taking the
@@ -236,17 +236,17 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
                // A resolved principal must belong to the same connection as the entity's client.
                // Its Uid gives the connection, so an account looked up on one server is never
                // applied on another.
-               if (client.ConnectionId == Sdk.Types.V1.DistinguishedName.GetConnectionDn( ((Sdk.Types.V1.VIObjectCore) _principal).Uid))
+               if (client.ConnectionId == Sdk.Types.V1.DistinguishedName.GetConnectionDn( _principal.Uid))
                {
                   string message = string.Format(
                         Strings.Core_NewVIPermission_DoWork_ActionMessage,
-                        entity.Name, ((Sdk.Types.V1.NamedObject)_principal).Name,
-                        ((Sdk.Types.V1.NamedObject)_role).Name);
+                        entity.Name, _principal.Name,
+                        _role.Name);
 
                   CreatePermission(client,
                                    message,
                                    entity,
-                                   ((Sdk.Types.V1.NamedObject)_principal).Name,
+                                   _principal.Name,
                                    _principal is VIGroupAccountInterop);
                }
                else
@@ -256,7 +256,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
                                    "Core_NewVIPermission_DoWork_PrincipalFromDifferentServerSpecified",
                                     ErrorCategory.InvalidArgument, _principal, null,
                                     typeof(VimException), ResourceHelper.ResourceService, client.ConnectionId,
-                                    ((Sdk.Types.V1.NamedObject)_principal).Name));
+                                    _principal.Name));
                }
             }
             else
@@ -269,7 +269,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
                string message = string.Format(
                     Strings.Core_NewVIPermission_DoWork_ActionMessage,
                     entity.Name, isGroup ? _groupName : _userName,
-                    ((Sdk.Types.V1.NamedObject)_role).Name);
+                    _role.Name);
 
                CreatePermission(client, message, entity, principalName, isGroup);
             }
@@ -284,7 +284,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
 
          // The role's Uid encodes its connection. It has to match this client, since role ids are
          // only meaningful on the server that issued them.
-         if (client.ConnectionId != Sdk.Types.V1.DistinguishedName.GetConnectionDn( ((Sdk.Types.V1.VIObjectCore) _role).Uid))
+         if (client.ConnectionId != Sdk.Types.V1.DistinguishedName.GetConnectionDn( _role.Uid))
          {
             isValid = false;
 
@@ -312,7 +312,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
             {
                outputPermission = client.InventoryService.NewPermission(
                   entity, principalName, isGroup,
-                  MoHelper.ConvertToVersion<RoleInterop>((Sdk.Types.V1.VIObjectCore)_role),
+                  MoHelper.ConvertToVersion<RoleInterop>(_role),
                   _propagate);
             }
             catch (NotFound e)

@@ -89,7 +89,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
             {
                // Each device is cast to PassThroughDevice to read VMId and Name, so input of any
                // other runtime type throws an invalid cast exception here.
-               if (string.IsNullOrEmpty(((PassThroughDevice)vmDevice).VMId))
+               if (string.IsNullOrEmpty(vmDevice.VMId))
                {
                   _messageHelper.WriteNonTerminatingError(ExceptionHelper.CreateClientSideException(
                      "Core_RemovePassthroughDevice_TryValidateParameterList_OnProcessRecord_InvalidPassthroughDevice",
@@ -99,11 +99,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
                      typeof(ViError),
                      ResourceHelper.ResourceService,
                      null,
-                     ((PassThroughDevice)vmDevice).Name));
+                     vmDevice.Name));
                }
                else
                {
-                  successfulTransformation.Add((PassThroughDevice)vmDevice);
+                  successfulTransformation.Add(vmDevice);
                }
             }
 
@@ -120,7 +120,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
          string actionCaption = Strings.Core_RemovePassthroughDevice_DoWork_ActionCaption;
          foreach (PassThroughDeviceInterop passthroughDevice in moList)
          {
-            string activityName = string.Format(Strings.Core_RemovePassthroughDevice_DoWork_ActionMessage, ((PassThroughDevice)passthroughDevice).Name);
+            string activityName = string.Format(Strings.Core_RemovePassthroughDevice_DoWork_ActionMessage, passthroughDevice.Name);
             // ConfirmImpact is High, so by default the user is asked before each device is
             // removed.
             if (ShouldProcess(activityName, activityName, actionCaption))

@@ -405,10 +405,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
                            _distributedSwitch.ConvertToVersion<DistributedSwitchInterop>(),
                            _networkName,
                            _portKey,
-                           _startConnectedSpecified ? (bool?)_startConnected : null,
-                           _connectedSpecified ? (bool?)_connected : null,
-                           _wakeOnLanSpecified ? (bool?)_wakeOnLan : null,
-                           _typeSpecified ? (VirtualNetworkAdapterType?)_type : null,
+                           _startConnectedSpecified ? _startConnected : null,
+                           _connectedSpecified ? _connected : null,
+                           _wakeOnLanSpecified ? _wakeOnLan : null,
+                           _typeSpecified ? _type : null,
                            ShouldRunAsync));
                   }
                   catch (global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException ex)

@@ -81,7 +81,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Appliance.Services
       {
          // Only names are checked for "not found" reports; ids from the ById set are never
          // reported as missing.
-         _outputHelper.ReportErrorIfNotFound((IList<string>)Name);
+         _outputHelper.ReportErrorIfNotFound(Name);
 
          base.EndProcessingErrorHandled();
       }
