@@ -119,7 +119,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.ContentLibrary
       private ContentLibraryItemInterop ImplFactory()
       {
          var contentLibraryService = (ContentLibraryService)ViCoreServiceFactory.ViCoreService.GetClientService(
-            (VIAutomation)VimClient, typeof(ContentLibraryService));
+            VimClient, typeof(ContentLibraryService));
          return contentLibraryService.GetContentLibraryItemById(MoRef.Value);
       }
 

@@ -265,7 +265,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          _isInitialized = false;
 
          // Created after the base constructor so that _connectionId is already set.
-         _customFieldsInitializer = new CutomFieldsLazyInitializer(_connectionId, (Annotatable)this);
+         _customFieldsInitializer = new CutomFieldsLazyInitializer(_connectionId, this);
       }
 
       internal DatastoreImpl(string uid, string name)
@@ -310,7 +310,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          _extensionData = extensionData;
          _isInitialized = true;
 
-         _customFieldsInitializer = new CutomFieldsLazyInitializer(_connectionId, (Annotatable)this);
+         _customFieldsInitializer = new CutomFieldsLazyInitializer(_connectionId, this);
       }
 
       private void InitializeDatacenter()
@@ -324,7 +324,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
       {
          if (_parentFolderId != null)
          {
-            List<FolderInterop> parentFolders = VimClient.InventoryService.GetFolder(new[] { _parentFolderId }, (string[])null, (List<VIContainerInterop>)null, true);
+            List<FolderInterop> parentFolders = VimClient.InventoryService.GetFolder(new[] { _parentFolderId }, null, null, true);
             // With zero or several matches the folder stays null, and the lookup runs again on the
             // next access.
             if (parentFolders.Count == 1)
@@ -339,7 +339,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          var objId = InteropHelper.ConvertToStringId(moRef);
          var datacenter = client.DatastoreService.GetDatacenter(objId);
 
-         return Create(moRef, client, props, extensionData, ((VIObject)datacenter).Id);
+         return Create(moRef, client, props, extensionData, datacenter.Id);
       }
 
       internal static DatastoreImpl Create(ViDatastore datastore, VimClient client, ViDatastore extensionData, string datacenterId)
@@ -348,7 +348,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          {
             // With no datacenter given, the datacenter is looked up from the datastore's id.
             var datacenter = client.DatastoreService.GetDatacenter(InteropHelper.ConvertToStringId(datastore.MoRef));
-            datacenterId = datacenter != null ? ((VIObject)datacenter).Id : null;
+            datacenterId = datacenter != null ? datacenter.Id : null;
          }
 
          var name = MoServiceImpl.DecodeViName(datastore.Summary.Name);
@@ -406,7 +406,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          {
             var objId = InteropHelper.ConvertToStringId(moRef);
             var datacenter = client.DatastoreService.GetDatacenter(objId);
-            datacenterId = datacenter != null ? ((VIObject)datacenter).Id : null;
+            datacenterId = datacenter != null ? datacenter.Id : null;
          }
 
          // If "parent" is absent, parentId is null and goes to ConvertToStringId as null.

@@ -72,7 +72,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          _userName = info.Nas.UserName;
          // Must run before GetAuthenticationMethod, which reads _fileSystemVersion to treat NFS
          // 3.0 as AUTH_SYS.
-         _fileSystemVersion = GetFileSystemVersion(((EvteTo.Vim.HostFileSystemVolume)info.Nas).Type);
+         _fileSystemVersion = GetFileSystemVersion(info.Nas.Type);
          _authenticationMethod = GetAuthenticationMethod(info.Nas.SecurityType);
          _isInitialized = true;
       }

@@ -224,11 +224,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.EsxTop
             case "U32":
             case "U64":
                ulong unsignedValue;
-               return ulong.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out unsignedValue) ? unsignedValue : (object)value;
+               return ulong.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out unsignedValue) ? unsignedValue : value;
             case "S32":
             case "S64":
                long signedValue;
-               return long.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out signedValue) ? signedValue : (object)value;
+               return long.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out signedValue) ? signedValue : value;
             case "BOOL":
                return value == "1" || string.Equals(value, "true", StringComparison.OrdinalIgnoreCase);
             default:

@@ -53,7 +53,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
       /// </summary>
       public bool? IncomingEnabled
       {
-         get { return _incomingEnabled ?? (_policy.IncomingBlocked.HasValue ? !_policy.IncomingBlocked.Value : (bool?)null); }
+         get { return _incomingEnabled ?? (_policy.IncomingBlocked.HasValue ? !_policy.IncomingBlocked.Value : null); }
       }
 
       /// <summary>
@@ -61,7 +61,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
       /// </summary>
       public bool? OutgoingEnabled
       {
-         get { return _outgoingEnabled ?? (_policy.OutgoingBlocked.HasValue ? !_policy.OutgoingBlocked.Value : (bool?)null); }
+         get { return _outgoingEnabled ?? (_policy.OutgoingBlocked.HasValue ? !_policy.OutgoingBlocked.Value : null); }
       }
 
       /// <summary>

@@ -129,7 +129,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
                             else
                             {
                                 CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(
-                                    (VimException)_client.ErrorService.ConvertRawServerException("Client20_MoServiceImpl_GetNetInteropView_ViError", ex));
+                                    _client.ErrorService.ConvertRawServerException("Client20_MoServiceImpl_GetNetInteropView_ViError", ex));
                             }
                         }
                     }
@@ -137,7 +137,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
                 else
                 {
                     CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(
-                        (VimException)_client.ErrorService.ConvertRawServerException("Client20_MoServiceImpl_GetNetInteropView_ViError", vEx));
+                        _client.ErrorService.ConvertRawServerException("Client20_MoServiceImpl_GetNetInteropView_ViError", vEx));
                 }
             }
 

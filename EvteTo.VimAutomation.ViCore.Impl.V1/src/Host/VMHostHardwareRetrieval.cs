@@ -179,7 +179,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Utils
          {
             return result;
          }
-         return DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out result) ? result : (DateTime?)null;
+         return DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out result) ? result : null;
       }
    }
 }

@@ -104,7 +104,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          get
          {
             var text = Config?.DasConfig?.DefaultVmSettings?.RestartPriority;
-            return text == null ? (HARestartPriority?)null : UniversalConverter.Convert<string, HARestartPriority>(text);
+            return text == null ? null : UniversalConverter.Convert<string, HARestartPriority>(text);
          }
       }
 
@@ -113,7 +113,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          get
          {
             var text = Config?.DasConfig?.DefaultVmSettings?.IsolationResponse;
-            return text == null ? (HAIsolationResponse?)null : UniversalConverter.Convert<string, HAIsolationResponse>(text);
+            return text == null ? null : UniversalConverter.Convert<string, HAIsolationResponse>(text);
          }
       }
 
@@ -181,7 +181,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          get
          {
             var text = Config?.VmSwapPlacement;
-            return text == null ? (VMSwapfilePolicy?)null : UniversalConverter.Convert<string, VMSwapfilePolicy>(text);
+            return text == null ? null : UniversalConverter.Convert<string, VMSwapfilePolicy>(text);
          }
       }
 
@@ -200,7 +200,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          get
          {
             var autoClaim = Config?.VsanConfigInfo?.DefaultConfig?.AutoClaimStorage;
-            return autoClaim == null ? (VsanDiskClaimMode?)null : (autoClaim.Value ? Types.V1.Vsan.VsanDiskClaimMode.Automatic : Types.V1.Vsan.VsanDiskClaimMode.Manual);
+            return autoClaim == null ? null : (autoClaim.Value ? Types.V1.Vsan.VsanDiskClaimMode.Automatic : Types.V1.Vsan.VsanDiskClaimMode.Manual);
          }
       }
 
@@ -218,7 +218,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          get
          {
             var text = Config?.CryptoConfig?.CryptoMode;
-            return text == null ? (CryptoMode?)null : UniversalConverter.Convert<string, CryptoMode>(text);
+            return text == null ? null : UniversalConverter.Convert<string, CryptoMode>(text);
          }
       }
 

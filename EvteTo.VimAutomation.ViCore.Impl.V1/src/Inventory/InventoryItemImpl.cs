@@ -182,7 +182,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
       protected static long? GetLong(IDictionary<string, object> props, string path)
       {
          var value = GetProperty(props, path);
-         return value == null ? (long?)null : Convert.ToInt64(value);
+         return value == null ? null : Convert.ToInt64(value);
       }
 
       /// <summary>
@@ -191,7 +191,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
       protected static bool? GetBool(IDictionary<string, object> props, string path)
       {
          var value = GetProperty(props, path);
-         return value == null ? (bool?)null : Convert.ToBoolean(value);
+         return value == null ? null : Convert.ToBoolean(value);
       }
 
       /// <summary>

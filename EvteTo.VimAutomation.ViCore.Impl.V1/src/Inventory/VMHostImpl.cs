@@ -192,7 +192,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          get
          {
             Initialize();
-            return _cryptoState == null ? (HostCryptoState?)null : UniversalConverter.Convert<string, HostCryptoState>(_cryptoState);
+            return _cryptoState == null ? null : UniversalConverter.Convert<string, HostCryptoState>(_cryptoState);
          }
       }
 
@@ -367,8 +367,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          {
             if (!_swapfilePolicyInitialized && ParentId != null)
             {
-               var placement = ((MoServiceImpl)VimClient.MoService).GetMoSingleProperty(ParentId, "configurationEx.vmSwapPlacement");
-               _swapfilePolicy = placement == null ? (VMSwapfilePolicy?)null : UniversalConverter.Convert<string, VMSwapfilePolicy>(placement.ToString());
+               var placement = VimClient.MoService.GetMoSingleProperty(ParentId, "configurationEx.vmSwapPlacement");
+               _swapfilePolicy = placement == null ? null : UniversalConverter.Convert<string, VMSwapfilePolicy>(placement.ToString());
                _swapfilePolicyInitialized = true;
             }
             return _swapfilePolicy;
@@ -381,7 +381,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          {
             if (_storageInfo == null)
             {
-               var storageSystem = ((MoServiceImpl)VimClient.MoService).GetMoSingleProperty(Id, "configManager.storageSystem") as ManagedObjectReference;
+               var storageSystem = VimClient.MoService.GetMoSingleProperty(Id, "configManager.storageSystem") as ManagedObjectReference;
                if (storageSystem != null)
                {
                   _storageInfo = new Host.Storage.VMHostStorageInfoImpl(InteropHelper.ConvertToStringId(storageSystem), Id, VimClient);
@@ -418,7 +418,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          {
             if (_timeZone == null)
             {
-               var zone = ((MoServiceImpl)VimClient.MoService).GetMoSingleProperty(Id, "config.dateTimeInfo.timeZone") as HostDateTimeSystemTimeZone;
+               var zone = VimClient.MoService.GetMoSingleProperty(Id, "config.dateTimeInfo.timeZone") as HostDateTimeSystemTimeZone;
                if (zone != null)
                {
                   _timeZone = new VMHostTimeZoneImpl(Uid, zone.Key, zone.Name, zone.Description, zone.GmtOffset);
@@ -434,7 +434,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          {
             if (_firewallDefaultPolicy == null)
             {
-               var policy = ((MoServiceImpl)VimClient.MoService).GetMoSingleProperty(Id, "config.firewall.defaultPolicy") as EvteTo.Vim.HostFirewallDefaultPolicy;
+               var policy = VimClient.MoService.GetMoSingleProperty(Id, "config.firewall.defaultPolicy") as EvteTo.Vim.HostFirewallDefaultPolicy;
                if (policy != null)
                {
                   _firewallDefaultPolicy = new VMHostFirewallDefaultPolicyImpl(Uid, Id, policy);

@@ -890,8 +890,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
                   // Converted through the string form when present. Otherwise it stays null rather
                   // than defaulting to an enum value.
                   migrationEncryption = val != null
-                     ? (VMMigrationEncryptionMode?)UniversalConverter.Convert<string, VMMigrationEncryptionMode>(val.ToString())
-                     : (VMMigrationEncryptionMode?)null;
+                     ? UniversalConverter.Convert<string, VMMigrationEncryptionMode>(val.ToString())
+                     : null;
                   break;
                case "config.cpuHotAddEnabled":
                   cpuHotAddEnabled = (bool?)val;
@@ -976,7 +976,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 
          var objectId = DistinguishedName.GetRdnValue(objectUid);
 
-         var moService = ((MoServiceImpl)vimClient.MoService);
+         var moService = vimClient.MoService;
          // The raw property is unboxed directly as bool.
          return (bool)moService.GetMoSingleProperty(objectId, "config.template");
       }

@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Log
       /// </summary>
       public VIObject SourceEntity
       {
-         get { return _host != null ? (VIObject)_host : _server; }
+         get { return _host != null ? _host : _server; }
       }
 
       /// <summary>

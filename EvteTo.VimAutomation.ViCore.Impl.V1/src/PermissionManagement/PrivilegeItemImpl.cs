@@ -62,7 +62,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.PermissionManagement
          // Fetches the privilege groups of this connection and picks the one whose Id matches the
          // parent id. The cast fails if the client for this connection can no longer be found.
          var privilegeGroups = ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(ServerId).InventoryService.GetPrivilege(true, false, null, null);
-         _parentGroup = (PrivilegeGroup)Array.Find(privilegeGroups, interop => ((Privilege)interop).Id == _parentGroupId);
+         _parentGroup = (PrivilegeGroup)Array.Find(privilegeGroups, interop => interop.Id == _parentGroupId);
       }
 
       #endregion

@@ -77,7 +77,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // Errors for one host are reported through the error service, not thrown, so the
                // loop goes on to the other hosts. The lookup below still runs for the failed host.
                CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                  (SdkVimException)Client.ErrorService.ConvertRawServerException(
+                  Client.ErrorService.ConvertRawServerException(
                      "ViCore_CertificatesServiceImpl_AddHostsTrustedCertificate",
                      ex));
             }
@@ -148,7 +148,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             catch (VimException ex)
             {
                CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                  (SdkVimException)Client.ErrorService.ConvertRawServerException(
+                  Client.ErrorService.ConvertRawServerException(
                      "ViCore_CertificatesServiceImpl_GetHostsMachineCertificates",
                      ex));
                // The host is skipped after its error has been reported, so the result can hold
@@ -162,7 +162,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // The certificate bytes arrive as a signed byte array and are reinterpreted as an
             // unsigned one through Array; both types share the same bit layout.
             var cert = new X509Certificate2((byte[])(Array)hostSystem.Config.Certificate);
-            yield return CreateViMachineCertificateInfo(cert, (VMHost)host);
+            yield return CreateViMachineCertificateInfo(cert, host);
          }
       }
 
@@ -192,7 +192,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             catch (VimException ex)
             {
                CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                  (SdkVimException)Client.ErrorService.ConvertRawServerException(
+                  Client.ErrorService.ConvertRawServerException(
                      "ViCore_CertificatesServiceImpl_GetHostsTrustedCertificates",
                      ex));
                continue;
@@ -297,7 +297,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          // The owning server is found through the connection id of this client.
          yield return CreateViMachineCertificateInfo(cert.Cert.PemToCertificate(),
-               (EvteTo.VimAutomation.ViCore.Types.V1.VIServer)
+               
                ViCoreServiceFactory.ViCoreService.ClientManager.GetServerByConnectionId(
                   Client.ConnectionId));
       }
@@ -404,9 +404,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      OrganizationUnit = orgUnit,
                      CommonName = commonName,
                      SubjectAltName = altName != null ? altName.ToList() : null,
-                     KeySize = keySize > 0 ? keySize : (uint?)null
+                     KeySize = keySize > 0 ? keySize : null
                   })?.Csr,
-               (VIServer)ViCoreServiceFactory.ViCoreService.ClientManager.
+               ViCoreServiceFactory.ViCoreService.ClientManager.
                   GetServerByConnectionId(Client.ConnectionId));
          }
          catch (ApiException ex)
@@ -709,7 +709,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          return CreateViTrustedCertificateInfo(chainId, cert,
-            (EvteTo.VimAutomation.ViCore.Types.V1.VIServer)
+            
             ViCoreServiceFactory.ViCoreService.ClientManager.GetServerByConnectionId(
                Client.ConnectionId));
       }

@@ -59,7 +59,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          CredentialPromptCallback credentialPromptCallback,
          ServerConnectedCallback callback)
       {
-         return ConnectViServer(server, port, protocol, user, password, sessionId, (IServerCertificateValidationHandler)null, credentialPromptCallback, callback);
+         return ConnectViServer(server, port, protocol, user, password, sessionId, null, credentialPromptCallback, callback);
       }
 
       public List<VIServerInterop> ConnectViServer(
@@ -73,7 +73,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          CredentialPromptCallback credentialPromptCallback,
          ServerConnectedCallback callback)
       {
-         return ConnectViServer(server, port, protocol, user, password, sessionId, (SamlSecurityContext)null, certificateValidator, credentialPromptCallback, callback);
+         return ConnectViServer(server, port, protocol, user, password, sessionId, null, certificateValidator, credentialPromptCallback, callback);
       }
 
       public List<VIServerInterop> ConnectViServer(
@@ -88,7 +88,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          CredentialPromptCallback credentialPromptCallback,
          ServerConnectedCallback callback)
       {
-         return ConnectViServer(server, port, protocol, user, password, sessionId, samlSecurityContext, (VcfOAuthSecurityContext)null, (string)null, certificateValidator, credentialPromptCallback, callback);
+         return ConnectViServer(server, port, protocol, user, password, sessionId, samlSecurityContext, null, null, certificateValidator, credentialPromptCallback, callback);
       }
 
       public List<VIServerInterop> ConnectViServer(
@@ -99,7 +99,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          IServerCertificateValidationHandler certificateValidator,
          ServerConnectedCallback callback)
       {
-         return ConnectViServer(server, port, protocol, (string)null, (string)null, (string)null, (SamlSecurityContext)null, vcfOAuthSecurityContext, (string)null, certificateValidator, (CredentialPromptCallback)null, callback);
+         return ConnectViServer(server, port, protocol, null, null, null, null, vcfOAuthSecurityContext, null, certificateValidator, null, callback);
       }
 
       public List<VIServerInterop> ConnectViServer(
@@ -110,7 +110,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          IServerCertificateValidationHandler certificateValidator,
          ServerConnectedCallback callback)
       {
-         return ConnectViServer(server, port, protocol, (string)null, (string)null, (string)null, (SamlSecurityContext)null, (VcfOAuthSecurityContext)null, apiToken, certificateValidator, (CredentialPromptCallback)null, callback);
+         return ConnectViServer(server, port, protocol, null, null, null, null, null, apiToken, certificateValidator, null, callback);
       }
 
       private List<VIServerInterop> ConnectViServer(
@@ -239,7 +239,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       //     The Server object.
       public VIServerInterop ConnectViServer(string protocol, string server, int port, string sessionId, VIAutomation clientToUse)
       {
-         return ConnectViServer(protocol, server, port, sessionId, clientToUse, (IServerCertificateValidationHandler)null);
+         return ConnectViServer(protocol, server, port, sessionId, clientToUse, null);
       }
 
       public VIServerInterop ConnectViServer(string protocol,

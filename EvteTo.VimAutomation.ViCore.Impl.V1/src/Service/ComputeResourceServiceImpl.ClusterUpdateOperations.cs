@@ -560,7 +560,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             catch (Exception e)
             {
                CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                  (VimException)_client.ErrorService.ConvertRawServerException(
+                  _client.ErrorService.ConvertRawServerException(
                      "Client20_ComputeResourceServiceImpl_UpdateCluster_ViError", e));
             }
          }

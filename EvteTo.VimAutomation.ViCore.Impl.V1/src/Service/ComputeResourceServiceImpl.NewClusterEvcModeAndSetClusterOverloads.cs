@@ -98,7 +98,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         cryptoMode,
                         baseImage,
                         addOn,
-                        (LcmSoftwareSpecificationInterop)null);
+                        null);
         }
 
         public ClusterInterop NewCluster(
@@ -140,8 +140,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         cryptoMode,
                         baseImage,
                         addOn,
-                        (ComponentInterop[])null,
-                        (string[])null,
+                        null,
+                        null,
                         softwareSpec);
         }
 
@@ -411,7 +411,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             var folder = new EvteTo.Vim.Folder(
                 _client.ConnectivityService.ViNetClient,
-                InteropHelper.ConvertToMoRef(((VIObject)location).Id));
+                InteropHelper.ConvertToMoRef(location.Id));
 
             // Config updates run after the HA, DRS and swap fields are set, so they can overwrite
             // those fields. They run before DesiredSoftwareSpec and SoftwareSpecId are filled, so
@@ -449,7 +449,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (softwareSpec != null)
             {
                 // Only the ID of the software specification is sent, not its content.
-                clusterSpec.SoftwareSpecId = ((VIObject)softwareSpec).Id;
+                clusterSpec.SoftwareSpecId = softwareSpec.Id;
             }
 
             ManagedObjectReference clusterMoRef;
@@ -759,7 +759,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         baseImage,
                         addOn,
                         components,
-                        (PackageInterop)null);
+                        null);
         }
 
         public TaskInterop SetCluster(

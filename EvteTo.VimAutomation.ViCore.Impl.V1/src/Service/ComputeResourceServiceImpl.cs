@@ -91,7 +91,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
                         if (depotOverridesSpecified)
                         {
-                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>((VIAutomation)_client).SetDepotOverrides(host, depotOverrides.Select(x => new Uri(x)));
+                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>(_client).SetDepotOverrides(host, depotOverrides.Select(x => new Uri(x)));
                         }
 
                         if (baseImageSpecified || vendorAddOnSpecified || componentsSpecified || removedComponentsSpecified || firmwareAddonSpecified)
@@ -103,13 +103,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                 // the desired state.
                                 _client.ConnectivityService.TryValidateApiVersionSupported(8, 0, 3, "RemovedComponent");
                             }
-                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>((VIAutomation)_client).SetVMHostDesiredState(host, baseImage, vendorAddOn, components, removedComponents, firmwareAddon,
+                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>(_client).SetVMHostDesiredState(host, baseImage, vendorAddOn, components, removedComponents, firmwareAddon,
                                 baseImageSpecified, vendorAddOnSpecified, componentsSpecified, removedComponentsSpecified, firmwareAddonSpecified);
                         }
 
                         if (softwareSpec != null)
                         {
-                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>((VIAutomation)_client).SetSoftwareSpecification(host, softwareSpec);
+                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>(_client).SetSoftwareSpecification(host, softwareSpec);
                         }
 
                         // Cached host objects now hold old state, so every cached host entry is
@@ -154,18 +154,18 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
                         if (depotOverridesSpecified)
                         {
-                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>((VIAutomation)_client).SetDepotOverrides(host, depotOverrides.Select(x => new Uri(x)));
+                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>(_client).SetDepotOverrides(host, depotOverrides.Select(x => new Uri(x)));
                         }
 
                         if (baseImageSpecified || vendorAddOnSpecified || componentsSpecified || removedComponentsSpecified || firmwareAddonSpecified)
                         {
-                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>((VIAutomation)_client).SetVMHostDesiredState(host, baseImage, vendorAddOn, components, removedComponents, firmwareAddon,
+                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>(_client).SetVMHostDesiredState(host, baseImage, vendorAddOn, components, removedComponents, firmwareAddon,
                                 baseImageSpecified, vendorAddOnSpecified, componentsSpecified, removedComponentsSpecified, firmwareAddonSpecified);
                         }
 
                         if (softwareSpec != null)
                         {
-                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>((VIAutomation)_client).SetSoftwareSpecification(host, softwareSpec);
+                            ViCoreServiceFactory.ViCoreService.GetClientService<LcmService>(_client).SetSoftwareSpecification(host, softwareSpec);
                         }
 
                         _client.MoCacheService.InvalidateCacheByType(typeof(InventoryServiceInterop.VMHostInterop));
@@ -194,7 +194,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             catch (Exception exception)
             {
-                CoreServiceFactory.CoreService.ErrorService.ProcessError((VimException)_client.ErrorService.ConvertRawServerException("ViCore_ComputeResourceServiceImpl_UpdateHostLicense_ServerError", exception));
+                CoreServiceFactory.CoreService.ErrorService.ProcessError(_client.ErrorService.ConvertRawServerException("ViCore_ComputeResourceServiceImpl_UpdateHostLicense_ServerError", exception));
             }
         }
 

@@ -74,7 +74,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 var moveTask = folder.MoveIntoFolder_Task(
                     new ManagedObjectReference[] { InteropHelper.ConvertToMoRef(datacenter.Id) });
                 taskToReturn = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(moveTask, "Task"),
-                    (CmdletTaskInfoProvider)(a => new MoveTaskInfoImpl(CmdletTaskNameListViCore.MOVE_DATACENTER, isRequestedAsync, new VIObjectInterop[] { datacenter }, destination)));
+                    a => new MoveTaskInfoImpl(CmdletTaskNameListViCore.MOVE_DATACENTER, isRequestedAsync, new VIObjectInterop[] { datacenter }, destination));
             }
             catch (Exception portalException)
             {

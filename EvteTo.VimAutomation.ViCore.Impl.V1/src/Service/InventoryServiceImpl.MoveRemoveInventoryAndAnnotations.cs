@@ -41,7 +41,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 				// Storage, pool, folder and policy are left null so only the destination container
 				// changes; the SSL thumbprint is passed through for moves that cross to another
 				// server.
-				task = _client.VmService.MoveVM((VirtualMachineInterop)item, destination, (StorageResourceInterop)null, null, null, isRequestedAsync, null, null, null, null, (FolderContainerInterop)null, (StoragePolicyInterop)null, destinationSslThumbprint, destinationSslThumbprintSpecified);
+				task = _client.VmService.MoveVM((VirtualMachineInterop)item, destination, null, null, null, isRequestedAsync, null, null, null, null, null, null, destinationSslThumbprint, destinationSslThumbprintSpecified);
 			}
 			else if (item is VMHostInterop)
 			{
@@ -156,7 +156,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 		private void RemoveAnnotationApiNot20(int key)
 		{
 			EvteTo.Vim.CustomFieldsManager customFieldsManager = new EvteTo.Vim.CustomFieldsManager(_client.ConnectivityService.ViNetClient, _client.ConnectivityService.ViNetClient.ServiceContent.CustomFieldsManager);
-			((ViewBase)customFieldsManager).UpdateViewData(new string[1] { "Field" });
+			customFieldsManager.UpdateViewData(new string[1] { "Field" });
 			if (!Array.Exists(customFieldsManager.Field, (CustomFieldDef field) => field.Key == key))
 			{
 				throw ExceptionHelper.CreateClientSideException("Client20_InventoryServiceImpl_RemoveAnnotation_NotFound", ErrorCategory.ObjectNotFound, null, null, typeof(VimException), ResourceHelper.ResourceService, _client.ConnectionId);
@@ -399,7 +399,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 			EvteTo.Vim.CustomFieldsManager customFieldsManager = new EvteTo.Vim.CustomFieldsManager(_client.ConnectivityService.ViNetClient, _client.ConnectivityService.ViNetClient.ServiceContent.CustomFieldsManager);
 			try
 			{
-				((ViewBase)customFieldsManager).UpdateViewData(new string[1] { "field" });
+				customFieldsManager.UpdateViewData(new string[1] { "field" });
 			}
 			catch (Exception cause)
 			{

@@ -687,7 +687,7 @@ public partial class InventoryServiceImpl : InventoryService
          roles = new List<RoleInterop>(CommonUtil.FilterStream(roles, "Name", name, true));
 
       if (idFilter != null)
-         roles.RemoveAll(role => !Array.Exists(idFilter, id => ((Role)role).Id.ToString() == id));
+         roles.RemoveAll(role => !Array.Exists(idFilter, id => role.Id.ToString() == id));
 
       return roles.ToArray();
    }

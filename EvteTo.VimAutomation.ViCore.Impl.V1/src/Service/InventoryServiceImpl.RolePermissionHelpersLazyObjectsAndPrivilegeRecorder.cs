@@ -164,7 +164,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                catch (Exception ex)
                {
                   CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                     (VimException)_client.ErrorService.ConvertRawServerException("Client20_InventoryServiceImpl_GetPermission_VIError", ex));
+                     _client.ErrorService.ConvertRawServerException("Client20_InventoryServiceImpl_GetPermission_VIError", ex));
                }
             }
          }
@@ -177,7 +177,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             catch (Exception ex)
             {
                CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                  (VimException)_client.ErrorService.ConvertRawServerException("Client20_InventoryServiceImpl_GetPermission_VIError", ex));
+                  _client.ErrorService.ConvertRawServerException("Client20_InventoryServiceImpl_GetPermission_VIError", ex));
             }
          }
 
@@ -216,7 +216,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                catch (Exception ex)
                {
                   CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                     (VimException)_client.ErrorService.ConvertRawServerException("Client20_InventoryServiceImpl_GetPermission_VIError", ex));
+                     _client.ErrorService.ConvertRawServerException("Client20_InventoryServiceImpl_GetPermission_VIError", ex));
                }
             }
 

@@ -153,7 +153,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             // update vSwitches
             foreach (var vswitch in virtualSwitchFilter)
-               ((VirtualNetworkServiceImpl)_client.VirtualNetworkService).GetVirtualSwitch(vswitch.Id, vswitch.VMHostId, ((HostSystem)((EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData)vswitch.VMHost).ExtensionData).ConfigManager.NetworkSystem.ConvertToStringId());
+               ((VirtualNetworkServiceImpl)_client.VirtualNetworkService).GetVirtualSwitch(vswitch.Id, vswitch.VMHostId, ((HostSystem)vswitch.VMHost.ExtensionData).ConfigManager.NetworkSystem.ConvertToStringId());
 
             // it is important to create a unique list here so that
             // we don't pass in the same host twice, potentially getting

@@ -78,7 +78,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             throw _client.ErrorService.ConvertRawServerException("Client20_MoServiceImpl_MoveIntoFolder_ViError", viException);
          }
          return _client.TaskService.GetTaskById(MoRefToUid(taskMoRef, "Task"),
-            (EvteTo.VimAutomation.Sdk.Util10.Task.CmdletTaskInfoProvider)(task => new EvteTo.VimAutomation.ViCore.Impl.V1.Task.MoveTaskInfoImpl(cmdletTaskName, isRequestedAsync, new[] { obj }, destination)));
+            task => new EvteTo.VimAutomation.ViCore.Impl.V1.Task.MoveTaskInfoImpl(cmdletTaskName, isRequestedAsync, new[] { obj }, destination));
       }
       #endregion
 

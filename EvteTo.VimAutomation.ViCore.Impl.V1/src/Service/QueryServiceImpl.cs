@@ -661,9 +661,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                 null,
                                                 InteropHelper.
                                                    ConvertToStringId(
-                                                      ((NoPermission)notAuthException).Object),
-                                                ((NoPermission)notAuthException).PrivilegeId,
-                                                ((NoPermission)notAuthException)
+                                                      notAuthException.Object),
+                                                notAuthException.PrivilegeId,
+                                                notAuthException
                                                    .MissingPrivileges?.Select(
                                                       x =>
                                                          new EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.EntityPrivileges

@@ -483,7 +483,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             foreach (var sample in sampleList)
             {
-               currentSample = (SampleInterop)sample;
+               currentSample = sample;
                // The key joins MetricId and Instance, so each instance of a counter is limited
                // separately.
                string key = string.Format("{0}.{1}", currentSample.MetricId, currentSample.Instance);
@@ -1539,7 +1539,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                logHeader = new EvteTo.Vim.DiagnosticManager(_client.ConnectivityService.ViNetClient, _client.ConnectivityService.ViNetClient.ServiceContent.DiagnosticManager).BrowseDiagnosticLog(
                    hostMoRef, key,
                    startLineNum,
-                   numLinesSpecified ? numLines - totalLinesRetrieved : (int?)null);
+                   numLinesSpecified ? numLines - totalLinesRetrieved : null);
             }
             catch (Exception viError)
             {

@@ -474,7 +474,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 }
                 catch (Exception e)
                 {
-                    EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError((EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException)_client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_CreateProfileByMoRef_ViError", e));
+                    EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError(_client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_CreateProfileByMoRef_ViError", e));
                 }
             }
 

@@ -53,7 +53,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             catch (VimException ex)
             {
                CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(
-                  (VimExceptionInterop)_client.ErrorService.ConvertRawServerException(
+                  _client.ErrorService.ConvertRawServerException(
                      "Client20_SystemManagementServiceImpl_GetVMHostProfileUserConfiguration_ViError",
                      ex));
                continue;
@@ -122,7 +122,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             catch (VimException ex)
             {
                CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(
-                  (VimExceptionInterop)_client.ErrorService.ConvertRawServerException(
+                  _client.ErrorService.ConvertRawServerException(
                      "Client20_SystemManagementServiceImpl_GetVMHostProfileVmPortGroupConfiguration_ViError",
                      ex));
                continue;
@@ -166,7 +166,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             catch (VimException ex)
             {
                CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(
-                  (VimExceptionInterop)_client.ErrorService.ConvertRawServerException(
+                  _client.ErrorService.ConvertRawServerException(
                      "Client20_SystemManagementServiceImpl_GetVMHostProfileStorageDeviceConfiguration_ViError",
                      ex));
                continue;

@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // holds only items that were updated.
             try
             {
-               profile = (HostProfile)((Types.VMHostProfileImageCacheConfiguration)icc).HostProfile.ExtensionData;
+               profile = (HostProfile)icc.HostProfile.ExtensionData;
                // Refreshing from the server before editing means the change is applied to the
                // current stored profile and not to stale view data.
                profile.UpdateViewData();
@@ -75,7 +75,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // The result is read back from the profile after the save, so it shows what the server
             // kept and not the values passed in. First() assumes the lookup finds at least one
             // entry for this profile.
-            yield return GetVMHostProfileImageCacheConfiguration(new [] {(Interop.VMHostProfileInterop)((Types.VMHostProfileImageCacheConfiguration)icc).HostProfile}).First();
+            yield return GetVMHostProfileImageCacheConfiguration(new [] {(Interop.VMHostProfileInterop)icc.HostProfile}).First();
          }
       }
 
@@ -113,7 +113,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                // The item itself is passed to SetStorageDeviceConfiguration below, so that call
                // can find the device it names within the profile.
-               profile = (HostProfile)((Types.VMHostProfileStorageDeviceConfiguration)sdc).HostProfile.ExtensionData;
+               profile = (HostProfile)sdc.HostProfile.ExtensionData;
                profile.UpdateViewData();
             }
             catch (Sdk.ErrorHandling.VimException.VimException ex)
@@ -142,7 +142,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             // The read-back is filtered by device name as well as profile, so First() returns this
             // device and not another one on the same profile.
-            yield return GetVMHostProfileStorageDeviceConfiguration(new [] {(Interop.VMHostProfileInterop)((Types.VMHostProfileStorageDeviceConfiguration)sdc).HostProfile}, new [] {((Types.VMHostProfileStorageDeviceConfiguration)sdc).DeviceName}).First();
+            yield return GetVMHostProfileStorageDeviceConfiguration(new [] {(Interop.VMHostProfileInterop)sdc.HostProfile}, new [] {sdc.DeviceName}).First();
          }
       }
 
@@ -166,7 +166,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // On either error the item is reported and skipped, and nothing is yielded for it.
             try
             {
-               profile = (HostProfile)((Types.VMHostProfileUserConfiguration)uc).HostProfile.ExtensionData;
+               profile = (HostProfile)uc.HostProfile.ExtensionData;
                profile.UpdateViewData();
             }
             catch (Sdk.ErrorHandling.VimException.VimException ex)
@@ -191,7 +191,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // When the profile has a Security section, only root can be set, through the legacy
                // path. Any other name is reported as unsupported. The comparison is exact and
                // case-sensitive.
-               if (((Types.VMHostProfileUserConfiguration)uc).UserName.Equals("root"))
+               if (uc.UserName.Equals("root"))
                {
                   // The legacy setter returns the apply profile that is then saved, so its result
                   // replaces profileCopy.
@@ -201,7 +201,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   UpdateAndValidateHostProfile(profile, profileCopy, true);
 
                   // The read-back is filtered by user name, so First() returns this user's entry.
-                  yield return GetVMHostProfileUserConfiguration(new List<Interop.VMHostProfileInterop> { (Interop.VMHostProfileInterop)((Types.VMHostProfileUserConfiguration)uc).HostProfile }, new [] { ((Types.VMHostProfileUserConfiguration)uc).UserName }).First();
+                  yield return GetVMHostProfileUserConfiguration(new List<Interop.VMHostProfileInterop> { (Interop.VMHostProfileInterop)uc.HostProfile }, new [] { uc.UserName }).First();
                }
                else
                {
@@ -209,7 +209,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(ExceptionHelper.CreateClientSideException("Core_SystemManagementServiceImpl_SetVMHostProfileUserConfiguration_NoSupportNonRootUser", Sdk.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(Sdk.ErrorHandling.VimException.VimException), ResourceHelper.ResourceService, _client.ConnectionId));
                }
             }
-            else if (!((Types.VMHostProfileUserConfiguration)uc).UserName.Equals("root") && passwordPolicy == Types.VMHostProfilePasswordPolicy.Default)
+            else if (!uc.UserName.Equals("root") && passwordPolicy == Types.VMHostProfilePasswordPolicy.Default)
             {
                // Without a Security section, a non-root user needs an explicit password policy,
                // because NotDefined gives this path no settings to apply. Root with NotDefined
@@ -220,7 +220,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                // Only the first matching user profile is changed, even when the lookup returns
                // more than one.
-               List<ApplyProfile> uconfigs = GetUserProfiles(profileCopy, new [] { ((Types.VMHostProfileUserConfiguration)uc).UserName });
+               List<ApplyProfile> uconfigs = GetUserProfiles(profileCopy, new [] { uc.UserName });
                // If no profile for this user name exists, nothing is saved and the item is
                // reported as not found.
                if (!CommonUtil.IsEmpty(uconfigs))
@@ -234,11 +234,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   UpdateAndValidateHostProfile(profile, profileCopy, true);
 
                   // The read-back is filtered by user name, so First() returns this user's entry.
-                  yield return GetVMHostProfileUserConfiguration(new List<Interop.VMHostProfileInterop> { (Interop.VMHostProfileInterop)((Types.VMHostProfileUserConfiguration)uc).HostProfile }, new [] { ((Types.VMHostProfileUserConfiguration)uc).UserName }).First();
+                  yield return GetVMHostProfileUserConfiguration(new List<Interop.VMHostProfileInterop> { (Interop.VMHostProfileInterop)uc.HostProfile }, new [] { uc.UserName }).First();
                }
                else
                {
-                  CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(ExceptionHelper.CreateClientSideException("Core_SystemManagementServiceImpl_SetVMHostProfileUserConfiguration_UserNameNotFound", Sdk.ErrorHandling.VimException.ErrorCategory.NotFound, null, null, typeof(Sdk.ErrorHandling.VimException.VimException), ResourceHelper.ResourceService, _client.ConnectionId, ((Types.VMHostProfileUserConfiguration)uc).UserName));
+                  CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(ExceptionHelper.CreateClientSideException("Core_SystemManagementServiceImpl_SetVMHostProfileUserConfiguration_UserNameNotFound", Sdk.ErrorHandling.VimException.ErrorCategory.NotFound, null, null, typeof(Sdk.ErrorHandling.VimException.VimException), ResourceHelper.ResourceService, _client.ConnectionId, uc.UserName));
                }
             }
          }
@@ -264,7 +264,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // On either error the item is reported and skipped, and nothing is yielded for it.
             try
             {
-               profile = (HostProfile)((Types.VMHostProfileVmPortGroupConfiguration)pc).HostProfile.ExtensionData;
+               profile = (HostProfile)pc.HostProfile.ExtensionData;
                profile.UpdateViewData();
             }
             catch (Sdk.ErrorHandling.VimException.VimException ex)
@@ -284,12 +284,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var profileCopy = ((HostProfileConfigInfo)profile.Config).ApplyProfile;
 
             // Set configuration
-            var vmConfigs = GetPortGroupProfiles(profileCopy, new[] { ((Types.VMHostProfileVmPortGroupConfiguration)pc).PortGroupName });
+            var vmConfigs = GetPortGroupProfiles(profileCopy, new[] { pc.PortGroupName });
 
             // The update goes ahead only if a matching port group profile exists and the item's
             // own switch name exactly equals vSwitchName. Otherwise the item is reported as not
             // found, even if the port group exists on another switch.
-            if ((!CommonUtil.IsEmpty(vmConfigs)) && ((Types.VMHostProfileVmPortGroupConfiguration)pc).VSwitchName.Equals(vSwitchName)) {
+            if ((!CommonUtil.IsEmpty(vmConfigs)) && pc.VSwitchName.Equals(vSwitchName)) {
                // Only the first match is changed, and it is written back into the list whose
                // entries are saved through profileCopy.
                vmConfigs[0] = SetVmPortGroupConfiguration(vmConfigs.First(), vSwitchName, vLanId);
@@ -297,13 +297,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // Update
                UpdateAndValidateHostProfile(profile, profileCopy, true);
                // The read-back is filtered by port group name.
-               yield return GetVMHostProfileVmPortGroupConfiguration(new List<Interop.VMHostProfileInterop> { (Interop.VMHostProfileInterop)((Types.VMHostProfileVmPortGroupConfiguration)pc).HostProfile }, new[] { ((Types.VMHostProfileVmPortGroupConfiguration)pc).PortGroupName }).First();
+               yield return GetVMHostProfileVmPortGroupConfiguration(new List<Interop.VMHostProfileInterop> { (Interop.VMHostProfileInterop)pc.HostProfile }, new[] { pc.PortGroupName }).First();
             }
             else
             {
                // The not-found error names the port group from the item, not the vSwitchName that
                // was passed in.
-               CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(ExceptionHelper.CreateClientSideException("Core_SystemManagementServiceImpl_SetVMHostProfileVmPortGroupConfiguration_VmPortgroupNotFound", Sdk.ErrorHandling.VimException.ErrorCategory.NotFound, null, null, typeof(Sdk.ErrorHandling.VimException.VimException), ResourceHelper.ResourceService, _client.ConnectionId, ((Types.VMHostProfileVmPortGroupConfiguration)pc).PortGroupName));
+               CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(ExceptionHelper.CreateClientSideException("Core_SystemManagementServiceImpl_SetVMHostProfileVmPortGroupConfiguration_VmPortgroupNotFound", Sdk.ErrorHandling.VimException.ErrorCategory.NotFound, null, null, typeof(Sdk.ErrorHandling.VimException.VimException), ResourceHelper.ResourceService, _client.ConnectionId, pc.PortGroupName));
             };
          }
       }

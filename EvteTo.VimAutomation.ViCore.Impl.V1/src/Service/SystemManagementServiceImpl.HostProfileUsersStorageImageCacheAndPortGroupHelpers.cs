@@ -535,12 +535,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          // The port group is read through its PortGroupProfile view. Its Vlan and Vswitch profiles
          // must each have a first policy with a parameter array.
-         var vlanProfile = (vmPortGroupProfile as PortGroupProfile).Vlan;
-         var vswitchProfile = (vmPortGroupProfile as PortGroupProfile).Vswitch;
+         var vlanProfile = vmPortGroupProfile.Vlan;
+         var vswitchProfile = vmPortGroupProfile.Vswitch;
          var vswitchName = (string)GetParameterValue(vswitchProfile.Policy[0].PolicyOption.Parameter, "vswitchName");
          // The stored vlanId must be a boxed int, or the cast throws.
          int vlanId = (int)GetParameterValue(vlanProfile.Policy[0].PolicyOption.Parameter, "vlanId");
-         return new VMHostProfileVmPortGroupConfigurationImpl(_client, (vmPortGroupProfile as PortGroupProfile).Name, vswitchName, vlanId, hostProfile);
+         return new VMHostProfileVmPortGroupConfigurationImpl(_client, vmPortGroupProfile.Name, vswitchName, vlanId, hostProfile);
       }
 
       /// <summary>
@@ -559,7 +559,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // An empty name list keeps every port group. The result follows the profile's order
                // and holds each port group at most once. It is an empty list, never null, when
                // nothing matches.
-               if (portGroupName.IsEmpty() || FindIfMatches(portGroupName, (vmPortGroupProfile as PortGroupProfile).Name))
+               if (portGroupName.IsEmpty() || FindIfMatches(portGroupName, vmPortGroupProfile.Name))
                {
                   filteredPortGroupProfiles.Add(vmPortGroupProfile);
                }
@@ -571,8 +571,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       private VmPortGroupProfile SetVmPortGroupConfiguration(VmPortGroupProfile vmPortGroupProfile, string vSwitchName, int? vLanId)
       {
-         var vlanProfile = (vmPortGroupProfile as PortGroupProfile).Vlan;
-         var vswitchProfile = (vmPortGroupProfile as PortGroupProfile).Vswitch;
+         var vlanProfile = vmPortGroupProfile.Vlan;
+         var vswitchProfile = vmPortGroupProfile.Vswitch;
          // A null switch name or a missing VLAN id leaves that value unchanged. The edits are made
          // in place on the port group's parameter arrays.
          if (vSwitchName != null)

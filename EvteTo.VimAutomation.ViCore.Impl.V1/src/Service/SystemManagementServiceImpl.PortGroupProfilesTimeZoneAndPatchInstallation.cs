@@ -757,7 +757,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   }
                   catch (Exception e)
                   {
-                     task.NonTerminatingErrorList.Add((VimException)_client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_InstallVMHostPatch25_ViError", e));
+                     task.NonTerminatingErrorList.Add(_client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_InstallVMHostPatch25_ViError", e));
                   }
                }
             }

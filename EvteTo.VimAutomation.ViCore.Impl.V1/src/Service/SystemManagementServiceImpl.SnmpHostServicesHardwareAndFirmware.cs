@@ -184,7 +184,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     catch (Exception origException)
                     {
                         CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                            (VimException)_client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_GetVmHostSnmp_ExtensionData_ViError", origException));
+                            _client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_GetVmHostSnmp_ExtensionData_ViError", origException));
                     }
                 }
 
@@ -267,7 +267,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 hostSnmpSystem.UpdateViewData(new[] { "configuration.trapTargets" });
                 // If the partial view does not yield a configuration, the full configuration is
                 // fetched instead.
-                hostSnmpConfigSpecMo = hostSnmpSystem.Configuration as HostSnmpConfigSpec ?? (HostSnmpConfigSpec)_client.MoService.GetMoSingleProperty(hostSnmpSystem.MoRef, "configuration");
+                hostSnmpConfigSpecMo = hostSnmpSystem.Configuration ?? (HostSnmpConfigSpec)_client.MoService.GetMoSingleProperty(hostSnmpSystem.MoRef, "configuration");
             }
             catch (Exception origException)
             {
@@ -714,7 +714,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             catch (Exception origException)
             {
                 CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                    (VimException)_client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_RestoreVmHostFirmware_ViError", origException));
+                    _client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_RestoreVmHostFirmware_ViError", origException));
             }
 
             return hostFirmware;
@@ -748,7 +748,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     catch (Exception origException)
                     {
                         CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                            (VimException)_client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_GetVmHostFirmware_ExtensionData_ViError", origException));
+                            _client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_GetVmHostFirmware_ExtensionData_ViError", origException));
                     }
                 }
 

@@ -209,7 +209,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   ctrlKey = device.ControllerKey;
                   // HasValue guards the comparison. Without it, a device with no controller key
                   // would read as key 0 and count against a controller whose key is 0.
-                  if ((ctrlKey.GetValueOrDefault() == ((Vim.VirtualDevice)controller).Key) && ctrlKey.HasValue)
+                  if ((ctrlKey.GetValueOrDefault() == controller.Key) && ctrlKey.HasValue)
                   {
                      alreadyTakenUnits.Add(device.UnitNumber.Value);
                   }

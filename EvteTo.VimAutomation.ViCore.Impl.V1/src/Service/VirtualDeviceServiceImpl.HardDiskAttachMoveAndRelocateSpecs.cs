@@ -328,13 +328,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          // The relocate runs on the disk's parent VM, so ParentId must identify a virtual machine.
-         var task = new VirtualMachine(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(((ViCoreVirtualDevice) disk).ParentId)).RelocateVM_Task(spec, null);
+         var task = new VirtualMachine(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(disk.ParentId)).RelocateVM_Task(spec, null);
          var distinguishedName = DistinguishedName.AppendRdn(_client.ConnectionId, "Task", InteropHelper.ConvertToStringId(task));
          var taskInterop = _client.TaskService.GetTaskById(distinguishedName, taskInfoProvider);
 
          using (ErrorCallbackScope.CreateTerminatingScope())
          {
-            _client.TaskService.WaitForTask(taskInterop, (ProgressCallback) ((progressCallbackTask, result, screen) =>
+            _client.TaskService.WaitForTask(taskInterop, (progressCallbackTask, result, screen) =>
             {
                if (clientSideTask is EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl taskImpl)
                {
@@ -346,7 +346,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
                ExceptionHelper.ErrorReportingProgressCallback(progressCallbackTask,
                   result, screen);
-            }));
+            });
          }
          
          VirtualMachineInterop assocVm;
@@ -556,11 +556,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          VirtualMachine attachedVM = null;
          // The parent's config.template is read only when the parent is a virtual machine.
          // Otherwise attachedVM stays null and no recommendation is made.
-         if (InteropHelper.ConvertToMoRef(((ViCoreVirtualDevice) hardDisk).ParentId).Type
+         if (InteropHelper.ConvertToMoRef(hardDisk.ParentId).Type
             .Equals(VirtualMachineImpl.ClassInfo.TypeName))
          {
             attachedVM = _client.MoService
-                                .GetViNetView<VirtualMachine>(((ViCoreVirtualDevice) hardDisk).ParentId, "config.template");
+                                .GetViNetView<VirtualMachine>(hardDisk.ParentId, "config.template");
          }
 
          // A missing pod, Storage DRS entry, config or enabled flag all count as disabled.

@@ -135,7 +135,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          VirtualDiskSparseVer2BackingOption growableSparseBacking = null;
          // If several options of one backing type are listed, the last one wins. A type that is
          // never listed stays null, and the checks below treat null as not growable.
-         foreach (var backingOption in ((VirtualDeviceOption) diskOptions).BackingOption)
+         foreach (var backingOption in diskOptions.BackingOption)
          {
             if (backingOption is VirtualDiskFlatVer2BackingOption)
             {

@@ -119,7 +119,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Matches by exact Filename equality, which is ordinal and case-sensitive, among the VM's
          // disks. Returns null when nothing matches.
          return GetVirtualHardDisk(new string[] { vm.Uid }, null, null, null, null, null, null, null)
-            .FirstOrDefault(disk => ((HardDisk)disk).Filename.Equals(vDisk.Filename));
+            .FirstOrDefault(disk => disk.Filename.Equals(vDisk.Filename));
       }
 
       /// <summary>
@@ -256,9 +256,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // The VM view, with only config.template loaded, is fetched only when the parent is
                // a VirtualMachine. For any other parent type, ValidateHardDiskUpdateSupport
                // receives null.
-               if (InteropHelper.ConvertToMoRef(((VirtualDevice)hardDisk).ParentId).Type.Equals(VirtualMachineImpl.ClassInfo.TypeName))
+               if (InteropHelper.ConvertToMoRef(hardDisk.ParentId).Type.Equals(VirtualMachineImpl.ClassInfo.TypeName))
                {
-                  vm = _client.MoService.GetViNetView<VimNetVM.VirtualMachine>(((VirtualDevice)hardDisk).ParentId,
+                  vm = _client.MoService.GetViNetView<VimNetVM.VirtualMachine>(hardDisk.ParentId,
                      new [] { "config.template" });
                }
 
@@ -535,14 +535,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          KeyProviderInterop keyProvider, bool isRequestedAsync)
       {
          _client.ConnectivityService.TryVerifyIsConnected();
-         CryptoKeyHelper.ValidateKeyProvider(keyProvider, ((VIObjectCoreInterop)hardDisk).GetClient());
-         GetEncryptionHelper().ValidateStoragePolicy(storagePolicy, ((HardDisk)hardDisk).Filename);
+         CryptoKeyHelper.ValidateKeyProvider(keyProvider, hardDisk.GetClient());
+         GetEncryptionHelper().ValidateStoragePolicy(storagePolicy, hardDisk.Filename);
 
          ValidateHardDiskForCryptoOperation(hardDisk);
          // The refresh uses Parent.Uid, so it has to come after
          // ValidateHardDiskForCryptoOperation, which checks that the device exists and belongs to
          // a VM.
-         hardDisk = RefreshVirtualHardDisk(((HardDisk)hardDisk).Parent.Uid, hardDisk);
+         hardDisk = RefreshVirtualHardDisk(hardDisk.Parent.Uid, hardDisk);
          // The extra connection and disk checks run only for a standard key provider.
          if (CryptoKeyHelper.IsStandardKeyProvider(keyProvider))
          {
@@ -571,7 +571,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          GetEncryptionHelper().ValidateConnection();
          ValidateHardDiskForCryptoOperation(hardDisk);
-         hardDisk = RefreshVirtualHardDisk(((HardDisk)hardDisk).Parent.Uid, hardDisk);
+         hardDisk = RefreshVirtualHardDisk(hardDisk.Parent.Uid, hardDisk);
          return GetEncryptionHelper().DecryptOrChangePolicyHardDisk(hardDisk, storagePolicy, isRequestedAsync);
       }
 

@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var deviceChangeList = new List<VirtualDeviceConfigSpec>();
             // For add, the target VM comes from the vm argument. For other operations it comes
             // from the device's own VMId, and vm is not read for the ID.
-            var vmId = operation == VirtualDeviceConfigSpecOperation.add ? vm.Id : ((PassThroughDevice) device).VMId;
+            var vmId = operation == VirtualDeviceConfigSpecOperation.add ? vm.Id : device.VMId;
             var vmView = new VirtualMachine(_client.ConnectivityService.ViNetClient,
                 InteropHelper.ConvertToMoRef(vmId));
 
@@ -174,7 +174,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // The device ID is sent as lowercase hex without leading zeros. For example, 4347
             // becomes "10fb".
             backingInfo.DeviceId = pciDevice.DeviceId.ToString("x");
-            backingInfo.VendorId = (short) pciDevice.VendorId;
+            backingInfo.VendorId = pciDevice.VendorId;
             backingInfo.DeviceName = pciDevice.Name;
 
             // Without a key, the device gets a negative placeholder key, as for a device not yet
@@ -268,7 +268,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 {
                     var scsiVMDevice = (VirtualSCSIPassthrough) vmDevice;
                     var backingInfo = (VirtualSCSIPassthroughDeviceBackingInfo) scsiVMDevice.Backing;
-                    var scsiDeviceName = ((VirtualDeviceDeviceBackingInfo) backingInfo).DeviceName;
+                    var scsiDeviceName = backingInfo.DeviceName;
                     var scsiDevice = (ScsiPassthroughDeviceImpl) assignablePassthroughList[scsiDeviceName];
                     var cloneDevice = scsiDevice.Clone();
 

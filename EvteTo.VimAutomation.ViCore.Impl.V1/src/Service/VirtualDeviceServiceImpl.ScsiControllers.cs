@@ -254,7 +254,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   // If disk is not found in VM report an error and remove it from list of disks
                   VimException wError = new VimException("Client20_VirtualDeviceServiceImpl_FilterUexistingDisksAndReportErrors_HardDiskDoesntExist",
                         ErrorCategory.ObjectNotFound,
-                        string.Format(Resources.Strings.Client20_VirtualDeviceServiceImpl_ValidateDisks_HardDiskDoesntExist, disk.Uid, ((HardDisk)disk).CapacityKB),
+                        string.Format(Resources.Strings.Client20_VirtualDeviceServiceImpl_ValidateDisks_HardDiskDoesntExist, disk.Uid, disk.CapacityKB),
                         VimExceptionSeverity.NonTerminating,
                         null,
                         null,

@@ -586,7 +586,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             // Non-Vi exceptions are converted and cast to ViException so they are reported the
             // same way as server errors.
-            CoreServiceFactory.CoreService.ErrorService.ProcessError((ViException)_client.ErrorService.ConvertRawServerException("Client20_VirtualDeviceServiceImpl_NewVirtualHardDisk_ReconfigError", ex));
+            CoreServiceFactory.CoreService.ErrorService.ProcessError(_client.ErrorService.ConvertRawServerException("Client20_VirtualDeviceServiceImpl_NewVirtualHardDisk_ReconfigError", ex));
          }
          return task;
       }
@@ -603,7 +603,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                             EvteTo.VimAutomation.ViCore.Types.V1.AdvancedOption[] options)
       {
          return NewVirtualHardDisk(vm, storage, sizeKB, persistence, diskType, storageFormat, deviceName,
-                                   scsiController, (StoragePolicyInterop)null, (KeyProviderInterop)null, isRequestedAsync, options);
+                                   scsiController, null, null, isRequestedAsync, options);
       }
 
       private ManagedObjectReference GenerateAndApplySdrsRecommendation(VirtualMachineInterop vm,

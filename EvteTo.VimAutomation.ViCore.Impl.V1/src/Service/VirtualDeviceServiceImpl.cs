@@ -200,7 +200,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // Devices are grouped per server and VM so each VM gets one reconfigure call
                // carrying all its changes. VMs with the same id on different servers stay in
                // separate groups.
-               var key = ((VIObjectCoreInterop)vi).GetClient().ServerUri + "-" + vi.ParentId;
+               var key = vi.GetClient().ServerUri + "-" + vi.ParentId;
 
                TryValidateDeviceOwnerIsVm(vi);
 
@@ -513,7 +513,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var isoDeviceId = GetDeviceId(vm.Id, deviceKey);
 
             return EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl.Run(null, null, null,
-                (task, state) => { return GetVirtualCDDrive(new[] { ((VIObjectCore)vm).Uid }, null, null, new[] { isoDeviceId }); });
+                (task, state) => { return GetVirtualCDDrive(new[] { vm.Uid }, null, null, new[] { isoDeviceId }); });
          }
          catch (Exception e)
          {

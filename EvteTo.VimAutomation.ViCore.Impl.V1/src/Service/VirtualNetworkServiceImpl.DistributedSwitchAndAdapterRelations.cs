@@ -44,7 +44,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // True when a non-datacenter container was given. In that case the datacenter network
             // mapping has to be built before any port group is seen, because the stream order
             // cannot be relied on.
-            bool flag = containerMoRef != (ManagedObjectReference)null && containerMoRef.Type != DatacenterImpl.ClassInfo.TypeName;
+            bool flag = containerMoRef != null && containerMoRef.Type != DatacenterImpl.ClassInfo.TypeName;
             if (objectContentStream == null)
                 yield break;
             Dictionary<string, string> dvsDpgDictionary = new Dictionary<string, string>();
@@ -89,7 +89,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         DistributedVirtualSwitch dvsView = new DistributedVirtualSwitch(viNetClient, content.Obj);
                         try
                         {
-                            ((ViewBase)dvsView).SetViewData(content);
+                            dvsView.SetViewData(content);
                         }
                         catch (Exception ex)
                         {
@@ -106,17 +106,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                             // the MTU stays null.
                             if (dvsView.Config is EvteToDVSConfigInfo)
                                 nullable = (dvsView.Config as EvteToDVSConfigInfo).MaxMtu;
-                            string str1 = (string)null;
-                            if (dvsDpgDictionary.ContainsKey(((ViewBase)dvsView).MoRef.ToString()))
-                                str1 = dvsDpgDictionary[((ViewBase)dvsView).MoRef.ToString()];
+                            string str1 = null;
+                            if (dvsDpgDictionary.ContainsKey(dvsView.MoRef.ToString()))
+                                str1 = dvsDpgDictionary[dvsView.MoRef.ToString()];
                             int? maxMtu = nullable;
                             string network = str1;
                             // The name is decoded because inventory names come back from the
                             // server in escaped form.
-                            DistributedSwitchImpl distributedSwitchImpl = new DistributedSwitchImpl((VIAutomation)this._client, ((ViewBase)dvsView).MoRef.ToString(), dvsView.Config.Uuid, MoServiceImpl.DecodeViName(dvsView.Config.Name), dvsView.Config.Description, maxMtu, dvsView.Config.NumPorts, network, dvsView);
+                            DistributedSwitchImpl distributedSwitchImpl = new DistributedSwitchImpl(this._client, dvsView.MoRef.ToString(), dvsView.Config.Uuid, MoServiceImpl.DecodeViName(dvsView.Config.Name), dvsView.Config.Description, maxMtu, dvsView.Config.NumPorts, network, dvsView);
                             if (!distributedSwitchInteropDictionary.ContainsKey(((DistributedSwitch)distributedSwitchImpl).Key))
                             {
-                                DistributedSwitchInterop interopObj = (DistributedSwitchInterop)distributedSwitchImpl;
+                                DistributedSwitchInterop interopObj = distributedSwitchImpl;
                                 distributedSwitchInteropDictionary[((DistributedSwitch)distributedSwitchImpl).Key] = interopObj;
                                 yield return interopObj;
                             }
@@ -158,7 +158,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             });
             // Stays empty when the host reports no network system, and is passed on in that form.
             string networkManagerId = "";
-            if (hostSystemProperties.ConfigManager != null && hostSystemProperties.ConfigManager.NetworkSystem != (ManagedObjectReference)null)
+            if (hostSystemProperties.ConfigManager != null && hostSystemProperties.ConfigManager.NetworkSystem != null)
                 networkManagerId = hostSystemProperties.ConfigManager.NetworkSystem.ToString();
             if (hostSystemProperties.Config != null && hostSystemProperties.Config.Network != null && hostSystemProperties.Config.Network.Vswitch != null)
             {
@@ -174,7 +174,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                             // This is a suffix match, not an exact match. Adapters with a null or
                             // empty network name are skipped, since every string ends with the
                             // empty string.
-                            if (!string.IsNullOrEmpty(((EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.NetworkAdapter)networkAdapterInterop).NetworkName) && portGroupName.EndsWith(((EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.NetworkAdapter)networkAdapterInterop).NetworkName))
+                            if (!string.IsNullOrEmpty(networkAdapterInterop.NetworkName) && portGroupName.EndsWith(networkAdapterInterop.NetworkName))
                             {
                                 yield return this.InitVirtualSwitch(vswitch, networkManagerId, hostId);
                                 breakMainLoop = true;
@@ -202,7 +202,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             DistributedVirtualPortgroup dvPortGroupView = new DistributedVirtualPortgroup(this._client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(((VIObject)portgroup).Id));
             try
             {
-                ((ViewBase)dvPortGroupView).UpdateViewData(new string[2]
+                dvPortGroupView.UpdateViewData(new string[2]
                 {
           "key",
           "vm.config.hardware.device"
@@ -213,13 +213,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 throw this._client.ErrorService.ConvertRawServerException("CoreImpl_VirtualNetworkServiceImpl_GetNetworkAdapterRelatedToDistributedPortgroup_UpdateViewData", ex);
             }
             // A port group with no linked VMs yields nothing.
-            if (((Network_LinkedView)dvPortGroupView.LinkedView).Vm != null)
+            if (dvPortGroupView.LinkedView.Vm != null)
             {
-                foreach (EvteTo.Vim.VirtualMachine refVmContent in ((Network_LinkedView)dvPortGroupView.LinkedView).Vm)
+                foreach (EvteTo.Vim.VirtualMachine refVmContent in dvPortGroupView.LinkedView.Vm)
                 {
                     if (refVmContent.Config != null && refVmContent.Config.Hardware != null && refVmContent.Config.Hardware.Device != null)
                     {
-                        string id1 = InteropHelper.ConvertToStringId(((ViewBase)refVmContent).MoRef);
+                        string id1 = InteropHelper.ConvertToStringId(refVmContent.MoRef);
                         List<string> idFilterList = new List<string>();
                         foreach (EvteTo.Vim.VirtualDevice device in refVmContent.Config.Hardware.Device)
                         {
@@ -230,7 +230,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                             {
                                 // The device key is formatted with the invariant culture so the
                                 // device id does not change with the current locale.
-                                string deviceId = this._client.VirtualDeviceService.GetDeviceId(id1, device.Key.ToString((IFormatProvider)CultureInfo.InvariantCulture));
+                                string deviceId = this._client.VirtualDeviceService.GetDeviceId(id1, device.Key.ToString(CultureInfo.InvariantCulture));
                                 idFilterList.Add(deviceId);
                             }
                         }
@@ -244,7 +244,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                             foreach (NetworkAdapterInterop adapterInterop in new ErrorHandledStream<NetworkAdapterInterop>(this._client.VirtualDeviceService.GetVirtualNetworkAdapter(new string[1]
               {
                 DistinguishedName.AppendRdn(this._client.ConnectionId, "VirtualMachine", id1)
-              }, (string[])null, (string[])null, idFilterList.ToArray())))
+              }, null, null, idFilterList.ToArray())))
                                 yield return adapterInterop;
                         }
                     }

@@ -362,7 +362,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // ipv6Enabled is null when the NIC has no IPv6 config. Otherwise it is true if DHCPv6 is
          // on, autoconfiguration is on, or any manual address is set.
          ipv6Enabled = virtualNic.Spec.Ip.IpV6Config == null
-            ? (bool?)null
+            ? null
             : ((ipv6ThroughDhcp ?? false) || (automaticIPv6 ?? false) || manual);
       }
 
@@ -438,8 +438,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // values passed in are ignored.
             if (ipv6Enabled == false)
             {
-               ipv6Config.AutoConfigurationEnabled = (bool?)false;
-               ipv6Config.DhcpV6Enabled = (bool?)false;
+               ipv6Config.AutoConfigurationEnabled = false;
+               ipv6Config.DhcpV6Enabled = false;
             }
             else
             {
@@ -533,7 +533,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          virtualNicSpec.Mac = macAddress ?? (oldSpec != null ? oldSpec.Mac : null);
 
          // just copy over the MTU if a new one isn't specified
-         virtualNicSpec.Mtu = mtu ?? (oldSpec != null ? oldSpec.Mtu : (int?)null);
+         virtualNicSpec.Mtu = mtu ?? (oldSpec != null ? oldSpec.Mtu : null);
 
          return virtualNicSpec;
       }

@@ -425,7 +425,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // For example, if the switch allows promiscuous mode and the port group inherits it,
             // passing allowPromiscuousInherited = false writes true into the port group spec, and
             // later switch changes no longer affect this port group.
-            spec.Policy.Security.AllowPromiscuous = allowPromiscuousInherited.Value ? (bool?)null : computedPolicy.Security.AllowPromiscuous;
+            spec.Policy.Security.AllowPromiscuous = allowPromiscuousInherited.Value ? null : computedPolicy.Security.AllowPromiscuous;
          }
 
          if (forgedTransmits != null)
@@ -434,7 +434,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          else if (forgedTransmitsInherited != null)
          {
-            spec.Policy.Security.ForgedTransmits = forgedTransmitsInherited.Value ? (bool?)null : computedPolicy.Security.ForgedTransmits;
+            spec.Policy.Security.ForgedTransmits = forgedTransmitsInherited.Value ? null : computedPolicy.Security.ForgedTransmits;
          }
 
          if (macChanges != null)
@@ -443,7 +443,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          else if (macChangesInherited != null)
          {
-            spec.Policy.Security.MacChanges = macChangesInherited.Value ? (bool?)null : computedPolicy.Security.MacChanges;
+            spec.Policy.Security.MacChanges = macChangesInherited.Value ? null : computedPolicy.Security.MacChanges;
          }
 
          return spec;

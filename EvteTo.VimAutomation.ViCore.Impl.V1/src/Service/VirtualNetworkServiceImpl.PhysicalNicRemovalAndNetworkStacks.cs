@@ -30,7 +30,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       public void RemoveVirtualSwitchPhysicalNetworkAdapter(PhysicalNicInterop physicalNic)
       {
-         var nicMoRef = InteropHelper.ConvertToMoRef(((HostNic)physicalNic).VMHostId);
+         var nicMoRef = InteropHelper.ConvertToMoRef(physicalNic.VMHostId);
 
          var vmHost = new HostSystem(_client.ConnectivityService.ViNetClient, nicMoRef);
 
@@ -58,7 +58,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                {
                   foreach (string device in vSw.Pnic)
                   {
-                     if (device == ((HostNic)physicalNic).Id)
+                     if (device == physicalNic.Id)
                      {
                         vSwitch = vSw;
                         break;
@@ -105,7 +105,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   {
                      // The bridge lists adapters by DeviceName, while the earlier search matched
                      // Pnic entries against Id; both must refer to the same adapter.
-                     if (nic != ((HostNic)physicalNic).DeviceName)
+                     if (nic != physicalNic.DeviceName)
                      {
                         allNicDevice.Add(nic);
                      }

@@ -507,7 +507,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                networkConfig.Portgroup[i].Spec.VswitchName = vswitch.Name;
                // The cast assumes every port group returned for a standard switch is a
                // VirtualPortGroup, whose VLanId is copied into the spec.
-               networkConfig.Portgroup[i].Spec.VlanId = ((VirtualPortGroup)portGroupArray[i]).VLanId;
+               networkConfig.Portgroup[i].Spec.VlanId = portGroupArray[i].VLanId;
                networkConfig.Portgroup[i].Spec.Policy = new HostNetworkPolicy();
             }
 
@@ -626,7 +626,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                applyFilter = false;
                foreach (VMHostInterop host in vmHost)
                {
-                  if (host.Id == ((VirtualSwitch)((VirtualSwitchInterop)virtualSwitch)).VMHostId)
+                  if (host.Id == ((VirtualSwitchInterop)virtualSwitch).VMHostId)
                   {
                      applyFilter = true;
                      break;

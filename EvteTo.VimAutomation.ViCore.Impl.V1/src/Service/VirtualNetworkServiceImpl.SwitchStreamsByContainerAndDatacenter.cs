@@ -131,7 +131,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
                   var networkSystem = propsDict.ContainsKey("configManager.networkSystem") ? InteropHelper.ConvertToStringId((ManagedObjectReference)propsDict["configManager.networkSystem"]) : null;
                   // The host's reference is passed on as the owner of each of its switches.
-                  var containerId = ((ManagedObjectReference)vssInfo.Obj).ToString();
+                  var containerId = vssInfo.Obj.ToString();
 
                   foreach (var vSwitchInfo in vSwitchList ?? Enumerable.Empty<HostVirtualSwitch>())
                   {

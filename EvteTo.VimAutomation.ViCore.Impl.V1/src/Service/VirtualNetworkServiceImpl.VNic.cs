@@ -466,7 +466,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
                         var remainingVSwitchPNics = new List<string>(((VimTypes.HostVirtualSwitchBondBridge)vSwitch.Spec.Bridge).NicDevice);
                         remainingVSwitchPNics.RemoveAll(vSwitchPNic => physicalNicsList.Find(pNic =>
-                            ((HostNic)pNic).DeviceName == vSwitchPNic) != null);
+                            pNic.DeviceName == vSwitchPNic) != null);
 
                         bridgeConfig.NicDevice = remainingVSwitchPNics.ToArray();
                         // When every bridged NIC is moved away, Bridge is left unset instead of
@@ -504,7 +504,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     {
                         var proxySwitchPNicNames = Array.ConvertAll(proxySwitchBacking.PnicSpec, spec => spec.PnicDevice);
 
-                        if (physicalNicsList.Find(pNic => Array.IndexOf(proxySwitchPNicNames, ((HostNic)pNic).DeviceName) != -1) != null)
+                        if (physicalNicsList.Find(pNic => Array.IndexOf(proxySwitchPNicNames, pNic.DeviceName) != -1) != null)
                         {
                             var proxySwitchConfig = new VimTypes.HostProxySwitchConfig();
                             proxySwitchConfig.ChangeOperation = "edit";
@@ -516,7 +516,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                 new List<VimTypes.DistributedVirtualSwitchHostMemberPnicSpec>(((VimTypes.DistributedVirtualSwitchHostMemberPnicBacking)proxySwitch.Spec.Backing).PnicSpec);
 
                             remainingPNicSpec.RemoveAll(pNicSpec => physicalNicsList.Find(pNic =>
-                                ((HostNic)pNic).DeviceName == pNicSpec.PnicDevice) != null);
+                                pNic.DeviceName == pNicSpec.PnicDevice) != null);
 
                             ((VimTypes.DistributedVirtualSwitchHostMemberPnicBacking)proxySwitchConfig.Spec.Backing).PnicSpec = remainingPNicSpec.ToArray();
 

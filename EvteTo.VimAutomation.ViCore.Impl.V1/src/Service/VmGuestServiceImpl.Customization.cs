@@ -37,9 +37,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var customizationSpec = new CustomizationSpec
          {
             Options = isLinux
-               ? (object)new CustomizationLinuxOptions()
+               ? new CustomizationLinuxOptions()
                : new CustomizationWinOptions { ChangeSID = spec.ChangeSid ?? false, DeleteAccounts = spec.DeleteAccounts ?? false },
-            Identity = isLinux ? (object)CreateLinuxPrep(spec) : CreateSysprep(spec),
+            Identity = isLinux ? CreateLinuxPrep(spec) : CreateSysprep(spec),
             GlobalIPSettings = new CustomizationGlobalIPSettings { DnsSuffixList = spec.DnsSuffix, DnsServerList = isLinux ? spec.DnsServer : null },
             NicSettingMap = nicMappings.Select(nic => CreateAdapterMapping(nic, isLinux ? null : spec.DnsServer)).ToArray(),
             EncryptionKey = spec.EncryptionKey == null ? null : (byte[])(Array)spec.EncryptionKey

@@ -98,7 +98,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         private void CoreServiceFactoryProcessError(Exception ex)
         {
             Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                (Sdk.Types.V1.ErrorHandling.VimException.VimException)_client.ErrorService.ConvertRawServerException(
+                _client.ErrorService.ConvertRawServerException(
                     "Client20_VmGuestServiceImpl_GetVmGuestDisk_ViError", ex));
         }
 

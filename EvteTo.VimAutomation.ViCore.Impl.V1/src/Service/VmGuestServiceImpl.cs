@@ -159,7 +159,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     {
                         // Extract hostname from original uri
                         var esxHostnameOrIp = _client.ConnectivityService.GetApiInfo().ApiType ==
-                                              ApiType.VirtualCenter ? ((EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine)vm).VMHost.Name : _client.ConnectivityService.ServerAddress;
+                                              ApiType.VirtualCenter ? vm.VMHost.Name : _client.ConnectivityService.ServerAddress;
 
                         urlString = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.NormalizeDeviceUrl(urlString, esxHostnameOrIp);
                     }
@@ -269,7 +269,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                 // Extract hostname from original uri
                 string esxHostnameOrIp = _client.ConnectivityService.GetApiInfo().ApiType == ApiType.VirtualCenter ?
-                    ((EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine)vm).VMHost.Name : _client.ConnectivityService.ServerAddress;
+                    vm.VMHost.Name : _client.ConnectivityService.ServerAddress;
 
                 urlString = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.NormalizeDeviceUrl(urlString, esxHostnameOrIp);
             }
@@ -405,7 +405,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 catch (Exception ex)
                 {
                     CoreServiceFactory.CoreService.ErrorService.ProcessError(
-                        (VimException)_client.ErrorService.ConvertRawServerException(
+                        _client.ErrorService.ConvertRawServerException(
                             "Client20_VmGuestServiceImpl_ReleaseGuestauthentication_ViError", ex));
                 }
             }

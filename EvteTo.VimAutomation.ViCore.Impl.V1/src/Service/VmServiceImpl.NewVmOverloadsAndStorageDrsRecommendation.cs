@@ -325,7 +325,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 {
                     // Each size is multiplied by 1024 before it is passed on, for example 10
                     // becomes 10240.
-                    devices.Add(VirtualDeviceServiceImpl.CreateDiskSpec((int?) diskKey, diskControllerKey,
+                    devices.Add(VirtualDeviceServiceImpl.CreateDiskSpec(diskKey, diskControllerKey,
                         diskUnitNumber, diskSizes[index]*1024, VirtualDevice.PersistencePolicy.Persistent,
                         VirtualDevice.DiskType.Flat, datastoreVolumeName, diskStorageFormat,
                         diskSectorSizes?[index], false, null, null, null, null, false, false));

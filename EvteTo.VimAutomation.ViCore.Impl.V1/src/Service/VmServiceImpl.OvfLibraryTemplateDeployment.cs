@@ -36,7 +36,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         {
             // This is an explicit cast, so a FolderInterop that is not a FolderContainerInterop
             // throws InvalidCastException. The storage policy is passed as null.
-            return DeployContentLibraryTemplate(template, vmHost, name, resourceContainer, (EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.FolderContainerInterop)location, datastore, null, diskStorageFormat, isRequestedAsync,
+            return DeployContentLibraryTemplate(template, vmHost, name, resourceContainer, location, datastore, null, diskStorageFormat, isRequestedAsync,
             haRestartPriority, haIsolationResponse, drsAutomationLevel,
             expectedResultingObjectType, ovfPropertySpec);
         }
@@ -52,7 +52,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // The cast on null selects the overload that takes the property hashtable.
             return DeployContentLibraryTemplate(template, vmHost, name, resourceContainer, location, datastore, diskStorageFormat, isRequestedAsync,
                 haRestartPriority, haIsolationResponse, drsAutomationLevel,
-                expectedResultingObjectType, (Hashtable)null);
+                expectedResultingObjectType, null);
         }
 
         [Obsolete("Use the overload that takes an storagePolicy parameter.")]
@@ -65,7 +65,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         {
             // The cast on null selects the overload with the storage policy parameter. The
             // arguments line up with it, and this method does not call itself.
-            return DeployContentLibraryTemplate(template, vmHost, name, resourceContainer, location, datastore, (EvteTo.VimAutomation.ViCore.Interop.V1.Storage.StoragePolicyInterop)null, diskStorageFormat, isRequestedAsync,
+            return DeployContentLibraryTemplate(template, vmHost, name, resourceContainer, location, datastore, null, diskStorageFormat, isRequestedAsync,
                 haRestartPriority, haIsolationResponse, drsAutomationLevel,
                 expectedResultingObjectType, ovfPropertySpec);
         }

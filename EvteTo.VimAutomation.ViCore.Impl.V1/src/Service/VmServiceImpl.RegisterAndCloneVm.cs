@@ -270,7 +270,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         _updateHelper.AddBootDelayToVMConfigSpec(cloneSpec.Config, bootDelayMillisecond);
         // Secure boot and firmware come from the source VM. The null-conditional chain passes null
         // when sourceVM or its config is missing.
-        _updateHelper.AddBootFirmwareToVMConfigSpec(cloneSpec.Config, (bool?)sourceVM?.Config?.BootOptions?.EfiSecureBootEnabled, sourceVM?.Config?.Firmware);
+        _updateHelper.AddBootFirmwareToVMConfigSpec(cloneSpec.Config, sourceVM?.Config?.BootOptions?.EfiSecureBootEnabled, sourceVM?.Config?.Firmware);
 
         // Preserved vm description
         cloneSpec.Config.Annotation = description;

@@ -410,7 +410,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          string vmHostId2 = DistinguishedName.AppendRdn(_client.ConnectionId, "VMHost", vmHostId);
          VmStartAction vmStartAction = CommonUtil.ConvertEnumNameBased<VmStartAction>(info.StartAction);
          // -1 means the VM has no start order, which is shown as null.
-         int? vmStartOrder = info.StartOrder == -1 ? (int?)null : info.StartOrder;
+         int? vmStartOrder = info.StartOrder == -1 ? null : info.StartOrder;
          // A system-default stop action is replaced by the host's stop action and marked
          // inherited.
          VmStopAction hostStopAction = IsSystemDefaultAction(info.StopAction)

@@ -530,7 +530,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
                     result |= (CpuAffinity) (1L << cpuIndex);
                 }
                 else {
-                    result = (CpuAffinity) 0L;
+                    result = 0L;
                     break;
                 }
             }

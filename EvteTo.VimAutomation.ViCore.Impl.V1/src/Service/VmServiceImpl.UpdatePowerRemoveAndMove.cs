@@ -699,7 +699,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             Datastore = destinationDatastore == null ? null : destinationDatastore.Id.ConvertToMoRef(),
             Folder = inventoryLocation == null ? null : inventoryLocation.Id.ConvertToMoRef(),
-            Transform = diskStorageFormat == null ? (VirtualMachineRelocateTransformation?)null
+            Transform = diskStorageFormat == null ? null
                : diskStorageFormat == VirtualDiskStorageFormat.Thin || diskStorageFormat == VirtualDiskStorageFormat.Thin2GB
                   ? VirtualMachineRelocateTransformation.sparse : VirtualMachineRelocateTransformation.flat
          };

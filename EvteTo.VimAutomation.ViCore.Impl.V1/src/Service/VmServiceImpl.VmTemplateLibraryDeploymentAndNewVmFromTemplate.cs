@@ -274,7 +274,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                object[] networkTargets = null;
                // Network names take precedence over port groups; port groups are used only when no
                // names are given.
-               networkTargets = (networkNames?.Length ?? 0) > 0 ? (object[]) networkNames : portgroups;
+               networkTargets = (networkNames?.Length ?? 0) > 0 ? networkNames : portgroups;
 
                var networksSpecifiedLength = networkTargets.Length;
                int counter = 0;

@@ -204,7 +204,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // checked.
             for (int i = matchedQuestionList.Count - 1; i >= 0; i--)
             {
-               if (!wildcardPattern.IsMatch(((VMQuestion)matchedQuestionList[i]).Text))
+               if (!wildcardPattern.IsMatch(matchedQuestionList[i].Text))
                {
                   matchedQuestionList.RemoveAt(i);
                }
@@ -220,7 +220,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // applied after the text filter, so a question must pass both.
             for (int i = matchedQuestionList.Count - 1; i >= 0; i--)
             {
-               if (!wildcardPattern.IsMatch(((VMQuestion)matchedQuestionList[i]).QuestionId))
+               if (!wildcardPattern.IsMatch(matchedQuestionList[i].QuestionId))
                {
                   matchedQuestionList.RemoveAt(i);
                }
@@ -245,7 +245,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             throw new ArgumentNullException("option");
          }
          VirtualMachineInterop vm = 
-            _client.MoService.GetMoById<VirtualMachineInterop>(((VMQuestion)question).VMId, true);
+            _client.MoService.GetMoById<VirtualMachineInterop>(question.VMId, true);
          if (vm == null)
          {
             throw new ManagedObjectNotFound("Client20_VmServiceImpl_SetVMQuestion_Vm_Not_Found",
@@ -255,7 +255,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                             null, null, null,
                                             _client.ConnectionId,
                                             null, null,
-                                            ((VMQuestion)question).VMId);
+                                            question.VMId);
          }
          try
          {
@@ -263,8 +263,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // still pending on that machine. Its own text and id, escaped, are reused as literal
             // filter patterns.
             VMQuestion[] matchedQuestions =
-               GetVMQuestion(vm, WildcardPattern.Escape(((VMQuestion)question).Text),
-                             WildcardPattern.Escape(((VMQuestion)question).QuestionId));
+               GetVMQuestion(vm, WildcardPattern.Escape(question.Text),
+                             WildcardPattern.Escape(question.QuestionId));
             if (matchedQuestions.Length < 1)
             {
                // This is raised inside the try, so the catch below also passes it through
@@ -276,13 +276,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                null, null, null,
                                                _client.ConnectionId,
                                                null, null,
-                                               ((VMQuestion)question).QuestionId);
+                                               question.QuestionId);
             }
             // The answer is sent by question id and option id only; the question's text plays no
             // part in the call.
             new Vim.VirtualMachine(_client.ConnectivityService.ViNetClient,
-                                    InteropHelper.ConvertToMoRef(((VIObject)vm).Id))
-               .AnswerVM(((VMQuestion)question).QuestionId, ((VMQuestionOption)option).OptionId);
+                                    InteropHelper.ConvertToMoRef(vm.Id))
+               .AnswerVM(question.QuestionId, option.OptionId);
          }
          catch (Exception viError)
          {
@@ -305,14 +305,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          // The customization spec is checked against the source machine before any argument is
          // resolved, so an invalid spec fails before the server does any work.
-         TryValidateCustomization(((VIObject)vm).Id, spec);
+         TryValidateCustomization(vm.Id, spec);
 
          if (resourceContainer == null)
             throw new ArgumentNullException(nameof(resourceContainer));
 
          // The container is reloaded through the client it belongs to, so its type and state are
          // current when the checks below rely on them.
-         resourceContainer = (VIContainerInterop)((VIObjectCoreInterop) resourceContainer).GetClient().MoService.GetMoById(resourceContainer.Id);
+         resourceContainer = (VIContainerInterop)resourceContainer.GetClient().MoService.GetMoById(resourceContainer.Id);
          // A host may be given either as vmHost or as the container, but not both.
          if (vmHost != null && resourceContainer is VMHostInterop)
          {
@@ -325,7 +325,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          List<HardDiskInterop> vmDiskList = GetEncryptionHelper().GetVirtualDisksFromParent(vm);
 
          //figure out if it is a local operation or a cross-vc operation
-         VimClient sourceClient = (VimClient)((VIObjectCoreInterop)vm).GetClient();
+         VimClient sourceClient = (VimClient)vm.GetClient();
          // The destination client is taken from whichever target arguments are given. A clone
          // counts as cross-server when that client is a different object from the source machine's
          // client.
@@ -397,7 +397,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // The friendly name is used only in the error text, and names the host when one is
             // known.
             var containerFriendlyName = GetTargetContainerFriendlyName(targetHost ?? resourceContainer);
-            AssertDatastoreIsAccessibleFromConfigTarget(((VIObject)storage).Id, configTarget, containerFriendlyName, effectiveClient);
+            AssertDatastoreIsAccessibleFromConfigTarget(storage.Id, configTarget, containerFriendlyName, effectiveClient);
          }
 
          // Explicit storagePolicy and replicationGroup arguments win; the advanced options only
@@ -474,7 +474,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          //End of encryption
 
-         Vim.VirtualMachine vmView = new Vim.VirtualMachine(((VIObjectCoreInterop) vm).GetClient().ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(((VIObject)vm).Id));
+         Vim.VirtualMachine vmView = new Vim.VirtualMachine(vm.GetClient().ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(vm.Id));
          // Only Config is loaded; GetCloneSpec reads the source configuration from this view.
          vmView.UpdateViewData("Config");
 
@@ -578,7 +578,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                // The location must be non-null here, because its Id is read directly.
                moref = vmView.CloneVM_Task(
-                  InteropHelper.ConvertToMoRef(((VIObject)location).Id), name, cloneSpec);
+                  InteropHelper.ConvertToMoRef(location.Id), name, cloneSpec);
             }
          }
          catch (Vim.VimException viex)
@@ -591,7 +591,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   "Client20_VmHostServiceImpl_CustomizeVM_ChangeSid",
                   ErrorCategory.InvalidArgument,
                   null, null, typeof(VimException), ResourceHelper.ResourceService,
-                  _client.ConnectionId, (((VirtualMachine)vm).Guest).OSFullName);
+                  _client.ConnectionId, (vm.Guest).OSFullName);
             }
             // Other Vim errors are converted here. Exceptions that are not Vim.VimException
             // propagate unchanged.

@@ -25,7 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
       /// </summary>
       public CisTaskImpl(string serverTaskId, evteto.cis.task.Info info, VimClient client)
          : base(MoHelper.GetIdByTypeAndValue(s_classInfo.DistinguishedNameKey, serverTaskId),
-            info?.GetDescription()?.GetDefaultMessage() ?? info?.GetOperation(), s_classInfo.DistinguishedNameKey, (VIAutomation)client)
+            info?.GetDescription()?.GetDefaultMessage() ?? info?.GetOperation(), s_classInfo.DistinguishedNameKey, client)
       {
          _info = info ?? throw new ArgumentNullException(nameof(info));
       }

@@ -39,7 +39,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
       /// </summary>
       public TaskInterop GetSetTask(TaskInterop task, CmdletTaskInfo cmdletTaskInfo)
       {
-         return GetSetTask(task, cmdletTaskInfo == null ? null : (CmdletTaskInfoProvider)(t => cmdletTaskInfo));
+         return GetSetTask(task, cmdletTaskInfo == null ? null : (t => cmdletTaskInfo));
       }
 
       /// <summary>

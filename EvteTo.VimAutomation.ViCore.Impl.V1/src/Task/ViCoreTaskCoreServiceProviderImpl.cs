@@ -356,7 +356,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
                      {
                         // Passing a null result with the flag false marks a progress report, not a
                         // completion.
-                        progressCallback( (TaskInterop)currentTask, null, false);
+                        progressCallback( currentTask, null, false);
                      }
                   }
                }

@@ -55,7 +55,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
          var service = (VirtualDeviceServiceImpl)client.VirtualDeviceService;
          List<VirtualDeviceInterop> added = service.GetVirtualDeviceOfType(_deviceType, new[] { vmUid }, null, null)
             .Where(device => !_existingDeviceIds.Contains(device.Id)).ToList();
-         return added.Count == 1 ? (object)added[0] : added.Count == 0 ? null : added;
+         return added.Count == 1 ? added[0] : added.Count == 0 ? null : added;
       }
    }
 

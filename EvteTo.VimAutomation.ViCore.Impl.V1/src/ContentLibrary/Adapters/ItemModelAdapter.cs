@@ -26,7 +26,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.ContentLibrary.Adapters
          // DateTime.MinValue, because GetValueOrDefault supplies the type default; the size is
          // converted from bytes to GB, and the result uses the value constructor, so no lazy
          // server fetch happens later.
-         return new ContentLibraryItemImpl(item.GetId(), item.GetName(), (VIAutomation)client, 
+         return new ContentLibraryItemImpl(item.GetId(), item.GetName(), client, 
             UnitConverter.ConvertByteToGB(item.GetSize().GetValueOrDefault()), item.GetDescription(), 
             item.GetCreationTime().GetValueOrDefault().DateTime, item.GetLastModifiedTime().GetValueOrDefault().DateTime,
             item.Get_Type(), item.GetContentVersion(), item.GetVersion(), contentLibrary);

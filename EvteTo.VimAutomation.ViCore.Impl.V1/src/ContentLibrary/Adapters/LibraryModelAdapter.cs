@@ -32,7 +32,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.ContentLibrary.Adapters
             var subscription = library.GetSubscriptionInfo();
             return new SubscribedContentLibraryImpl(library.GetId(), library.GetName(), library.GetDescription(),
                library.GetCreationTime()?.DateTime, library.GetLastModifiedTime()?.DateTime, library.GetLastSyncTime()?.DateTime,
-               library.GetVersion(), datastore, (VIAutomation)client,
+               library.GetVersion(), datastore, client,
                subscription?.GetSubscriptionUrl(),
                evteto.content.library.SubscriptionInfo.AuthenticationMethod.BASIC.Equals(subscription?.GetAuthenticationMethod()),
                subscription?.GetAutomaticSyncEnabled() ?? false,
@@ -42,7 +42,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.ContentLibrary.Adapters
          var publish = library.GetPublishInfo();
          return new LocalContentLibraryImpl(library.GetId(), library.GetName(), library.GetDescription(),
             library.GetCreationTime()?.DateTime, library.GetLastModifiedTime()?.DateTime, library.GetLastSyncTime()?.DateTime,
-            library.GetVersion(), datastore, (VIAutomation)client,
+            library.GetVersion(), datastore, client,
             evteto.content.library.PublishInfo.AuthenticationMethod.BASIC.Equals(publish?.GetAuthenticationMethod()),
             publish?.GetPublished() ?? false,
             publish?.GetPublishUrl(),

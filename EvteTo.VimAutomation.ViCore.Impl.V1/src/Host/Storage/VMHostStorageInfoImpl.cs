@@ -62,7 +62,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage
          {
             if (_softwareIScsiEnabled == null)
             {
-               var value = ((MoServiceImpl)VimClient.MoService).GetMoSingleProperty(Id, "storageDeviceInfo.softwareInternetScsiEnabled");
+               var value = VimClient.MoService.GetMoSingleProperty(Id, "storageDeviceInfo.softwareInternetScsiEnabled");
                _softwareIScsiEnabled = value != null && Convert.ToBoolean(value);
             }
             return _softwareIScsiEnabled.Value;

@@ -26,7 +26,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.IdentityBroker.CmdletOutput
             }
             // Example: 86400 gives 1970-01-02 00:00 UTC, then converted to the machine's local
             // time zone.
-            return unixTimeMs == null? null: (DateTime?)epoch.AddSeconds(unixTimeMs.Value).ToLocalTime();
+            return unixTimeMs == null? null: epoch.AddSeconds(unixTimeMs.Value).ToLocalTime();
         }
         /// <summary>
         /// Maps an API record to a result object; throws ArgumentNullException when apiObject is

@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm.Adapters
             foreach(var key in data.Keys)
             {
                // The cast assumes every component object built here is a Component.
-               list.Add((Component)data[key].ToLcmImage(key, client));
+               list.Add(data[key].ToLcmImage(key, client));
             }
          }
          return list;

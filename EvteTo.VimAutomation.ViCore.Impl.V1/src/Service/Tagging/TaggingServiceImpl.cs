@@ -603,7 +603,7 @@ for $category in $categories
          var qsId = ((TagImpl) tag).QsId;
          // A port group has no id of its own in the inventory service. Tags go on its backing
          // Network, which is found from the host and the port group key.
-         string objectId = (entity is VirtualPortGroupInterop) ? GetNetworkIdByPortGroup((VirtualPortGroupInterop) entity) : DistinguishedName.GetRdnValue(((VIObjectCore)entity).Uid);
+         string objectId = (entity is VirtualPortGroupInterop) ? GetNetworkIdByPortGroup((VirtualPortGroupInterop) entity) : DistinguishedName.GetRdnValue(entity.Uid);
 
          // Attach the tag to entity
          try
@@ -990,7 +990,7 @@ return
                ICollection<object> queryResult = XQuerySerilizationHelper.Deserialize(Proxy.ExecuteXQuery(xQuery));
                // The query always returns an entity element, even when nothing matched. This check
                // reports entities that do not exist.
-               TryValidateEntityExists(queryResult, DistinguishedName.GetRdnValue(((VIObjectCore)entity).Uid));
+               TryValidateEntityExists(queryResult, DistinguishedName.GetRdnValue(entity.Uid));
                tagAssignments = ConvertToTagAssignment(queryResult);
             }
             else if (entity is VIObjectInterop)
@@ -1035,7 +1035,7 @@ return
 ", qsId);
 
                ICollection<object> queryResult = XQuerySerilizationHelper.Deserialize(Proxy.ExecuteXQuery(xQuery));
-               TryValidateEntityExists(queryResult, DistinguishedName.GetRdnValue(((VIObjectCore)entity).Uid));
+               TryValidateEntityExists(queryResult, DistinguishedName.GetRdnValue(entity.Uid));
                tagAssignments = ConvertToTagAssignment(queryResult);
             }
             else

@@ -342,7 +342,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
             updateSpec.ExtraConfig = new Vim25Api.OptionValue[1];
             updateSpec.ExtraConfig[0] = new Vim25Api.OptionValue();
             updateSpec.ExtraConfig[0].Key = "vmx.allowNested";
-            updateSpec.ExtraConfig[0].Value = (object)"true";            
+            updateSpec.ExtraConfig[0].Value = "true";            
          }
          
          if(vmSwapfilePolicy!=null)

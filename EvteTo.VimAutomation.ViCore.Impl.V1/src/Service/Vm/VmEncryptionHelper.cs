@@ -216,7 +216,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
       public void TryValidateHardDiskEncryption(HardDiskInterop hardDisk, StoragePolicyInterop storagePolicy, KeyProviderInterop keyProvider)
       {
          ValidateHardDiskTypeForEncryption(hardDisk, false);
-         string vmId = ((VirtualDeviceInterop)hardDisk).ParentId;
+         string vmId = hardDisk.ParentId;
          var vm = _client.MoService.GetMoById<VirtualMachineInterop>(vmId, false);
          ValidateHardDiskParentStatusForEncryption(vm);
          if (EncryptionServiceHelper.IsHardDiskEncrypted(hardDisk))
@@ -335,7 +335,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
             Profile = profile == null ? null : new[] { profile },
             Backing = cryptoSpec == null ? null : new VirtualDeviceConfigSpecBackingSpec { Crypto = cryptoSpec }
          };
-         string vmId = ((VirtualDeviceInterop)hardDisk).ParentId;
+         string vmId = hardDisk.ParentId;
          var vmView = new Vim.VirtualMachine(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(vmId));
          ManagedObjectReference taskMoRef;
          try

@@ -117,7 +117,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
          try
          {
             var vmView = new VirtualMachine(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(vm.Id));
-            ManagedObjectReference task = vmView.RelocateVM_Task(spec, priority == null ? (VirtualMachineMovePriority?)null
+            ManagedObjectReference task = vmView.RelocateVM_Task(spec, priority == null ? null
                : priority == VMotionPriority.High ? VirtualMachineMovePriority.highPriority : VirtualMachineMovePriority.defaultPriority);
             return _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(task, "Task"), TaskInfo(taskName, isRequestedAsync));
          }

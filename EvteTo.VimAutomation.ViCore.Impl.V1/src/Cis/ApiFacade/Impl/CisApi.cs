@@ -60,7 +60,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
             if (!_services.ContainsKey(type))
             {
                // The factory result must be a CisServiceFacade; the cast throws if it is not.
-               _services.Add(type, (CisServiceFacade)_cisServiceFactory.GetService<TService>());
+               _services.Add(type, _cisServiceFactory.GetService<TService>());
             }
 
             return (TService)_services[type];

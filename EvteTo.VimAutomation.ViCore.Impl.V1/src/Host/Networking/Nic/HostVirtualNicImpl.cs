@@ -106,7 +106,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking.Nic
                .GetVMHostVirtualNicSupportedTypes(Id, VMHostId);
          }
          bool selected;
-         return _types != null && _types.TryGetValue(type, out selected) ? selected : (bool?)null;
+         return _types != null && _types.TryGetValue(type, out selected) ? selected : null;
       }
 
       /// <summary>

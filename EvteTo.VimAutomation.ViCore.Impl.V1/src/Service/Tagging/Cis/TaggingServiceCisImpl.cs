@@ -1044,10 +1044,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
       {
          var vStorageObjectManagerRef = this.VimClient.ConnectivityService.ViNetClient.ServiceContent.VStorageObjectManager;
          var vStorageObjectManager = (VimType.VcenterVStorageObjectManager)this.VimClient.ConnectivityService.ViNetClient.GetView(vStorageObjectManagerRef, null);
-         var vStorageObject = (VimType.VStorageObject)((ExtensionData)vDisk).ExtensionData;
+         var vStorageObject = (VimType.VStorageObject)vDisk.ExtensionData;
          vStorageObjectManager.AttachTagToVStorageObject(vStorageObject.Config.Id, tag.Category.Name, tag.Name);
          return this.GetVDiskTagAssignments(new VIObjectCoreInterop[] { (VIObjectCoreInterop)vDisk })
-                   .Single(assignment => ((TagAssignment)assignment).Tag.Id == tag.Id);
+                   .Single(assignment => assignment.Tag.Id == tag.Id);
       }
 
       public TagAssignmentInterop NewTagAssignment(VIObjectCoreInterop entity, TagInterop tag)
@@ -1074,7 +1074,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
             this.Api.TagAssociation.Attach(tag.Id, this.GetDynamicId(entity));
             // The assignment is read back from the server after attaching. Single throws if the
             // tag is not found on the entity.
-            assignment = this.GetTagAssignment(new VIObjectCoreInterop[] { entity }, null).Single(i => ((TagAssignment)i).Tag.Id == tag.Id);
+            assignment = this.GetTagAssignment(new VIObjectCoreInterop[] { entity }, null).Single(i => i.Tag.Id == tag.Id);
          }
          catch (Exception e)
          {
@@ -1341,7 +1341,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
       {
          var vStorageObjectManagerRef = this.VimClient.ConnectivityService.ViNetClient.ServiceContent.VStorageObjectManager;
          var vStorageObjectManager = (VimType.VcenterVStorageObjectManager)this.VimClient.ConnectivityService.ViNetClient.GetView(vStorageObjectManagerRef, null);
-         var vStorageObject = (VimType.VStorageObject)((ExtensionData)(VDisk)tagAssignment.Entity).ExtensionData;
+         var vStorageObject = (VimType.VStorageObject)((VDisk)tagAssignment.Entity).ExtensionData;
          vStorageObjectManager.DetachTagFromVStorageObject(vStorageObject.Config.Id, tagAssignment.Tag.Category.Name, tagAssignment.Tag.Name);
       }
 
