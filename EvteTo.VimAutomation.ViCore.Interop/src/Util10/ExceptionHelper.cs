@@ -70,7 +70,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
       /// </summary>
       public static ManagedObjectNotFound NewManagedObjectNotFound(string errorId, string id, string server, string typeName, string connectionId = null)
       {
-         return NewManagedObjectNotFound(errorId, id, server, typeName, (Exception)null, connectionId);
+         return NewManagedObjectNotFound(errorId, id, server, typeName, null, connectionId);
       }
 
       /// <summary>

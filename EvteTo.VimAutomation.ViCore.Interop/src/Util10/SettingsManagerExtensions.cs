@@ -21,7 +21,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
       private static bool? ReadBool(SettingsManager.SettingName name)
       {
          object value = SettingsManager.UserSettings.GetSetting(name.ToString());
-         return value != null && bool.TryParse(value.ToString(), out bool result) ? result : (bool?)null;
+         return value != null && bool.TryParse(value.ToString(), out bool result) ? result : null;
       }
    }
 }
