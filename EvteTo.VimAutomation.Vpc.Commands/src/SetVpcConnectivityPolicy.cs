@@ -92,7 +92,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
 
             // The cast to VIObject reads the Name from the base type, because this class has its
             // own Name parameter holding the new value.
-            string targetMessage = ((VIObject)connPolicy).Name;
+            string targetMessage = connPolicy.Name;
             string actionMessage = Strings.Vpc_SetVpcConnectivityPolicy_DoVpcWork_ActionCaption;
 
             // Medium confirm impact prompts only per preference; -WhatIf skips the update for
