@@ -174,8 +174,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             EventType = dyn.event_type_display_name,
             EntityName = dyn.node_display_name,
             EntityType = dyn.resource_type,
-            Severity = (MonitoringSeverity)(Enum.TryParse<MonitoringSeverity>(dyn.severity, true, out MonitoringSeverity s) ? s : 0),
-            AlarmState = (MonitoringStatus)(Enum.TryParse<MonitoringStatus>(dyn.status, true, out MonitoringStatus vs) ? vs : 0),
+            Severity = Enum.TryParse<MonitoringSeverity>(dyn.severity, true, out MonitoringSeverity s) ? s : 0,
+            AlarmState = Enum.TryParse<MonitoringStatus>(dyn.status, true, out MonitoringStatus vs) ? vs : 0,
             LastReportedTime = time.ToString("yyyy-MM-dd HH:mm:ss")
          };
 

@@ -128,10 +128,10 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 SourceNetwork = rule.SourceNetwork,
                 DestinationNetwork = rule.DestinationNetwork,
                 TranslatedNetwork = rule.TranslatedNetwork,
-                Enabled = rule.Enabled == null ? (bool?)null : (bool?)rule.Enabled,
-                FirewallMatch = rule.FirewallMatch == null ? (FirewallMatch?)null : (FirewallMatch?)rule.FirewallMatch,
-                Logging = rule.Logging == null ? (bool?)null : (bool?)rule.Logging,
-                SequenceNumber = rule.SequenceNumber == null ? (int?)null : (int?)rule.SequenceNumber,
+                Enabled = rule.Enabled == null ? null : rule.Enabled,
+                FirewallMatch = rule.FirewallMatch == null ? null : (FirewallMatch?)rule.FirewallMatch,
+                Logging = rule.Logging == null ? null : rule.Logging,
+                SequenceNumber = rule.SequenceNumber == null ? null : rule.SequenceNumber,
                 NatType = natType,
             };
         }

@@ -226,22 +226,22 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             // The casts to the base model types assume NetworkSpan derives from them; a null span
             // would fail on the first member access.
             SpanImpl spanInterop = new SpanImpl(
-                (span as EvteTo.Bindings.Nsx.Policy.Model.PolicyResource).UniqueId,
-                    (span as EvteTo.Bindings.Nsx.Policy.Model.ManagedResource).DisplayName,
+                span.UniqueId,
+                    span.DisplayName,
                     client,
                     initialized: false
                     );
-            spanInterop.ExtensionData = new object[] { span as EvteTo.Bindings.Nsx.Policy.Model.NetworkSpan };
-            spanInterop.Description = (span as EvteTo.Bindings.Nsx.Policy.Model.ManagedResource).Description;
-            spanInterop.SpanId = (span as EvteTo.Bindings.Nsx.Policy.Model.ManagedResource).Id;
+            spanInterop.ExtensionData = new object[] { span };
+            spanInterop.Description = span.Description;
+            spanInterop.SpanId = span.Id;
             // Each conversion makes one member call and two transit gateway service calls per
             // span, so listing N spans costs 3N extra requests.
-            spanInterop.Member = GetMembers((span as EvteTo.Bindings.Nsx.Policy.Model.ManagedResource).Id).ToArray();
+            spanInterop.Member = GetMembers(span.Id).ToArray();
             // A span that reports no Exclusive value is treated as not exclusive.
             spanInterop.Exclusive = span.Exclusive ?? false;
-            spanInterop.TransitGateway = client.TgwService.GetTransitGatewaysBySpan((span as EvteTo.Bindings.Nsx.Policy.Model.PolicyResource).Path);
-            spanInterop.Project = client.TgwService.GetProjectsBySpan((span as EvteTo.Bindings.Nsx.Policy.Model.PolicyResource).Path);
-            spanInterop.Path = (span as EvteTo.Bindings.Nsx.Policy.Model.PolicyResource).Path;
+            spanInterop.TransitGateway = client.TgwService.GetTransitGatewaysBySpan(span.Path);
+            spanInterop.Project = client.TgwService.GetProjectsBySpan(span.Path);
+            spanInterop.Path = span.Path;
             return spanInterop;
         }
 
@@ -704,16 +704,16 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         private SpanInterop ToSingleSpanInterop(EvteTo.Bindings.Nsx.Policy.Model.NetworkSpan span)
         {
             SpanImpl spanInterop = new SpanImpl(
-                (span as EvteTo.Bindings.Nsx.Policy.Model.PolicyResource).UniqueId,
-                    (span as EvteTo.Bindings.Nsx.Policy.Model.ManagedResource).DisplayName,
+                span.UniqueId,
+                    span.DisplayName,
                     client,
                     initialized: false
                     );
-            spanInterop.ExtensionData = new object[] { span as EvteTo.Bindings.Nsx.Policy.Model.NetworkSpan };
-            spanInterop.Description = (span as EvteTo.Bindings.Nsx.Policy.Model.ManagedResource).Description;
-            spanInterop.SpanId = (span as EvteTo.Bindings.Nsx.Policy.Model.ManagedResource).Id;
+            spanInterop.ExtensionData = new object[] { span };
+            spanInterop.Description = span.Description;
+            spanInterop.SpanId = span.Id;
             spanInterop.Exclusive = span.Exclusive ?? false;
-            spanInterop.Path = (span as EvteTo.Bindings.Nsx.Policy.Model.PolicyResource).Path;
+            spanInterop.Path = span.Path;
             return spanInterop;
         }
 

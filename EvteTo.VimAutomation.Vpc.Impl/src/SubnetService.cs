@@ -41,7 +41,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          // A null matcher means no id filter, so every subnet in every project and VPC is
          // returned.
          var matchers = CommonUtil.CreateMatcher(ids);
-         foreach (var vpc in client.VpcService.GetVpcs(client.ProjectService.GetProjects((string[]) null), (string[]) null))
+         foreach (var vpc in client.VpcService.GetVpcs(client.ProjectService.GetProjects(null), (string[]) null))
          {
             var policySubnetList = ListSubnets(vpc);
             // This results list is never null-checked. A null list result would throw when

@@ -87,7 +87,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 HostTransportNodeCollectionListResult htncs = ListHostTransportNodeCollections(DEFAULT_SITE_ID, DEFAULT_ENFORCEMENT_POINT_ID);
                 foreach (var i in vcClustersResults.Results)
                 {
-                    dynamic dyn = i as dynamic;
+                    dynamic dyn = i;
                     // A null matcher means no filter was given, so every cluster is returned.
                     if (matcher != null && !CommonUtil.MatchAny(matcher, matchKeySelector(dyn)))
                     {
@@ -190,7 +190,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             // stay reachable from the returned object.
             return new VcClusterImpl(dyn.external_id, dyn.display_name, client, false)
             {
-                ExtensionData = new object[] {dyn as object},
+                ExtensionData = new object[] {dyn},
                 Description = dyn.description,
                 VcClusterId = dyn.external_id,
                 VcClusterName = dyn.display_name,

@@ -21,7 +21,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
 
         EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop.GetClient()
         {
-            return ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(_connectionId) as EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation;
+            return ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(_connectionId);
         }
         protected VIAutomation2 VimClient
         {
