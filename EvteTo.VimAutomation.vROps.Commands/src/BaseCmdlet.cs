@@ -82,7 +82,7 @@ namespace EvteTo.VimAutomation.vROps.Commands
          GetMoListFromCmdletParameter(out var moList, out _, out _);
          if (moList == null)
          {
-            DoWork((OMClient)null, null);
+            DoWork(null, null);
             return;
          }
          base.ProcessRecordErrorHandled();
