@@ -30,7 +30,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1
         /// <summary>
         /// Port and User are null while disconnected rather than stale values.
         /// </summary>
-        public int? Port { get { return _client.ConnectionService.IsConnected ? (int?)_client.ConnectionService.Port : null; } }
+        public int? Port { get { return _client.ConnectionService.IsConnected ? _client.ConnectionService.Port : null; } }
 
         public bool IsConnected { get { return _client.ConnectionService.IsConnected; } }
 

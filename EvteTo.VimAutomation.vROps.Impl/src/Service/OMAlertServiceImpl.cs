@@ -536,13 +536,13 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
          alertDefinitionCache = new ReadThroughCache<OMAlertDefinition>(async (alertDefinitionIdList) =>
          {
             return await ((OMClientImpl)OMServiceFactory.OmCoreComponentService.ClientManager
-               .GetClientByConnectionId(connectionId)).OmAlertService.GetOMAlertDefinitionByIdAsync(alertDefinitionIdList) as IEnumerable<OMAlertDefinition>;
+               .GetClientByConnectionId(connectionId)).OmAlertService.GetOMAlertDefinitionByIdAsync(alertDefinitionIdList);
          });
 
          resourceCache = new ReadThroughCache<Types.V1.OMResource>(async (resourceIdList) =>
          {
             return await ((OMClientImpl)OMServiceFactory.OmCoreComponentService.ClientManager
-               .GetClientByConnectionId(connectionId)).OmResourceService.GetOMResourceByIdAsync(resourceIdList) as IEnumerable<Types.V1.OMResource>;
+               .GetClientByConnectionId(connectionId)).OmResourceService.GetOMResourceByIdAsync(resourceIdList);
          });
 
          typeCache = new ReadThroughCache<OMAlertType>(async (idList) =>
@@ -566,7 +566,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
          userCache = new ReadThroughCache<OMUser>(async (userIdList) =>
          {
             return await ((OMClientImpl)OMServiceFactory.OmCoreComponentService.ClientManager
-               .GetClientByConnectionId(connectionId)).OmUserService.GetOMUserByIdAsync(userIdList) as IEnumerable<OMUser>;
+               .GetClientByConnectionId(connectionId)).OmUserService.GetOMUserByIdAsync(userIdList);
          });
       }
 
@@ -631,10 +631,10 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
          string typeId = alert.Type;
          // The type and subtype Impl objects keep their ids at hand and load the full object only
          // when it is read.
-         OMAlertTypeInterop alertType = typeList != null ? (OMAlertTypeInterop)new OMAlertTypeImpl(typeId, connectionId, typeList[typeId]) :
+         OMAlertTypeInterop alertType = typeList != null ? new OMAlertTypeImpl(typeId, connectionId, typeList[typeId]) :
             GetLazyOMAlertType(typeId, connectionId);
          string subtypeId = GetSubtypeId(alert.Type, alert.SubType);
-         OMAlertSubtypeInterop alertSubtype = subtypeList != null ? (OMAlertSubtypeInterop)new OMAlertSubtypeImpl(subtypeId, connectionId, subtypeList[subtypeId]) :
+         OMAlertSubtypeInterop alertSubtype = subtypeList != null ? new OMAlertSubtypeImpl(subtypeId, connectionId, subtypeList[subtypeId]) :
                GetLazyOMalertSubtype(alert.SubType, alert.Type, connectionId);
 
          return new OMAlertImpl(

@@ -380,7 +380,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                     yield return
                         new KeyValuePair<VIObjectCore, EvteTo.VimAutomation.vROps.Types.V1.OMResource>(
                             match.Entity,
-                            (EvteTo.VimAutomation.vROps.Types.V1.OMResource)omResource);
+                            omResource);
                 }
             }
 

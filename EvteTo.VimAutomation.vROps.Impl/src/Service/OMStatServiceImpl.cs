@@ -114,7 +114,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 					{
 						// The interval quantifier is reported only when an interval type is
 						// present. Otherwise it is null even if the server sent one.
-						yield return new OMStatFloatSampleImpl(_resource, times[i].Value, stat.StatKey.Key, stat.RollUpType == null ? (OMStatRollupType?)null : CommonUtil.ConvertEnumNameBased<OMStatRollupType>(stat.RollUpType), stat.IntervalUnit.IntervalType == null ? (OMStatIntervalType?)null : CommonUtil.ConvertEnumNameBased<OMStatIntervalType>(stat.IntervalUnit.IntervalType), stat.IntervalUnit.IntervalType == null ? (Int32?)null : stat.IntervalUnit.Quantifier, data[i], stat);
+						yield return new OMStatFloatSampleImpl(_resource, times[i].Value, stat.StatKey.Key, stat.RollUpType == null ? null : CommonUtil.ConvertEnumNameBased<OMStatRollupType>(stat.RollUpType), stat.IntervalUnit.IntervalType == null ? null : CommonUtil.ConvertEnumNameBased<OMStatIntervalType>(stat.IntervalUnit.IntervalType), stat.IntervalUnit.IntervalType == null ? null : stat.IntervalUnit.Quantifier, data[i], stat);
 					}
 				}
 				else if (!String.IsNullOrEmpty(stat.Values))
@@ -122,7 +122,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 					var values = stat.Values.Split(' '); 
 					for (int i=0; i<values.Length; i++)
 					{
-						yield return new OMStatStringSampleImpl(_resource, times[i].Value, stat.StatKey.Key, stat.RollUpType == null ? (OMStatRollupType?)null : CommonUtil.ConvertEnumNameBased<OMStatRollupType>(stat.RollUpType), stat.IntervalUnit.IntervalType == null ? (OMStatIntervalType?)null : CommonUtil.ConvertEnumNameBased<OMStatIntervalType>(stat.IntervalUnit.IntervalType), stat.IntervalUnit.IntervalType == null ? (Int32?)null : stat.IntervalUnit.Quantifier, values[i], stat);
+						yield return new OMStatStringSampleImpl(_resource, times[i].Value, stat.StatKey.Key, stat.RollUpType == null ? null : CommonUtil.ConvertEnumNameBased<OMStatRollupType>(stat.RollUpType), stat.IntervalUnit.IntervalType == null ? null : CommonUtil.ConvertEnumNameBased<OMStatIntervalType>(stat.IntervalUnit.IntervalType), stat.IntervalUnit.IntervalType == null ? null : stat.IntervalUnit.Quantifier, values[i], stat);
 					}
 				}
 				else
@@ -213,7 +213,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 
 			try
 			{
-				var statKeyList = ((ResourceDto)((ExtensionData)resource).ExtensionData).GetStatKeys();
+				var statKeyList = ((ResourceDto)resource.ExtensionData).GetStatKeys();
 				if (statKeyList != null && statKeyList.Statkey.HasValue())
 					statKeysNamesArray = Array.ConvertAll(statKeyList.Statkey, sk => sk.Key);
 			}

@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Util
       public static T? TryParse<T>(string value) where T : struct
       {
          T result;
-         return !string.IsNullOrEmpty(value) && Enum.TryParse(value, true, out result) ? result : (T?)null;
+         return !string.IsNullOrEmpty(value) && Enum.TryParse(value, true, out result) ? result : null;
       }
 
       /// <summary>

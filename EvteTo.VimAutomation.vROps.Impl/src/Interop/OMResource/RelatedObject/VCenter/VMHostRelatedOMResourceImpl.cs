@@ -34,13 +34,13 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VC
          // other filters unset.
          return viClient.InventoryService.GetVMHostStream(
             new List<string>(vCenterObjectIds),
-         null as IList<string>,
-         null as IList<VIObjectInterop>,
+         null,
+         null,
          false,
-         null as IList<StorageResourceInterop>,
-         null as IList<VMHostState>,
-         null as IList<ResourcePoolInterop>,
-         null as IList<VirtualMachineInterop>);
+         null,
+         null,
+         null,
+         null);
       }
    }
 }

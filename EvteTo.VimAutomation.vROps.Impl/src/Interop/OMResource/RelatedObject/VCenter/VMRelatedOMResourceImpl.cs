@@ -29,8 +29,8 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VC
          string[] vCenterObjectIds)
       {
          // The typed nulls pick the overload; only the id array narrows the results.
-         return viClient.InventoryService.GetVMStream(vCenterObjectIds, null as string[], null as string[],
-            null as List<VIObjectInterop>, false);
+         return viClient.InventoryService.GetVMStream(vCenterObjectIds, null, null,
+            null, false);
       }
    }
 }
