@@ -228,7 +228,7 @@ namespace EvteTo.VumAutomation.Commands
                 try
                 {
                     // For each input object, call the internal ViCore Get-Compliance API and write the results.
-                    var complianceList = client.UpdateManager.GetComplianceStatus((EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem)entity, ref _allPatches, _complianceStatus, _baseline, _isDetailed);
+                    var complianceList = client.UpdateManager.GetComplianceStatus(entity, ref _allPatches, _complianceStatus, _baseline, _isDetailed);
                     WriteObject(complianceList, true);
                 }
                 catch (VimException ex)

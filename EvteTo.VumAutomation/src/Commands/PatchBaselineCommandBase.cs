@@ -47,11 +47,11 @@ namespace EvteTo.VumAutomation.Commands
          // against the server of includedPatch[0].
          if (includedPatch != null && (0 != includedPatch.Length))
          {
-            viClient = ((VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop)includedPatch[0]).GetClient();
+            viClient = includedPatch[0].GetClient();
          }
          else if (excludedPatch != null && (0 != excludedPatch.Length))
          {
-            viClient = ((VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop)excludedPatch[0]).GetClient();
+            viClient = excludedPatch[0].GetClient();
          }
 
          if (viClient != null)

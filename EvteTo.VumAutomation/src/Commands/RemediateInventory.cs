@@ -379,7 +379,7 @@ namespace EvteTo.VumAutomation.Commands
       private bool AreParametersAndEntityAreFromTheSameServer<T>(InventoryItemInterop entity, IEnumerable<T> parameters)
          where T : VimAutomation.Sdk.Types.V1.VIObjectCore
       {
-         var entityClient = GetVUMClient(((VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop)entity).GetClient());
+         var entityClient = GetVUMClient(entity.GetClient());
          foreach (var param in parameters)
          {
             var pInterop = (VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop)(object)param;
