@@ -68,7 +68,7 @@ namespace EvteTo.VumAutomation.Client40.Converters
             {
                 if (string.Equals(option.key, key, System.StringComparison.OrdinalIgnoreCase))
                 {
-                    return (T)(object)option.value;
+                    return (T)option.value;
                 }
             }
 

@@ -406,7 +406,7 @@ namespace EvteTo.VumAutomation.Client40.FileUpload
             requestStream.Write(uploadPostData, 0, uploadPostData.Length);
 
             // Create a new file stream object using the file name given
-            int maxRead = (int)Math.Min((long)FILE_CHUNK_SIZE, fileLength);
+            int maxRead = (int)Math.Min(FILE_CHUNK_SIZE, fileLength);
             byte[] fileStreamBuffer = new byte[maxRead];
 
             fileStream = new IO.FileStream(fileName, IO.FileMode.Open, IO.FileAccess.Read);
@@ -420,7 +420,7 @@ namespace EvteTo.VumAutomation.Client40.FileUpload
                {
                   requestStream.Write(fileStreamBuffer, 0, bytesRead);
                   totalBytesRead += bytesRead;
-                  float progress = (float)totalBytesRead / (float)length;
+                  float progress = totalBytesRead / (float)length;
                   // Maps the transfer onto 0 to 50. Example: 3000 of 6000 bytes is 0.5, giving 50
                   // and then 25.
                   _percentCompleted = (int)(progress * 100f) / 2;
