@@ -98,22 +98,22 @@ namespace evteto.vapi.core
             // The sync introspection overloads cast to ISyncApiIntrospection, which assumes
             // ApiIntrospectionStubImpl implements it; otherwise each call throws
             // InvalidCastException.
-            return ((ISyncApiIntrospection)introspection).GetDefinition(execContext, progressHandle);
+            return introspection.GetDefinition(execContext, progressHandle);
         }
 
         public ISet<InterfaceIdentifier> GetInterfaceIdentifiers(ExecutionContext execContext, Action<IDataValue> progressHandle)
         {
-            return ((ISyncApiIntrospection)introspection).GetInterfaceIdentifiers(execContext, progressHandle);
+            return introspection.GetInterfaceIdentifiers(execContext, progressHandle);
         }
 
         public InterfaceDefinition GetInterface(ExecutionContext execContext, InterfaceIdentifier interfaceId, Action<IDataValue> progressHandle)
         {
-            return ((ISyncApiIntrospection)introspection).GetInterface(execContext, interfaceId, progressHandle);
+            return introspection.GetInterface(execContext, interfaceId, progressHandle);
         }
 
         public MethodDefinition GetMethod(ExecutionContext execContext, MethodIdentifier methodId, Action<IDataValue> progressHandle)
         {
-            return ((ISyncApiIntrospection)introspection).GetMethod(execContext, methodId, progressHandle);
+            return introspection.GetMethod(execContext, methodId, progressHandle);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace evteto.vapi.data
         /// <param name="visitor"> The visitor to use to visit the definition.</param>
         public override void Accept(IDefinitionVisitor visitor)
         {
-            (visitor as IDefinitionVisitor).Visit(this);
+            visitor.Visit(this);
         }
     }
 }

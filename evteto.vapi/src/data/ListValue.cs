@@ -122,7 +122,7 @@ namespace evteto.vapi.data
         IEnumerator IEnumerable.GetEnumerator()
         {
             // The non-generic enumerator forwards to the generic one.
-            return ((IEnumerable<IDataValue>)this).GetEnumerator();
+            return this.GetEnumerator();
         }
 
         /// <summary>
