@@ -290,7 +290,7 @@ namespace EvteTo.StandIn
                 }
                 case "list":
                 {
-                    var all = files.Values.Select(f => (JsonNode)f.DeepClone()).ToList();
+                    var all = files.Values.Select(f => f.DeepClone()).ToList();
                     JsonObject item = _items[(string)session["library_item_id"]];
                     foreach (var stored in _itemFiles[(string)item["id"]].Where(f => !files.ContainsKey(f.Key)))
                     {

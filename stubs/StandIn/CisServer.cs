@@ -134,8 +134,8 @@ namespace EvteTo.StandIn
                 return _login.Check(user, (string)security["password"]) ? user : null;
             }
             string token = scheme == "session_id" ? (string)security["sessionId"] : scheme == "oauth" ? (string)security["accessToken"] : null;
-            string user2;
-            return token != null && _sessions.TryGetValue(token, out user2) ? user2 : null;
+            string sessionUser;
+            return token != null && _sessions.TryGetValue(token, out sessionUser) ? sessionUser : null;
         }
 
         private JsonObject Session(string operation, string user, JsonObject security)
@@ -151,8 +151,7 @@ namespace EvteTo.StandIn
                     _sessions[token] = user;
                     return Output(token);
                 case "delete":
-                    string removed;
-                    _sessions.TryRemove((string)security["sessionId"] ?? string.Empty, out removed);
+                    _sessions.TryRemove((string)security["sessionId"] ?? string.Empty, out _);
                     return Output(null);
                 default:
                     throw new Fault("operation_not_found", "Unknown operation " + operation + ".");

@@ -78,7 +78,7 @@ namespace EvteTo.StandIn
             {
                 try
                 {
-                    decoded = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6).Trim()));
+                    decoded = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring("Basic ".Length).Trim()));
                 }
                 catch (FormatException)
                 {
@@ -617,10 +617,9 @@ namespace EvteTo.StandIn
         /// </summary>
         private IResult Metadata(string api, Entry template, string key, string method, XElement body)
         {
-            XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
             string href = Href(api, template) + "/metadata";
             Func<XElement, XElement> typedValue = entry => new XElement(Ns + "TypedValue", new XAttribute(XNamespace.Xmlns + "vc", Ns.NamespaceName),
-                new XAttribute(xsi + "type", "vc:" + ((string)entry.Element(Ns + "TypedValue")?.Attribute(xsi + "type") ?? "MetadataStringValue").Split(':').Last()),
+                new XAttribute(XsiNs + "type", "vc:" + ((string)entry.Element(Ns + "TypedValue")?.Attribute(XsiNs + "type") ?? "MetadataStringValue").Split(':').Last()),
                 new XElement(Ns + "Value", (string)entry.Element(Ns + "TypedValue")?.Element(Ns + "Value") ?? (string)entry.Element(Ns + "TypedValue")));
             XElement found = key == null ? null : template.Metadata.FirstOrDefault(e => string.Equals((string)e.Element(Ns + "Key"), key, StringComparison.OrdinalIgnoreCase));
             if (key == null && HttpMethods.IsGet(method))

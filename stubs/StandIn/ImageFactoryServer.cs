@@ -469,17 +469,17 @@ public sealed class ImageFactoryServer : IServerKind
         return errors;
     }
 
-    XElement Diff(Profile a, Profile b)
+    XElement Diff(Profile reference, Profile compared)
     {
         (string Id, string Name, string Version) Key(XElement v) => ((string)v.Element(Ns + "Guid"), (string)v.Element(Ns + "name"), (string)v.Element(Ns + "version"));
-        var ra = a.Vibs.Select(Key).ToList();
-        var rb = b.Vibs.Select(Key).ToList();
+        var ra = reference.Vibs.Select(Key).ToList();
+        var rb = compared.Vibs.Select(Key).ToList();
         var onlyA = ra.Where(x => !rb.Any(y => y.Name == x.Name)).Select(x => x.Id);
         var onlyB = rb.Where(y => !ra.Any(x => x.Name == y.Name)).Select(y => y.Id);
         var up = rb.Where(y => ra.Any(x => x.Name == y.Name && VersionComparer.Instance.Compare(y.Version, x.Version) > 0)).Select(y => y.Id);
         var down = rb.Where(y => ra.Any(x => x.Name == y.Name && VersionComparer.Instance.Compare(y.Version, x.Version) < 0)).Select(y => y.Id);
         bool same = ra.Select(x => x.Id).OrderBy(x => x).SequenceEqual(rb.Select(y => y.Id).OrderBy(y => y));
-        return Rv(X("equal", same && a.Acceptance == b.Acceptance), X("packagesEqual", same), X("refAcceptanceLevel", a.Acceptance), X("compAcceptanceLevel", b.Acceptance),
+        return Rv(X("equal", same && reference.Acceptance == compared.Acceptance), X("packagesEqual", same), X("refAcceptanceLevel", reference.Acceptance), X("compAcceptanceLevel", compared.Acceptance),
             onlyA.Select(i => X("onlyInRef", i)), onlyB.Select(i => X("onlyInComp", i)), up.Select(i => X("upgradeFromRef", i)), down.Select(i => X("downgradeFromRef", i)));
     }
 

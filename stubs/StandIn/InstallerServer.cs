@@ -57,8 +57,7 @@ namespace EvteTo.StandIn
             app.MapDelete("/v1/tokens/refresh-token", async (HttpRequest request) =>
             {
                 string refreshToken = (await ReadJson(request))?.GetValue<string>();
-                string user;
-                if (refreshToken == null || !_refreshTokens.TryRemove(refreshToken, out user))
+                if (refreshToken == null || !_refreshTokens.TryRemove(refreshToken, out _))
                 {
                     return Results.Json(Login.Error("REFRESH_TOKEN_NOT_FOUND", "The refresh token does not exist."), statusCode: 404);
                 }

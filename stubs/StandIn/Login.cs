@@ -55,7 +55,7 @@ namespace EvteTo.StandIn
             string decoded;
             try
             {
-                decoded = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6).Trim()));
+                decoded = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring("Basic ".Length).Trim()));
             }
             catch (FormatException)
             {
@@ -83,7 +83,7 @@ namespace EvteTo.StandIn
             string header = request.Headers.Authorization.ToString();
             if (header.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase))
             {
-                return header.Substring(7).Trim();
+                return header.Substring("Bearer ".Length).Trim();
             }
             return _tokenHeaders.Select(h => request.Headers[h].ToString()).FirstOrDefault(t => !string.IsNullOrEmpty(t));
         }
@@ -104,8 +104,7 @@ namespace EvteTo.StandIn
         public bool End(HttpRequest request)
         {
             string token = TokenOf(request);
-            string user;
-            return token != null && _sessions.TryRemove(token, out user);
+            return token != null && _sessions.TryRemove(token, out _);
         }
 
         /// <summary>
@@ -139,8 +138,7 @@ namespace EvteTo.StandIn
                 {
                     return Results.Json(Error("UNAUTHENTICATED", "Wrong user name or password."), statusCode: 401);
                 }
-                var body = new JsonObject { ["accessToken"] = Issue(user) };
-                return Results.Json(body);
+                return Results.Json(new JsonObject { ["accessToken"] = Issue(user) });
             });
         }
 

@@ -67,9 +67,8 @@ namespace EvteTo.StandIn
             });
             app.MapPost(Base + "/auth/token/release", (HttpRequest request) =>
             {
-                string user;
                 string token = TokenOf(request);
-                return token != null && _tokens.TryRemove(token, out user)
+                return token != null && _tokens.TryRemove(token, out _)
                     ? Results.Ok()
                     : Unauthorized();
             });
@@ -162,7 +161,7 @@ namespace EvteTo.StandIn
         private static string TokenOf(HttpRequest request)
         {
             string header = request.Headers.Authorization.ToString();
-            return header.StartsWith("OpsToken ", StringComparison.Ordinal) ? header.Substring(9).Trim() : null;
+            return header.StartsWith("OpsToken ", StringComparison.Ordinal) ? header.Substring("OpsToken ".Length).Trim() : null;
         }
 
         private static IResult Unauthorized()

@@ -49,8 +49,7 @@ namespace EvteTo.StandIn
             });
             app.MapPost(Base + "/api/auth/token/release", (HttpRequest request) =>
             {
-                string user;
-                return TokenOf(request) is string token && _tokens.TryRemove(token, out user)
+                return TokenOf(request) is string token && _tokens.TryRemove(token, out _)
                     ? Results.Ok()
                     : Results.Json(Login.Error("UNAUTHORIZED", "No valid token."), statusCode: 401);
             });
@@ -101,7 +100,7 @@ namespace EvteTo.StandIn
         private static string TokenOf(HttpRequest request)
         {
             string header = request.Headers.Authorization.ToString();
-            return header.StartsWith("OpsToken ", StringComparison.Ordinal) ? header.Substring(9).Trim() : null;
+            return header.StartsWith("OpsToken ", StringComparison.Ordinal) ? header.Substring("OpsToken ".Length).Trim() : null;
         }
     }
 }

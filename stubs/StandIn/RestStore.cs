@@ -138,7 +138,7 @@ namespace EvteTo.StandIn
                 .Select(p => _objects[p])
                 .Where(o => Matches(o, query, Children(path).Select(p => _objects[p])))
                 .ToList();
-            var list = new JsonArray(items.Select(o => (JsonNode)o.DeepClone()).ToArray());
+            var list = new JsonArray(items.Select(o => o.DeepClone()).ToArray());
             var result = new JsonObject { [_listProperty] = list };
             if (_listProperty == "elements")
             {
@@ -233,8 +233,7 @@ namespace EvteTo.StandIn
 
         private static string Normalize(string path)
         {
-            path = "/" + (path ?? string.Empty).Trim('/');
-            return path;
+            return "/" + (path ?? string.Empty).Trim('/');
         }
     }
 }

@@ -106,7 +106,7 @@ namespace EvteTo.StandIn
             var body = await ReadBody(context.Request);
             lock (_lock)
             {
-                if (!authorization.StartsWith("Bearer ") || !_accessTokens.ContainsKey(authorization.Substring(7)))
+                if (!authorization.StartsWith("Bearer ") || !_accessTokens.ContainsKey(authorization.Substring("Bearer ".Length)))
                 {
                     return Error(401, "UNAUTHORIZED", "A valid access token is required.");
                 }
@@ -160,7 +160,7 @@ namespace EvteTo.StandIn
             foreach (var q in query.Where(q => !ignored.Contains(q.Key)))
             {
                 var property = aliases[q.Key] ?? q.Key;
-                Func<JsonNode, string> value = e => Property(e, property) ?? (property.EndsWith("Id") ? Property(e[property.Substring(0, property.Length - 2)], "id") : null);
+                Func<JsonNode, string> value = e => Property(e, property) ?? (property.EndsWith("Id") ? Property(e[property.Substring(0, property.Length - "Id".Length)], "id") : null);
                 items = items.Where(e => string.Equals(value(e), q.Value, StringComparison.OrdinalIgnoreCase)).ToList();
             }
             var elements = items.Select(e => e.DeepClone()).ToArray();

@@ -70,8 +70,7 @@ namespace EvteTo.StandIn
                 }
                 return JsonValue.Create(value);
             }
-            int index;
-            if (children.All(c => int.TryParse(c.Key, out index)))
+            if (children.All(c => int.TryParse(c.Key, out _)))
             {
                 return new JsonArray(children.OrderBy(c => int.Parse(c.Key)).Select(ToJson).ToArray());
             }

@@ -36,6 +36,7 @@ namespace EvteTo.StandIn
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly XNamespace Ns = "urn:integrity";
         private static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
+        private static readonly XNamespace V = VimInventory.V;
 
         private readonly object _lock = new object();
         private readonly Dictionary<string, string> _sessions = new Dictionary<string, string>();
@@ -201,28 +202,26 @@ namespace EvteTo.StandIn
 
         private async Task<bool> VimLoginAsync(HttpClient client)
         {
-            XNamespace v = "urn:vim25";
-            XElement login = await CallVimAsync(client, new XElement(v + "Login",
-                new XElement(v + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
-                new XElement(v + "userName", _settings.User),
-                new XElement(v + "password", _settings.Password)));
+            XElement login = await CallVimAsync(client, new XElement(V + "Login",
+                new XElement(V + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
+                new XElement(V + "userName", _settings.User),
+                new XElement(V + "password", _settings.Password)));
             return login.Name != Soap + "Fault";
         }
 
         private async Task<bool> IsVimSessionActiveAsync(string sessionId, string userName)
         {
-            XNamespace v = "urn:vim25";
             using (var client = new HttpClient(new HttpClientHandler { UseCookies = true }))
             {
                 if (!await VimLoginAsync(client))
                 {
                     return false;
                 }
-                XElement active = await CallVimAsync(client, new XElement(v + "SessionIsActive",
-                    new XElement(v + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
-                    new XElement(v + "sessionID", sessionId),
-                    new XElement(v + "userName", userName)));
-                return (bool?)active.Element(v + "returnval") ?? false;
+                XElement active = await CallVimAsync(client, new XElement(V + "SessionIsActive",
+                    new XElement(V + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
+                    new XElement(V + "sessionID", sessionId),
+                    new XElement(V + "userName", userName)));
+                return (bool?)active.Element(V + "returnval") ?? false;
             }
         }
 
@@ -231,27 +230,26 @@ namespace EvteTo.StandIn
         /// </summary>
         private async Task<string> VimTaskAsync(string operation, XElement entity)
         {
-            XNamespace v = "urn:vim25";
             using (var client = new HttpClient(new HttpClientHandler { UseCookies = true }))
             {
                 if (!await VimLoginAsync(client))
                 {
                     throw new VciFault("NotAuthenticated", "The update manager cannot log in to the virtualisation manager.");
                 }
-                XElement created = await CallVimAsync(client, new XElement(v + "CreateTask",
-                    new XElement(v + "_this", new XAttribute("type", "TaskManager"), "TaskManager"),
-                    entity == null ? null : new XElement(v + "obj", new XAttribute("type", (string)entity.Attribute("type") ?? "ManagedEntity"), entity.Value),
-                    new XElement(v + "taskTypeId", "com.evteto.vcIntegrity." + operation),
-                    new XElement(v + "initiatedBy", _settings.User),
-                    new XElement(v + "cancelable", false)));
-                string task = created.Element(v + "returnval")?.Element(v + "task")?.Value;
+                XElement created = await CallVimAsync(client, new XElement(V + "CreateTask",
+                    new XElement(V + "_this", new XAttribute("type", "TaskManager"), "TaskManager"),
+                    entity == null ? null : new XElement(V + "obj", new XAttribute("type", (string)entity.Attribute("type") ?? "ManagedEntity"), entity.Value),
+                    new XElement(V + "taskTypeId", "com.evteto.vcIntegrity." + operation),
+                    new XElement(V + "initiatedBy", _settings.User),
+                    new XElement(V + "cancelable", false)));
+                string task = created.Element(V + "returnval")?.Element(V + "task")?.Value;
                 if (task == null)
                 {
                     throw new VciFault("SystemError", "The virtualisation manager did not make the task.");
                 }
-                await CallVimAsync(client, new XElement(v + "SetTaskState",
-                    new XElement(v + "_this", new XAttribute("type", "Task"), task),
-                    new XElement(v + "state", "success")));
+                await CallVimAsync(client, new XElement(V + "SetTaskState",
+                    new XElement(V + "_this", new XAttribute("type", "Task"), task),
+                    new XElement(V + "state", "success")));
                 return task;
             }
         }

@@ -241,7 +241,7 @@ namespace EvteTo.StandIn
             XName last = V + segments[segments.Length - 1];
             current.Elements(last).Remove();
             foreach (XElement item in value.Attribute(Xsi + "type").Value.StartsWith("ArrayOf", StringComparison.Ordinal)
-                ? Items(value.Attribute(Xsi + "type").Value.Substring(7), value.Elements().Select(e => new XElement(e)))
+                ? Items(value.Attribute(Xsi + "type").Value.Substring("ArrayOf".Length), value.Elements().Select(e => new XElement(e)))
                 : new[] { value })
             {
                 item.Name = last;

@@ -35,7 +35,7 @@ namespace EvteTo.StandIn
                 case "ConfigureEvcMode_Task":
                 case "DisableEvcMode_Task":
                     ManagedObject cluster = _inventory.Get(target.Props.GetValueOrDefault("managedCluster")?.Value) ?? target;
-                    result = Task(cluster, operation.Substring(0, operation.Length - 5), session,
+                    result = Task(cluster, operation.Substring(0, operation.Length - "_Task".Length), session,
                         () => SetEvcMode(target, cluster, operation == "ConfigureEvcMode_Task" ? Arg(call, "evcModeKey") : null));
                     break;
             }

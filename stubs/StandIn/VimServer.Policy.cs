@@ -332,7 +332,7 @@ namespace EvteTo.StandIn
                 && t.Values.Any(w => w.EndsWith('*') ? Text(v).StartsWith(w.TrimEnd('*'), StringComparison.OrdinalIgnoreCase)
                     : string.Equals(Text(v), w, StringComparison.OrdinalIgnoreCase)));
             var found = _policy.All(matches).Concat(ComputeInventory(server).Where(matches)).ToList();
-            return Results.Json(new JsonObject { ["results"] = new JsonArray(found.Select(o => (JsonNode)o.DeepClone()).ToArray()), ["result_count"] = found.Count });
+            return Results.Json(new JsonObject { ["results"] = new JsonArray(found.Select(o => o.DeepClone()).ToArray()), ["result_count"] = found.Count });
         }
 
         private static string Text(JsonNode value)

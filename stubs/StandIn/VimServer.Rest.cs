@@ -122,7 +122,7 @@ namespace EvteTo.StandIn
                             .OrderBy(p => p.Key, StringComparer.Ordinal).Select(p => p.Value).ToList();
                         return children.Count == 0
                             ? ApiError(404, "NOT_FOUND", "Nothing is stored at " + path + ".")
-                            : Results.Json(new JsonArray(children.Select(c => (JsonNode)c.DeepClone()).ToArray()));
+                            : Results.Json(new JsonArray(children.Select(c => c.DeepClone()).ToArray()));
                     case "POST":
                         if (request.Query.ContainsKey("action"))
                         {

@@ -612,10 +612,9 @@ namespace EvteTo.StandIn
                 error = VimInventory.El("error", "LocalizedMethodFault",
                     VimInventory.El("fault", fault.Type, fault.Content), VimInventory.Str("localizedMessage", fault.Message));
             }
-            string entityType = entity.Type == "ClusterComputeResource" ? "ClusterComputeResource" : entity.Type;
             VimInventory.Set(task, VimInventory.El("info", "TaskInfo",
                 VimInventory.Str("key", task.Id), VimInventory.Ref("task", task), VimInventory.Str("name", method),
-                VimInventory.Str("descriptionId", (entityType == "VirtualMachine" ? "VirtualMachine." : "ManagedEntity.") + char.ToLowerInvariant(method[0]) + method.Substring(1)),
+                VimInventory.Str("descriptionId", (entity.Type == "VirtualMachine" ? "VirtualMachine." : "ManagedEntity.") + char.ToLowerInvariant(method[0]) + method.Substring(1)),
                 VimInventory.Ref("entity", entity), VimInventory.Str("entityName", entity.Props.GetValueOrDefault("name")?.Value),
                 VimInventory.Enum("state", "TaskInfoState", error == null ? "success" : "error"), VimInventory.Bool("cancelled", false),
                 VimInventory.Bool("cancelable", false), error,
