@@ -27,7 +27,7 @@ namespace EvteTo.Tests
         {
             EvteTo.VimAutomation.ViCore.Util10.SettingsManager.UserSettings.AddSetting("InvalidCertificateAction", "Ignore");
             return PowerShellHost.Run(
-                $"$server = Connect-CIServer -Server 127.0.0.1 -Port {Port} -Org {org} -User {user} -Password 'StandIn-Pass1!'\n"
+                $"$server = Connect-CIServer -Server 127.0.0.1 -Port {Port} -Org {org} -User {user} -Password '{Host.Configuration["StandIn:Password"]}'\n"
                 + "try {\n" + script + "\n} finally { if ($server.IsConnected) { Disconnect-CIServer -Server $server -Force -Confirm:$false } }");
         }
 

@@ -51,7 +51,7 @@ namespace EvteTo.Tests
             _f = fixture;
         }
 
-        private static void Ok(PowerShellHost.Result result)
+        private static void AssertNoErrors(PowerShellHost.Result result)
         {
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
@@ -72,7 +72,7 @@ namespace EvteTo.Tests
                 Disconnect-VrServer -Server $vr
                 $vr.IsConnected");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { true, "v2", "vc-local.stand.in", 1, false }, result.Values);
         }
 
@@ -85,7 +85,7 @@ namespace EvteTo.Tests
                 $vr.ConnectedPairings['vc-remote.stand.in'].RemoteUser -eq $user
                 Disconnect-VrServer -Server $vr");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "vc-local.stand.in,vc-remote.stand.in", true }, result.Values);
         }
 
@@ -103,7 +103,7 @@ namespace EvteTo.Tests
                 @((Invoke-VrGetAllVrServers).List).Count
                 Disconnect-VrServer -Server $vr");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "9.0.2", "rs-1,rs-2", 1, 3, 2 }, result.Values);
         }
 
@@ -118,7 +118,7 @@ namespace EvteTo.Tests
                 (Invoke-VrOperation -Operation $op).Hostname
                 Disconnect-VrServer -Server $vr");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "/replication-servers/{replication_server_id}", "Invoke-VrGetVrServer", "vrs-2.stand.in" }, result.Values);
         }
 
@@ -145,7 +145,7 @@ namespace EvteTo.Tests
                 Disconnect-VcfCloudBuilderServer -Server $cb
                 $defaultCloudBuilderConnections.Count");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { true, "5.2.1.0", 0 }, result.Values);
         }
 
@@ -160,7 +160,7 @@ namespace EvteTo.Tests
                 (Invoke-VcfCbGetBringupValidation -Id $v.Id -Confirm:$false).AdditionalProperties.sddcId
                 Disconnect-VcfCloudBuilderServer -Server $cb");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "sddc-task-1", "sddc-new" }, result.Values);
         }
 
@@ -180,7 +180,7 @@ namespace EvteTo.Tests
                 ((Invoke-VcfCbGetBringupTasks).Elements | Where-Object Id -eq $task.Id).Status
                 Disconnect-VcfCloudBuilderServer -Server $cb");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "IN_PROGRESS", "COMPLETED_WITH_SUCCESS" }, result.Values);
         }
 
@@ -194,7 +194,7 @@ namespace EvteTo.Tests
                 (Invoke-VcfCloudBuilderOperation -Operation $op -Confirm:$false).Status
                 Disconnect-VcfCloudBuilderServer -Server $cb");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "/v1/sddcs/{id}", "COMPLETED_WITH_SUCCESS" }, result.Values);
         }
 
@@ -221,7 +221,7 @@ namespace EvteTo.Tests
                 Disconnect-VcfInstallerServer -Server $in
                 $defaultInstallerConnections.Count");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { true, "9.0.0.0", 0 }, result.Values);
         }
 
@@ -236,7 +236,7 @@ namespace EvteTo.Tests
                 (Invoke-VcfInstallerGetTrustedCertificates).Elements.Count - $before
                 Disconnect-VcfInstallerServer -Server $in");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "sddc-deploy-1", 1 }, result.Values);
         }
 
@@ -258,7 +258,7 @@ namespace EvteTo.Tests
                 (Invoke-VcfInstallerGetSddcSpecByID -Id $task.Id -Confirm:$false).VcfInstanceName
                 Disconnect-VcfInstallerServer -Server $in");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "IN_PROGRESS", "SUCCEEDED", "COMPLETED_WITH_SUCCESS", "vcf-new" }, result.Values);
         }
 
@@ -271,7 +271,7 @@ namespace EvteTo.Tests
                 (Invoke-VcfInstallerOperation -Operation $op -Confirm:$false).VcfInstanceName
                 Disconnect-VcfInstallerServer -Server $in");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "vcf-01" }, result.Values);
         }
 
@@ -299,7 +299,7 @@ namespace EvteTo.Tests
                 Disconnect-SrmSdkServer -Server $srm
                 $defaultSrmSdkConnections.Count");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { true, "9.0.2", "v2", 0 }, result.Values);
         }
 
@@ -312,7 +312,7 @@ namespace EvteTo.Tests
                 (Invoke-SrmGetFolderMappings -PairingId $pairing -SrmId srm-local).List.PrimaryObjectName -join ','
                 Disconnect-SrmSdkServer -Server $srm");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "vc-remote.stand.in", "Protected VMs 2" }, result.Values);
         }
 
@@ -334,7 +334,7 @@ namespace EvteTo.Tests
                 $resource.SecondaryObject, $resource.ReverseMappingType.ToString()
                 Disconnect-SrmSdkServer -Server $srm");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "group-v41", "YES", "YES", "resgroup-2", "NO" }, result.Values);
         }
 
@@ -347,7 +347,7 @@ namespace EvteTo.Tests
                 (Invoke-SrmOperation -Operation $op -Confirm:$false).LocalVcServer.Name
                 Disconnect-SrmSdkServer -Server $srm");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "vc-local.stand.in" }, result.Values);
         }
 
@@ -374,7 +374,7 @@ namespace EvteTo.Tests
                 Disconnect-VcfOpsServer -Server $ops
                 $defaultOpsConnections.Count");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { true, "VCF Operations 9.0.1", 0 }, result.Values);
         }
 
@@ -388,7 +388,7 @@ namespace EvteTo.Tests
                 (Invoke-VcfOpsGetCollectorGroup -Id $created.Id -Confirm:$false).Description
                 Disconnect-VcfOpsServer -Server $ops");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { true, "Branch collectors" }, result.Values);
         }
 
@@ -404,7 +404,7 @@ namespace EvteTo.Tests
                 (Invoke-VcfOpsGetSuperMetrics -Name 'Memory headroom').SuperMetrics.Formula
                 Disconnect-VcfOpsServer -Server $ops");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "CPU demand", "Memory headroom", "sum(${metric=cpu|demandmhz, depth=1})" }, result.Values);
         }
 
@@ -418,7 +418,7 @@ namespace EvteTo.Tests
                 (Invoke-VcfOpsOperation -Operation $op -Confirm:$false).Description
                 Disconnect-VcfOpsServer -Server $ops");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "/api/collectorgroups/{id}", "Remote collectors" }, result.Values);
         }
 
@@ -427,7 +427,7 @@ namespace EvteTo.Tests
         {
             var result = _f.Run("Ops", "\"$(Initialize-VcfOpscredentialparams -Username admin -Password 'S3cret!')\"");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "Password: ********, Username: admin" }, result.Values);
         }
 
@@ -436,7 +436,7 @@ namespace EvteTo.Tests
         {
             var result = _f.Run("Ops", "(Initialize-VcfOpsGenerateCsrSpec -CommonName 'ops.stand.in' -Organization 'Stand-in' -OrgUnit 'Ops' -KeySize KEY2048 -Email $null).CommonName");
 
-            Ok(result);
+            AssertNoErrors(result);
             Assert.Equal(new object[] { "ops.stand.in" }, result.Values);
         }
 

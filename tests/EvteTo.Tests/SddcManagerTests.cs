@@ -48,10 +48,10 @@ namespace EvteTo.Tests
         /// <summary>
         /// Connects, runs the script and disconnects what is still connected.
         /// </summary>
-        private PowerShellHost.Result Run(string script, string password = "StandIn-Pass1!")
+        private PowerShellHost.Result Run(string script, string password = null)
         {
             return PowerShellHost.Run($@"
-                $server = Connect-VcfSddcManagerServer -Server 127.0.0.1 -Protocol http -Port {_server.Port} -User 'administrator@vsphere.local' -Password '{password}'
+                $server = Connect-VcfSddcManagerServer -Server 127.0.0.1 -Protocol http -Port {_server.Port} -User '{_server.Host.Configuration["StandIn:User"]}' -Password '{password ?? _server.Host.Configuration["StandIn:Password"]}'
                 try {{ {script} }}
                 finally {{ if ($server.IsConnected) {{ Disconnect-VcfSddcManagerServer -Server $server }} }}");
         }
