@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             get {
                 // Stays null, and is retried on each read, while there is no extension data.
                 if (_jsonExtensionExpandoObject == null) {
-                    _jsonExtensionExpandoObject = (System.Dynamic.ExpandoObject) _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;

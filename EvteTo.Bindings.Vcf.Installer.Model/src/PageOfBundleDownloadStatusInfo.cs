@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 if (_jsonExtensionExpandoObject == null) {
                     // Cached on first access and not refreshed afterwards. It stays null while
                     // there is no extension data.
-                    _jsonExtensionExpandoObject = (global::System.Dynamic.ExpandoObject) _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;

@@ -717,7 +717,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // after that. If no unknown JSON members were captured, the result is null and is
                 // rebuilt, again as null, on each read. Changes made to the returned object are
                 // not written back to the JObject, so they never reach ToJson.
-                return _jsonExtensionExpandoObject == null ? _jsonExtensionExpandoObject = (ExpandoObject)((JToken)_jsonExtensionData)?.ToObject<ExpandoObject>() : _jsonExtensionExpandoObject;
+                return _jsonExtensionExpandoObject == null ? _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<ExpandoObject>() : _jsonExtensionExpandoObject;
             }
         }
 

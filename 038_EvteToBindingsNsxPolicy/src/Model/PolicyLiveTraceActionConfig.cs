@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (_jsonExtensionExpandoObject == null)
                 {
                     // Converted at most once; it stays null when the JSON held no unknown fields.
-                    _jsonExtensionExpandoObject = (ExpandoObject) _jsonExtensionData?.ToObject<ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;

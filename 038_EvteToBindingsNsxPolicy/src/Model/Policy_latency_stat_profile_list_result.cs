@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // fields were present, the result stays null and the check repeats on each read.
                 if (_jsonExtensionExpandoObject == null)
                 {
-                    _jsonExtensionExpandoObject = (ExpandoObject) _jsonExtensionData?.ToObject<ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;

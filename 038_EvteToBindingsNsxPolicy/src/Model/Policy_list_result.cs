@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     // With no extension data, the null-conditional operator yields null, so
                     // AdditionalProperties returns null rather than an empty object.
-                    _jsonExtensionExpandoObject = (ExpandoObject) _jsonExtensionData?.ToObject<ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;

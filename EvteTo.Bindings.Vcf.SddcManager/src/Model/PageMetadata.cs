@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             get {
                 // Stays null, and is retried on each read, while there is no extension data.
                 if (_jsonExtensionExpandoObject == null) {
-                    _jsonExtensionExpandoObject = (global::System.Dynamic.ExpandoObject) _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (_jsonExtensionExpandoObject == null) {
                     // Built once from the extension data and cached. While there is no extension
                     // data it stays null.
-                    _jsonExtensionExpandoObject = (global::System.Dynamic.ExpandoObject) _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;
