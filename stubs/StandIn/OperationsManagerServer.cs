@@ -67,7 +67,7 @@ namespace EvteTo.StandIn
             });
             app.MapPost(Base + "/auth/token/release", (HttpRequest request) =>
             {
-                string token = TokenOf(request);
+                string token = OpsServer.TokenOf(request);
                 return token != null && _tokens.TryRemove(token, out _)
                     ? Results.Ok()
                     : Unauthorized();
@@ -153,15 +153,9 @@ namespace EvteTo.StandIn
 
         private string UserOf(HttpRequest request)
         {
-            string token = TokenOf(request);
+            string token = OpsServer.TokenOf(request);
             string user;
             return token != null && _tokens.TryGetValue(token, out user) ? user : null;
-        }
-
-        private static string TokenOf(HttpRequest request)
-        {
-            string header = request.Headers.Authorization.ToString();
-            return header.StartsWith("OpsToken ", StringComparison.Ordinal) ? header.Substring("OpsToken ".Length).Trim() : null;
         }
 
         private static IResult Unauthorized()

@@ -97,7 +97,7 @@ namespace EvteTo.StandIn
             return token != null && _tokens.ContainsKey(token);
         }
 
-        private static string TokenOf(HttpRequest request)
+        internal static string TokenOf(HttpRequest request)
         {
             string header = request.Headers.Authorization.ToString();
             return header.StartsWith("OpsToken ", StringComparison.Ordinal) ? header.Substring("OpsToken ".Length).Trim() : null;
