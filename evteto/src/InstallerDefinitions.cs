@@ -63,9 +63,9 @@ public class InstallerDefinitions {
     });
 
     /// <summary>
-    /// connect and disconnect share the method and path. They differ only in operation name.
+    /// connect and disconnect share the method and path. Each names its action in the query.
     /// </summary>
-    public static evteto.vapi.inner.bindings.OperationDef connectDef = new evteto.vapi.inner.bindings.OperationDef("connect", "/vcenter/vm/{vm}/tools/installer", "POST", null, null);
+    public static evteto.vapi.inner.bindings.OperationDef connectDef = new evteto.vapi.inner.bindings.OperationDef("connect", "/vcenter/vm/{vm}/tools/installer?action=connect", "POST", null, null);
 
     public static Lazy<StructType> disconnectInput = new Lazy<StructType>(() => {
         Dictionary<string, IType> fieldsMap = new Dictionary<string, IType>();
@@ -78,7 +78,7 @@ public class InstallerDefinitions {
         return new VoidType();
     });
 
-    public static evteto.vapi.inner.bindings.OperationDef disconnectDef = new evteto.vapi.inner.bindings.OperationDef("disconnect", "/vcenter/vm/{vm}/tools/installer", "POST", null, null);
+    public static evteto.vapi.inner.bindings.OperationDef disconnectDef = new evteto.vapi.inner.bindings.OperationDef("disconnect", "/vcenter/vm/{vm}/tools/installer?action=disconnect", "POST", null, null);
 
     /// <summary>
     /// The list holds the same OperationDef references that the static constructor modifies.

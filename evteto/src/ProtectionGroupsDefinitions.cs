@@ -18,14 +18,11 @@ namespace clusters {
 
        public static Lazy<StructType> filterSpec = new Lazy<StructType>(() => {
            var fields = new Dictionary<string, IType>();
-           // The "vms" and "cluster_pairs" sets are typed with the same protection_group
-           // identifier resource type as "pgs". Keep these strings as they are, because they must
-           // match what the service declares for these fields.
            fields.Add("pgs", new OptionalType(new SetType(new IdType("com.evteto.snapservice.protection_group"))));
            fields.Add("names", new OptionalType(new SetType(new StringType())));
            fields.Add("states", new OptionalType(new SetType(new EnumType(typeof(ProtectionGroupStatus)))));
-           fields.Add("vms", new OptionalType(new SetType(new IdType("com.evteto.snapservice.protection_group"))));
-           fields.Add("cluster_pairs", new OptionalType(new SetType(new IdType("com.evteto.snapservice.protection_group"))));
+           fields.Add("vms", new OptionalType(new SetType(new IdType("VirtualMachine"))));
+           fields.Add("cluster_pairs", new OptionalType(new SetType(new IdType("com.evteto.snapservice.cluster_pair"))));
            // A null validator list means no cross-field constraints are checked for this
            // structure.
            List<ConstraintValidator> validators = null;

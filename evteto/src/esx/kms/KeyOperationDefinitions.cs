@@ -63,7 +63,7 @@ new System.Lazy<IType>(() => {
     return new TypeReferenceImpl(new System.Lazy<IType>(() => generatedKey.Value));
 });
     public static OperationDef generateKeyDef =
-        new OperationDef("generate_key", "/esx/kms/key-operation", "POST",
+        new OperationDef("generate_key", "/esx/kms/key-operation?action=generate-key", "POST",
         (string) null, (string) null);
     public static System.Lazy<StructType> encryptInput =
 new System.Lazy<StructType>(() => {
@@ -80,7 +80,7 @@ new System.Lazy<IType>(() => {
     return new TypeReferenceImpl(new System.Lazy<IType>(() => encryptResult.Value));
 });
     public static OperationDef encryptDef =
-        new OperationDef("encrypt", "/esx/kms/key-operation", "POST",
+        new OperationDef("encrypt", "/esx/kms/key-operation?action=encrypt", "POST",
         (string) null, (string) null);
     public static System.Lazy<StructType> decryptInput =
 new System.Lazy<StructType>(() => {
@@ -95,7 +95,7 @@ new System.Lazy<IType>(() => {
     return new TypeReferenceImpl(new System.Lazy<IType>(() => decryptResult.Value));
 });
     public static OperationDef decryptDef =
-        new OperationDef("decrypt", "/esx/kms/key-operation", "POST",
+        new OperationDef("decrypt", "/esx/kms/key-operation?action=decrypt", "POST",
         (string) null, (string) null);
 
 

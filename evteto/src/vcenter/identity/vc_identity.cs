@@ -80,10 +80,11 @@ public class VcIdentityDefinitions {
     public static System.Lazy<evteto.vapi.bindings.type.IType> refreshSigningCertificateLocalCAOutput = new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
         return new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vcenter.certificate_management.StructDefinitions.x509CertChain.Value));
     } );
+    public static evteto.vapi.inner.bindings.OperationDef refreshSigningCertificateLocalCADef = new evteto.vapi.inner.bindings.OperationDef("refresh_signing_certificate_local_CA", "/vcenter/identity/vc-identity?action=refresh-signing-certificate-local-CA", "POST", null, null);
     /// <summary>
     /// This list is the set of operation definitions this class exposes through the field.
     /// </summary>
-    public static readonly System.Collections.Generic.List<evteto.vapi.inner.bindings.OperationDef> __operationDefs = new System.Collections.Generic.List<evteto.vapi.inner.bindings.OperationDef>() { get_Def, updateDef };
+    public static readonly System.Collections.Generic.List<evteto.vapi.inner.bindings.OperationDef> __operationDefs = new System.Collections.Generic.List<evteto.vapi.inner.bindings.OperationDef>() { get_Def, updateDef, refreshSigningCertificateLocalCADef };
 }
 
 

@@ -49,14 +49,13 @@ namespace evteto.vcenter.namespace_management {
         public readonly static System.Collections.Generic.List<OperationDef> __operationDefs;
         static NodesDefinitions() {
     
-            // Both operations share one path and the POST verb, so the operation name is the only
-            // thing that tells them apart on the wire.
-            enterMaintenanceModeDef = new OperationDef("enter_maintenance_mode", "/vcenter/namespace-management/clusters/{cluster}/nodes", "POST", null, null);
+            // Both operations share one path and the POST verb; each names its action in the query.
+            enterMaintenanceModeDef = new OperationDef("enter_maintenance_mode", "/vcenter/namespace-management/clusters/{cluster}/nodes?action=enter-maintenance-mode", "POST", null, null);
             // Binds the {cluster} segment of the path to the "cluster" input field.
             enterMaintenanceModeDef.RegisterPathVariable("cluster", "cluster");
     
     
-            exitMaintenanceModeDef = new OperationDef("exit_maintenance_mode", "/vcenter/namespace-management/clusters/{cluster}/nodes", "POST", null, null);
+            exitMaintenanceModeDef = new OperationDef("exit_maintenance_mode", "/vcenter/namespace-management/clusters/{cluster}/nodes?action=exit-maintenance-mode", "POST", null, null);
             exitMaintenanceModeDef.RegisterPathVariable("cluster", "cluster");
 
             // Holds both definitions; it is filled only after the assignments above have run.

@@ -53,10 +53,9 @@ namespace evteto.vcenter.svcaccountmgmt {
         /// </summary>
         public static Lazy<evteto.vapi.bindings.type.IType> deleteOutput = new Lazy<evteto.vapi.bindings.type.IType>(() => new evteto.vapi.bindings.type.VoidType());
         /// <summary>
-        /// Uses the same path and verb as createDef, so within this file only the name "delete"
-        /// tells the two operations apart.
+        /// Uses the same path and verb as createDef, with the delete action in the query.
         /// </summary>
-        public static evteto.vapi.inner.bindings.OperationDef deleteDef = new evteto.vapi.inner.bindings.OperationDef("delete", "/vcenter/svc-account-mgmt/service-account", "POST", null, null);
+        public static evteto.vapi.inner.bindings.OperationDef deleteDef = new evteto.vapi.inner.bindings.OperationDef("delete", "/vcenter/svc-account-mgmt/service-account?action=delete", "POST", null, null);
         /// <summary>
         /// Static fields initialize in textual order, so createDef and deleteDef must stay declared
         /// above this list or it will hold nulls.

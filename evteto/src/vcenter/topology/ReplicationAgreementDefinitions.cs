@@ -80,12 +80,11 @@ namespace evteto.vcenter.topology {
             });
 
         /// <summary>
-        /// Create and delete share one HTTP path and method. They are told apart only by the
-        /// operation name given first.
+        /// Create and delete share one HTTP path and method. Delete names its action in the query.
         /// </summary>
         public static OperationDef createDef = new OperationDef("create", "/vcenter/topology/replication-agreement", "POST", null, null);
 
-        public static OperationDef deleteDef = new OperationDef("delete", "/vcenter/topology/replication-agreement", "POST", null, null);
+        public static OperationDef deleteDef = new OperationDef("delete", "/vcenter/topology/replication-agreement?action=delete", "POST", null, null);
 
         /// <summary>
         /// Lists every operation this service exposes. A new operation must be added here as well

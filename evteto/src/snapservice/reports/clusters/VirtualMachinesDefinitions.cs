@@ -15,7 +15,7 @@ namespace evteto.snapservice.reports.clusters {
         
         public static System.Lazy<StructType> filterSpec = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>() {
-                { "replication", new BooleanType() },
+                { "replication", new OptionalType(new BooleanType()) },
             };
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.snapservice.reports.clusters.virtual_machines.filter_spec", fields, typeof(VirtualMachinesTypes.FilterSpec), validators, false, new List<string>() { });

@@ -14,10 +14,10 @@ namespace evteto.snapservice.reports.clusters {
         /// virtual machines, or objects. By default, no filtering will be applied.</summary>
         public sealed class FilterSpec : evteto.vapi.bindings.IStaticStructure, evteto.vapi.bindings.IStructure {
             /// <summary>
-            /// replication is a non-nullable bool, so a FilterSpec built with the default
-            /// constructor holds false until SetReplication or the Builder assigns it.
+            /// replication is optional, so a FilterSpec built with the default constructor leaves
+            /// it unset until SetReplication or the Builder assigns it.
             /// </summary>
-            private bool replication;
+            private bool? replication;
             /// <summary>
             /// This is the StructValue the object owns. It is assigned once in the constructor and
             /// is the same object that _GetDataValue hands out, so changes made through either
@@ -78,7 +78,7 @@ namespace evteto.snapservice.reports.clusters {
             /// <summary>Returns the value of the "replication" field. This field indicates if the
             /// requested information corresponds to replication virtual machines. If null, then the
             /// returned information will include replication virtual machines.</summary>
-            public bool GetReplication() {
+            public bool? GetReplication() {
                 return replication;
             }
 
@@ -86,7 +86,7 @@ namespace evteto.snapservice.reports.clusters {
             /// requested information corresponds to replication virtual machines. If null, then the
             /// returned information will include replication virtual machines.</summary>
             /// <param name="replication">The value for the "replication" field to be set.</param>
-            public void SetReplication(bool replication) {
+            public void SetReplication(bool? replication) {
                 this.replication = replication;
             }
 
@@ -164,9 +164,9 @@ namespace evteto.snapservice.reports.clusters {
             /// The setter methods act as accumulators and use chaining, that is, each accumulator
             /// returns this Builder instance after setting data into that Builder instance.</summary>
             public sealed class Builder {
-                private bool replication;
+                private bool? replication;
                 /// <param name="replication">See <see cref="FilterSpec.replication"/></param>
-                public Builder(bool replication) {
+                public Builder(bool? replication) {
                     this.replication = replication;
                 }
 

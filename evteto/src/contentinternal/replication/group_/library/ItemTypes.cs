@@ -10,7 +10,7 @@ namespace evteto.contentinternal.replication.group_.library {
     /// </summary>
     public class ItemTypes {
         // resource type values.
-        public static readonly string RESOURCE_TYPE = "com.evteto.content.Library";
+        public static readonly string RESOURCE_TYPE = "com.evteto.content.library.Item";
 
         // The Info structure represents information about a library item. 
         public sealed class Info : IStaticStructure, IStructure {

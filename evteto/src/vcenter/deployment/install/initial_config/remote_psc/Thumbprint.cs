@@ -265,10 +265,10 @@ namespace evteto.vcenter.deployment.install.initial_config.remote_psc {
             });
         /// <summary>
         /// The path has no placeholders, so no path variables are registered. The spec is carried
-        /// in the request itself, not in the URL.
+        /// in the request itself, not in the URL, so the operation is a POST action.
         /// </summary>
         public static VapiInternalBindings.OperationDef get_Def =
-            new VapiInternalBindings.OperationDef("get", "/vcenter/deployment/install/initial-config/remote-psc/thumbprint", "GET", null, null);
+            new VapiInternalBindings.OperationDef("get", "/vcenter/deployment/install/initial-config/remote-psc/thumbprint?action=get", "POST", null, null);
         public static readonly List<VapiInternalBindings.OperationDef> __operationDefs = new List<VapiInternalBindings.OperationDef> { get_Def };
     }
 
