@@ -3,7 +3,8 @@
 // keeps the rules, the working and active rule sets, boot profiles, script bundles, options, proxies, custom
 // certificates, entity associations and cache entries it is sent; a backup is that state as JSON in a zip, a restore
 // replaces it. When it starts it registers itself as an extension of the virtualisation manager stand-in
-// (VimServer.Deploy.cs).
+// (VimServer.Deploy.cs), where the recreate of a cluster rule's boot profile makes its task (failed when the rule
+// targets no cluster).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -210,7 +211,11 @@ public sealed class RbdServer : IServerKind
                 var spec = ReadRule(req.Element(Ns + "ruleSpec"));
                 target.Patterns = spec.Patterns; target.Items = spec.Items;
                 return op.EndsWith("_Task") ? Rv(MorEl("returnval", "Task", "rbd-task-" + (++_state.Next))) : null;
-            case "rbdRecreateLcmClusterPxeProfile_Task": Get(_state.Rules, This()); return Rv(MorEl("returnval", "Task", "rbd-task-" + (++_state.Next)));
+            case "rbdRecreateLcmClusterPxeProfile_Task":
+                var lcmRule = Get(_state.Rules, This());
+                var cluster = lcmRule.Items.FirstOrDefault(i => i.Type == "ClusterComputeResource");
+                return Rv(MorEl("returnval", "Task", VimServer.ExtensionTask(_extensionKey, "RecreateLcmClusterPxeProfile", cluster?.Value,
+                    cluster == null ? "The rule " + lcmRule.Name + " targets no cluster." : null)));
             case "DestroyRule":
                 if (_state.RuleSets.Values.Any(s => s.Rules.Contains(This()))) throw new Fault("The rule is in a rule set");
                 if (!_state.Rules.Remove(This())) throw new Fault("No rule " + This()); return null;

@@ -1,7 +1,8 @@
 // Stand-in for the virtualisation manager's extension manager (part of the vim25 SOAP endpoint of VimServer.cs):
 // the extensions that other stand-in servers register when they start (the deploy rules server, RbdServer.cs),
-// FindExtension over them, the attributes of this server's hosts as the extension that was looked up reads them, and
-// this server's own vim25 address, where the extension's server checks sessions.
+// FindExtension over them, the attributes of this server's hosts as the extension that was looked up reads them, the
+// tasks of the extension's operations, and this server's own vim25 address, where the extension's server checks
+// sessions.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -73,6 +74,28 @@ namespace EvteTo.StandIn
             }
             ExtensionServers[Arg(call, "extensionKey")] = this;
             return Return(new XElement(extension));
+        }
+
+        /// <summary>
+        /// Makes the completed task of an operation of an extension in the server that last looked the extension up, on
+        /// the entity of the given id (the root folder when there is none), and gives the task's id; the task fails with
+        /// the given message when there is one.
+        /// </summary>
+        public static string ExtensionTask(string extensionKey, string method, string entityId, string failure)
+        {
+            VimServer server = ExtensionServers[extensionKey];
+            lock (server._lock)
+            {
+                ManagedObject entity = (entityId == null ? null : server._inventory.Get(entityId)) ?? server._inventory.RootFolder;
+                XElement session = new XElement(V + "UserSession", new XElement(V + "userName", extensionKey));
+                return server.Task(entity, method, session, () =>
+                {
+                    if (failure != null)
+                    {
+                        throw new VimFault("SystemError", failure);
+                    }
+                })[0].Value;
+            }
         }
 
         /// <summary>

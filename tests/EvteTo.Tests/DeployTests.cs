@@ -231,6 +231,18 @@ $null = Copy-DeployRule web -Name web2 -ReplacePattern 'vendor=Other'
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { "model=X1", "vendor=Other", "setup", "web2", 2 }, result.Values);
         }
+
+        [Fact]
+        public void AFailedRecreateOfAClusterRulesBootProfileIsReported()
+        {
+            using var host = Start();
+            var result = Run(host, $@"
+$null = New-DeployRule -Name web -AllHosts -Item (Add-ScriptBundle '{Bundle("setup")}')
+Reset-LCMClusterRuleWithTransform web");
+
+            var error = Assert.Single(result.Errors);
+            Assert.StartsWith("Core_BaseCmdlet_TaskFailed", error.FullyQualifiedErrorId);
+        }
     }
 
     /// <summary>

@@ -12,6 +12,7 @@ using VMHost = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost;
 using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using RbdApi;
+using CmdletTaskInfo = EvteTo.VimAutomation.Sdk.Interop.V1.Task.CmdletTaskInfo;
 
 namespace EvteTo.DeployAutomation.Commands
 {
@@ -114,16 +115,17 @@ namespace EvteTo.DeployAutomation.Commands
             var target = _rule.Resolve(client);
 
             // Both *Specified flags are always true, so false values are sent explicitly and not
-            // left out of the request. The returned task is not waited on or returned, so the
-            // cmdlet finishes before the recreate does.
-            port.comvmwarerbdRecreateLcmClusterPxeProfile_Task(new RbdApi.comvmwarerbdRecreateLcmClusterPxeProfile_TaskRequest(new RbdApi.comvmwarerbdRecreateLcmClusterPxeProfileRequestType
+            // left out of the request. The returned task is handed back, so the cmdlet waits for
+            // the recreate and reports its failure.
+            var taskRef = port.comvmwarerbdRecreateLcmClusterPxeProfile_Task(new RbdApi.comvmwarerbdRecreateLcmClusterPxeProfile_TaskRequest(new RbdApi.comvmwarerbdRecreateLcmClusterPxeProfileRequestType
             {
                _this = target.moref,
                force = _force,
                forceSpecified = true,
                noSignatureCheck = _noSignatureCheck,
                noSignatureCheckSpecified = true,
-            }));
+            })).comvmwarerbdRecreateLcmClusterPxeProfile_TaskResponse.returnval;
+            return new List<TaskInterop> { client.TaskService.GetTaskById(DistinguishedName.AppendRdn(client.ConnectionId, "Task", taskRef.type + "-" + taskRef.Value), (CmdletTaskInfo)null) };
          } catch(Exception e) {
             // Failures from resolving the rule or from starting the task are both reported as
             // non-terminating.
