@@ -79,8 +79,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager
                                     "Waiting ..."
                 );
             WriteProgress(progress);
-            // Without UpdateValidation the object is never refreshed, so an unfinished validation
-            // keeps this loop running.
+            // Without UpdateValidation the object is never refreshed, so the loop stops with a
+            // warning after the first wait.
             while (Validation != null && ((Validation.ExecutionStatus == "IN_PROGRESS") ||
                     (Validation.ExecutionStatus == "CANCELLATION_IN_PROGRESS"))) {
 
@@ -113,6 +113,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager
                     }
                     // The cast throws if the script returns anything other than a Validation.
                     Validation = (Validation)scriptOutputPsObject.BaseObject;
+                } else {
+                    WriteWarning("Omitting Revalidation because no update script was given.");
+                    break;
                 }
             }
 

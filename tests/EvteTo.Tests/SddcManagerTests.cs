@@ -170,6 +170,19 @@ namespace EvteTo.Tests
             Assert.Equal(new object[] { "IN_PROGRESS", "COMPLETED", "SUCCEEDED" }, result.Values);
         }
 
+        [Fact(Timeout = 60000)]
+        public async System.Threading.Tasks.Task WaitVcfValidationWithoutUpdateScriptStopsWithAWarning()
+        {
+            var result = await System.Threading.Tasks.Task.Run(() => Run(@"
+                $spec = Initialize-VcfHostCommissionSpec -Fqdn esx-12.stand.in -Username root -Password secret -StorageType VSAN -NetworkPoolId np-1
+                $validation = Invoke-VcfValidateCommissionHosts -HostCommissionSpec $spec
+                (Wait-VcfValidation -Validation $validation -Server $server -WarningVariable warned -WarningAction SilentlyContinue).ExecutionStatus
+                $warned.Count"));
+
+            AssertNoErrors(result);
+            Assert.Equal(new object[] { "IN_PROGRESS", 1 }, result.Values);
+        }
+
         [Fact]
         public void SddcCommandsGetByNameAndRelationAndRemoveThroughTheImplementation()
         {
