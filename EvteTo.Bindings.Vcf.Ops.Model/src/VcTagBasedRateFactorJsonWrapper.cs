@@ -27,8 +27,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <value></value>
         /// <exception cref="System.NotSupportedException">Always thrown since this property should not be used and only used for framework support.</exception>
         public new VcTagBasedRateFactor.ChargeAppliesTypeEnum ChargeAppliesType { 
-            // Declared as an override, unlike the hiding properties in the other wrappers, so even
-            // a call through a VcTagBasedRateFactor reference throws.
+            // Declared with new, like the hiding properties in the other wrappers, so only a call
+            // through the wrapper type throws.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
