@@ -78,5 +78,20 @@ Set-PatchBaseline -Baseline $predefined -Description 'changed'
             var error = result.Terminating ?? Assert.Single(result.Errors);
             Assert.StartsWith("No_VUM_Extension_For_VC", error.FullyQualifiedErrorId);
         }
+
+        [Fact]
+        public void PatchesAreStagedToAHostFolderButNotToAVmFolder()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run(Connect(host) + @"
+$hostFolder = (Get-VMHost | Select-Object -First 1).Parent.ParentFolder
+$vmFolder = (Get-VM | Select-Object -First 1).Folder
+Copy-Patch -Entity $hostFolder, $vmFolder -Confirm:$false 3>&1 | ForEach-Object { $_.Message }
+");
+
+            Assert.Null(result.Terminating);
+            Assert.Equal(new object[] { "Patches cannot be staged to 'Web'." }, result.Values.ToArray());
+            Assert.StartsWith("StagePatch_NoAttachedBaselines", Assert.Single(result.Errors).FullyQualifiedErrorId);
+        }
     }
 }

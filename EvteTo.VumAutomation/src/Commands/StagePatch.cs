@@ -467,10 +467,10 @@ namespace EvteTo.VumAutomation.Commands
                   new System.Collections.Generic.List<InventoryItem>();
          foreach (InventoryItem entity in entities)
          {
-            // Folders pass only when their type is not HOST; any other kind of entity is skipped
-            // with a warning and gets no task.
+            // Folders pass unless they are VM folders, as for host baselines; any other kind of
+            // entity is skipped with a warning and gets no task.
             if (entity is VMHost || entity is Datacenter || entity is Cluster || 
-               (entity is Folder && (entity as Folder).Type != FolderType.HostAndCluster))
+               (entity is Folder && (entity as Folder).Type != FolderType.VM))
             {
                validEntities.Add(entity);
             }
