@@ -1,6 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using EvteTo.StandIn;
 using Xunit;
 
@@ -141,6 +147,35 @@ namespace EvteTo.Tests
             var error = result.Terminating ?? Assert.Single(result.Errors);
             Assert.Contains("not currently connected", error.Exception.Message);
             Assert.Empty(result.Output);
+        }
+
+        [Fact]
+        public void CustomSignaturesGoUpInTheFileFormPartUnderTheirFileName()
+        {
+            var handler = new MultipartRecorder();
+            var api = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSCustomSignatureApi(new Accessor
+            {
+                HttpMessageInvoker = new HttpMessageInvoker(handler),
+                Configuration = new EvteTo.Binding.OpenApi.Client.Configuration { BasePath = "http://127.0.0.1/policy/api/v1" },
+            });
+
+            api.UploadIdsCustomSignatures("v1", new EvteTo.Binding.OpenApi.Client.FileParameter("signatures.rules", new MemoryStream(Encoding.UTF8.GetBytes("alert tcp any any -> any any (sid:1000001;)"))));
+
+            Assert.Equal(new[] { "file signatures.rules" }, handler.Parts);
+        }
+
+        private sealed class MultipartRecorder : HttpMessageHandler
+        {
+            public List<string> Parts { get; } = new List<string>();
+
+            protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+            {
+                foreach (HttpContent part in (MultipartFormDataContent)request.Content)
+                {
+                    Parts.Add(part.Headers.ContentDisposition.Name.Trim('"') + " " + part.Headers.ContentDisposition.FileName.Trim('"'));
+                }
+                return Task.FromResult(new HttpResponseMessage(HttpStatusCode.OK));
+            }
         }
     }
 }

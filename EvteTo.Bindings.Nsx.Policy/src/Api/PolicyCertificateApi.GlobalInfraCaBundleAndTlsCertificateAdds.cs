@@ -489,10 +489,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The C# name displayName is sent under the wire name "display_name".
             if (displayName != null)
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName,"form", true));
-            // The file part is keyed by its own Name, so that Name must already be set to the form
-            // field the server expects. It is read only after the null check above, so a null file
-            // never reaches this line.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -585,9 +583,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The wire name is "display_name", not the C# parameter name.
             if (displayName != null)
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName,"form", true));
-            // The file part is keyed by file.Name, which is safe to read here because of the null
-            // check above.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

@@ -540,9 +540,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("description", description, "form", true));
             if (displayName != null)
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName, "form", true)); 
-            // The part is keyed by file.Name, so that name becomes the form field name the service
-            // sees. Adding a second file with the same Name would collide on the same key.
-            localVarRequestOptions.FileParameters.Add(file.Name, file); 
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
             // authentication (httpBasic) required
 		    if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -630,7 +629,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("description", description, "form", true));
             if (displayName != null)
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName, "form", true)); 
-            localVarRequestOptions.FileParameters.Add(file.Name, file); 
+            localVarRequestOptions.FileParameters.Add("file", file);
             // authentication (httpBasic) required
 		    if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -722,8 +721,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("description", description, "form", true));
             if (displayName != null)
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName, "form", true)); 
-            // The form field name comes from file.Name, exactly as in the certificate upload.
-            localVarRequestOptions.FileParameters.Add(file.Name, file); 
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
             // authentication (httpBasic) required
 		    if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {

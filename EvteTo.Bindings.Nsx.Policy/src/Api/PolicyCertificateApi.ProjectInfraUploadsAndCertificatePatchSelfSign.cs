@@ -78,9 +78,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             {
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName, "form", true));
             }
-            // The file is keyed by its own Name, so the multipart part name comes from the
-            // FileParameter, not from this method.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -209,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             {
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName, "form", true));
             }
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -326,8 +325,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             {
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName, "form", true));
             }
-            // The CRL file is attached under its own Name, the same as in the certificate upload.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (BasicAuth) required
             // http basic authentication required
@@ -447,7 +446,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             {
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName, "form", true));
             }
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (BasicAuth) required
             // http basic authentication required

@@ -78,9 +78,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (crlType != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("crl_type", crlType, "form", true));
             if (description != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("description", description, "form", true));
             if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("display_name", displayName, "form", true));
-            // The multipart part is keyed by the file's own Name. Whatever name the FileParameter
-            // carries is the field name the server receives.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (basic) header required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)

@@ -62,9 +62,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", description, "form", true));
             // The wire name is "display_name", not the C# parameter name.
             if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", displayName, "form", true));
-            // The file is keyed by its own Name. That is the multipart form field name the server
-            // reads the upload from.
-            localVarRequestOptions.FileParameters.Add((file).Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
 
             // authentication (basicAuth) required
@@ -174,8 +173,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("csr-id", csrId, false, false));
             if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", description, "form", true));
             if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", displayName, "form", true));
-            // The multipart field name comes from the FileParameter's Name.
-            localVarRequestOptions.FileParameters.Add((file).Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
 
             // authentication (basicAuth) required
@@ -282,8 +281,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (crlType != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("crl_type", crlType, "form", true));
             if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", description, "form", true));
             if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", displayName, "form", true));
-            // The file's Name becomes the multipart field name.
-            localVarRequestOptions.FileParameters.Add((file).Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
 
             // authentication (basicAuth) required
@@ -388,8 +387,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (crlType != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("crl_type", crlType, "form", true));
             if (description != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", description, "form", true));
             if (displayName != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", displayName, "form", true));
-            // The multipart field name is taken from the FileParameter.
-            localVarRequestOptions.FileParameters.Add((file).Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
 
             // authentication (basicAuth) required

@@ -579,9 +579,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The query key is display_name, not the C# parameter name, and must match what the
             // server expects.
             if (displayName != null) { localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", displayName, "form", true)); }
-            // The form part is keyed by the file's own Name. Adding a second file with the same
-            // name on these options would throw from the dictionary.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (Basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -665,7 +664,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cabundle-id", cabundleId, false, false));
             if (description != null) { localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("description", description, "form", true)); }
             if (displayName != null) { localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("display_name", displayName, "form", true)); }
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (Basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

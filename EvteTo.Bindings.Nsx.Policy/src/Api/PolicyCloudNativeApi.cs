@@ -1389,9 +1389,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
-            // The part is keyed by file.Name. Adding a second file with the same name to the same
-            // options would collide, though each call here adds only one.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1474,8 +1473,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
-            // Same single-part file keyed by file.Name as in the synchronous upload.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1724,8 +1723,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
-            // One file part keyed by file.Name, as in the tools upload.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -1808,8 +1807,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
-            // Same single file part as the synchronous kubeconfig upload.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

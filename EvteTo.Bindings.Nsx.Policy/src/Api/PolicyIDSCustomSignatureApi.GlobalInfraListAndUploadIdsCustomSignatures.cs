@@ -611,10 +611,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (versionName != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("version_name", versionName, "form", true));
 
-            // The file is keyed by its own Name, so the multipart part name comes from the
-            // FileParameter, not from this method. A second file added under the same Name would
-            // clash on that key.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -717,9 +715,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (versionName != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("version_name", versionName, "form", true));
 
-            // The part name is file.Name. The caller decides the form field name when building the
-            // FileParameter.
-            localVarRequestOptions.FileParameters.Add(file.Name, file);
+            // The file goes in the "file" form part; its Name is sent as the file name.
+            localVarRequestOptions.FileParameters.Add("file", file);
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

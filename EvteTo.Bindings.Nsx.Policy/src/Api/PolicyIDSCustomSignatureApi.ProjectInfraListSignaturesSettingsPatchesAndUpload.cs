@@ -706,9 +706,8 @@ public partial class  PolicyIDSCustomSignatureApi : IDisposable, IPolicyIDSCusto
         // versionName is optional; when it is null, no version_name query value is sent.
         if (versionName != null)
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("version_name", versionName, "form", true));
-        // The file is keyed by its own Name, so that name becomes the form field name the server
-        // receives.
-        localVarRequestOptions.FileParameters.Add(file.Name, file);
+        // The file goes in the "file" form part; its Name is sent as the file name.
+        localVarRequestOptions.FileParameters.Add("file", file);
 
         // Security Headers
         if (!string.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
@@ -788,9 +787,8 @@ public partial class  PolicyIDSCustomSignatureApi : IDisposable, IPolicyIDSCusto
         // versionName is optional; when it is null, no version_name query value is sent.
         if (versionName != null)
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("version_name", versionName, "form", true));
-        // The file is keyed by its own Name, so that name becomes the form field name the server
-        // receives.
-        localVarRequestOptions.FileParameters.Add(file.Name, file);
+        // The file goes in the "file" form part; its Name is sent as the file name.
+        localVarRequestOptions.FileParameters.Add("file", file);
 
         // Security Headers
         if (!string.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
