@@ -85,5 +85,19 @@ namespace EvteTo.Tests
             Assert.Contains("NOT_FOUND", error.Exception.Message);
             Assert.Contains("NOT_FOUND", (string)Assert.Single(result.Values.Where(v => v != null)));
         }
+
+        [Fact]
+        public void AnApplyStatusOfAHostNeverAppliedReadsWithNullTimes()
+        {
+            var result = PowerShellHost.Run(@"
+$json = '{""notifications"":{},""end_time"":null,""start_time"":null,""status"":null}'
+$status = [Newtonsoft.Json.JsonConvert]::DeserializeObject($json, [EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatus])
+$null -eq $status.EndTime
+$null -eq $status.StartTime");
+
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { true, true }, result.Values.ToArray());
+        }
     }
 }

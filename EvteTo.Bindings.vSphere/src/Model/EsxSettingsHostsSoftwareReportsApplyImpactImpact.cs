@@ -634,14 +634,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// performed on the host, then this property is null.
         /// </summary>
         [DataMember(Name = "end_time", IsRequired = true, EmitDefaultValue = true)]
-        public virtual DateTime EndTime { get; set; }
+        public virtual DateTime? EndTime { get; set; }
 
         /// <summary>
         /// The start time of the last software apply job. If a software apply has never been
         /// performed on the host, then this property is null.
         /// </summary>
         [DataMember(Name = "start_time", IsRequired = true, EmitDefaultValue = true)]
-        public virtual DateTime StartTime { get; set; }
+        public virtual DateTime? StartTime { get; set; }
 
         /// <summary>
         /// The &lt;code>status&lt;/code> of the last software apply job on the host. If a software

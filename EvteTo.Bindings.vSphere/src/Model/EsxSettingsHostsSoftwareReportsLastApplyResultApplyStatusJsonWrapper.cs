@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 "Non of the properties are used in anyway");
         }
 
-        public override System.DateTime EndTime
+        public override System.DateTime? EndTime
         {
             get =>
                 throw new NotSupportedException("This object is only used to wrap Json string. " +
@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 "Non of the properties are used in anyway");
         }
 
-        public override System.DateTime StartTime
+        public override System.DateTime? StartTime
         {
             get =>
                 throw new NotSupportedException("This object is only used to wrap Json string. " +
