@@ -18,7 +18,7 @@ namespace EvteTo.Binding.OpenApi.Client
         /// <summary>
         /// Initializes a new instance of the <see cref="FileParameter"/> class.
         /// </summary>
-        /// <param name="name">The form field and file name.</param>
+        /// <param name="name">The file name; where a binding keys the part by it, also the form field.</param>
         /// <param name="content">The file content.</param>
         /// <param name="contentType">The media type of the content; null for application/octet-stream.</param>
         public FileParameter(string name, Stream content, string contentType = null)
@@ -29,7 +29,7 @@ namespace EvteTo.Binding.OpenApi.Client
         }
 
         /// <summary>
-        /// Gets the form field and file name.
+        /// Gets the file name; where a binding keys the part by it, it is also the form field.
         /// </summary>
         public string Name { get; }
 
