@@ -164,6 +164,14 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "file signatures.rules" }, handler.Parts);
         }
 
+        [Fact]
+        public void AFirewallRuleComparedWithARuleStillInJsonFormIsNotEqual()
+        {
+            var rule = new EvteTo.Bindings.Nsx.Policy.Model.Rule { Action = EvteTo.Bindings.Nsx.Policy.Model.Rule.ActionEnum.ALLOW };
+
+            Assert.False(rule.Equals(new EvteTo.Bindings.Nsx.Policy.Model.RuleJsonWrapper("{\"action\":\"ALLOW\"}")));
+        }
+
         private sealed class MultipartRecorder : HttpMessageHandler
         {
             public List<string> Parts { get; } = new List<string>();

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets State
         /// </summary>
-        override public System.Nullable<BFDProperties.StateEnum> State
+        new public System.Nullable<BFDProperties.StateEnum> State
         {
             // Any code that reads typed fields through a BFDProperties reference fails on this
             // wrapper, including the base Equals.
@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets BfdEncap
         /// </summary>
-        override public System.Nullable<BFDProperties.BfdEncapEnum> BfdEncap
+        new public System.Nullable<BFDProperties.BfdEncapEnum> BfdEncap
         {
             get
             {
@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets RemoteState
         /// </summary>
-        override public System.Nullable<BFDProperties.RemoteStateEnum> RemoteState
+        new public System.Nullable<BFDProperties.RemoteStateEnum> RemoteState
         {
             get
             {

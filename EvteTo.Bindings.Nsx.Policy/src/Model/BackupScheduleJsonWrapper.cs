@@ -12,10 +12,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overrides the virtual property, so ResourceType throws even when reached through a
-        /// BackupSchedule reference, e.g. from a plain BackupSchedule's Equals given a wrapper.
+        /// Hidden with new, so ResourceType throws only when reached through the wrapper type. A
+        /// BackupSchedule reference, e.g. in a plain BackupSchedule's Equals given a wrapper, reads
+        /// the base field.
         /// </summary>
-        override public BackupSchedule.ResourceTypeEnum ResourceType {
+        new public BackupSchedule.ResourceTypeEnum ResourceType {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             } 

@@ -22,7 +22,7 @@ private readonly string _jsonString;
         /// Every typed property throws NotSupportedException. Callers must read the content through
         /// ToJson or GetJson, never through properties.
         /// </summary>
-        override public Nullable<StateEnum> State { 
+        new public Nullable<StateEnum> State { 
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             } 

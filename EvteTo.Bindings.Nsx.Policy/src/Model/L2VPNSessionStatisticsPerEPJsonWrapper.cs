@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Any read or write of ResourceType throws NotSupportedException, so code that treats this
         /// as a normal model must not touch the property.
         /// </summary>
-        override public ResourceTypeEnum ResourceType {
+        new public ResourceTypeEnum ResourceType {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -17,10 +17,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// This overrides the virtual property, so access throws even through a base-type
-        /// reference.
+        /// This hides the virtual property, so access through a base-type reference reads the base
+        /// field and does not throw.
         /// </summary>
-        override public Nullable<RuntimeStatusEnum> RuntimeStatus {
+        new public Nullable<RuntimeStatusEnum> RuntimeStatus {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        public override System.Nullable<LogicalRouterStatusPerNode.ServiceGroupHaStatusEnum>ServiceGroupHaStatus
+        public new System.Nullable<LogicalRouterStatusPerNode.ServiceGroupHaStatusEnum>ServiceGroupHaStatus
         { 
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// The aggregated status of the edge members
         /// </summary>
         /// <value>The aggregated status of the edge members</value>
-        override public ConsolidatedStatusEnum? ConsolidatedStatus { 
+        new public ConsolidatedStatusEnum? ConsolidatedStatus { 
              // This overrides the virtual status, so reads and writes throw even through a
              // base-type reference. Base ToJson is overridden, so the serializer does not read it
              // here.

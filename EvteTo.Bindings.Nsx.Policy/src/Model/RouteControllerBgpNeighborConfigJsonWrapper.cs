@@ -16,10 +16,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overrides the base property, so the throw also happens through a base-typed reference;
-        /// the properties below lack override and throw only when reached through the wrapper type.
+        /// Hides the base property, as the properties below do, so it throws only when reached
+        /// through the wrapper type.
         /// </summary>
-        override 
+        new 
         public RouteControllerBgpNeighborConfig.GracefulRestartModeEnum? GracefulRestartMode
         {
             get

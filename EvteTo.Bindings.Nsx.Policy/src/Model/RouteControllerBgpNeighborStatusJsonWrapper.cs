@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </remarks>
         /// <value>
         /// </value>
-        override public System.Nullable<RouteControllerBgpNeighborStatus.TypeEnum> Type {
+        new public System.Nullable<RouteControllerBgpNeighborStatus.TypeEnum> Type {
             // Because Type overrides the base member, reading it through a
             // RouteControllerBgpNeighborStatus reference also reaches this getter and throws. Code
             // that handles the base type generically has to check for IJsonWrapper before touching
@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </remarks>
         /// <value>
         /// </value>
-        override public System.Nullable<RouteControllerBgpNeighborStatus.ConnectionStateEnum> ConnectionState {
+        new public System.Nullable<RouteControllerBgpNeighborStatus.ConnectionStateEnum> ConnectionState {
             // Like Type, ConnectionState overrides the base member, so the exception is raised
             // whatever static type the caller holds.
             get {

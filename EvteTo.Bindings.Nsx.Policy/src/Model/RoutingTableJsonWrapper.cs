@@ -21,10 +21,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
        private readonly string _jsonString;
 
         /// <summary>
-        /// Status is virtual, so this override also throws when the wrapper is accessed through a
-        /// RoutingTable reference.
+        /// Status is hidden with new, so a RoutingTable reference to the wrapper reads the base
+        /// field and does not throw.
         /// </summary>
-        override public RoutingTable.StatusEnum? Status
+        new public RoutingTable.StatusEnum? Status
         {
             get
             {

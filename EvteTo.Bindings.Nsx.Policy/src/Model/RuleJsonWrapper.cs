@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Any access to Action throws, so callers must use ToJson or GetJson instead of reading
         /// fields.
         /// </summary>
-        override public Rule.ActionEnum? Action
+        new public Rule.ActionEnum? Action
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
