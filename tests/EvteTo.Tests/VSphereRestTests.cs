@@ -99,5 +99,21 @@ $null -eq $status.StartTime");
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { true, true }, result.Values.ToArray());
         }
+
+        [Theory]
+        [InlineData("Initialize-UpdatePendingInstallRequestBody -UserData ([Collections.Generic.Dictionary[string,string]]::new())", "ApplianceUpdatePendingInstallRequest")]
+        [InlineData("Initialize-TaggingTagAssociationDetachMultipleTagsFromObjectRequestBody -ObjectId ([EvteTo.Bindings.vSphere.Model.VapiStdDynamicID]::new()) -TagIds @('t1')", "CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest")]
+        [InlineData("Initialize-TaggingTagAssociationDetachTagFromMultipleObjectsRequestBody -ObjectIds @([EvteTo.Bindings.vSphere.Model.VapiStdDynamicID]::new())", "CisTaggingTagAssociationDetachTagFromMultipleObjectsRequest")]
+        [InlineData("Initialize-TaggingTagAssociationListAttachableTagsRequestBody -ObjectId ([EvteTo.Bindings.vSphere.Model.VapiStdDynamicID]::new())", "CisTaggingTagAssociationListAttachableTagsRequest")]
+        [InlineData("Initialize-TaggingTagListUsedTagsRequestBody -UsedByEntity 'u'", "CisTaggingTagListUsedTagsRequest")]
+        [InlineData("Initialize-VmGuestFilesystemFilesDeleteRequestBody -Credentials ([EvteTo.Bindings.vSphere.Model.VcenterVmGuestCredentials]::new())", "VcenterVmGuestFilesystemFilesDeleteRequest")]
+        public void ARequestBodyCmdletIsFoundByItsOwnNameAndBuildsItsOwnRequest(string command, string requestType)
+        {
+            var result = PowerShellHost.Run("(" + command + ").GetType().Name");
+
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(requestType, Assert.Single(result.Values));
+        }
     }
 }

@@ -10,12 +10,11 @@ namespace EvteTo.Sdk.vSphere.Model
 
 
     /// <summary>
-    /// The cmdlet is registered as a validate request body and aliased to the validate request
-    /// name, yet it emits the install request type; its name and output differ.
+    /// The cmdlet is registered as the install request body and emits the install request type.
     /// </summary>
-    [Cmdlet(VerbsData.Initialize, "UpdatePendingValidateRequestBody")]
+    [Cmdlet(VerbsData.Initialize, "UpdatePendingInstallRequestBody")]
     [OutputType(typeof(vSphere.ApplianceUpdatePendingInstallRequest))]
-    [Alias("Initialize-ApplianceUpdatePendingValidateRequest")]
+    [Alias("Initialize-ApplianceUpdatePendingInstallRequest")]
     public class InitializeApplianceUpdatePendingInstallRequest : PSCmdlet
     {
         private Dictionary<string, string> _UserData;

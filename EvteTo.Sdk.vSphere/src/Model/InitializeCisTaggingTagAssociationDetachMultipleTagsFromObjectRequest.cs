@@ -10,9 +10,9 @@ namespace EvteTo.Sdk.vSphere.Model {
     ///<summary>
     /// This cmdlet is used for creating a new CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest model
     ///</summary>
-    [Cmdlet(VerbsData.Initialize, "TaggingTagAssociationAttachMultipleTagsToObjectRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TaggingTagAssociationDetachMultipleTagsFromObjectRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest))]
-    [Alias("Initialize-CisTaggingTagAssociationdetachMultipleTagsFromObjectRequest")]
+    [Alias("Initialize-CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest")]
     public class InitializeCisTaggingTagAssociationDetachMultipleTagsFromObjectRequest : PSCmdlet {
         /// <summary>
         /// Each backing field is paired with a flag recording whether PowerShell bound the

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     ///<summary>
     /// This cmdlet is used for creating a new CisTaggingTagAssociationDetachTagFromMultipleObjectsRequest model
     ///</summary>
-    [Cmdlet(VerbsData.Initialize, "TaggingTagAssociationAttachTagToMultipleObjectsRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TaggingTagAssociationDetachTagFromMultipleObjectsRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.CisTaggingTagAssociationDetachTagFromMultipleObjectsRequest))]
     [Alias("Initialize-CisTaggingTagAssociationDetachTagFromMultipleObjectsRequest")]
     public class InitializeCisTaggingTagAssociationDetachTagFromMultipleObjectsRequest : PSCmdlet {

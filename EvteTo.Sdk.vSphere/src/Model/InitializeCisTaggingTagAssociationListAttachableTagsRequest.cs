@@ -10,9 +10,9 @@ namespace EvteTo.Sdk.vSphere.Model {
     ///<summary>
     /// This cmdlet is used for creating a new CisTaggingTagAssociationListAttachableTagsRequest model
     ///</summary>
-    [Cmdlet(VerbsData.Initialize, "TaggingTagAssociationAttachRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TaggingTagAssociationListAttachableTagsRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.CisTaggingTagAssociationListAttachableTagsRequest))]
-    [Alias("Invoke-CisTaggingTagAssociationListAttachableTagsRequest")]
+    [Alias("Initialize-CisTaggingTagAssociationListAttachableTagsRequest")]
     public class InitializeCisTaggingTagAssociationListAttachableTagsRequest : PSCmdlet {
         /// <summary>
         /// The flag records binding, not content. Because of that, a bound $null still gets copied

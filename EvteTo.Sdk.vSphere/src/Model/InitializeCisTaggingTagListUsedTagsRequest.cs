@@ -10,9 +10,9 @@ namespace EvteTo.Sdk.vSphere.Model {
     ///<summary>
     /// This cmdlet is used for creating a new CisTaggingTagListUsedTagsRequest model
     ///</summary>
-    [Cmdlet(VerbsData.Initialize, "TaggingCategoryListUsedCategoriesRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TaggingTagListUsedTagsRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.CisTaggingTagListUsedTagsRequest))]
-    [Alias("Invoke-CisTaggingTagListUsedTagsRequest")]
+    [Alias("Initialize-CisTaggingTagListUsedTagsRequest")]
     public class InitializeCisTaggingTagListUsedTagsRequest : PSCmdlet {
         /// <summary>
         /// The flag distinguishes "not bound" from "bound to $null or an empty string".

@@ -11,9 +11,9 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Credentials can arrive from the pipeline, and one delete request is emitted per credentials
     /// object received.
     /// </summary>
-    [Cmdlet(VerbsData.Initialize, @"VmGuestEnvironmentGetRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VmGuestFilesystemFilesDeleteRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestFilesystemFilesDeleteRequest))]
-    [Alias(new[] { "Invoke-VcenterVmGuestFilesystemFilesDeleteRequest" })]
+    [Alias(new[] { "Initialize-VcenterVmGuestFilesystemFilesDeleteRequest" })]
     public class InitializeVcenterVmGuestFilesystemFilesDeleteRequest : PSCmdlet {
         private VcenterVmGuestCredentials _Credentials;
         private bool _CredentialsSpecified;
