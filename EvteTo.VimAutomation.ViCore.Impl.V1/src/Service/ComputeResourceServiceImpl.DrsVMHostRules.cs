@@ -40,7 +40,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Fetched once before the loop so each rule can resolve its VM group and host group by
          // name without another server call.
          var clusterGroups = _client.ComputeResourceService.GetDrsClusterGroup(null, cluster,
-            DrsClusterGroupType.VMHostGroup, null);
+            null, null);
          var nameMatchers = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList);
 
          foreach (var ruleInfo in ruleInfos)
@@ -79,8 +79,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                castedRuleInfo.Enabled.GetValueOrDefault(),
                cluster, 
                GetVMHostRuleType(castedRuleInfo),
-               (DrsClusterVMGroupInterop)clusterGroups.FirstOrDefault(group => group.Name == castedRuleInfo.VmGroupName),
-               (DrsClusterVMHostGroupInterop)clusterGroups.FirstOrDefault(group => group.Name == vmHostGroupName), 
+               clusterGroups.OfType<DrsClusterVMGroupInterop>().FirstOrDefault(group => group.Name == castedRuleInfo.VmGroupName),
+               clusterGroups.OfType<DrsClusterVMHostGroupInterop>().FirstOrDefault(group => group.Name == vmHostGroupName), 
                castedRuleInfo, 
                _client);
          }

@@ -47,13 +47,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          InternalVimApi_50.DynamicData result;
 
-         // The by-name map is created before it is filled, so if GetDtmAllTypeInfo throws, an
-         // empty map stays cached for this dtmId and every later lookup returns null without
-         // querying again.
+         // The by-name map is created only after GetDtmAllTypeInfo returns, so if it throws,
+         // nothing is cached for this dtmId and the next lookup queries again.
          if (!_dtmTypeInfoByTypeNameCache.ContainsKey(dtmId))
          {
-            _dtmTypeInfoByTypeNameCache[dtmId] = new Dictionary<string, InternalVimApi_50.DynamicData>();
             var ti = GetDtmAllTypeInfo(dtmId, null);
+            _dtmTypeInfoByTypeNameCache[dtmId] = new Dictionary<string, InternalVimApi_50.DynamicData>();
             if (ti.dataTypeInfo != null)
             {
                foreach (var dti in ti.dataTypeInfo)
@@ -166,8 +165,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (!_esxCliTypeInfoByTypeNameCache.ContainsKey(esxCliId))
          {
-            _esxCliTypeInfoByTypeNameCache[esxCliId] = new Dictionary<string, InternalVimApi_50.DynamicData>();
             var ti = GetEsxCliAllTypeInfo(esxCliId);
+            _esxCliTypeInfoByTypeNameCache[esxCliId] = new Dictionary<string, InternalVimApi_50.DynamicData>();
             if (ti.dataTypeInfo != null)
             {
                foreach (var dti in ti.dataTypeInfo)
@@ -180,7 +179,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                foreach (var mti in ti.managedTypeInfo)
                {
                   // As in GetDtmTypeInfo, managed types overwrite data types of the same name, and
-                  // an empty map is left behind if the fetch throws.
+                  // nothing is cached if the fetch throws.
                   _esxCliTypeInfoByTypeNameCache[esxCliId][mti.name] = mti;
                }
             }

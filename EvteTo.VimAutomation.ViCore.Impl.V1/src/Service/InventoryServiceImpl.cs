@@ -557,9 +557,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       private IEnumerable<VMHostInterop> GetVMHostStreamByContainerAndTag(IList<VIObjectInterop> containerList,
                                                                           IList<TagInterop> tagList)
       {
-         var query = new VimClientImpl.CombinedPredicate();
          foreach (var folder in containerList)
          {
+            var query = new VimClientImpl.CombinedPredicate();
             // The tag shortcut calls this only with cluster containers. The type string is the
             // enum member name.
             var folderMorefList = TaggingService.GetObjectIdListByTagOfType(folder.Id, VIObjectTypes.Folder.ToString());

@@ -227,7 +227,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
 				if (statusUnknownEntity.Count > 0)
 				{
-					complianceResultList = ExecuteHostProfileCheckCompliance(statusUnknownEntity, hostProfileMoList, false);
+					complianceResultList = (complianceResultList ?? new ComplianceResult[0])
+						.Concat(ExecuteHostProfileCheckCompliance(statusUnknownEntity, hostProfileMoList, false) ?? new ComplianceResult[0]).ToArray();
 				}
 			}
 

@@ -233,15 +233,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      ? diskCapacities[counter]*1024L
                      : diskCapacities.First()*1024L;
                   // A disk enters the mapping only when the requested capacity is larger than the
-                  // template disk's capacity, and the counter moves only for disks that were
-                  // added. With capacities {20, 5}, where 20*1024 is larger and 5*1024 is not, the
-                  // first disk maps to 20480, the second is skipped, and the third is compared
-                  // against 5*1024.
+                  // template disk's capacity, and the counter moves for every disk. With
+                  // capacities {20, 5, 30}, where 5*1024 is not larger, the first disk maps to
+                  // 20480, the second is skipped, and the third is compared against 30*1024.
                   if (!(capacity <= disks[diskId].GetCapacity()))
                   {
                      disksMapping.Add(diskId, capacity);
-                     counter++;
                   }
+                  counter++;
                }
             }
          }
