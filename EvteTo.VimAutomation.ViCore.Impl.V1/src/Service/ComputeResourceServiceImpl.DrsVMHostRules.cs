@@ -40,7 +40,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Fetched once before the loop so each rule can resolve its VM group and host group by
          // name without another server call.
          var clusterGroups = _client.ComputeResourceService.GetDrsClusterGroup(null, cluster,
-            null, null);
+            null, null).ToList();
          var nameMatchers = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList);
 
          foreach (var ruleInfo in ruleInfos)
