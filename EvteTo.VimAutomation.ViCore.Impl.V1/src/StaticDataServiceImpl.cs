@@ -102,9 +102,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          {
             if (_taskDescriptionList != null) return;
 
-            // The empty dictionary is assigned before the fetch. If the fetch throws, the cache
-            // stays empty and non-null, so later calls return empty results and never retry.
-            _taskDescriptionList = new Dictionary<string, ElementDescription>();
             var vimClient = _client.ConnectivityService.ViNetClient;
             var taskManager = new TaskManager(vimClient, vimClient.ServiceContent.TaskManager);
             try
@@ -117,6 +114,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
                throw _client.ErrorService.ConvertRawServerException(
                   "Client20_StaticDataServiceImpl_PopulateTaskDescriptionDictionary_VIError", exp);
             }
+            // The cache is set only after the fetch succeeds, so a failed fetch is made again on
+            // the next call.
+            _taskDescriptionList = new Dictionary<string, ElementDescription>();
             if (taskManager.Description != null && taskManager.Description.MethodInfo != null)
             {
                foreach (var methodDescription in taskManager.Description.MethodInfo)
@@ -141,9 +141,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          {
             if (_optionDefinitionList != null) return;
 
-            // Same rule as the task cache: a failed fetch leaves an empty cache that is never
-            // filled in later.
-            _optionDefinitionList = new Dictionary<string, OptionDef>();
             var vimClient = _client.ConnectivityService.ViNetClient;
             var optionManager = new OptionManager(vimClient, vimClient.ServiceContent.Setting);
             try
@@ -156,6 +153,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
                throw _client.ErrorService.ConvertRawServerException(
                   "Client20_StaticDataServiceImpl_PopulateOptionDefinitionDictionary_VIError", exp);
             }
+            // Same rule as the task cache: set only after the fetch succeeds.
+            _optionDefinitionList = new Dictionary<string, OptionDef>();
 
             if (optionManager.SupportedOption != null)
             {

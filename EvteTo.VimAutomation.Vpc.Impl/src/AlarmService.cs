@@ -99,12 +99,14 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
 
          var validPrefixes = new HashSet<string>();
 
-         foreach (var p in projects ?? Array.Empty<Project>())
+         // A project or private cloud path matches everything below it, so it is a prefix only
+         // when nothing narrower was given; else the private clouds or subnets set the scope.
+         foreach (var p in (hasVpcs || hasSubnetrs ? null : projects) ?? Array.Empty<Project>())
          {
             validPrefixes.Add($"/orgs/default/projects/{p.ProjectId}");
          }
 
-         foreach (var v in vpcs ?? Array.Empty<Vpc>())
+         foreach (var v in (hasSubnetrs ? null : vpcs) ?? Array.Empty<Vpc>())
          {
             validPrefixes.Add($"/orgs/default/projects/{v.ProjectId}/vpcs/{v.VpcId}");
          }

@@ -32,6 +32,14 @@ namespace EvteTo.Tests
             equal._Validate();
         }
 
+        [Theory]
+        [InlineData("MY_ID")]
+        [InlineData(".MY_ID")]
+        public void AMethodGivenByAPathWithNoInterfaceGivesThatPathBack(string path)
+        {
+            Assert.Equal(path, new evteto.vapi.core.MethodIdentifier(path).GetFullyQualifiedName());
+        }
+
         [Fact]
         public void ClusterVirtualMachineFilterLeavesReplicationUnsetUntilItIsGiven()
         {

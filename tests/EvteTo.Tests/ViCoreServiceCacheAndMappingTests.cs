@@ -5,7 +5,7 @@ namespace EvteTo.Tests
 {
     /// <summary>
     /// Service helpers of the virtualisation manager part that need no server: the type-info cache of the dynamic type
-    /// managers and the disk sizes of a deploy from a template library item.
+    /// managers, the static data cache and the disk sizes of a deploy from a template library item.
     /// </summary>
     public class ViCoreServiceCacheAndMappingTests
     {
@@ -25,6 +25,20 @@ namespace EvteTo.Tests
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
             Assert.Equal(new[] { "dtm failed", "esxcli failed", "vim.Host", "vim.Host" }, result.Values.Select(v => v?.ToString()));
+        }
+
+        [Fact]
+        public void AStaticDataFetchThatFailedIsMadeAgainOnTheNextLookup()
+        {
+            var result = PowerShellHost.Run(@"
+                $data = [EvteTo.VimAutomation.ViCore.Impl.V1.StaticDataServiceImpl]::new($null)
+                foreach ($i in 1, 2) {
+                    try { $null = $data.GetTaskDescription('vim.VirtualMachine.powerOn') } catch { 'task failed' }
+                    try { $null = $data.GetVIServerOptionDescription('config.vpxd.hostPasswordLength') } catch { 'option failed' }
+                }");
+
+            Assert.Null(result.Terminating);
+            Assert.Equal(new[] { "task failed", "option failed", "task failed", "option failed" }, result.Values.Select(v => v?.ToString()));
         }
 
         [Fact]

@@ -160,12 +160,13 @@ namespace EvteTo.Tests
                 $found = Get-VpcAlarm -Vpc $vpc
                 '{{0}} {{1}} {{2}} {{3}}' -f $found.EventType, $found.Severity, $found.AlarmState, $found.LastReportedTime
                 @(Get-VpcAlarm -Vpc $other).Count
+                @(Get-VpcAlarm -Project (Get-VpcProject -Name default) -Vpc $other).Count
                 $prefix = New-Vpc -Name {vpcName.Substring(0, vpcName.Length - 2)}
                 @(Get-VpcAlarm -Vpc $prefix).Count
                 Remove-Vpc -Vpc $vpc, $other, $prefix -Confirm:$false");
 
             Succeeded(result);
-            Assert.Equal(new object[] { "IP block usage high High Open 1970-01-01 00:00:00", 0, 0 }, result.Values);
+            Assert.Equal(new object[] { "IP block usage high High Open 1970-01-01 00:00:00", 0, 0, 0 }, result.Values);
         }
 
         [Fact]

@@ -72,11 +72,17 @@ namespace evteto.vapi.core
             else 
             {
                 // With no dot the whole path becomes the method name and the interface is empty;
-                // the fully qualified name then becomes ".MY_ID", not "MY_ID".
+                // the fully qualified name then gives "MY_ID" back, without a dot.
                 InterfaceId = new InterfaceIdentifier(string.Empty);
                 MethodName = path;
+                _givenWithoutDelimiter = true;
             }
         }
+
+        /// <summary>
+        /// Set when the path had no delimiter, so that the fully qualified name leaves it out.
+        /// </summary>
+        private readonly bool _givenWithoutDelimiter;
 
         /// <summary>
         /// Name of the method
@@ -92,8 +98,9 @@ namespace evteto.vapi.core
         /// <returns>Method identifier string</returns>
         public string GetFullyQualifiedName()
         {
-            // Always inserts the delimiter, even for an empty interface name.
-            return $"{InterfaceId?.ToString()}{METHOD_NAME_DELIMITER}{MethodName}";
+            // Inserts the delimiter, even for an empty interface name, unless the path was given
+            // without one.
+            return _givenWithoutDelimiter ? MethodName : $"{InterfaceId?.ToString()}{METHOD_NAME_DELIMITER}{MethodName}";
         }
 
         public override bool Equals(object obj)
