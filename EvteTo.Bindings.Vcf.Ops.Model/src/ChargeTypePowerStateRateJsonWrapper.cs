@@ -29,8 +29,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public new ChargeTypePowerStateRate.ChargeOnPowerStateEnum ChargeOnPowerState {
              get {
-                 // Because the base ToJson and ToString read these properties, anything that calls
-                 // them on this instance throws as well.
+                 // Declared with new, so the base ToString reads the base fields and does not
+                 // reach this getter.
                  throw new NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
             } 
             set {

@@ -29,8 +29,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public new DataTypeEnum DataType
         {
-            // Base Equals, GetHashCode and ToString read this property, so calling them on this
-            // type throws.
+            // Declared with new, so the base class's own members read the base field and do not
+            // reach this getter.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

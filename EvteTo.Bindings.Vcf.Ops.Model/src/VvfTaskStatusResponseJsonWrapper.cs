@@ -22,10 +22,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Status overrides the base property. It therefore throws NotSupportedException even when
-        /// the object is held as a plain VvfTaskStatusResponse.
+        /// Status hides the base property, like the members below, so the base Equals reads the
+        /// base field and a plain VvfTaskStatusResponse can be compared with a wrapper.
         /// </summary>
-        override public Model.VvfTaskStatusResponse.StatusEnum Status { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        new public Model.VvfTaskStatusResponse.StatusEnum Status { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public VvfTaskStatusResponseJsonWrapper(string jsonString)
         {

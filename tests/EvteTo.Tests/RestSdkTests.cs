@@ -432,6 +432,17 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void OpsTaskStatusComparedWithOneStillInJsonFormIsNotEqual()
+        {
+            var result = _f.Run("Ops", @"
+                $status = [EvteTo.Bindings.Vcf.Ops.Model.VvfTaskStatusResponse]@{ Status = 'SUCCEEDED' }
+                $status.Equals([EvteTo.Bindings.Vcf.Ops.Model.VvfTaskStatusResponseJsonWrapper]::new('{""status"":""SUCCEEDED""}'))");
+
+            AssertNoErrors(result);
+            Assert.Equal(new object[] { false }, result.Values);
+        }
+
+        [Fact]
         public void OpsCsrSpecTakesANullOptionalField()
         {
             var result = _f.Run("Ops", "(Initialize-VcfOpsGenerateCsrSpec -CommonName 'ops.stand.in' -Organization 'Stand-in' -OrgUnit 'Ops' -KeySize KEY2048 -Email $null).CommonName");
